@@ -1,0 +1,467 @@
+namespace WeldaFen
+{
+    partial class FormRaporAlver
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormRaporAlver));
+            this.groupBoxs1 = new System.Windows.Forms.GroupBox();
+            this.comboBox_islem = new System.Windows.Forms.ComboBox();
+            this.labelfrap_islem = new System.Windows.Forms.Label();
+            this.comboBox_hestur = new System.Windows.Forms.ComboBox();
+            this.labelfrap_hestur = new System.Windows.Forms.Label();
+            this.checkBox1 = new System.Windows.Forms.CheckBox();
+            this.dateTimePicker2 = new System.Windows.Forms.DateTimePicker();
+            this.dateTimePicker1 = new System.Windows.Forms.DateTimePicker();
+            this.labelfrap_tarih = new System.Windows.Forms.Label();
+            this.c1FlexGridt1 = new C1.Win.C1FlexGrid.C1FlexGrid();
+            this.button_rap_excel = new System.Windows.Forms.Button();
+            this.button_rap_yazdir = new System.Windows.Forms.Button();
+            this.button_rap_goster = new System.Windows.Forms.Button();
+            this.c1FlexGrid1 = new C1.Win.C1FlexGrid.C1FlexGrid();
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
+            this.groupBox_progbar = new System.Windows.Forms.GroupBox();
+            this.label_progbar = new System.Windows.Forms.Label();
+            this.label_progbar_baslik = new System.Windows.Forms.Label();
+            this.progressBar1 = new System.Windows.Forms.ProgressBar();
+            this.groupBox_priview = new System.Windows.Forms.GroupBox();
+            this.c1PrintPreviewControl1 = new C1.Win.C1Preview.C1PrintPreviewControl();
+            this.button_priview = new System.Windows.Forms.Button();
+            this.label_priview = new System.Windows.Forms.Label();
+            this.groupBoxs1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.c1FlexGridt1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.c1FlexGrid1)).BeginInit();
+            this.groupBox_progbar.SuspendLayout();
+            this.groupBox_priview.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.c1PrintPreviewControl1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.c1PrintPreviewControl1.PreviewPane)).BeginInit();
+            this.c1PrintPreviewControl1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // groupBoxs1
+            // 
+            this.groupBoxs1.Controls.Add(this.comboBox_islem);
+            this.groupBoxs1.Controls.Add(this.labelfrap_islem);
+            this.groupBoxs1.Controls.Add(this.comboBox_hestur);
+            this.groupBoxs1.Controls.Add(this.labelfrap_hestur);
+            this.groupBoxs1.Controls.Add(this.checkBox1);
+            this.groupBoxs1.Controls.Add(this.dateTimePicker2);
+            this.groupBoxs1.Controls.Add(this.dateTimePicker1);
+            this.groupBoxs1.Controls.Add(this.labelfrap_tarih);
+            this.groupBoxs1.Controls.Add(this.c1FlexGridt1);
+            this.groupBoxs1.Controls.Add(this.button_rap_excel);
+            this.groupBoxs1.Controls.Add(this.button_rap_yazdir);
+            this.groupBoxs1.Controls.Add(this.button_rap_goster);
+            this.groupBoxs1.Controls.Add(this.c1FlexGrid1);
+            this.groupBoxs1.Location = new System.Drawing.Point(12, 7);
+            this.groupBoxs1.Name = "groupBoxs1";
+            this.groupBoxs1.Size = new System.Drawing.Size(984, 705);
+            this.groupBoxs1.TabIndex = 118;
+            this.groupBoxs1.TabStop = false;
+            // 
+            // comboBox_islem
+            // 
+            this.comboBox_islem.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBox_islem.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.comboBox_islem.FormattingEnabled = true;
+            this.comboBox_islem.Location = new System.Drawing.Point(454, 33);
+            this.comboBox_islem.Name = "comboBox_islem";
+            this.comboBox_islem.Size = new System.Drawing.Size(107, 23);
+            this.comboBox_islem.TabIndex = 14;
+            // 
+            // labelfrap_islem
+            // 
+            this.labelfrap_islem.AutoEllipsis = true;
+            this.labelfrap_islem.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.labelfrap_islem.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(10)))));
+            this.labelfrap_islem.Location = new System.Drawing.Point(328, 37);
+            this.labelfrap_islem.Name = "labelfrap_islem";
+            this.labelfrap_islem.Size = new System.Drawing.Size(120, 15);
+            this.labelfrap_islem.TabIndex = 145;
+            this.labelfrap_islem.Text = "xİşlem :";
+            this.labelfrap_islem.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // comboBox_hestur
+            // 
+            this.comboBox_hestur.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBox_hestur.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.comboBox_hestur.FormattingEnabled = true;
+            this.comboBox_hestur.Location = new System.Drawing.Point(688, 33);
+            this.comboBox_hestur.Name = "comboBox_hestur";
+            this.comboBox_hestur.Size = new System.Drawing.Size(107, 23);
+            this.comboBox_hestur.TabIndex = 15;
+            // 
+            // labelfrap_hestur
+            // 
+            this.labelfrap_hestur.AutoEllipsis = true;
+            this.labelfrap_hestur.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.labelfrap_hestur.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(10)))));
+            this.labelfrap_hestur.Location = new System.Drawing.Point(562, 37);
+            this.labelfrap_hestur.Name = "labelfrap_hestur";
+            this.labelfrap_hestur.Size = new System.Drawing.Size(120, 15);
+            this.labelfrap_hestur.TabIndex = 143;
+            this.labelfrap_hestur.Text = "xHesap Türü :";
+            this.labelfrap_hestur.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // checkBox1
+            // 
+            this.checkBox1.AutoSize = true;
+            this.checkBox1.Location = new System.Drawing.Point(314, 37);
+            this.checkBox1.Name = "checkBox1";
+            this.checkBox1.Size = new System.Drawing.Size(15, 14);
+            this.checkBox1.TabIndex = 13;
+            this.checkBox1.UseVisualStyleBackColor = true;
+            // 
+            // dateTimePicker2
+            // 
+            this.dateTimePicker2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.dateTimePicker2.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dateTimePicker2.Location = new System.Drawing.Point(227, 34);
+            this.dateTimePicker2.Name = "dateTimePicker2";
+            this.dateTimePicker2.Size = new System.Drawing.Size(83, 21);
+            this.dateTimePicker2.TabIndex = 12;
+            // 
+            // dateTimePicker1
+            // 
+            this.dateTimePicker1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.dateTimePicker1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dateTimePicker1.Location = new System.Drawing.Point(139, 34);
+            this.dateTimePicker1.Name = "dateTimePicker1";
+            this.dateTimePicker1.Size = new System.Drawing.Size(83, 21);
+            this.dateTimePicker1.TabIndex = 11;
+            // 
+            // labelfrap_tarih
+            // 
+            this.labelfrap_tarih.AutoEllipsis = true;
+            this.labelfrap_tarih.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.labelfrap_tarih.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(10)))));
+            this.labelfrap_tarih.Location = new System.Drawing.Point(17, 37);
+            this.labelfrap_tarih.Name = "labelfrap_tarih";
+            this.labelfrap_tarih.Size = new System.Drawing.Size(120, 15);
+            this.labelfrap_tarih.TabIndex = 141;
+            this.labelfrap_tarih.Text = "xTarih Aralığı :";
+            this.labelfrap_tarih.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // c1FlexGridt1
+            // 
+            this.c1FlexGridt1.AllowEditing = false;
+            this.c1FlexGridt1.AllowFreezing = C1.Win.C1FlexGrid.AllowFreezingEnum.Columns;
+            this.c1FlexGridt1.AutoSearch = C1.Win.C1FlexGrid.AutoSearchEnum.FromCursor;
+            this.c1FlexGridt1.ColumnInfo = "10,0,0,5,0,100,Columns:";
+            this.c1FlexGridt1.ExtendLastCol = true;
+            this.c1FlexGridt1.FocusRect = C1.Win.C1FlexGrid.FocusRectEnum.None;
+            this.c1FlexGridt1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.c1FlexGridt1.Location = new System.Drawing.Point(845, 574);
+            this.c1FlexGridt1.Name = "c1FlexGridt1";
+            this.c1FlexGridt1.Rows.Count = 1;
+            this.c1FlexGridt1.Rows.DefaultSize = 20;
+            this.c1FlexGridt1.Rows.MaxSize = 15;
+            this.c1FlexGridt1.Rows.MinSize = 21;
+            this.c1FlexGridt1.SelectionMode = C1.Win.C1FlexGrid.SelectionModeEnum.Row;
+            this.c1FlexGridt1.Size = new System.Drawing.Size(128, 115);
+            this.c1FlexGridt1.StyleInfo = resources.GetString("c1FlexGridt1.StyleInfo");
+            this.c1FlexGridt1.TabIndex = 137;
+            this.c1FlexGridt1.VisualStyle = C1.Win.C1FlexGrid.VisualStyle.Office2010Silver;
+            this.c1FlexGridt1.AfterResizeColumn += new C1.Win.C1FlexGrid.RowColEventHandler(this.c1FlexGridt1_AfterResizeColumn);
+            this.c1FlexGridt1.MouseEnter += new System.EventHandler(this.c1FlexGridt1_MouseEnter);
+            this.c1FlexGridt1.MouseLeave += new System.EventHandler(this.c1FlexGridt1_MouseLeave);
+            // 
+            // button_rap_excel
+            // 
+            this.button_rap_excel.AutoEllipsis = true;
+            this.button_rap_excel.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.button_rap_excel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.button_rap_excel.Location = new System.Drawing.Point(856, 147);
+            this.button_rap_excel.Name = "button_rap_excel";
+            this.button_rap_excel.Size = new System.Drawing.Size(108, 25);
+            this.button_rap_excel.TabIndex = 2;
+            this.button_rap_excel.Text = "xExcele Gönder";
+            this.button_rap_excel.UseVisualStyleBackColor = true;
+            this.button_rap_excel.Click += new System.EventHandler(this.button_hare_excel_Click);
+            // 
+            // button_rap_yazdir
+            // 
+            this.button_rap_yazdir.AutoEllipsis = true;
+            this.button_rap_yazdir.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.button_rap_yazdir.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.button_rap_yazdir.Location = new System.Drawing.Point(856, 114);
+            this.button_rap_yazdir.Name = "button_rap_yazdir";
+            this.button_rap_yazdir.Size = new System.Drawing.Size(108, 25);
+            this.button_rap_yazdir.TabIndex = 1;
+            this.button_rap_yazdir.Text = "xListeyi Yazdır";
+            this.button_rap_yazdir.UseVisualStyleBackColor = true;
+            this.button_rap_yazdir.Click += new System.EventHandler(this.button_hare_yazdir_Click);
+            // 
+            // button_rap_goster
+            // 
+            this.button_rap_goster.AutoEllipsis = true;
+            this.button_rap_goster.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.button_rap_goster.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.button_rap_goster.Location = new System.Drawing.Point(856, 81);
+            this.button_rap_goster.Name = "button_rap_goster";
+            this.button_rap_goster.Size = new System.Drawing.Size(108, 25);
+            this.button_rap_goster.TabIndex = 0;
+            this.button_rap_goster.Text = "xRaporu Göster";
+            this.button_rap_goster.UseVisualStyleBackColor = true;
+            this.button_rap_goster.Click += new System.EventHandler(this.button_rap_goster_Click);
+            // 
+            // c1FlexGrid1
+            // 
+            this.c1FlexGrid1.AllowEditing = false;
+            this.c1FlexGrid1.AllowFreezing = C1.Win.C1FlexGrid.AllowFreezingEnum.Columns;
+            this.c1FlexGrid1.AutoSearch = C1.Win.C1FlexGrid.AutoSearchEnum.FromCursor;
+            this.c1FlexGrid1.ColumnInfo = "10,0,0,5,0,100,Columns:";
+            this.c1FlexGrid1.ExtendLastCol = true;
+            this.c1FlexGrid1.FocusRect = C1.Win.C1FlexGrid.FocusRectEnum.None;
+            this.c1FlexGrid1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.c1FlexGrid1.Location = new System.Drawing.Point(14, 81);
+            this.c1FlexGrid1.Name = "c1FlexGrid1";
+            this.c1FlexGrid1.Rows.Count = 1;
+            this.c1FlexGrid1.Rows.DefaultSize = 20;
+            this.c1FlexGrid1.Rows.MinSize = 21;
+            this.c1FlexGrid1.SelectionMode = C1.Win.C1FlexGrid.SelectionModeEnum.Row;
+            this.c1FlexGrid1.Size = new System.Drawing.Size(823, 607);
+            this.c1FlexGrid1.StyleInfo = resources.GetString("c1FlexGrid1.StyleInfo");
+            this.c1FlexGrid1.TabIndex = 105;
+            this.c1FlexGrid1.VisualStyle = C1.Win.C1FlexGrid.VisualStyle.Office2010Silver;
+            this.c1FlexGrid1.BeforeSort += new C1.Win.C1FlexGrid.SortColEventHandler(this.c1FlexGrid1_BeforeSort);
+            this.c1FlexGrid1.AfterSort += new C1.Win.C1FlexGrid.SortColEventHandler(this.c1FlexGrid1_AfterSort);
+            this.c1FlexGrid1.AfterResizeColumn += new C1.Win.C1FlexGrid.RowColEventHandler(this.c1FlexGrid1_AfterResizeColumn);
+            this.c1FlexGrid1.MouseHover += new System.EventHandler(this.c1FlexGrid1_MouseHover);
+            // 
+            // timer1
+            // 
+            this.timer1.Interval = 300;
+            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+            // 
+            // groupBox_progbar
+            // 
+            this.groupBox_progbar.Controls.Add(this.label_progbar);
+            this.groupBox_progbar.Controls.Add(this.label_progbar_baslik);
+            this.groupBox_progbar.Controls.Add(this.progressBar1);
+            this.groupBox_progbar.Location = new System.Drawing.Point(354, 317);
+            this.groupBox_progbar.Name = "groupBox_progbar";
+            this.groupBox_progbar.Size = new System.Drawing.Size(300, 95);
+            this.groupBox_progbar.TabIndex = 119;
+            this.groupBox_progbar.TabStop = false;
+            // 
+            // label_progbar
+            // 
+            this.label_progbar.AutoSize = true;
+            this.label_progbar.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(255)))), ((int)(((byte)(236)))));
+            this.label_progbar.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.label_progbar.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(10)))));
+            this.label_progbar.Location = new System.Drawing.Point(139, 54);
+            this.label_progbar.Name = "label_progbar";
+            this.label_progbar.Size = new System.Drawing.Size(22, 13);
+            this.label_progbar.TabIndex = 134;
+            this.label_progbar.Text = "%1";
+            // 
+            // label_progbar_baslik
+            // 
+            this.label_progbar_baslik.AutoEllipsis = true;
+            this.label_progbar_baslik.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.label_progbar_baslik.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(10)))));
+            this.label_progbar_baslik.Location = new System.Drawing.Point(21, 23);
+            this.label_progbar_baslik.Name = "label_progbar_baslik";
+            this.label_progbar_baslik.Size = new System.Drawing.Size(258, 16);
+            this.label_progbar_baslik.TabIndex = 133;
+            this.label_progbar_baslik.Text = "xİşleminiz Yapılıyor. Lütfen Bekleyiniz.";
+            this.label_progbar_baslik.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // progressBar1
+            // 
+            this.progressBar1.Location = new System.Drawing.Point(21, 48);
+            this.progressBar1.Maximum = 3;
+            this.progressBar1.Name = "progressBar1";
+            this.progressBar1.Size = new System.Drawing.Size(258, 24);
+            this.progressBar1.Step = 1;
+            this.progressBar1.TabIndex = 0;
+            // 
+            // groupBox_priview
+            // 
+            this.groupBox_priview.Controls.Add(this.c1PrintPreviewControl1);
+            this.groupBox_priview.Controls.Add(this.button_priview);
+            this.groupBox_priview.Controls.Add(this.label_priview);
+            this.groupBox_priview.Location = new System.Drawing.Point(12, 12);
+            this.groupBox_priview.Name = "groupBox_priview";
+            this.groupBox_priview.Size = new System.Drawing.Size(984, 705);
+            this.groupBox_priview.TabIndex = 120;
+            this.groupBox_priview.TabStop = false;
+            // 
+            // c1PrintPreviewControl1
+            // 
+            this.c1PrintPreviewControl1.Location = new System.Drawing.Point(13, 40);
+            this.c1PrintPreviewControl1.Name = "c1PrintPreviewControl1";
+            // 
+            // c1PrintPreviewControl1.PreviewPane
+            // 
+            this.c1PrintPreviewControl1.PreviewPane.ExportOptions.Content = new C1.Win.C1Preview.ExporterOptions[] {
+        new C1.Win.C1Preview.ExporterOptions("C1dExportProvider", "C1.C1Preview.Export.C1dOptionsForm", false, true, false),
+        new C1.Win.C1Preview.ExporterOptions("PdfExportProvider", "C1.C1Preview.Export.PdfOptionsForm", true, true, false),
+        new C1.Win.C1Preview.ExporterOptions("RtfExportProvider", "C1.C1Preview.Export.RtfOptionsForm", true, true, false),
+        new C1.Win.C1Preview.ExporterOptions("DocxExportProvider", "C1.C1Preview.Export.DocxOptionsForm", true, true, false),
+        new C1.Win.C1Preview.ExporterOptions("XlsExportProvider", "C1.C1Preview.Export.XlsOptionsForm", true, true, false),
+        new C1.Win.C1Preview.ExporterOptions("XlsxExportProvider", "C1.C1Preview.Export.XlsxOptionsForm", true, true, false),
+        new C1.Win.C1Preview.ExporterOptions("EmfExportProvider", "C1.C1Preview.Export.EmfOptionsForm", true, true, false),
+        new C1.Win.C1Preview.ExporterOptions("TiffExportProvider", "C1.C1Preview.Export.ImagesOptionsForm", true, true, false),
+        new C1.Win.C1Preview.ExporterOptions("PngExportProvider", "C1.C1Preview.Export.ImagesOptionsForm", true, true, false),
+        new C1.Win.C1Preview.ExporterOptions("JpegExportProvider", "C1.C1Preview.Export.ImagesOptionsForm", true, true, false),
+        new C1.Win.C1Preview.ExporterOptions("GifExportProvider", "C1.C1Preview.Export.ImagesOptionsForm", true, true, false),
+        new C1.Win.C1Preview.ExporterOptions("BmpExportProvider", "C1.C1Preview.Export.ImagesOptionsForm", true, true, false),
+        new C1.Win.C1Preview.ExporterOptions("HtmlExportProvider", "C1.C1Preview.Export.HtmlOptionsForm", true, true, false),
+        new C1.Win.C1Preview.ExporterOptions("XpsExportProvider", "C1.C1Preview.Export.DefaultExportOptionsForm", true, true, false),
+        new C1.Win.C1Preview.ExporterOptions("C1dxExportProvider", "C1.C1Preview.Export.C1dOptionsForm", false, true, false),
+        new C1.Win.C1Preview.ExporterOptions("C1dbExportProvider", "C1.C1Preview.Export.C1dOptionsForm", false, true, false),
+        new C1.Win.C1Preview.ExporterOptions("C1mdxExportProvider", "C1.C1Preview.Export.C1mdxOptionsForm", false, true, false),
+        new C1.Win.C1Preview.ExporterOptions("ReportHTMLExportProvider", "C1.C1Preview.Export.ReportHtmlOptionsForm", true, true, false),
+        new C1.Win.C1Preview.ExporterOptions("ReportRTFExportProvider", "C1.C1Preview.Export.ReportRtfOptionsForm", true, true, false),
+        new C1.Win.C1Preview.ExporterOptions("ReportTextExportProvider", "C1.C1Preview.Export.ReportTextOptionsForm", true, true, false),
+        new C1.Win.C1Preview.ExporterOptions("ReportMetafileExportProvider", "C1.C1Preview.Export.DefaultExportOptionsForm", true, true, false),
+        new C1.Win.C1Preview.ExporterOptions("ReportExcelExportProvider", "C1.C1Preview.Export.DefaultExportOptionsForm", true, true, false),
+        new C1.Win.C1Preview.ExporterOptions("ReportOpenXmlExportProvider", "C1.C1Preview.Export.DefaultExportOptionsForm", true, true, false)};
+            this.c1PrintPreviewControl1.PreviewPane.ExportOptions.DefaultFormatKey = "PdfExportProvider";
+            this.c1PrintPreviewControl1.PreviewPane.IntegrateExternalTools = true;
+            this.c1PrintPreviewControl1.PreviewPane.TabIndex = 0;
+            this.c1PrintPreviewControl1.PreviewPane.ZoomMode = C1.Win.C1Preview.ZoomModeEnum.Custom;
+            this.c1PrintPreviewControl1.Size = new System.Drawing.Size(955, 652);
+            this.c1PrintPreviewControl1.StatusBarVisible = false;
+            this.c1PrintPreviewControl1.TabIndex = 30;
+            this.c1PrintPreviewControl1.Text = "c1PrintPreviewControl1";
+            this.c1PrintPreviewControl1.ToolBars.Navigation.ToolStrip.Dock = System.Windows.Forms.DockStyle.None;
+            this.c1PrintPreviewControl1.ToolBars.Navigation.ToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.c1PrintPreviewControl1.ToolBars.Navigation.NavigationPane,
+            this.c1PrintPreviewControl1.ToolBars.Navigation.GoFirst,
+            this.c1PrintPreviewControl1.ToolBars.Navigation.GoPrev,
+            this.c1PrintPreviewControl1.ToolBars.Navigation.LblPage,
+            this.c1PrintPreviewControl1.ToolBars.Navigation.PageNo,
+            this.c1PrintPreviewControl1.ToolBars.Navigation.LblOfPages,
+            this.c1PrintPreviewControl1.ToolBars.Navigation.GoNext,
+            this.c1PrintPreviewControl1.ToolBars.Navigation.GoLast,
+            this.c1PrintPreviewControl1.ToolBars.Navigation.HistoryPrev,
+            this.c1PrintPreviewControl1.ToolBars.Navigation.HistoryNext});
+            this.c1PrintPreviewControl1.ToolBars.Navigation.ToolStrip.Location = new System.Drawing.Point(361, 0);
+            this.c1PrintPreviewControl1.ToolBars.Navigation.ToolStrip.Name = "navigationStrip";
+            this.c1PrintPreviewControl1.ToolBars.Navigation.ToolStrip.Size = new System.Drawing.Size(299, 25);
+            this.c1PrintPreviewControl1.ToolBars.Navigation.ToolStrip.TabIndex = 2;
+            this.c1PrintPreviewControl1.ToolBars.Navigation.ToolTipPageNo = null;
+            this.c1PrintPreviewControl1.ToolBars.Search.ToolStrip.Dock = System.Windows.Forms.DockStyle.None;
+            this.c1PrintPreviewControl1.ToolBars.Search.ToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.c1PrintPreviewControl1.ToolBars.Search.SearchLabel,
+            this.c1PrintPreviewControl1.ToolBars.Search.SearchText,
+            this.c1PrintPreviewControl1.ToolBars.Search.SearchNext,
+            this.c1PrintPreviewControl1.ToolBars.Search.SearchPrevious,
+            this.c1PrintPreviewControl1.ToolBars.Search.MatchCase,
+            this.c1PrintPreviewControl1.ToolBars.Search.MatchWholeWord,
+            this.c1PrintPreviewControl1.ToolBars.Search.CloseSearch});
+            this.c1PrintPreviewControl1.ToolBars.Search.ToolStrip.Location = new System.Drawing.Point(0, 0);
+            this.c1PrintPreviewControl1.ToolBars.Search.ToolStrip.Name = "searchStrip";
+            this.c1PrintPreviewControl1.ToolBars.Search.ToolStrip.Size = new System.Drawing.Size(444, 25);
+            this.c1PrintPreviewControl1.ToolBars.Search.ToolStrip.TabIndex = 6;
+            this.c1PrintPreviewControl1.ToolBars.Search.ToolStrip.Tag = "C1PreviewSearchToolStrip";
+            this.c1PrintPreviewControl1.ToolBars.Search.ToolStrip.Visible = false;
+            // 
+            // button_priview
+            // 
+            this.button_priview.AutoSize = true;
+            this.button_priview.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.button_priview.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.button_priview.Location = new System.Drawing.Point(953, 2);
+            this.button_priview.Name = "button_priview";
+            this.button_priview.Size = new System.Drawing.Size(29, 21);
+            this.button_priview.TabIndex = 29;
+            this.button_priview.Text = "X";
+            this.button_priview.UseVisualStyleBackColor = true;
+            this.button_priview.Click += new System.EventHandler(this.button_priview_Click);
+            // 
+            // label_priview
+            // 
+            this.label_priview.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.label_priview.Location = new System.Drawing.Point(0, 0);
+            this.label_priview.Name = "label_priview";
+            this.label_priview.Size = new System.Drawing.Size(985, 25);
+            this.label_priview.TabIndex = 28;
+            // 
+            // FormRaporAlver
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1008, 729);
+            this.Controls.Add(this.groupBox_progbar);
+            this.Controls.Add(this.groupBoxs1);
+            this.Controls.Add(this.groupBox_priview);
+            this.Name = "FormRaporAlver";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "xAlınacaklar Verilecekler Listesi";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormRaporAlver_FormClosed);
+            this.Load += new System.EventHandler(this.FormRaporAlver_Load);
+            this.Resize += new System.EventHandler(this.FormRaporAlver_Resize);
+            this.groupBoxs1.ResumeLayout(false);
+            this.groupBoxs1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.c1FlexGridt1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.c1FlexGrid1)).EndInit();
+            this.groupBox_progbar.ResumeLayout(false);
+            this.groupBox_progbar.PerformLayout();
+            this.groupBox_priview.ResumeLayout(false);
+            this.groupBox_priview.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.c1PrintPreviewControl1.PreviewPane)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.c1PrintPreviewControl1)).EndInit();
+            this.c1PrintPreviewControl1.ResumeLayout(false);
+            this.c1PrintPreviewControl1.PerformLayout();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.GroupBox groupBoxs1;
+        private C1.Win.C1FlexGrid.C1FlexGrid c1FlexGridt1;
+        private System.Windows.Forms.Button button_rap_excel;
+        private System.Windows.Forms.Button button_rap_yazdir;
+        private C1.Win.C1FlexGrid.C1FlexGrid c1FlexGrid1;
+        private System.Windows.Forms.Timer timer1;
+        private System.Windows.Forms.GroupBox groupBox_progbar;
+        private System.Windows.Forms.Label label_progbar;
+        private System.Windows.Forms.Label label_progbar_baslik;
+        private System.Windows.Forms.ProgressBar progressBar1;
+        private System.Windows.Forms.GroupBox groupBox_priview;
+        private C1.Win.C1Preview.C1PrintPreviewControl c1PrintPreviewControl1;
+        private System.Windows.Forms.Button button_priview;
+        private System.Windows.Forms.Label label_priview;
+        private System.Windows.Forms.Button button_rap_goster;
+        private System.Windows.Forms.CheckBox checkBox1;
+        private System.Windows.Forms.DateTimePicker dateTimePicker2;
+        private System.Windows.Forms.DateTimePicker dateTimePicker1;
+        private System.Windows.Forms.Label labelfrap_tarih;
+        private System.Windows.Forms.ComboBox comboBox_hestur;
+        private System.Windows.Forms.Label labelfrap_hestur;
+        private System.Windows.Forms.ComboBox comboBox_islem;
+        private System.Windows.Forms.Label labelfrap_islem;
+    }
+}

@@ -1,0 +1,12 @@
+using WeldaFen.Api.Models;
+using System.Windows.Forms;
+
+namespace WeldaFen
+{
+    /// <summary>
+    /// Marker interface with no members; FormPeraSatis implements it without adding anything.
+    /// </summary>
+    public interface IBridge
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace WeldaFen.Model.ResponseModel.DespatchAdvice
+{
+    /// <summary>
+    /// A despatch advice rendered as PDF bytes.
+    /// </summary>
+    public class DespatchAdvicePdfResponseModel
+    {
+        public byte[] DespatchAdvicePdfFileBytes { get; set; }
+    }
+}
