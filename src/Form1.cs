@@ -13,7 +13,6 @@ using System.Globalization;
 using System.Net.Http;
 using System.Security.Cryptography.X509Certificates;
 
-using dalbefen_dll;
 
 namespace WeldaFen
 {

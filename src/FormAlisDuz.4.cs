@@ -3,7 +3,6 @@ using System.Resources;
 using System.Windows.Forms;
 using System.Xml.XPath;
 using C1.Win.C1FlexGrid;
-using dalbefen;
 using XtremeCommandBars;
 
 namespace WeldaFen

@@ -1,7 +1,6 @@
 using System;
 using Hugin.POS.CompactPrinter.FP300;
 using C1.Win.C1FlexGrid;
-using C1.Win.C1FlexGrid.Util;
 using System.Windows.Forms;
 using C1.C1Preview;
 using System.Net.NetworkInformation;

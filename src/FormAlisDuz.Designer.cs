@@ -321,7 +321,6 @@ namespace WeldaFen
             }
         }
 
-        int secilenurunid = 0;
         private void textBoxkb_Leave(object sender, System.EventArgs e)
         {
             textBoxua.Text = "";

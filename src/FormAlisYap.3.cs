@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1Input;
 using C1.C1Preview;
-using C1.C1Report;
 using C1.C1Zip;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.PowerPacks;

@@ -6,10 +6,8 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
-using C1.Win.C1FlexGrid.Util;
 using Microsoft.VisualBasic;
 using C1.C1Excel;
-using C1.C1Report;
 using System.Net.Http;
 
 namespace WeldaFen

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Security.Cryptography;
 using System.Collections.Generic;
 using System.ServiceModel;
-using C1.Win.C1Report;
 using Newtonsoft.Json;
 using Hugin.POS.CompactPrinter.FP300;
 

@@ -1,4 +1,3 @@
-using C1.Win.C1Report;
 using System;
 using System.Linq;
 using System.Management;
@@ -9,7 +8,6 @@ using C1.Win.C1FlexGrid;
 using C1.Win.C1Input;
 using System.Drawing;
 using C1.C1Excel;
-using TicariMasaustu;
 using System.Drawing.Printing;
 
 namespace WeldaFen

@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using C1.Win.C1Report;
 
 namespace WeldaFen
 {

@@ -10,8 +10,6 @@ namespace WeldaFen
 {
     public partial class FormAyarYazLis : Form
     {
-        private C1FlexGrid c1FlexGrid3;
-
         /// <summary>
         /// Adds one grid row per report field, in the order the fields are listed. Column "adi"
         /// holds the internal field key and "goradi" holds the caption the user sees. Each call

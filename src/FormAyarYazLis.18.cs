@@ -1,7 +1,3 @@
-using WeldaFen.Class;
-using WeldaFen.Class._BusinessLogic;
-using WeldaFen.Class._Function;
-using ZalsatiaForm;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Data;

@@ -8,12 +8,9 @@ using System.Drawing.Text;
 
 using System.Net.Http;
 using System.Net.Http.Formatting;
-using Microsoft.VisualBasic.PowerPacks.Printing.Compatibility.VB6;
-using C1.Win.C1Report;
 using C1.C1Excel;
 using C1.Win.C1Input;
 using C1.Win.C1FlexGrid;
-using C1.Win.C1FlexGrid.Util;
 
 namespace WeldaFen
 {

@@ -2,7 +2,6 @@ namespace WeldaFen
 {
     partial class FormAyarYazLis
     {
-        private C1.Win.C1FlexGrid.C1FlexGrid c1FlexGrid3;
         /// <summary>
         /// Appends one row per printable promissory-note column to c1FlexGrid3; rows are added
         /// after any already present, so calling this twice duplicates every entry. The grid must

@@ -1,8 +1,6 @@
-using Zalsatia;
 using System.Windows.Forms;
 using System.Dynamic;
 using System.Data.SqlClient;
-using Microsoft.VisualBasic.PowerPacks.Printing.Compatibility.VB6;
 using C1.Win.C1FlexGrid;
 
 namespace WeldaFen

@@ -611,11 +611,6 @@ namespace WeldaFen
             if (textBox_usttengirinti.Text == "") textBox_usttengirinti.Text = "0"; //textBox_usttengirinti kontrol boluk brakldysa 0 deeri verilir
         }
 
-        /// <summary>
-        /// Holds the width as it was on Enter. Leave restores it whenever the new text is empty,
-        /// not a number above zero, over 500 mm, or under 20 mm.
-        /// </summary>
-        decimal genislik_deg; //textBox_genislik kontrol ierisindeki deeri aktarmak iin kullanlr
         private void textBox_genislik_Leave(object sender, EventArgs e)
         {
             if (textBox_genislik.Text == "") textBox_genislik.Text = genislik_deg.ToString(); //textBox_genislik kontrol boluk brakldysa nceki deer geri yklenir
@@ -636,10 +631,6 @@ namespace WeldaFen
             if (genislik_deg == 0) genislik_deg = 210; //Eer bo braklrsa genislik_deg deikenine 210 deeri atanr
         }
 
-        /// <summary>
-        /// Same pattern as the width, with a range of 20 to 1200 mm and 297 as the fallback.
-        /// </summary>
-        decimal yukseklik_deg; //textBox_yukseklik kontrol ierisindeki deeri aktarmak iin kullanlr
         private void textBox_yukseklik_Enter(object sender, EventArgs e)
         {
             yukseklik_deg = Zalsatia.decimalZorla(textBox_yukseklik.Text);  //Girilen deer yukseklik_deg deikenine atanr
@@ -724,12 +715,6 @@ namespace WeldaFen
         #endregion
 
         #region TextBox Kontrolleri
-
-        /// <summary>
-        /// Shared by both field-size boxes. Each Enter stores the value the matching Leave falls
-        /// back to.
-        /// </summary>
-        decimal ilkdeger_deg; //Deerleri tutarak aktarmak amal kullanlr
 
         private void tbIlkGenislik_Leave(object sender, EventArgs e)
         {

@@ -12,7 +12,6 @@ namespace WeldaFen
     using System.Runtime.Serialization.Json;
     using Hugin.POS.CompactPrinter;
     using C1.Win.C1FlexGrid;
-    using C1.Win.C1FlexGrid.Util;
     using System.Xml.XPath;
     using System.Xml.Xsl;
     using System.Net.Http.Headers;

@@ -7,8 +7,6 @@ namespace WeldaFen
 {
     public partial class FormAyarYazMak : Form
     {
-        C1.Win.C1FlexGrid.C1FlexGrid c1FlexGrid1;
-
         private void button_disaaktar_Click(object sender, EventArgs e)
         {
             SaveFileDialog sd = new SaveFileDialog();

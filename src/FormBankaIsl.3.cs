@@ -6,18 +6,14 @@ using System.Management;
 using Microsoft.VisualBasic.Devices;
 using AxXtremeSuiteControls;
 using XtremeSuiteControls;
-using C1.Win.C1Report;
 using C1.Win.C1Input;
 using System.Web;
-using Hugin.POS.Printer.PrintModes;
 using System.Web.Script.Serialization;
-using Hugin.POS.Printer.Fiscal;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using Newtonsoft.Json;
 using System.Security.Cryptography;
 using Newtonsoft.Json.Linq;
-using C1.C1PrintDocument;
 
 namespace WeldaFen
 {

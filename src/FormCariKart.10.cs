@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Microsoft.VisualBasic.PowerPacks.Printing.Compatibility.VB6;
 using System.Data.SqlClient;
 using C1.C1Zip;
 using System.Net.Http.Formatting;

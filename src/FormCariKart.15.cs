@@ -10,9 +10,7 @@ using AxXtremeSkinFramework;
 using System.Threading;
 using Microsoft.VisualBasic.PowerPacks;
 using System.ComponentModel.Design;
-using WeldaFen.Codes;
 using AxXtremeCommandBars;
-using C1.C1Report;
 
 namespace WeldaFen
 {

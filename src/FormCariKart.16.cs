@@ -9,62 +9,6 @@ namespace WeldaFen
 {
     public partial class FormCariKart : Form
     {
-        private System.Windows.Forms.GroupBox groupBox1;
-        private C1.Win.C1FlexGrid.C1FlexGrid c1FlexGrid1;
-        private System.Windows.Forms.GroupBox groupBoxy_yazdir;
-        private System.Windows.Forms.Label labely_acik5;
-        private System.Windows.Forms.Label labely_acik4;
-        private System.Windows.Forms.ComboBox comboBoxy_acik5;
-        private System.Windows.Forms.ComboBox comboBoxy_acik4;
-        private System.Windows.Forms.ComboBox comboBoxy_acik3;
-        private System.Windows.Forms.ComboBox comboBoxy_acik2;
-        private System.Windows.Forms.ComboBox comboBoxy_acik1;
-        private System.Windows.Forms.Label labely_acik3;
-        private System.Windows.Forms.Label labely_acik2;
-        private System.Windows.Forms.Label labely_acik1;
-        private System.Windows.Forms.DateTimePicker dateTimePickery_son_ode_tar;
-        private System.Windows.Forms.Label labely_son_ode_tar;
-        private System.Windows.Forms.TextBox textBoxy_sip_num;
-        private System.Windows.Forms.Label labely_sip_num;
-        private System.Windows.Forms.TextBox textBoxy_duz_saa;
-        private System.Windows.Forms.Label labely_duz_saa;
-        private System.Windows.Forms.DateTimePicker dateTimePickery_duz_tar;
-        private System.Windows.Forms.Label labely_duz_tar;
-        private System.Windows.Forms.DateTimePicker dateTimePickery_fat_tar;
-        private System.Windows.Forms.Label labely_fat_tar;
-        private System.Windows.Forms.TextBox textBoxy_fat_num;
-        private System.Windows.Forms.Label labely_fat_num;
-        private System.Windows.Forms.DateTimePicker dateTimePickery_fii_sev_tar;
-        private System.Windows.Forms.Label labely_fii_sev_tar;
-        private System.Windows.Forms.TextBox textBoxy_irs_num;
-        private System.Windows.Forms.DateTimePicker dateTimePickery_irs_tar;
-        private System.Windows.Forms.Label labely_irs_tar;
-        private System.Windows.Forms.Label labely_irs_num;
-        private System.Windows.Forms.ComboBox comboBoxy_yazdir_ayar;
-        private System.Windows.Forms.GroupBox groupBoxm_yazdir;
-        private System.Windows.Forms.ComboBox comboBoxm_acik5;
-        private System.Windows.Forms.ComboBox comboBoxm_acik4;
-        private System.Windows.Forms.ComboBox comboBoxm_acik3;
-        private System.Windows.Forms.ComboBox comboBoxm_acik2;
-        private System.Windows.Forms.ComboBox comboBoxm_acik1;
-        private System.Windows.Forms.ComboBox comboBoxm_tesalan;
-        private System.Windows.Forms.ComboBox comboBoxm_teseden;
-        private System.Windows.Forms.Label labelm_acik5;
-        private System.Windows.Forms.Label labelm_acik4;
-        private System.Windows.Forms.Label labelm_acik3;
-        private System.Windows.Forms.Label labelm_acik2;
-        private System.Windows.Forms.Label labelm_acik1;
-        private System.Windows.Forms.TextBox textBoxm_saat;
-        private System.Windows.Forms.Label labelm_tesalan;
-        private System.Windows.Forms.Label labelm_teseden;
-        private System.Windows.Forms.DateTimePicker dateTimePickerm_tarih;
-        private System.Windows.Forms.Label labelm_saat;
-        private System.Windows.Forms.Label labelm_tarih;
-        private System.Windows.Forms.ComboBox comboBoxm_yazdir_ayar;
-        private System.Windows.Forms.GroupBox groupBox_urunara;
-
-        private int yazilacakid = 0;
-
         private void comboBoxy_acik4_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             Zalsatia.sonrakiKontrolKeyDown(sender, e, this);

@@ -10,7 +10,6 @@ using Microsoft.Win32;
 using AxXtremeCommandBars;
 using AxXtremeSuiteControls;
 using AxXtremeSkinFramework;
-using stdole; // iPicture, IFontDisp
 using System.Linq;
 using XtremeCommandBars; // commandbars interface.
 using System.Net.Http.Headers;

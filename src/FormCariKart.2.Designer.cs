@@ -11,7 +11,6 @@ using C1.C1Excel;
 using Newtonsoft.Json;
 using System.Drawing.Printing;
 using System.Security.Cryptography;
-using C1.C1Report;
 using System.Xml.Serialization;
 
 namespace WeldaFen

@@ -7,7 +7,6 @@ namespace WeldaFen
     using AxXtremeSuiteControls;
     using C1.Win.C1FlexGrid;
     using C1.Win.C1Input;
-    using C1.Win.C1Report;
     using Microsoft.VisualBasic.PowerPacks;
     using Microsoft.VisualBasic;
 

@@ -10,8 +10,6 @@ using C1.C1Preview;
 using C1.Win.C1Input;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1Preview;
-using C1.Win.C1Report;
-using Talnorio;
 
 
 namespace WeldaFen

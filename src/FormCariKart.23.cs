@@ -1,5 +1,4 @@
 using C1.Win.C1FlexGrid;
-using C1.Win.C1FlexGrid.Util;
 using System.ComponentModel;
 using System.Data.Common;
 using System.Data.OleDb;
@@ -12,7 +11,6 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using System.Net.Http.Headers;
 using AxXtremeSuiteControls;
-using C1.Win.C1Report;
 using Newtonsoft.Json;
 
 namespace WeldaFen

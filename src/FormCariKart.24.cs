@@ -4,18 +4,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1Input;
-using C1.Win.C1Report;
 using C1.C1Preview;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Net.Http.Formatting;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using en = WeldaFen.Ent;
 using System.Xml.Linq;
-using onceki = WeldaFen.OncekiModul;
-using oncekidb = WeldaFen.OncekiModul.oncekidb;
-using C1.Win.C1FlexGrid.Util;
 using System.Data.SqlClient;
 using Microsoft.Win32;
 

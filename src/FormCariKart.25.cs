@@ -2,13 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using C1.C1FlexGrid;
 using C1.Win.C1FlexGrid;
 using C1.C1Zip;
 using Hugin.POS.CompactPrinter.FP300;
-using Hugin.POS.Printer;
-using Hugin.POS.Printer.Enums;
-using Hugin.POS.Printer.LineDisplay;
 using Newtonsoft.Json;
 
 namespace WeldaFen

@@ -17,17 +17,10 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Data.SqlClient;
 using C1.Win.C1FlexGrid;
-using C1.C1Report;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.PowerPacks;
-using Microsoft.VisualBasic.PowerPacks.Printing.Compatibility;
 using Microsoft.VisualBasic.CompilerServices;
 
-using Firma_Yonetim_4;
-using static WeldaFen.Carikart_Kopyala;
-using static WeldaFen.FormSifreTanimlama;
-using static WeldaFen.H22_FormCariArama;
-using static WeldaFen.FormKur;
 
 namespace WeldaFen
 {

@@ -7,10 +7,6 @@ namespace WeldaFen
 {
     public partial class FormCariKart : System.Windows.Forms.Form
     {
-        private ComboBox comboBox_ekstur;
-        private ComboBox comboBox_birimfiyatlar;
-        private C1.Win.C1FlexGrid.C1FlexGrid c1FlexGrid1;
-
         /// <summary>
         /// Rebuilds the statement grid from its own current rows, inserting product detail rows
         /// under each purchase or sale. Each call reads the grid and then rebinds it to a new
@@ -258,9 +254,5 @@ namespace WeldaFen
 
             Cursor.Current = Cursors.Default;
         }
-
-        private ProgressBar progressBar1;
-        private Label label_progbar;
-        private GroupBox groupBox_progbar;
     }
 }

@@ -1,13 +1,11 @@
 using System.Windows.Forms;
 using XtremeSkinFramework;
-using Zalsatia;
 using System.Data.SqlClient;
 using C1.Win.C1FlexGrid;
 using BARCODEWIZLib;
 using AxBARCODEWIZLib;
 using XtremeCommandBars;
 using XtremeSuiteControls;
-using C1.C1Report;
 using C1.C1Excel;
 
 namespace WeldaFen

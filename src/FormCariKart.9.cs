@@ -9,28 +9,8 @@ using C1.C1Preview;
 
 namespace WeldaFen
 {
-    public class FormCariKart : Form
+    public partial class FormCariKart : Form
     {
-        private GroupBox groupBox1;
-        private Label label_kodnum;
-        private Label label_caradi;
-        private Label label_bakiye;
-        private TextBox textBox_kodnum;
-        private TextBox textBox_bakiye;
-        private TextBox textBox_caradi;
-        private CheckBox checkBox1;
-        private DateTimePicker dateTimePicker2;
-        private DateTimePicker dateTimePicker1;
-        private GroupBox groupBox_progbar;
-        private ProgressBar progressBar1;
-        private Label label_progbar;
-        private C1FlexGrid c1FlexGrid1;
-        private C1FlexGrid c1FlexGridt1;
-        private GroupBox groupBox_priview;
-        private C1.Win.C1Preview.C1PrintPreviewControl c1PrintPreviewControl1;
-
-
-
         #region "CARI HESAP EKSTRESI YAZDIR"
         private void yazdirCariHesap1()
         {

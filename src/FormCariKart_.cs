@@ -11,7 +11,6 @@ using C1.Win.C1FlexGrid;
 using C1.Win.C1Input;
 using C1.C1Excel;
 using C1.C1Zip;
-using C1.Win.C1Report;
 using System.Runtime.Serialization.Json;
 using System.Net.Http;
 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
-using C1.C1Report;
 
 namespace WeldaFen
 {

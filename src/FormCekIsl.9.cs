@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
-using C1.Win.C1Report;
 
 namespace WeldaFen
 {

@@ -13,28 +13,6 @@ namespace WeldaFen
 {
     public partial class FormCekIsl : Form
     {
-        C1FlexGrid c1FlexGrid1;
-        C1FlexGrid c1FlexGridcs1;
-        Button button_cari_seciliyisec;
-        TextBox textBoxcs9;
-        TextBox textBoxcs8;
-        TextBox textBoxcs7;
-        TextBox textBoxcs6;
-        TextBox textBoxcs5;
-        TextBox textBoxcs4;
-        TextBox textBoxcs3;
-        ComboBox comboBoxcs1;
-        TextBox textBoxcs2;
-        TextBox textBoxcs1;
-        PictureBox pictureBoxcs1;
-        PictureBox pictureBoxcs5;
-        PictureBox pictureBoxcs2;
-        PictureBox pictureBoxcs4;
-        PictureBox pictureBoxcs3;
-        C1FlexGrid c1FlexGridt1;
-
-        bool sorguyap;
-
         void gr1haz()
         {
             Cursor.Current = Cursors.WaitCursor;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using C1.Win.C1FlexGrid;
-using C1.Win.C1FlexGrid.Util;
 using XtremeSuiteControls;
 
 namespace WeldaFen
@@ -135,7 +134,6 @@ namespace WeldaFen
         private int guncelle_uretim = Guncelle.uretim;
         private int guncelle_depo = Guncelle.depo;
         private bool cikarkensorguyapdepo = false;
-        private IContainer components = null;
 
         public FormDepoIsl()
         {

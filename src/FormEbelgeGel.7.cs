@@ -15,7 +15,6 @@ using System.Data.SqlClient;
 using System.Net;
 using Newtonsoft.Json;
 using C1.Win.C1FlexGrid;
-using WeldaFen.Methods;
 using WeldaFen.Model.RequestModel;
 using WeldaFen.Model.ResponseModel;
 
@@ -261,7 +260,7 @@ namespace WeldaFen
             try
             {
                 StringContent httpContent = new StringContent(request, System.Text.Encoding.UTF8, "application/json");
-                DataResponseModel<T> result = await Methods.Methods.CallApiMethodPost<T>(httpContent, selectMethodName, Zalsatia.tokenVBT);
+                DataResponseModel<T> result = await Methods.CallApiMethodPost<T>(httpContent, selectMethodName, Zalsatia.tokenVBT);
                 // The token is replaced only on an HTTP 200 response; on any other status the
                 // previous Zalsatia.tokenVBT stays in use.
                 if (result.HttpStatusCode == HttpStatusCode.OK) { Zalsatia.tokenVBT = result.Token; }
@@ -278,7 +277,7 @@ namespace WeldaFen
         {
             try
             {
-                DataResponseModel<T> result = await Methods.Methods.CallApiMethodGet<T>(request, selectMethodName, Zalsatia.tokenVBT);
+                DataResponseModel<T> result = await Methods.CallApiMethodGet<T>(request, selectMethodName, Zalsatia.tokenVBT);
                 // Same token rule as the POST call: only a 200 response updates Zalsatia.tokenVBT.
                 if (result.HttpStatusCode == HttpStatusCode.OK) { Zalsatia.tokenVBT = result.Token; }
                 return result;

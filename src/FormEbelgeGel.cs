@@ -5,20 +5,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Net;
 using Newtonsoft.Json;
-using Zalsatia.Classes;
 using WeldaFen.Model.ResponseModel;
-using _11FormEbelgeGelOlustur;
-using WeldaFen.Model.RequestModel.Invoice.Send;
 using WeldaFen.Model.ResponseModel.Invoice.Outgoing;
 using WeldaFen.Model.ResponseModel.Invoice.Incoming;
-using WeldaFen.Classes;
 using WeldaFen.Enum;
-using WeldaFen.Model.Response.Invoice;
-using Zalsatia.Forms;
-using WeldaFen.Classes.RequestModel.Document;
-using WeldaFen.Model.ResponseModel.Document;
-using WeldaFen.ResponseModel;
-using _3FormEbelgeOlustur;
 
 namespace WeldaFen
 {

@@ -10,30 +10,6 @@ namespace WeldaFen
 {
     public partial class FormExcelVeriAl : Form
     {
-        private GroupBox groupBox1;
-        private Button button_verial;
-        private Button button_cogalt;
-        private Button button_sil;
-        private Button button_duzenle;
-        private C1FlexGrid c1FlexGrid1;
-        private GroupBox groupBox2;
-        private Timer timer1;
-        private TextBox textBox_ayaradi;
-        private ComboBox comboBox_tur;
-        private GroupBox groupBox_progbar;
-        private Label label_progbar;
-        private ProgressBar progressBar1;
-        private Timer timer2;
-        private GroupBox groupBox6;
-        private GroupBox groupBox3;
-        private ComboBox comboBoxva_islem;
-        private TextBox textBoxva_exceldosya;
-        private ComboBox comboBoxva_sayfa;
-        private TextBox textBoxva_satirarason;
-        private TextBox textBoxva_satirarabas;
-        private GroupBox groupBox4;
-        private C1FlexGrid c1FlexGrid2;
-
         /// <summary>
         /// Updates existing customer records (cariler) from the selected sheet rows. The mapping
         /// rows for the selected setting decide which cell feeds each field. A row that fails any
@@ -718,12 +694,5 @@ namespace WeldaFen
             groupBox2.Visible = false;
             groupBox1.Visible = true;
         }
-        private byte kaydetMenu = 0;
-
-        /// <summary>
-        /// A value of 1 means a check run that shows counts only. A value of 2 means a real run
-        /// that commits.
-        /// </summary>
-        private byte kontrolislem = 0;
     }
 }

@@ -4,32 +4,19 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.IO.Ports;
-using WeldaFen.Command;
 using C1.Win.C1FlexGrid;
-using C1.Win.C1FlexGrid.Util;
 using Microsoft.VisualBasic.PowerPacks;
 using System.Runtime;
 using C1.Win.C1Input;
-using C1.C1Report;
 using System.Net.NetworkInformation;
 
 using System.Resources;
-using C1.Win.C1FlexGrid.Subtotals;
 
 
 namespace WeldaFen
 {
     public partial class FormKasaIsl : Form
     {
-
-        private C1.Win.C1FlexGrid.C1FlexGrid c1FlexGridcs1;
-        private Button button_cari_seciliyisec;
-        private Button button_pers_seciliyisec;
-        private C1.Win.C1FlexGrid.C1FlexGrid c1FlexGridps1;
-        private Button button_bank_seciliyisec;
-        private Button button_kasa_seciliyisec;
-        private Button button_kkar_seciliyisec;
-        private System.ComponentModel.IContainer components;
 
         /// <summary>
         /// In the handlers below, a box runs its query on Return only when Ayar.ara_yontem is

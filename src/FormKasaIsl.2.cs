@@ -6,7 +6,6 @@ using System.Linq;
 using System.Net.Http;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
-using C1.Win.C1FlexGrid.Util;
 using C1.Win.C1Input;
 
 namespace WeldaFen

@@ -4,9 +4,7 @@ using C1.Win.C1FlexGrid;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data;
-using C1.C1Report;
 using System.Threading;
-using C1.Win.C1FlexGrid.Util;
 using C1.C1Excel;
 
 namespace WeldaFen

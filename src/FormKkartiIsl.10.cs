@@ -6,7 +6,6 @@ using System.Data.OleDb;
 using C1.Win.C1FlexGrid;
 using Newtonsoft.Json;
 using System.Net.Http;
-using C1.Win.C1Report;
 using WeldaFen;
 using System.Management;
 using Newtonsoft.Json.Linq;

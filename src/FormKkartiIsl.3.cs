@@ -3,7 +3,6 @@ using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
-using C1.Win.C1Report;
 using C1.Win.C1Input;
 using C1.C1Excel;
 using XtremeSuiteControls;

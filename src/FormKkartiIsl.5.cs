@@ -15,54 +15,6 @@ namespace WeldaFen
 {
     public partial class FormKkartiIsl : Form
     {
-        /// <summary>
-        /// The card list grid. Its current row is the card that every save acts on.
-        /// </summary>
-        GroupBox groupBoxs1;
-        C1FlexGrid c1FlexGrids1;
-        GroupBox groupBox1;
-        TextBox textBox_bakiye;
-        Label label_bakiye_pt;
-        ComboBox comboBox_yer;
-        TextBox textBox_head;
-        TextBox textBox_heko;
-        TextBox textBox_tutar;
-
-        /// <summary>
-        /// While false, selection-change handlers must not query. It is cleared while combo boxes
-        /// are being filled.
-        /// </summary>
-        bool sorguyap = false;
-        /// <summary>
-        /// secilenid and secilenpt hold the id and currency of the account resolved from the
-        /// entered code. They are reset on each save.
-        /// </summary>
-        int secilenid = 0;
-        string secilenpt = "";
-        /// <summary>
-        /// Either "gir" (into the card) or "çık" (out of the card). Any other value leaves the
-        /// direction fields empty.
-        /// </summary>
-        string islem_deg = "";
-        /// <summary>
-        /// Set after a successful save so that returning from history reloads the card list.
-        /// </summary>
-        bool cikarkensorguyap = false;
-
-        /// <summary>
-        /// Local copies of the shared Guncelle counters. A mismatch with the shared value means the
-        /// related list is stale.
-        /// </summary>
-        int guncelle_cari = 0;
-        int guncelle_kasa = 0;
-        int guncelle_banka = 0;
-        int guncelle_kkarti = 0;
-        int guncelle_kkarti_tanim = 0;
-        int guncelle_personel = 0;
-        int guncelle_diger = 0;
-        int guncelle_gelir = 0;
-        int guncelle_gider = 0;
-
         private void button_kaydet_Click(object sender, EventArgs e)
         {
             // Account-type targets need both a code and a name, while the free entry types need a

@@ -17,7 +17,6 @@ using Microsoft.VisualBasic.PowerPacks;
 using Newtonsoft.Json;
 using System.Net.Http;
 
-using C1.Win.C1FlexGrid.Util;
 using System.Web.Script.Serialization;
 
 namespace WeldaFen

@@ -10,7 +10,6 @@ using System.Media;
 using System.ServiceModel;
 using System.Threading;
 using System.Windows.Forms;
-using XtremeCommandBarsLib;
 using XtremeSuiteControls;
 
 namespace WeldaFen

@@ -8,9 +8,6 @@ namespace WeldaFen
 {
     public partial class FormPeraSatis : Form, IBridge
     {
-        private int guncelle_urun;
-        private int guncelle_uretim;
-
         /// <summary>
         /// Completes the retail sale: optional fiscal register sale first, then one transaction
         /// that writes the header, lines, stock changes, assembly parts, till credit and logs, then

@@ -2,7 +2,6 @@
 using AxXtremeSuiteControls;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1Input;
-using C1.Win.C1Input.Localization;
 using Hugin.Common;
 using Hugin.POS.CompactPrinter.FP300;
 using Newtonsoft.Json;
@@ -1116,7 +1115,7 @@ namespace WeldaFen
 			c1FlexGrid1.Size = new Size(823, 476);
 			c1FlexGrid1.StyleInfo = resources.GetString("c1FlexGrid1.StyleInfo");
 			c1FlexGrid1.TabIndex = 40;
-			c1FlexGrid1.VisualStyle = VisualStyle.Office2010Silver;
+			c1FlexGrid1.VisualStyle = C1.Win.C1FlexGrid.VisualStyle.Office2010Silver;
 			c1FlexGrid1.AfterResizeColumn += new RowColEventHandler(c1FlexGrid1_AfterResizeColumn);
 			c1FlexGrid1.SelChange += new EventHandler(c1FlexGrid1_SelChange);
 			c1FlexGrid1.BeforeEdit += new RowColEventHandler(c1FlexGrid1_BeforeEdit);

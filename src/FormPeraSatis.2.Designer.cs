@@ -1,4 +1,3 @@
-using INTERFACE;
 using System;
 using C1.Win.C1FlexGrid;
 using System.Data.SqlClient;

@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.Common;
 using System.Net.Cache;
 using C1.Win.C1FlexGrid;
-using C1.Win.C1Report;
 using C1.C1Excel;
 using System.Windows.Forms;
 using System.Text;
@@ -19,16 +18,9 @@ using System.Data.SqlClient;
 using System.Xml.Serialization;
 using System.Net.Http;
 
-using WeldaFen.Properties;
 using System.Data.OleDb;
 
 using ListBox = System.Windows.Forms.ListBox;
-using static WeldaFen.ZalsatiaClass;
-using WeldaFen.Modules;
-using WeldaFen.YeniTicsis;
-using WeldaFen.Fatura;
-using WeldaFen.EndpointDevice;
-using posTicariYazilimLogin.Fatura;
 
 
 

@@ -1,5 +1,3 @@
-using WeldaFen.Utility;
-using C1.C1Report;
 using Hugin.POS.CompactPrinter.FP300;
 using Newtonsoft.Json.Linq;
 using System.Data.Common;

@@ -5,9 +5,6 @@ using System.Net.Mime;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
-using WeldaFen.Api.Business;
-using WeldaFen.Api.Models;
-using WeldaFen.Api.Controller;
 using C1.Win.C1FlexGrid;
 
 namespace WeldaFen

@@ -5,8 +5,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using static WeldaFen.AywItems;
-using static WeldaFen.FormNakitKasaSayimi;
 
 namespace WeldaFen
 {

@@ -11,8 +11,6 @@ using C1.Win.C1Input;
 using C1.Win.C1Preview;
 using System.Net.Http;
 using AxBARCODEWIZLib;
-using Hugin.POS.Printer.Fiscal.Epson.Winform.Sample;
-using C1.Win.C1FlexGrid.Util;
 using System.IO.Ports;
 using System.Net.Http.Formatting;
 using System.Management;

@@ -1,6 +1,5 @@
 #region Imports
 
-using WeldaFen.Soft.Connection;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1Input;
 using Hugin.Common;
@@ -35,210 +34,16 @@ namespace WeldaFen
 
         #region controls
 
-        private System.Windows.Forms.GroupBox groupBox1;
-        private System.Windows.Forms.Timer timer1;
-        private System.Windows.Forms.TextBox textBox_miktar;
-        private System.Windows.Forms.Label label_miktar;
-        private System.Windows.Forms.Label label_barkodno;
-        private System.Windows.Forms.Button button_ekle;
-        private System.Windows.Forms.Button button_urun_bul;
-        private System.Windows.Forms.Label label_satisfiyatigrubu;
-        private AxXtremeSuiteControls.AxPushButton PushButton3;
-        private AxXtremeSuiteControls.AxPushButton PushButton2;
-        private AxXtremeSuiteControls.AxPushButton PushButton1;
-        private System.Windows.Forms.Label label_tarih;
-        private System.Windows.Forms.TextBox textBox_aciklama;
-        private System.Windows.Forms.Label label_aciklama;
-        private System.Windows.Forms.DateTimePicker dateTimePicker1;
-        private C1.Win.C1FlexGrid.C1FlexGrid c1FlexGrid1;
-        private System.Windows.Forms.Label label_depo;
-        private System.Windows.Forms.ComboBox comboBox_depo;
         private System.Windows.Forms.ComboBox comboBox_pt;
         private System.Windows.Forms.Label label_tutar;
-        private System.Windows.Forms.CheckBox checkBox_fisyazdir;
-        private System.Windows.Forms.Label label_fisyazdir;
-        private System.Windows.Forms.Label label_bilgiyazi;
-        private System.Windows.Forms.Timer timer2;
-        private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.TextBox textBox_barkodno;
-        private System.Windows.Forms.GroupBox groupBoxus1;
-        private C1.Win.C1FlexGrid.C1FlexGrid c1FlexGridus1;
-        private System.Windows.Forms.ComboBox comboBoxus7;
-        private System.Windows.Forms.Label labelfu_tur;
-        private System.Windows.Forms.Button button_urun_menudencik;
-        private System.Windows.Forms.ComboBox comboBoxus6;
-        private System.Windows.Forms.ComboBox comboBoxus5;
-        private System.Windows.Forms.ComboBox comboBoxus4;
-        private System.Windows.Forms.ComboBox comboBoxus3;
-        private System.Windows.Forms.ComboBox comboBoxus2;
-        private System.Windows.Forms.ComboBox comboBoxus1;
-        private System.Windows.Forms.CheckBox check_urun_resgos;
-        private System.Windows.Forms.Button button_urun_seciliyisec;
-        private System.Windows.Forms.Label labelfu_ozel5;
-        private System.Windows.Forms.Label labelfu_ozel4;
-        private System.Windows.Forms.Label labelfu_ozel3;
-        private System.Windows.Forms.Label labelfu_ozel2;
-        private System.Windows.Forms.Label labelfu_ozel1;
-        private System.Windows.Forms.Label labelfu_grubu;
-        private System.Windows.Forms.TextBox textBoxus3;
-        private System.Windows.Forms.Label labelfu_barnum;
-        private System.Windows.Forms.TextBox textBoxus2;
-        private System.Windows.Forms.Label labelfu_uruadi;
-        private System.Windows.Forms.TextBox textBoxus1;
-        private System.Windows.Forms.Label labelfu_kodnum;
-        private System.Windows.Forms.GroupBox groupBoxus2;
-        private System.Windows.Forms.PictureBox pictureBoxus1;
-        private System.Windows.Forms.PictureBox pictureBoxus5;
-        private System.Windows.Forms.PictureBox pictureBoxus2;
-        private System.Windows.Forms.PictureBox pictureBoxus4;
-        private System.Windows.Forms.PictureBox pictureBoxus3;
-        private System.Windows.Forms.GroupBox groupBoxcs1;
-        private C1.Win.C1FlexGrid.C1FlexGrid c1FlexGridcs1;
-        private System.Windows.Forms.Button button_cari_menudencik;
-        private System.Windows.Forms.Button button_cari_seciliyisec;
-        private System.Windows.Forms.TextBox textBoxcs9;
-        private System.Windows.Forms.TextBox textBoxcs8;
-        private System.Windows.Forms.TextBox textBoxcs7;
-        private System.Windows.Forms.TextBox textBoxcs6;
-        private System.Windows.Forms.TextBox textBoxcs5;
-        private System.Windows.Forms.TextBox textBoxcs4;
-        private System.Windows.Forms.TextBox textBoxcs3;
-        private System.Windows.Forms.Label labelfc_bilgi3;
-        private System.Windows.Forms.ComboBox comboBoxcs1;
-        private System.Windows.Forms.CheckBox check_cari_resgos;
-        private System.Windows.Forms.Label labelfc_bilgi2;
-        private System.Windows.Forms.Label labelfc_bilgi1;
-        private System.Windows.Forms.Label labelfc_adres;
-        private System.Windows.Forms.Label labelfc_unvan;
-        private System.Windows.Forms.Label labelfc_tel2;
-        private System.Windows.Forms.Label labelfc_tel1;
-        private System.Windows.Forms.Label labelfc_hestur;
-        private System.Windows.Forms.TextBox textBoxcs2;
-        private System.Windows.Forms.Label labelfc_adi;
-        private System.Windows.Forms.TextBox textBoxcs1;
-        private System.Windows.Forms.Label labelfc_kodnum;
-        private System.Windows.Forms.GroupBox groupBoxcs2;
-        private System.Windows.Forms.PictureBox pictureBoxcs1;
-        private System.Windows.Forms.PictureBox pictureBoxcs5;
-        private System.Windows.Forms.PictureBox pictureBoxcs2;
-        private System.Windows.Forms.PictureBox pictureBoxcs4;
-        private System.Windows.Forms.PictureBox pictureBoxcs3;
-        private System.Windows.Forms.GroupBox groupBoxBuyukResim;
-        private System.Windows.Forms.Panel panelbr5;
-        private System.Windows.Forms.PictureBox pictureBoxBuyukResim5;
-        private System.Windows.Forms.Panel panelbr4;
-        private System.Windows.Forms.PictureBox pictureBoxBuyukResim4;
-        private System.Windows.Forms.Panel panelbr3;
-        private System.Windows.Forms.PictureBox pictureBoxBuyukResim3;
-        private System.Windows.Forms.Panel panelbr2;
-        private System.Windows.Forms.PictureBox pictureBoxBuyukResim2;
-        private System.Windows.Forms.Panel panelbr1;
-        private System.Windows.Forms.PictureBox pictureBoxBuyukResim1;
-        private AxXtremeSuiteControls.AxTabControl axTabControlBuyukResim;
-        private System.Windows.Forms.Button button_buyres_mencik;
-        private System.Windows.Forms.Label label_buyukresim_ustbar;
         private System.Windows.Forms.TextBox c1FlexGrid1TextBox;
-        private System.Windows.Forms.GroupBox groupBox2;
-        private System.Windows.Forms.Button button_isk_menudencik;
-        private System.Windows.Forms.Button button_isk_tamam;
-        private System.Windows.Forms.Label label_altiskontotutarustcizgi;
-        private System.Windows.Forms.Label label_isk_tutar_pt;
-        private System.Windows.Forms.Label label_isk_tutar;
-        private System.Windows.Forms.TextBox textBox_isk_tutar;
-        private System.Windows.Forms.Label label_isk_geneltoplam_pt;
-        private System.Windows.Forms.Label label_isk_toplam_pt;
-        private System.Windows.Forms.Label label_isk_geneltoplam;
-        private System.Windows.Forms.Label label_isk_toplam;
-        private System.Windows.Forms.Label label_isk_geneltoplam_deg;
-        private System.Windows.Forms.Label label_isk_toplam_deg;
-        private System.Windows.Forms.TextBox textBox_isk_oran;
-        private System.Windows.Forms.Label label_isk_yuzde;
-        private System.Windows.Forms.GroupBox groupBox_hizlisatis;
-        private System.Windows.Forms.Label label_hizlisatis;
-        private System.Windows.Forms.Button button_hizlisatis_kapat;
-        private System.Windows.Forms.ImageList ımageList1;
-        private System.Windows.Forms.Panel panel_hizlisatis;
-        private System.Windows.Forms.Button button_hizlisatis_ayarlar;
-        private System.Windows.Forms.Panel panel2;
-        private System.Windows.Forms.Button button_keypad;
-        private System.Windows.Forms.Button button_hizlisatis;
-        private System.Windows.Forms.Button button_iskonto;
-        private System.Windows.Forms.Button button_tumsil;
-        private System.Windows.Forms.Button button_secsil;
-        private System.Windows.Forms.Button button_veresiye;
-        private System.Windows.Forms.Button button_kkartisatis;
-        private System.Windows.Forms.Button button_nakitsatis;
-        private C1.Win.C1Input.C1Button c1Button_sonra;
-        private C1.Win.C1Input.C1Button c1Button_once;
-        private System.Windows.Forms.Label label_hizlisatis_sayfa;
-        private System.Windows.Forms.GroupBox groupBoxa1;
-        private System.Windows.Forms.Button buttona_menudencik;
-        private C1.Win.C1FlexGrid.C1FlexGrid c1FlexGrida1;
         private System.Windows.Forms.Button buttona_sil;
         private System.Windows.Forms.Button buttona_yeniekle;
         private System.Windows.Forms.Button buttona_duzenle;
-        private System.Windows.Forms.GroupBox groupBoxa2;
-        private System.Windows.Forms.Button buttonay_menudencik;
-        private System.Windows.Forms.TextBox textBoxay_ua;
-        private System.Windows.Forms.Label label_urun_adi;
-        private System.Windows.Forms.Button buttonay_bul;
-        private System.Windows.Forms.TextBox textBoxay_kb;
-        private System.Windows.Forms.ComboBox comboBoxKodBarkod;
-        private System.Windows.Forms.Label labelay_resim;
-        private System.Windows.Forms.ComboBox comboBoxay_resim;
-        private System.Windows.Forms.Button buttonay_kaydet;
         private System.Windows.Forms.Button buttona_asagi;
         private System.Windows.Forms.Button buttona_yukari;
-        private System.Windows.Forms.PictureBox pictureBoxay1;
-        private System.Windows.Forms.Button buttonay_kaydetcik;
-        private System.Windows.Forms.GroupBox groupBox_keypad;
-        private DoubleClickButton c1Button15;
-        private DoubleClickButton c1Button14;
-        private DoubleClickButton c1Button16;
-        private DoubleClickButton c1Button13;
-        private DoubleClickButton c1Button11;
-        private DoubleClickButton c1Button10;
-        private DoubleClickButton c1Button8;
-        private DoubleClickButton c1Button7;
-        private DoubleClickButton c1Button12;
-        private DoubleClickButton c1Button9;
-        private DoubleClickButton c1Button4;
-        private DoubleClickButton c1Button3;
-        private DoubleClickButton c1Button2;
-        private DoubleClickButton c1Button1;
-        private DoubleClickButton c1Button5;
-        private DoubleClickButton c1Button6;
-        private System.Windows.Forms.Button buttonkp3;
-        private System.Windows.Forms.Button buttonkp2;
-        private System.Windows.Forms.Button buttonkp1;
-        private System.Windows.Forms.Button buttonkps;
-        private System.Windows.Forms.Button buttonkp0;
-        private System.Windows.Forms.Button buttonkpv;
-        private System.Windows.Forms.Button buttonkp9;
-        private System.Windows.Forms.Button buttonkp8;
-        private System.Windows.Forms.Button buttonkp7;
-        private System.Windows.Forms.Button buttonkp6;
-        private System.Windows.Forms.Button buttonkp5;
-        private System.Windows.Forms.Button buttonkp4;
-        private System.Windows.Forms.Button button_keypad_kapat;
-        private System.Windows.Forms.Label label_keypadcizgi;
         private System.Windows.Forms.Button button_keypad_tamam;
-        private System.Windows.Forms.TextBox textBox_keypad_edit;
-        private System.Windows.Forms.Label label_keypad_edit;
-        private System.Windows.Forms.Label label_pausba6;
-        private System.Windows.Forms.Label label_pausba5;
-        private System.Windows.Forms.Label label_pausba4;
-        private System.Windows.Forms.Label label_pausba3;
-        private System.Windows.Forms.Label label_pausba2;
-        private System.Windows.Forms.Label label_pausba1;
-        private System.Windows.Forms.TextBox textBox_pausba7;
-        private System.Windows.Forms.Label label_paus7;
-        private System.Windows.Forms.Label label_paus6;
-        private System.Windows.Forms.Label label_paus5;
-        private System.Windows.Forms.Label label_paus4;
-        private System.Windows.Forms.Label label_paus3;
-        private System.Windows.Forms.Label label_paus2;
-        private System.Windows.Forms.Label label_paus1;
         private System.Windows.Forms.GroupBox groupBox3;
         private System.Windows.Forms.TextBox textBox_kasa_hesapadi;
         private System.Windows.Forms.Label label_kasa_hesapadi;
@@ -261,7 +66,6 @@ namespace WeldaFen
         private System.Windows.Forms.Label label_cari_hesapkodu;
         private System.Windows.Forms.Button button_cari_bul;
         private System.Windows.Forms.TextBox textBox_cari_hesapkodu;
-        private System.Windows.Forms.Button button_ayar;
         private System.Windows.Forms.GroupBox groupBox6;
         private System.Windows.Forms.Label labelfa_yazayar;
         private System.Windows.Forms.Label label10;
@@ -272,10 +76,6 @@ namespace WeldaFen
         private System.Windows.Forms.Label labelfa_yazici;
         private System.Windows.Forms.Label labelfa_kopya;
         private System.Windows.Forms.TextBox textBoxfa_kopya;
-        private C1.Win.C1FlexGrid.C1FlexGrid c1FlexGridYaz;
-        private System.Windows.Forms.Button button_cari_tanimla;
-        private System.Windows.Forms.Button button_urun_tanimla;
-        private System.Windows.Forms.Label label_kalemsatir;
         private System.Windows.Forms.Button button_parcali;
         private System.Windows.Forms.GroupBox groupBox7;
         private System.Windows.Forms.ComboBox comboBox_parca_hesapkodu;
@@ -293,7 +93,6 @@ namespace WeldaFen
         private C1.Win.C1FlexGrid.C1FlexGrid c1FlexGridParca;
         private System.Windows.Forms.Button button_parca_sil;
         private System.Windows.Forms.Label label_parca_kalan;
-        private System.Windows.Forms.Button button_okc;
         private System.Windows.Forms.GroupBox groupBox9;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Button button_okc_menudencik;
@@ -553,11 +352,6 @@ namespace WeldaFen
             }
         }
 
-        /// <summary>
-        /// Static so that every sale form instance drives the same paired device.
-        /// </summary>
-        private static ICompactPrinter printer;
-        private static string fiscalId;
         public static string FiscalId
         {
             get { return fiscalId; }
@@ -586,7 +380,6 @@ namespace WeldaFen
         }
 
         private bool sorguyap = true;
-        private static bool isMatchedBefore;
 
         private string GetIPAddress()
         {
@@ -813,8 +606,6 @@ namespace WeldaFen
         private int guncelle_kasa_tanim = Guncelle.kasa_tanim;
         private int guncelle_kkarti_tanim = Guncelle.kkarti_tanim;
         private int guncelle_depo = Guncelle.depo;
-
-        private System.ComponentModel.IContainer components = null;
 
         #endregion declares
 

@@ -6,20 +6,8 @@ using System.Windows.Forms;
 
 namespace WeldaFen
 {
-    public class FormRaporHar : Form
+    public partial class FormRaporHar : Form
     {
-        GroupBox groupBoxs1;
-        C1.Win.C1FlexGrid.C1FlexGrid c1FlexGridt1;
-        C1.Win.C1FlexGrid.C1FlexGrid c1FlexGrid1;
-        CheckBox checkBox1;
-        DateTimePicker dateTimePicker2;
-        DateTimePicker dateTimePicker1;
-        GroupBox groupBox_progbar;
-        Label label_progbar;
-        ProgressBar progressBar1;
-        GroupBox groupBox_priview;
-        C1.Win.C1Preview.C1PrintPreviewControl c1PrintPreviewControl1;
-
         void renk()
         {
             // Row 0 is the grid header and is skipped. Each cell's ToString is called directly, so

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using System.Data.SqlClient;
 using System.Data;
-using AxCommandBarCtlsLib;
 using C1.Win.C1FlexGrid;
 using System.Drawing;
 

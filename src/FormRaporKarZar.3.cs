@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 
 using C1.C1Excel;
-using C1.Win.C1Report;
 using System.Data.OleDb;
 using Microsoft.VisualBasic;
 

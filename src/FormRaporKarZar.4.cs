@@ -3,12 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using Hugin.POS.Printer.Config.Printer;
-using Hugin.POS.Printer.Model.Interface;
-using Hugin.POS.Printer.Model;
-using Hugin.POS.Printer.Core;
-using Hugin.POS.CompactPrinter.FP300.Model;
-using C1.C1Report;
 
 namespace WeldaFen
 {

@@ -1,4 +1,3 @@
-using WeldaFen.Classes;
 using C1.Win.C1FlexGrid;
 using System;
 using System.Data;

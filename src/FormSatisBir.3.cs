@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Management;
 using System.Windows.Forms;
-using C1.Win.C1Report;
 
 namespace WeldaFen
 {

@@ -1,23 +1,12 @@
 using System;
-using SvcEficilo;
 using System.Linq;
 using System.Net.Mail;
 using C1.Win.C1Input;
-using Zalsatia.Siparis;
-using C1.Win.C1Report;
 using System.Net.Http;
-using SvcMusteriDetay;
 using System.Net.Http.Headers;
 using System.Windows.Forms;
-using SvcMusteriListesi;
-using Zalsatia.ZalsatiaSpinner;
-using SvcEficiloRaporlari;
-using Zalsatia.ZalsatiaAvrupaKutleBildirimi;
 using C1.Win.C1FlexGrid;
-using C1.Win.C1Report.Export;
 using Microsoft.VisualBasic.PowerPacks;
-using Microsoft.VisualBasic.PowerPacks.Printing;
-using Zalsatia.ZalsatiaQRKod;
 
 
 namespace WeldaFen

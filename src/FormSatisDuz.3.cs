@@ -133,8 +133,6 @@ namespace WeldaFen
         }
 
         // Fiyat Seçimi
-        decimal pubu_kdvicindeg, pubu_fiyat2, pubu_fiyat3, pubu_fiyat4;
-        string pubu_fiyat2pt, pubu_fiyat3pt, pubu_fiyat4pt, pubu_fiyat2kd, pubu_fiyat3kd, pubu_fiyat4kd;
         /// <summary>
         /// Fills the unit price from alternate price level 2, 3 or 4 for button 1, 2 or 3. Any
         /// other value leaves the price at 0 and the price-type box unchanged.

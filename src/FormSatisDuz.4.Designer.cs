@@ -762,7 +762,7 @@ public partial class FormSatisDuz : Form {
       c1FlexGrid1.Size = new Size(821, 109);
       c1FlexGrid1.StyleInfo = resources.GetString("c1FlexGrid1.StyleInfo");
       c1FlexGrid1.TabIndex = 129;
-      c1FlexGrid1.VisualStyle = VisualStyle.Office2010Silver;
+      c1FlexGrid1.VisualStyle = C1.Win.C1FlexGrid.VisualStyle.Office2010Silver;
       c1FlexGrid1.AfterResizeColumn += new RowColEventHandler(c1FlexGrid1_AfterResizeColumn);
       c1FlexGrid1.SelChange += new EventHandler(c1FlexGrid1_SelChange);
       c1FlexGrid1.BeforeEdit += new RowColEventHandler(c1FlexGrid1_BeforeEdit);
@@ -1149,7 +1149,7 @@ public partial class FormSatisDuz : Form {
       c1FlexGridus1.Size = new Size(690, 554);
       c1FlexGridus1.StyleInfo = resources.GetString("c1FlexGridus1.StyleInfo");
       c1FlexGridus1.TabIndex = 131;
-      c1FlexGridus1.VisualStyle = VisualStyle.Office2010Silver;
+      c1FlexGridus1.VisualStyle = C1.Win.C1FlexGrid.VisualStyle.Office2010Silver;
       c1FlexGridus1.BeforeDragColumn += new DragRowColEventHandler(c1FlexGridus1_BeforeDragColumn);
       c1FlexGridus1.AfterDragColumn += new DragRowColEventHandler(c1FlexGridus1_AfterDragColumn);
       c1FlexGridus1.BeforeSort += new SortColEventHandler(c1FlexGridus1_BeforeSort);
@@ -1698,7 +1698,7 @@ public partial class FormSatisDuz : Form {
       c1FlexGridcs1.Size = new Size(690, 554);
       c1FlexGridcs1.StyleInfo = resources.GetString("c1FlexGridcs1.StyleInfo");
       c1FlexGridcs1.TabIndex = 111;
-      c1FlexGridcs1.VisualStyle = VisualStyle.Office2010Silver;
+      c1FlexGridcs1.VisualStyle = C1.Win.C1FlexGrid.VisualStyle.Office2010Silver;
       c1FlexGridcs1.BeforeDragColumn += new DragRowColEventHandler(c1FlexGridcs1_BeforeDragColumn);
       c1FlexGridcs1.AfterDragColumn += new DragRowColEventHandler(c1FlexGridcs1_AfterDragColumn);
       c1FlexGridcs1.BeforeSort += new SortColEventHandler(c1FlexGridcs1_BeforeSort);
@@ -2575,7 +2575,7 @@ public partial class FormSatisDuz : Form {
       c1FlexGridhars2.Size = new Size(823, 295);
       c1FlexGridhars2.StyleInfo = resources.GetString("c1FlexGridhars2.StyleInfo");
       c1FlexGridhars2.TabIndex = 125;
-      c1FlexGridhars2.VisualStyle = VisualStyle.Office2010Silver;
+      c1FlexGridhars2.VisualStyle = C1.Win.C1FlexGrid.VisualStyle.Office2010Silver;
       c1FlexGridhars2.AfterResizeColumn += new RowColEventHandler(c1FlexGridhars2_AfterResizeColumn);
       // 
       // label_hare_bilgi2
@@ -2633,7 +2633,7 @@ public partial class FormSatisDuz : Form {
       c1FlexGridhars1.Size = new Size(823, 255);
       c1FlexGridhars1.StyleInfo = resources.GetString("c1FlexGridhars1.StyleInfo");
       c1FlexGridhars1.TabIndex = 105;
-      c1FlexGridhars1.VisualStyle = VisualStyle.Office2010Silver;
+      c1FlexGridhars1.VisualStyle = C1.Win.C1FlexGrid.VisualStyle.Office2010Silver;
       c1FlexGridhars1.AfterResizeColumn += new RowColEventHandler(c1FlexGridhars1_AfterResizeColumn);
       // 
       // FormSatisDuz

@@ -18,7 +18,6 @@ using System.Net.Http.Formatting;
 
 using System.IO.Ports;
 using System.Timers;
-using Hugin.POS.Printer.Usb;
 
 using System.Data.SqlClient;
 using System.Net.Http;

@@ -1,6 +1,4 @@
-using C1.Report;
 using C1.Win.C1Input;
-using C1.Win.C1Report;
 using Newtonsoft.Json;
 using System;
 using System.IO.Compression;

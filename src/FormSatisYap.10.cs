@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using C1.Win.C1Report;
 using AxXtremeSuiteControls;
 using System.Net.Http;
 using System.Net.Http.Headers;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using C1.C1Preview;
-using C1.C1Report;
 using C1.Win.C1FlexGrid;
 using C1.C1Excel;
 using C1.C1Zip;

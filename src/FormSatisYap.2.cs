@@ -9,18 +9,6 @@ namespace WeldaFen
 {
     public partial class FormSatisYap : Form
     {
-        private C1.Win.C1FlexGrid.C1FlexGrid c1FlexGridYaz;
-
-        private decimal faturaaltiskontoTutarYaz = 0;
-        private decimal yuvarlamaTutarYaz = 0;
-        private decimal yuvarlamasonrasigeneltoplam_altYaz = 0;
-        private decimal oncekiBakiye_altYaz = 0;
-        private decimal sonBakiye_altYaz = 0;
-        private string bakiyept_altYaz = "", islemptYaz = "";
-        private string kur1_altYaz;
-        private string kur2_altYaz;
-        private string kur3_altYaz;
-
         /// <summary>
         /// Rebuilds the print grid and the footer fields for the document with the given hareket
         /// id. The fields must all be set before listehesaplaYaz runs, because it works from them.

@@ -1,4 +1,3 @@
-using WeldaFen.NesneBilgiKart;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1Input;
 using Newtonsoft.Json;
@@ -10,40 +9,12 @@ using System.Linq;
 using System.Management;
 using System.Net.Http;
 using System.Windows.Forms;
-using static Hugin.POS.Constants;
 
 namespace WeldaFen
 {
     public partial class FormSatisYap
     {
         #region NESNELER
-        private ComboBox comboBoxdep;
-        private GroupBox groupBoxus1;
-        private GroupBox groupBoxcs1;
-        private GroupBox groupBox3;
-        private TextBox textBox_aoyeradi;
-        private ComboBox comboBox_aoyer;
-        private C1FlexGrid c1FlexGrid1;
-        private TextBox c1FlexGrid1TextBox;
-        private TextBox textBox_aoyerkod;
-        private GroupBox groupBoxbs1;
-        private Button button_bank_seciliyisec;
-        private C1FlexGrid c1FlexGridbs1;
-        private GroupBox groupBoxkks1;
-        private Button button_kkar_seciliyisec;
-        private C1FlexGrid c1FlexGridkks1;
-        private GroupBox groupBoxks1;
-        private Button button_kasa_seciliyisec;
-        private C1FlexGrid c1FlexGridks1;
-        int secilenyerid;
-        string secilenyerpt;
-        private int guncelle_urun;
-        private int guncelle_uretim;
-        private int guncelle_cari;
-        private int guncelle_kasa;
-        private int guncelle_banka;
-        private int guncelle_kkarti;
-        private int guncelle_depo;
         #endregion
 
         private void c1FlexGrid1_BeforeEdit(object sender, RowColEventArgs e)

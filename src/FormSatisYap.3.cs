@@ -9,9 +9,6 @@ namespace WeldaFen
 {
     public partial class FormSatisYap : Form
     {
-        private TextBox textBoxkb;
-        private C1FlexGrid c1FlexGridSipTekHes;
-        private decimal faturaaltiskontoTutarSipTekHes;
         void bilgileriYukleSipTekHes(int hesaplanacakId, SqlConnection baglanti, SqlTransaction transaction)
         {
             Cursor.Current = Cursors.WaitCursor;

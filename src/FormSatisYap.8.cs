@@ -57,10 +57,10 @@ namespace WeldaFen {
                 if (c1FlexGrid1[i, "hesapyontem"].ToString() == "1") {
                     decimal toplamfiyat = Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(c1FlexGrid1[i, "toplamfiyat"].ToString()));
                     string iskontoOrani = c1FlexGrid1[i, "iskonto"].ToString();
-                    decimal iskontotutar = Zalsatia.iskontoHesapla(toplamfiyat, iskontoOrani);
-                    c1FlexGrid1[i, "iskontotutar"] = iskontotutar;
+                    decimal satiriskontotutar = Zalsatia.iskontoHesapla(toplamfiyat, iskontoOrani);
+                    c1FlexGrid1[i, "iskontotutar"] = satiriskontotutar;
                     decimal toplamfiyatAlt = Convert.ToDecimal(c1FlexGrid1[i, "altiskontotutar"].ToString());
-                    decimal aratoplam = Math.Round(toplamfiyat - iskontotutar - toplamfiyatAlt, 2, MidpointRounding.AwayFromZero);
+                    decimal aratoplam = Math.Round(toplamfiyat - satiriskontotutar - toplamfiyatAlt, 2, MidpointRounding.AwayFromZero);
                     c1FlexGrid1[i, "aratoplam"] = aratoplam;
 
                     decimal kdvOrani = Convert.ToDecimal(c1FlexGrid1[i, "kdv"].ToString());

@@ -7,7 +7,6 @@ using System.Resources;
 using Microsoft.VisualBasic.PowerPacks;
 using System.Threading;
 using C1.Win.C1FlexGrid;
-using C1.C1Report;
 using C1.C1Excel;
 using AxXtremeSuiteControls;
 using AxXtremeCommandBars;

@@ -5,18 +5,15 @@ using System.Timers;
 using System.IO.Compression;
 using System.Drawing.Printing;
 using C1.Win.C1FlexGrid;
-using C1.Win.C1FlexGrid.Util;
 using C1.Win.C1Input;
 using System.Net.Http;
 using Newtonsoft.Json;
 using C1.Win.C1FlexGrid;
 
 using C1.Win.C1Input;
-using WeldaFen.Yardimcilar.EArsivApi;
 using Microsoft.SqlServer.Server;
 using Newtonsoft.Json.Linq;
 using System.Linq;
-using WeldaFen.PayFlex;
 
 namespace WeldaFen
 {

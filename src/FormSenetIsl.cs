@@ -11,24 +11,15 @@ using AxXtremeCommandBars;
 using AxXtremeSkinFramework;
 using AxXtremeSuiteControls;
 using C1.Win.C1FlexGrid;
-using GeneralData;
-using QueryString;
-using stringDates;
-using TSpan;
-using XpDevReport;
 using XtremeCommandBars;
 using XtremeSkinFramework;
 using XtremeSuiteControls;
 using C1.Win.C1Input;
 using Microsoft.Win32;
 using C1.Win.C1Preview;
-using C1.Win.C1Report;
-using ZALSATIA_TICARI_LITE.Common.ECommerceModels;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using Hugin.POS.CompactPrinter.FP300;
-using Hugin.Common.Communication;
-using Hugin.Common.Devices.FiscalPrinters;
 
 namespace WeldaFen
 {

@@ -4,7 +4,6 @@ using C1.Win.C1Input;
 using System.Data.SqlClient;
 using System.Net.Http;
 using Hugin.POS;
-using Hugin.POS.Printer;
 
 namespace WeldaFen
 {

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 
 using System.Net.NetworkInformation;
-using WeldaFen.Properties;
 
 namespace WeldaFen
 {

@@ -22,11 +22,6 @@ namespace WeldaFen
 	{
 		#region dosyadan sınıf haline getirilen alanlar, ilişklendirilen alanlar veya değişkenler
 
-		private System.Windows.Forms.Button button_securunsil;
-		private System.Windows.Forms.Button button_urun_seciliyisec;
-		private C1.Win.C1FlexGrid.C1FlexGrid c1FlexGridus1;
-		private C1.Win.C1FlexGrid.C1FlexGrid c1FlexGrid1;
-
 		#endregion dosyadan sınıf haline getirilen alanlar, ilişklendirilen alanlar veya değişkenler
 
 		#region dosyadan sınıf haline getirilen olaylar

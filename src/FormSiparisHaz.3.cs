@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using System.Drawing;
-using C1.Win.C1Report;
 
 namespace WeldaFen
 {

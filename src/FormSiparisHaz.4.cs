@@ -10,8 +10,6 @@ namespace WeldaFen
  using System.Drawing.Printing;
  using System.IO.Ports;
  using System.Management;
- using C1.Win.C1Report;
- using C1.C1Report;
 
 
  public partial class FormSiparisHaz : Form

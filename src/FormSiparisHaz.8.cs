@@ -1,10 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using WeldaFen.Class;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1Input;
-using C1.Win.C1Report;
 using Convert = System.Convert;
 using System.Net.NetworkInformation;
 using Image = System.Drawing.Image;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.PowerPacks;
 using System.Security.Cryptography;
-using C1.Win.C1Report;
 using System.Data.SqlClient;
 using System.Drawing;
 

@@ -8,7 +8,6 @@ using System.Globalization;
 using System.Resources;
 
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.PowerPacks.Printing.Compatibility.VB6;
 
 using XtremeSuiteControls;
 

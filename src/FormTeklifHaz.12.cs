@@ -12,24 +12,17 @@ using System.Drawing.Imaging;
 using System.Net.Http.Headers;
 
 using System.Threading;
-using BarcodeWizzard;
 
-using BarcodeWizzardLib;
 using XtremeCommandBars;
 using XtremeSuiteControls;
 using System.Data.SqlClient;
-using Hugin.POS.Printer;
-using Hugin.POS.Printer.Virtual;
 
 using Newtonsoft.Json;
 using Microsoft.VisualBasic;
 using C1.Win.C1Preview;
-using C1.Win.C1Report;
 using C1.C1Preview;
 
-using C1.Win.C1Preview.RenderEngine;
 using System.Runtime.Serialization;
-using C1.Win.C1FlexGrid.Util;
 using System.Net.Http.Formatting;
 using C1.C1Excel;
 

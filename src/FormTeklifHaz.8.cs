@@ -12,14 +12,8 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Data.Sql;
-using Hugin.POS.Printing;
-using Hugin.POS.Printing.CPRRJ42;
-using WeldaFen.Teklif;
-using WeldaFen.Carimodul;
-using WeldaFen.Urunmodul;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using WeldaFen.RenvavoApiControl;
 using System.Net.Http;
 
 namespace WeldaFen

@@ -2,7 +2,6 @@ using AxXtremeCommandBars;
 using C1.C1Excel;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1Input;
-using C1.Win.C1Report;
 using System;
 using System.Drawing;
 using System.Drawing.Printing;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using C1.Win.C1Report;
 using C1.Win.C1FlexGrid;
 using System.IO.Ports;
 using System.Web;

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using C1.Win.C1Report;
 using C1.Win.C1FlexGrid;
 using System.Data.SqlClient;
 using System.Data;
@@ -14,62 +13,6 @@ namespace WeldaFen
 	public partial class FormUretimDuz : System.Windows.Forms.Form
 	{
 		#region Veriler
-
-		private System.Windows.Forms.GroupBox groupBox1;
-		private System.Windows.Forms.PictureBox pictureBoxs1;
-		private System.Windows.Forms.PictureBox pictureBoxs5;
-		private System.Windows.Forms.PictureBox pictureBoxs2;
-		private System.Windows.Forms.PictureBox pictureBoxs4;
-		private System.Windows.Forms.PictureBox pictureBoxs3;
-		private System.Windows.Forms.GroupBox groupBox3;
-		private System.Windows.Forms.ComboBox comboBox7;
-		private System.Windows.Forms.ComboBox comboBox6;
-		private System.Windows.Forms.ComboBox comboBox5;
-		private System.Windows.Forms.ComboBox comboBox4;
-		private System.Windows.Forms.ComboBox comboBox3;
-		private System.Windows.Forms.ComboBox comboBoxkd4;
-		private System.Windows.Forms.ComboBox comboBoxpt4;
-		private System.Windows.Forms.TextBox textBox8;
-		private System.Windows.Forms.ComboBox comboBoxkd3;
-		private System.Windows.Forms.ComboBox comboBoxpt3;
-		private System.Windows.Forms.TextBox textBox7;
-		private System.Windows.Forms.ComboBox comboBoxkd2;
-		private System.Windows.Forms.ComboBox comboBoxpt2;
-		private System.Windows.Forms.TextBox textBox6;
-		private System.Windows.Forms.ComboBox comboBox2;
-		private System.Windows.Forms.TextBox textBox3;
-		private System.Windows.Forms.ComboBox comboBox1;
-		private System.Windows.Forms.TextBox textBox2;
-		private System.Windows.Forms.TextBox textBox4;
-		private System.Windows.Forms.TextBox textBox1;
-		private System.Windows.Forms.GroupBox groupBoxBuyukResim;
-		private System.Windows.Forms.Button button_securuncikart;
-		private System.Windows.Forms.Button button_urunekle;
-		private System.Windows.Forms.Button button_tumunusil;
-		private System.Windows.Forms.TextBox textBox9;
-		private AxXtremeSuiteControls.AxTabControl axTabControl1;
-		private System.Windows.Forms.PictureBox pictureBox1;
-		private System.Windows.Forms.TextBox textBoxp1;
-		private System.Windows.Forms.PictureBox pictureBox2;
-		private System.Windows.Forms.TextBox textBoxp2;
-		private System.Windows.Forms.PictureBox pictureBox3;
-		private System.Windows.Forms.TextBox textBoxp3;
-		private System.Windows.Forms.PictureBox pictureBox4;
-		private System.Windows.Forms.TextBox textBoxp4;
-		private System.Windows.Forms.PictureBox pictureBox5;
-		private System.Windows.Forms.TextBox textBoxp5;
-		private System.Windows.Forms.PictureBox pictureBoxBuyukResim5;
-		private System.Windows.Forms.PictureBox pictureBoxBuyukResim4;
-		private System.Windows.Forms.PictureBox pictureBoxBuyukResim3;
-		private System.Windows.Forms.PictureBox pictureBoxBuyukResim2;
-		private System.Windows.Forms.PictureBox pictureBoxBuyukResim1;
-		private AxXtremeSuiteControls.AxTabControl axTabControlBuyukResim;
-		private C1.Win.C1FlexGrid.C1FlexGrid c1FlexGrid1;
-
-		bool cikarkensorguyap;
-		byte picturemenu;
-		bool uretimMalzemeDuzenle;
-		int guncelle_uretim;
 
 		#endregion
 

@@ -8,7 +8,6 @@ using C1.Win.C1FlexGrid;
 
 using System.IO; //Yazdırurken dosya vs kontrolü
 using WeldaFen;
-using WeldaFen.Properties;
 using System.Drawing.Printing;
 
 

@@ -4,14 +4,11 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using WeldaFen;
 using C1.Win.C1FlexGrid;
-using C1.Win.C1FlexGrid.Util;
 
 namespace WeldaFen
 {
     public partial class FormUretimIsl : Form
     {
-        private C1FlexGrid c1FlexGrid1;
-
         private void button_sil_Click(object sender, EventArgs e)
         {
             // Permission slot 43 gates deleting a production run; the check runs before any

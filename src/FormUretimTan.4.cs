@@ -7,10 +7,6 @@ namespace WeldaFen
 {
     public partial class FormUretimTan : System.Windows.Forms.Form
     {
-        private System.Windows.Forms.Button button_seciliyisec;
-        private C1.Win.C1FlexGrid.C1FlexGrid c1FlexGridus1;
-        private IContainer components;
-
         /// <summary>
         /// The index is read after the drag, so the new position is saved under "c_c_urun1".
         /// </summary>

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using C1.Win.C1FlexGrid;
 using System.Xml.Xsl;
 using System.Linq;
-using C1.C1Report;
 using Newtonsoft.Json;
 using System.Xml.Serialization;
 using System.Windows.Forms.Layout;

@@ -1,7 +1,6 @@
 #region Using directives
 
 using C1.Win.C1FlexGrid;
-using C1.Win.C1FlexGrid.Util;
 using C1.Win.C1Input;
 using System;
 using System.Data;

@@ -9,7 +9,6 @@ namespace WeldaFen
     using System.Net.Mail;
     using System.Security.Cryptography;
     using System.Windows.Forms;
-    using TurkishLira;
     using C1.C1Zip;
 
     public partial class FormUrunIsl : Form

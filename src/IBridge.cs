@@ -1,4 +1,3 @@
-using WeldaFen.Api.Models;
 using System.Windows.Forms;
 
 namespace WeldaFen

@@ -1,4 +1,3 @@
-using WeldaFen.Siparisserver;
 using Microsoft.Win32;
 using System;
 using System.ComponentModel;
@@ -13,7 +12,6 @@ using System.ServiceModel;
 using System.Threading;
 using System.Web.Script.Serialization;
 using System.Windows.Forms;
-using Renvavo;
 
 namespace WeldaFen
 {
@@ -161,8 +159,8 @@ namespace WeldaFen
                 }
                 else
                 {
-                    string ss = Renvavo.RenvavoMainServer.GetApi1(api1.Replace(" ", ""), api2.Replace(" ", ""));
-                    string maxVersion = Renvavo.RenvavoMainServer.GetCurrentVersion("tt");
+                    string ss = RenvavoMainServer.GetApi1(api1.Replace(" ", ""), api2.Replace(" ", ""));
+                    string maxVersion = RenvavoMainServer.GetCurrentVersion("tt");
 
                     if (maxVersion != "")
                     {

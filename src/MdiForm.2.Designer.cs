@@ -9,7 +9,6 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Threading;
 using C1.C1Zip;
-using C1.C1Report;
 using C1.Win.C1FlexGrid;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

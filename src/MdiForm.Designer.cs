@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Hugin.Common;
-using Hugin.Common.IO;
 using System.Net.Http;
 using Newtonsoft.Json;
 
@@ -8,8 +7,6 @@ namespace WeldaFen
 {
     public partial class MdiForm : System.Windows.Forms.Form
     {
-        private AxXtremeCommandBars.AxCommandBars CommandBars;
-
         private void CreateRibbonBar()
         {
             XtremeCommandBars.RibbonBar Ribbon;

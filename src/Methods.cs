@@ -1,7 +1,6 @@
 using WeldaFen.Model;
 using WeldaFen.Model.RequestModel;
 using WeldaFen.Model.ResponseModel;
-using WeldaFen.ResponseModel;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

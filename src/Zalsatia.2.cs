@@ -6,14 +6,8 @@ using System.Windows.Forms;
 
 namespace WeldaFen
 {
-    class Zalsatia
+    partial class Zalsatia
     {
-        public static string instanceName;
-
-        public static string kur1;
-        public static string kur2;
-        public static string kur3;
-        public static string anaParaTuru;
         /// <summary>
         /// Needs instanceName and anaParaTuru set first. If anaParaTuru is null, no row matches and
         /// all three slots stay "".

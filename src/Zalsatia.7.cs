@@ -13,12 +13,6 @@ namespace WeldaFen
     internal partial class Zalsatia
     {
         /// <summary>
-        /// Shared language resource for every lookup below. It must be set before any sutunAdiGetir
-        /// method runs, or each matching key fails on a null reference.
-        /// </summary>
-        public static Dil dil;
-
-        /// <summary>
         /// FormCariKart Kayıttaki ilgili değişkene ait sütun adını geri döndürür
         /// </summary>
         public static string sutunAdiGetirCariHesap4(string giren_deg)

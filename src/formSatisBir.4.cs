@@ -1,5 +1,4 @@
 using System;
-using Microsoft.VisualBasic.PowerPacks.Printing.Compatibility.VB6;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.OleDb;

@@ -10,7 +10,6 @@ using System.Data.OleDb;
 using C1.C1Zip;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1Input;
-using C1.Win.C1Report;
 
 namespace WeldaFen
 {

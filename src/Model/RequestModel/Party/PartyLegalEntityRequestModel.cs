@@ -1,7 +1,4 @@
 using WeldaFen.Model.ResponseModel.Party;
-using WeldaFen.Tools.EInvoice.BaseModel;
-using WeldaFen.Tools.EInvoice.BaseModel.Abstract;
-using WeldaFen.Tools.EInvoice.EnumModel;
 using System;
 using System.Xml.Serialization;
 

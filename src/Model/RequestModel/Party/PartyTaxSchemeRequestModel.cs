@@ -1,5 +1,3 @@
-using WeldaFen.Tools.EInvoice.BaseModel;
-using WeldaFen.Tools.EInvoice.BaseModel.Abstract;
 
 namespace WeldaFen.Model.RequestModel.Party
 {

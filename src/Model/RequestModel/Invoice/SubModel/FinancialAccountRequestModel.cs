@@ -1,6 +1,3 @@
-using WeldaFen.Tools.EInvoice.BaseModel;
-using WeldaFen.Tools.EInvoice.BaseModel.Abstract;
-using WeldaFen.Tools.EInvoice.EnumModel;
 using System.Xml.Serialization;
 
 namespace WeldaFen.Model.RequestModel.Invoice.SubModel

@@ -1,0 +1,584 @@
+// Stand-in for the generated service reference of the EDM e-invoice web service
+// (EFaturaEDMPortClient): written from the calls in Edm/, with only the members they use. Body
+// elements carry no XML namespace, which .NET Framework and Mono write alike.
+#pragma warning disable 1591
+
+namespace WeldaFen.EdmFaturaServis {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="")]
+    public partial class REQUEST_HEADERType {
+        
+        public string SESSION_ID { get; set; }
+        
+        public string CLIENT_TXN_ID { get; set; }
+        
+        public System.DateTime ACTION_DATE { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ACTION_DATESpecified { get; set; }
+        
+        public string REASON { get; set; }
+        
+        public string APPLICATION_NAME { get; set; }
+        
+        public string HOSTNAME { get; set; }
+        
+        public string CHANNEL_NAME { get; set; }
+        
+        public string COMPRESSED { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="")]
+    public partial class REQUEST_ERRORType {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="")]
+    public partial class GIBUSER {
+        
+        public string IDENTIFIER { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="")]
+    public partial class base64Binary {
+        
+        [System.Xml.Serialization.XmlTextAttribute(DataType="base64Binary")]
+        public byte[] Value { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="")]
+    public partial class INVOICEHEADER {
+        
+        public string SENDER { get; set; }
+        
+        public string FROM { get; set; }
+        
+        public string RECEIVER { get; set; }
+        
+        public string TO { get; set; }
+        
+        public string MOBILE { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="")]
+    public partial class INVOICE {
+        
+        public string ID { get; set; }
+        
+        public string UUID { get; set; }
+        
+        public INVOICEHEADER HEADER { get; set; }
+        
+        public base64Binary CONTENT { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="")]
+    public partial class LoginRequest {
+        
+        public REQUEST_HEADERType REQUEST_HEADER { get; set; }
+        
+        public string USER_NAME { get; set; }
+        
+        public string PASSWORD { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="")]
+    public partial class LoginResponse {
+        
+        public string SESSION_ID { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="")]
+    public partial class LogoutRequest {
+        
+        public REQUEST_HEADERType REQUEST_HEADER { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="")]
+    public partial class LogoutResponse {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="")]
+    public partial class CheckUserRequest {
+        
+        public REQUEST_HEADERType REQUEST_HEADER { get; set; }
+        
+        public GIBUSER USER { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="")]
+    public partial class CheckUserResponse {
+        
+        [System.Xml.Serialization.XmlElementAttribute("USER")]
+        public GIBUSER[] USER { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="")]
+    public partial class CheckCounterRequest {
+        
+        public REQUEST_HEADERType REQUEST_HEADER { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="")]
+    public partial class CheckCounterResponse {
+        
+        public int COUNTER_LEFT { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="")]
+    public partial class GetInvoiceRequestINVOICE_SEARCH_KEY {
+        
+        public int LIMIT { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LIMITSpecified { get; set; }
+        
+        public string ID { get; set; }
+        
+        public string UUID { get; set; }
+        
+        public string DIRECTION { get; set; }
+        
+        public System.DateTime START_DATE { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool START_DATESpecified { get; set; }
+        
+        public System.DateTime END_DATE { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool END_DATESpecified { get; set; }
+        
+        public System.DateTime CR_START_DATE { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CR_START_DATESpecified { get; set; }
+        
+        public System.DateTime CR_END_DATE { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CR_END_DATESpecified { get; set; }
+        
+        public bool READ_INCLUDED { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool READ_INCLUDEDSpecified { get; set; }
+        
+        public bool ISARCHIVED { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ISARCHIVEDSpecified { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="")]
+    public partial class GetInvoiceRequest {
+        
+        public REQUEST_HEADERType REQUEST_HEADER { get; set; }
+        
+        public GetInvoiceRequestINVOICE_SEARCH_KEY INVOICE_SEARCH_KEY { get; set; }
+        
+        public string HEADER_ONLY { get; set; }
+        
+        public INVOICE_CONTENT_TYPE INVOICE_CONTENT_TYPE { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="")]
+    public partial class GetInvoiceResponse {
+        
+        [System.Xml.Serialization.XmlElementAttribute("INVOICE")]
+        public INVOICE[] INVOICE { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="")]
+    public partial class LoadInvoiceRequestRECEIVER {
+        
+        public string vkn { get; set; }
+        
+        public string alias { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="")]
+    public partial class LoadInvoiceRequest {
+        
+        public REQUEST_HEADERType REQUEST_HEADER { get; set; }
+        
+        public LoadInvoiceRequestRECEIVER RECEIVER { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute("INVOICE")]
+        public INVOICE[] INVOICE { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="")]
+    public partial class SendInvoiceRequestRECEIVER {
+        
+        public string vkn { get; set; }
+        
+        public string alias { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="")]
+    public partial class SendInvoiceRequest {
+        
+        public REQUEST_HEADERType REQUEST_HEADER { get; set; }
+        
+        public SendInvoiceRequestRECEIVER RECEIVER { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute("INVOICE")]
+        public INVOICE[] INVOICE { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="")]
+    public partial class LoadInvoiceResponse {
+        
+        [System.Xml.Serialization.XmlElementAttribute("INVOICE")]
+        public INVOICE[] INVOICE { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="")]
+    public partial class SendInvoiceResponse {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="")]
+    public enum INVOICE_CONTENT_TYPE {
+        
+        XML,
+        
+        PDF,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class LoginRequestMessage {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public LoginRequest LoginRequest;
+        
+        public LoginRequestMessage() {
+        }
+        
+        public LoginRequestMessage(LoginRequest LoginRequest) {
+            this.LoginRequest = LoginRequest;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class LoginResponseMessage {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public LoginResponse LoginResponse;
+        
+        public LoginResponseMessage() {
+        }
+        
+        public LoginResponseMessage(LoginResponse LoginResponse) {
+            this.LoginResponse = LoginResponse;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class LogoutRequestMessage {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public LogoutRequest LogoutRequest;
+        
+        public LogoutRequestMessage() {
+        }
+        
+        public LogoutRequestMessage(LogoutRequest LogoutRequest) {
+            this.LogoutRequest = LogoutRequest;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class LogoutResponseMessage {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public LogoutResponse LogoutResponse;
+        
+        public LogoutResponseMessage() {
+        }
+        
+        public LogoutResponseMessage(LogoutResponse LogoutResponse) {
+            this.LogoutResponse = LogoutResponse;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CheckUserRequestMessage {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public CheckUserRequest CheckUserRequest;
+        
+        public CheckUserRequestMessage() {
+        }
+        
+        public CheckUserRequestMessage(CheckUserRequest CheckUserRequest) {
+            this.CheckUserRequest = CheckUserRequest;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CheckUserResponseMessage {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public CheckUserResponse CheckUserResponse;
+        
+        public CheckUserResponseMessage() {
+        }
+        
+        public CheckUserResponseMessage(CheckUserResponse CheckUserResponse) {
+            this.CheckUserResponse = CheckUserResponse;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CheckCounterRequestMessage {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public CheckCounterRequest CheckCounterRequest;
+        
+        public CheckCounterRequestMessage() {
+        }
+        
+        public CheckCounterRequestMessage(CheckCounterRequest CheckCounterRequest) {
+            this.CheckCounterRequest = CheckCounterRequest;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CheckCounterResponseMessage {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public CheckCounterResponse CheckCounterResponse;
+        
+        public CheckCounterResponseMessage() {
+        }
+        
+        public CheckCounterResponseMessage(CheckCounterResponse CheckCounterResponse) {
+            this.CheckCounterResponse = CheckCounterResponse;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetInvoiceRequestMessage {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public GetInvoiceRequest GetInvoiceRequest;
+        
+        public GetInvoiceRequestMessage() {
+        }
+        
+        public GetInvoiceRequestMessage(GetInvoiceRequest GetInvoiceRequest) {
+            this.GetInvoiceRequest = GetInvoiceRequest;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetInvoiceResponseMessage {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public GetInvoiceResponse GetInvoiceResponse;
+        
+        public GetInvoiceResponseMessage() {
+        }
+        
+        public GetInvoiceResponseMessage(GetInvoiceResponse GetInvoiceResponse) {
+            this.GetInvoiceResponse = GetInvoiceResponse;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class LoadInvoiceRequestMessage {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public LoadInvoiceRequest LoadInvoiceRequest;
+        
+        public LoadInvoiceRequestMessage() {
+        }
+        
+        public LoadInvoiceRequestMessage(LoadInvoiceRequest LoadInvoiceRequest) {
+            this.LoadInvoiceRequest = LoadInvoiceRequest;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class LoadInvoiceResponseMessage {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public LoadInvoiceResponse LoadInvoiceResponse;
+        
+        public LoadInvoiceResponseMessage() {
+        }
+        
+        public LoadInvoiceResponseMessage(LoadInvoiceResponse LoadInvoiceResponse) {
+            this.LoadInvoiceResponse = LoadInvoiceResponse;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SendInvoiceRequestMessage {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public SendInvoiceRequest SendInvoiceRequest;
+        
+        public SendInvoiceRequestMessage() {
+        }
+        
+        public SendInvoiceRequestMessage(SendInvoiceRequest SendInvoiceRequest) {
+            this.SendInvoiceRequest = SendInvoiceRequest;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SendInvoiceResponseMessage {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public SendInvoiceResponse SendInvoiceResponse;
+        
+        public SendInvoiceResponseMessage() {
+        }
+        
+        public SendInvoiceResponseMessage(SendInvoiceResponse SendInvoiceResponse) {
+            this.SendInvoiceResponse = SendInvoiceResponse;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="", ConfigurationName="EdmFaturaServis.EFaturaEDMPort")]
+    public interface EFaturaEDMPort {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="Login", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(REQUEST_ERRORType), Name="REQUEST_ERROR")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        LoginResponseMessage Login(LoginRequestMessage request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="Logout", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(REQUEST_ERRORType), Name="REQUEST_ERROR")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        LogoutResponseMessage Logout(LogoutRequestMessage request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="CheckUser", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(REQUEST_ERRORType), Name="REQUEST_ERROR")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        CheckUserResponseMessage CheckUser(CheckUserRequestMessage request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="CheckCounter", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(REQUEST_ERRORType), Name="REQUEST_ERROR")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        CheckCounterResponseMessage CheckCounter(CheckCounterRequestMessage request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="GetInvoice", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(REQUEST_ERRORType), Name="REQUEST_ERROR")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        GetInvoiceResponseMessage GetInvoice(GetInvoiceRequestMessage request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="LoadInvoice", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(REQUEST_ERRORType), Name="REQUEST_ERROR")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        LoadInvoiceResponseMessage LoadInvoice(LoadInvoiceRequestMessage request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SendInvoice", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(REQUEST_ERRORType), Name="REQUEST_ERROR")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        SendInvoiceResponseMessage SendInvoice(SendInvoiceRequestMessage request);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class EFaturaEDMPortClient : System.ServiceModel.ClientBase<EFaturaEDMPort> {
+        
+        public EFaturaEDMPortClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public LoginResponse Login(LoginRequest LoginRequest) {
+            return base.Channel.Login(new LoginRequestMessage(LoginRequest)).LoginResponse;
+        }
+        
+        public LogoutResponse Logout(LogoutRequest LogoutRequest) {
+            return base.Channel.Logout(new LogoutRequestMessage(LogoutRequest)).LogoutResponse;
+        }
+        
+        public GIBUSER[] CheckUser(CheckUserRequest CheckUserRequest) {
+            return base.Channel.CheckUser(new CheckUserRequestMessage(CheckUserRequest)).CheckUserResponse.USER;
+        }
+        
+        public CheckCounterResponse CheckCounter(CheckCounterRequest CheckCounterRequest) {
+            return base.Channel.CheckCounter(new CheckCounterRequestMessage(CheckCounterRequest)).CheckCounterResponse;
+        }
+        
+        public INVOICE[] GetInvoice(GetInvoiceRequest GetInvoiceRequest) {
+            return base.Channel.GetInvoice(new GetInvoiceRequestMessage(GetInvoiceRequest)).GetInvoiceResponse.INVOICE;
+        }
+        
+        public LoadInvoiceResponse LoadInvoice(LoadInvoiceRequest LoadInvoiceRequest) {
+            return base.Channel.LoadInvoice(new LoadInvoiceRequestMessage(LoadInvoiceRequest)).LoadInvoiceResponse;
+        }
+        
+        public SendInvoiceResponse SendInvoice(SendInvoiceRequest SendInvoiceRequest) {
+            return base.Channel.SendInvoice(new SendInvoiceRequestMessage(SendInvoiceRequest)).SendInvoiceResponse;
+        }
+    }
+}
+
+#pragma warning restore 1591

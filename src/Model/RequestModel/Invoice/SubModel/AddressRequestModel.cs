@@ -1,0 +1,9 @@
+namespace WeldaFen.Model.RequestModel.Invoice.SubModel
+{
+    /// <summary>
+    /// A postal address.
+    /// </summary>
+    public class AddressRequestModel
+    {
+    }
+}

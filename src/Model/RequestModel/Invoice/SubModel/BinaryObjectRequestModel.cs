@@ -1,0 +1,9 @@
+namespace WeldaFen.Model.RequestModel.Invoice.SubModel
+{
+    /// <summary>
+    /// An embedded binary object.
+    /// </summary>
+    public class BinaryObjectRequestModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace WeldaFen.Model.RequestModel.Invoice.SubModel
+{
+    /// <summary>
+    /// An item.
+    /// </summary>
+    public class ItemRequestModel
+    {
+    }
+}

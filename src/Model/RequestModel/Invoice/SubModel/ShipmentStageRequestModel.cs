@@ -1,0 +1,9 @@
+namespace WeldaFen.Model.RequestModel.Invoice.SubModel
+{
+    /// <summary>
+    /// A shipment stage.
+    /// </summary>
+    public class ShipmentStageRequestModel
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace WeldaFen.Model.ResponseModel.Invoice
+{
+    /// <summary>
+    /// PDF of an invoice.
+    /// </summary>
+    public class InvoicePdfResponseModel
+    {
+        public byte[] InvoicePdfFileBytes { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace WeldaFen.Model.ResponseModel.Invoice.SubModel
+{
+    /// <summary>
+    /// A customer party.
+    /// </summary>
+    public class CustomerPartyResponseModel
+    {
+    }
+}

@@ -1,0 +1,239 @@
+// Stand-in for the Codejock Xtreme CommandBars ActiveX type library (XtremeCommandBars):
+// the MDI tab workspace, a strip with one tab per open MDI child window.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace XtremeCommandBars
+{
+    /// <summary>
+    /// Tabs for the MDI child windows of the form whose MDI client was given to SetMDIClient.
+    /// Clicking a tab activates its window; with xtpWorkspaceShowCloseTab each tab has a close
+    /// button. Tabs keep the order the windows were opened in, unless moved.
+    /// </summary>
+    public class TabWorkspace
+    {
+        private readonly TabPaintManager paintManager;
+        private readonly List<Form> order = new List<Form>();
+        private readonly HashSet<Form> watched = new HashSet<Form>();
+        internal readonly ToolStrip strip;
+        private MdiClient client;
+        private Form form;
+        private Control bars;
+        private bool shown;
+
+        internal TabWorkspace()
+        {
+            paintManager = new TabPaintManager(this);
+            strip = new ToolStrip();
+            strip.GripStyle = ToolStripGripStyle.Hidden;
+            strip.Dock = DockStyle.Top;
+            strip.Visible = false;
+        }
+
+        public TabPaintManager PaintManager
+        {
+            get { return paintManager; }
+        }
+
+        public XTPWorkspaceButtons Flags
+        {
+            get { return flags; }
+            set { flags = value; Rebuild(); }
+        }
+
+        private XTPWorkspaceButtons flags;
+
+        /// <summary>Number of tabs (open MDI child windows).</summary>
+        public int ItemCount
+        {
+            get
+            {
+                Sync();
+                return order.Count;
+            }
+        }
+
+        /// <summary>The tab at the given index.</summary>
+        public TabControlItem get_Item(int Index)
+        {
+            Sync();
+            return new TabControlItem(this, order[Index]);
+        }
+
+        internal void Attach(MdiClient mdiClient, Control commandBars)
+        {
+            if (client == mdiClient || mdiClient == null) return;
+            client = mdiClient;
+            bars = commandBars;
+            form = mdiClient.Parent as Form;
+            if (form == null) return;
+            form.MdiChildActivate += delegate { Rebuild(); };
+            client.ControlAdded += delegate { Rebuild(); };
+            client.ControlRemoved += delegate { Rebuild(); };
+            Place();
+            Rebuild();
+        }
+
+        internal void Show(bool show)
+        {
+            shown = show;
+            Place();
+            Rebuild();
+        }
+
+        /// <summary>
+        /// Puts the strip on the form between the command bars and the MDI client, so it docks
+        /// inside the bars and the client fills what is left.
+        /// </summary>
+        internal void Place()
+        {
+            if (form == null) return;
+            if (strip.Parent != form) form.Controls.Add(strip);
+            if (bars != null && bars.Parent == form)
+                form.Controls.SetChildIndex(strip, form.Controls.GetChildIndex(bars));
+            if (form.Controls.GetChildIndex(client) > form.Controls.GetChildIndex(strip))
+                form.Controls.SetChildIndex(client, form.Controls.GetChildIndex(strip));
+            strip.Visible = shown;
+        }
+
+        internal void Layout()
+        {
+            switch (paintManager.Position)
+            {
+                case XTPTabPosition.xtpTabPositionBottom: strip.Dock = DockStyle.Bottom; break;
+                case XTPTabPosition.xtpTabPositionLeft: strip.Dock = DockStyle.Left; break;
+                case XTPTabPosition.xtpTabPositionRight: strip.Dock = DockStyle.Right; break;
+                default: strip.Dock = DockStyle.Top; break;
+            }
+            bool side = strip.Dock == DockStyle.Left || strip.Dock == DockStyle.Right;
+            strip.LayoutStyle = side ? ToolStripLayoutStyle.VerticalStackWithOverflow : ToolStripLayoutStyle.HorizontalStackWithOverflow;
+            strip.TextDirection = side && paintManager.Layout == XTPTabLayoutStyle.xtpTabLayoutRotated
+                ? ToolStripTextDirection.Vertical90 : ToolStripTextDirection.Horizontal;
+            Rebuild();
+        }
+
+        private void Sync()
+        {
+            if (form == null) return;
+            Form[] children = form.MdiChildren;
+            order.RemoveAll(delegate(Form f) { return f.IsDisposed || Array.IndexOf(children, f) < 0; });
+            foreach (Form child in children)
+            {
+                if (!order.Contains(child)) order.Add(child);
+                if (watched.Add(child))
+                {
+                    child.TextChanged += delegate { Rebuild(); };
+                    child.FormClosed += delegate(object sender, FormClosedEventArgs e)
+                    {
+                        watched.Remove((Form)sender);
+                        order.Remove((Form)sender);
+                        Rebuild();
+                    };
+                }
+            }
+        }
+
+        internal void Move(Form child, int index)
+        {
+            Sync();
+            if (!order.Remove(child)) return;
+            if (index < 0) index = 0;
+            if (index > order.Count) index = order.Count;
+            order.Insert(index, child);
+            Rebuild();
+        }
+
+        internal void Rebuild()
+        {
+            if (form == null || form.IsDisposed) return;
+            Sync();
+            strip.SuspendLayout();
+            foreach (ToolStripItem old in new System.Collections.ArrayList(strip.Items))
+            {
+                strip.Items.Remove(old);
+                old.Dispose();
+            }
+            Form active = form.ActiveMdiChild;
+            foreach (Form child in order)
+            {
+                if (!child.Visible) continue;
+                Form target = child;
+                ToolStripButton tab = new ToolStripButton(child.Text);
+                tab.Checked = child == active;
+                tab.DisplayStyle = paintManager.ShowIcons && child.Icon != null ? ToolStripItemDisplayStyle.ImageAndText : ToolStripItemDisplayStyle.Text;
+                if (tab.DisplayStyle == ToolStripItemDisplayStyle.ImageAndText) tab.Image = child.Icon.ToBitmap();
+                tab.Click += delegate { target.Activate(); };
+                strip.Items.Add(tab);
+                if ((flags & XTPWorkspaceButtons.xtpWorkspaceShowCloseTab) != 0)
+                {
+                    ToolStripButton close = new ToolStripButton("\u00D7");
+                    close.DisplayStyle = ToolStripItemDisplayStyle.Text;
+                    close.Margin = new Padding(0, 1, 6, 2);
+                    close.ToolTipText = child.Text;
+                    close.Click += delegate { target.Close(); };
+                    strip.Items.Add(close);
+                }
+            }
+            strip.ResumeLayout();
+        }
+    }
+
+    /// <summary>Look of the workspace tabs.</summary>
+    public class TabPaintManager
+    {
+        private readonly TabWorkspace workspace;
+        private XTPTabPosition position;
+        private XTPTabLayoutStyle layout;
+        private bool showIcons = true;
+
+        internal TabPaintManager(TabWorkspace workspace)
+        {
+            this.workspace = workspace;
+        }
+
+        public XTPTabPosition Position
+        {
+            get { return position; }
+            set { position = value; workspace.Layout(); }
+        }
+
+        public XTPTabLayoutStyle Layout
+        {
+            get { return layout; }
+            set { layout = value; workspace.Layout(); }
+        }
+
+        public bool ShowIcons
+        {
+            get { return showIcons; }
+            set { showIcons = value; workspace.Rebuild(); }
+        }
+    }
+
+    /// <summary>One tab of the workspace, standing for one MDI child window.</summary>
+    public class TabControlItem
+    {
+        private readonly TabWorkspace workspace;
+        private readonly Form child;
+
+        internal TabControlItem(TabWorkspace workspace, Form child)
+        {
+            this.workspace = workspace;
+            this.child = child;
+        }
+
+        /// <summary>The window's title.</summary>
+        public string Caption
+        {
+            get { return child.Text; }
+        }
+
+        /// <summary>Moves the tab to the given index.</summary>
+        public void Move(int Index)
+        {
+            workspace.Move(child, Index);
+        }
+    }
+}
