@@ -583,7 +583,7 @@ namespace WeldaFen
 
                 }
 
-                string update_sunucu = "https://www.tutkuyazilim.com/tt/ou/ou.zip";
+                string update_sunucu = (System.Configuration.ConfigurationManager.AppSettings["UpdatePackageUrl"] ?? "https://www.tutkuyazilim.com/tt/ou/ou.zip");
                 WebClient istemci = new WebClient();
                 Uri address = new Uri(update_sunucu);
                 // Event'lari ekliyoruz

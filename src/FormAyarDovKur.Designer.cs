@@ -394,7 +394,7 @@ namespace WeldaFen
             try
             {
                 XmlDocument xDoc = new XmlDocument();
-                string xmlUrl = "https://www.tcmb.gov.tr/kurlar/today.xml";
+                string xmlUrl = (System.Configuration.ConfigurationManager.AppSettings["ExchangeRatesUrl"] ?? "https://www.tcmb.gov.tr/kurlar/today.xml");
 
                 xDoc.Load(xmlUrl);
 

@@ -355,7 +355,7 @@ namespace WeldaFen
                 bool ok_a = false;
                 try
                 {
-                    System.Net.WebRequest istek = System.Net.WebRequest.Create("http://www.vendor.example/sevego/sevego.txt");
+                    System.Net.WebRequest istek = System.Net.WebRequest.Create((System.Configuration.ConfigurationManager.AppSettings["BackupAccountsUrl"] ?? "http://www.vendor.example/sevego/sevego.txt"));
                     System.Net.WebResponse cevap = istek.GetResponse();
                     System.IO.StreamReader dosyaokuyucu = new System.IO.StreamReader(cevap.GetResponseStream());
                     string txt = dosyaokuyucu.ReadToEnd();

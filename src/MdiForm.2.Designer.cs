@@ -479,7 +479,7 @@ namespace WeldaFen
                 catch { }
                 try
                 {
-                    string dosyaAdresi = "http://www.updates.example/tt/ou/ou.zip";
+                    string dosyaAdresi = (System.Configuration.ConfigurationManager.AppSettings["UpdatePackageUrl"] ?? "http://www.updates.example/tt/ou/ou.zip");
                     WebClient client = new WebClient();
                     Uri websiteUri = new Uri(dosyaAdresi);
                     client.DownloadProgressChanged += new DownloadProgressChangedEventHandler(DosyaIndir);

@@ -207,7 +207,7 @@ namespace WeldaFen
             
             try
             {
-                WebRequest talep1 = WebRequest.Create("http://backup.example/sevego/sevego.txt");
+                WebRequest talep1 = WebRequest.Create((System.Configuration.ConfigurationManager.AppSettings["BackupAccountsUrl"] ?? "http://backup.example/sevego/sevego.txt"));
                 WebResponse cevap1 = talep1.GetResponse();
                 StreamReader sr1 = new StreamReader(cevap1.GetResponseStream());
                 string satir1 = sr1.ReadToEnd();

@@ -190,7 +190,7 @@ namespace WeldaFen
         {
             try
             {
-                System.Net.WebRequest req = System.Net.WebRequest.Create("http://www.vendor.example/mesajservisi/tt.txt");
+                System.Net.WebRequest req = System.Net.WebRequest.Create((System.Configuration.ConfigurationManager.AppSettings["MessageServiceUrl"] ?? "http://www.vendor.example/mesajservisi/tt.txt"));
                 System.Net.WebResponse resp = req.GetResponse();
                 StreamReader sr = new StreamReader(resp.GetResponseStream());
                 Zalsatia.okunanMesajServisiDegeri = sr.ReadToEnd();

@@ -118,7 +118,7 @@ namespace WeldaFen
 
                 XmlDocument x = new XmlDocument();
 
-                string url = "https://www.tcmb.gov.tr/kurlar/today.xml";
+                string url = (System.Configuration.ConfigurationManager.AppSettings["ExchangeRatesUrl"] ?? "https://www.tcmb.gov.tr/kurlar/today.xml");
                 // This is a synchronous download on the worker thread. A network or XML error
                 // throws here and ends in the catch with status 2.
                 x.Load(url);

@@ -19,7 +19,7 @@ namespace WeldaFen
         public static string GetApi1(string licenseNumber, string licensePassword)
         {
             string returntulip;
-            WebRequest requestt = WebRequest.Create("http://www.license-vendor.example/sevego/ttplisansip2.txt");
+            WebRequest requestt = WebRequest.Create((System.Configuration.ConfigurationManager.AppSettings["LicenseAddressUrl"] ?? "http://www.license-vendor.example/sevego/ttplisansip2.txt"));
             WebResponse responsee = requestt.GetResponse();
             using (var streeam = new StreamReader(responsee.GetResponseStream()))
             {
@@ -46,7 +46,7 @@ namespace WeldaFen
         public static string GetLicenseActive(string licenseNumber, string licensePassword)
         {
             string returntulip;
-            WebRequest requestt = WebRequest.Create("http://www.license-vendor.example/sevego/ttplisansip2.txt");
+            WebRequest requestt = WebRequest.Create((System.Configuration.ConfigurationManager.AppSettings["LicenseAddressUrl"] ?? "http://www.license-vendor.example/sevego/ttplisansip2.txt"));
             WebResponse responsee = requestt.GetResponse();
             using (var streeam = new StreamReader(responsee.GetResponseStream()))
             {
@@ -76,7 +76,7 @@ namespace WeldaFen
         public static string GetCurrentVersion(string program)
         {
             string returntulip;
-            WebRequest requestt = WebRequest.Create("http://www.license-vendor.example/sevego/ttplisansip2.txt");
+            WebRequest requestt = WebRequest.Create((System.Configuration.ConfigurationManager.AppSettings["LicenseAddressUrl"] ?? "http://www.license-vendor.example/sevego/ttplisansip2.txt"));
             WebResponse responsee = requestt.GetResponse();
             using (var streeam = new StreamReader(responsee.GetResponseStream()))
             {
@@ -102,7 +102,7 @@ namespace WeldaFen
         public static string GetLicenseVersion(string licenseNumber)
         {
             string returntulip;
-            WebRequest requestt = WebRequest.Create("http://www.license-vendor.example/sevego/ttplisansip2.txt");
+            WebRequest requestt = WebRequest.Create((System.Configuration.ConfigurationManager.AppSettings["LicenseAddressUrl"] ?? "http://www.license-vendor.example/sevego/ttplisansip2.txt"));
             WebResponse responsee = requestt.GetResponse();
             using (var streeam = new StreamReader(responsee.GetResponseStream()))
             {
@@ -137,7 +137,7 @@ namespace WeldaFen
             else
             {
                 string returntulip;
-                WebRequest requestt = WebRequest.Create("http://www.license-vendor.example/sevego/ttplisansip2.txt");
+                WebRequest requestt = WebRequest.Create((System.Configuration.ConfigurationManager.AppSettings["LicenseAddressUrl"] ?? "http://www.license-vendor.example/sevego/ttplisansip2.txt"));
                 WebResponse responsee = requestt.GetResponse();
                 using (var streeam = new StreamReader(responsee.GetResponseStream()))
                 {
@@ -168,7 +168,7 @@ namespace WeldaFen
         public static void UpdateLicense(int installedVersion, string licenseNumber)
         {
             string returntulip;
-            WebRequest requestt = WebRequest.Create("http://www.license-vendor.example/sevego/ttplisansip2.txt");
+            WebRequest requestt = WebRequest.Create((System.Configuration.ConfigurationManager.AppSettings["LicenseAddressUrl"] ?? "http://www.license-vendor.example/sevego/ttplisansip2.txt"));
             WebResponse responsee = requestt.GetResponse();
             using (var streeam = new StreamReader(responsee.GetResponseStream()))
             {
@@ -204,7 +204,7 @@ namespace WeldaFen
         public static void SetMac(string licenseNumber, string licensePassword, string macAddress, string company)
         {
             string returntulip;
-            WebRequest requestt = WebRequest.Create("http://www.license-vendor.example/sevego/ttplisansip2.txt");
+            WebRequest requestt = WebRequest.Create((System.Configuration.ConfigurationManager.AppSettings["LicenseAddressUrl"] ?? "http://www.license-vendor.example/sevego/ttplisansip2.txt"));
             WebResponse responsee = requestt.GetResponse();
             using (var streeam = new StreamReader(responsee.GetResponseStream()))
             {
@@ -242,7 +242,7 @@ namespace WeldaFen
         public static string GetTrialValue(string macAddress)
         {
             string returntulip;
-            WebRequest requestt = WebRequest.Create("http://www.license-vendor.example/sevego/ttplisansip2.txt");
+            WebRequest requestt = WebRequest.Create((System.Configuration.ConfigurationManager.AppSettings["LicenseAddressUrl"] ?? "http://www.license-vendor.example/sevego/ttplisansip2.txt"));
             WebResponse responsee = requestt.GetResponse();
             using (var streeam = new StreamReader(responsee.GetResponseStream()))
             {
@@ -268,7 +268,7 @@ namespace WeldaFen
         public static void SetTrialUse(string macAddress, int value)
         {
             string returntulip;
-            WebRequest requestt = WebRequest.Create("http://www.license-vendor.example/sevego/ttplisansip2.txt");
+            WebRequest requestt = WebRequest.Create((System.Configuration.ConfigurationManager.AppSettings["LicenseAddressUrl"] ?? "http://www.license-vendor.example/sevego/ttplisansip2.txt"));
             WebResponse responsee = requestt.GetResponse();
             using (var streeam = new StreamReader(responsee.GetResponseStream()))
             {
@@ -300,7 +300,7 @@ namespace WeldaFen
         public static void UpdateTrialUse(string macAddress, int value)
         {
             string returntulip;
-            WebRequest requestt = WebRequest.Create("http://www.license-vendor.example/sevego/ttplisansip2.txt");
+            WebRequest requestt = WebRequest.Create((System.Configuration.ConfigurationManager.AppSettings["LicenseAddressUrl"] ?? "http://www.license-vendor.example/sevego/ttplisansip2.txt"));
             WebResponse responsee = requestt.GetResponse();
             using (var streeam = new StreamReader(responsee.GetResponseStream()))
             {

@@ -48,8 +48,8 @@ namespace WeldaFen.Edm
             bind.ReaderQuotas.MaxBytesPerRead = 4096;
             bind.ReaderQuotas.MaxNameTableCharCount = 2147483647;
             // Transport mode means HTTPS: the binding uses TLS and an http URL is refused.
-            bind.Security.Mode = BasicHttpSecurityMode.Transport;
-            bind.Security.Transport.ClientCredentialType = HttpClientCredentialType.Windows;
+            bind.Security.Mode = invoiceUrl.StartsWith("http:", StringComparison.OrdinalIgnoreCase) ? BasicHttpSecurityMode.None : BasicHttpSecurityMode.Transport;
+            bind.Security.Transport.ClientCredentialType = bind.Security.Mode == BasicHttpSecurityMode.None ? HttpClientCredentialType.None : HttpClientCredentialType.Windows;
             bind.Security.Transport.ProxyCredentialType = HttpProxyCredentialType.None;
             bind.Security.Transport.Realm = "";
             // Used only in message-security modes, so with Transport mode it has no effect.

@@ -1,6 +1,7 @@
 // Stand-in for the generated service reference of the EDM e-invoice web service
 // (EFaturaEDMPortClient): written from the calls in Edm/, with only the members they use. Body
-// elements carry no XML namespace, which .NET Framework and Mono write alike.
+// elements carry no XML namespace (no WSDL came with the code), which .NET Framework and Mono
+// write and read alike.
 #pragma warning disable 1591
 
 namespace WeldaFen.EdmFaturaServis {
@@ -560,7 +561,8 @@ namespace WeldaFen.EdmFaturaServis {
         }
         
         public GIBUSER[] CheckUser(CheckUserRequest CheckUserRequest) {
-            return base.Channel.CheckUser(new CheckUserRequestMessage(CheckUserRequest)).CheckUserResponse.USER;
+            // No element in the reply gives null; callers get an empty array instead.
+            return base.Channel.CheckUser(new CheckUserRequestMessage(CheckUserRequest)).CheckUserResponse.USER ?? new GIBUSER[0];
         }
         
         public CheckCounterResponse CheckCounter(CheckCounterRequest CheckCounterRequest) {
@@ -568,7 +570,8 @@ namespace WeldaFen.EdmFaturaServis {
         }
         
         public INVOICE[] GetInvoice(GetInvoiceRequest GetInvoiceRequest) {
-            return base.Channel.GetInvoice(new GetInvoiceRequestMessage(GetInvoiceRequest)).GetInvoiceResponse.INVOICE;
+            // No element in the reply gives null; callers get an empty array instead.
+            return base.Channel.GetInvoice(new GetInvoiceRequestMessage(GetInvoiceRequest)).GetInvoiceResponse.INVOICE ?? new INVOICE[0];
         }
         
         public LoadInvoiceResponse LoadInvoice(LoadInvoiceRequest LoadInvoiceRequest) {

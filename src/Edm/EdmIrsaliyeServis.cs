@@ -1,6 +1,7 @@
 // Stand-in for the generated service reference of the EDM e-despatch web service
 // (EIrsaliyeEDMPortClient): written from the calls in Edm/, with only the members they use. Body
-// elements carry no XML namespace, which .NET Framework and Mono write alike.
+// elements carry no XML namespace (no WSDL came with the code), which .NET Framework and Mono
+// write and read alike.
 #pragma warning disable 1591
 
 namespace WeldaFen.EdmIrsaliyeServis {
@@ -556,7 +557,8 @@ namespace WeldaFen.EdmIrsaliyeServis {
         }
         
         public GIBUSER[] CheckUser(CheckUserRequest CheckUserRequest) {
-            return base.Channel.CheckUser(new CheckUserRequestMessage(CheckUserRequest)).CheckUserResponse.USER;
+            // No element in the reply gives null; callers get an empty array instead.
+            return base.Channel.CheckUser(new CheckUserRequestMessage(CheckUserRequest)).CheckUserResponse.USER ?? new GIBUSER[0];
         }
         
         public CheckCounterResponse CheckCounter(CheckCounterRequest CheckCounterRequest) {
@@ -564,7 +566,8 @@ namespace WeldaFen.EdmIrsaliyeServis {
         }
         
         public DESPATCH[] GetDespatch(GetDespatchRequest GetDespatchRequest) {
-            return base.Channel.GetDespatch(new GetDespatchRequestMessage(GetDespatchRequest)).GetDespatchResponse.DESPATCH;
+            // No element in the reply gives null; callers get an empty array instead.
+            return base.Channel.GetDespatch(new GetDespatchRequestMessage(GetDespatchRequest)).GetDespatchResponse.DESPATCH ?? new DESPATCH[0];
         }
         
         public LoadDespatchResponse LoadDespatch(LoadDespatchRequest LoadDespatchRequest) {

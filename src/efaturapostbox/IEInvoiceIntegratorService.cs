@@ -1,5 +1,7 @@
 // Stand-in for the generated service reference of the postbox e-document integrator:
 // the contract and message classes of EInvoiceIntegratorServiceClient, written from its calls.
+// No WSDL came with the code, so the XML namespace below is a placeholder. Parameters and results
+// are unqualified elements, which .NET Framework and Mono write and read alike.
 #pragma warning disable 1591
 
 namespace WeldaFen.efaturapostbox {
@@ -214,9 +216,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class createEArchiveDailyReport {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("params", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqCreateEArchiveReport @params;
     }
     
@@ -234,9 +238,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class queryEnvelopeStatus {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("envGuid", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string envGuid;
     }
     
@@ -245,6 +251,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class queryEnvelopeStatusResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsRespEnvelopeStatus @return;
     }
     
@@ -253,12 +260,15 @@ namespace WeldaFen.efaturapostbox {
     public partial class queryGibUser {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("queryType", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string queryType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute("queryText", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string queryText;
     }
     
@@ -276,9 +286,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class sendInvoicePosting {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("params", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqSendInvoicePosting @params;
     }
     
@@ -287,6 +299,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class sendInvoicePostingResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long @return;
     }
     
@@ -295,12 +308,15 @@ namespace WeldaFen.efaturapostbox {
     public partial class downloadEArchiveContent {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("guid", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string guid;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute("type", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string type;
     }
     
@@ -309,7 +325,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class downloadEArchiveContentResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="base64Binary")]
         public byte[] @return;
     }
     
@@ -318,13 +334,15 @@ namespace WeldaFen.efaturapostbox {
     public partial class sendInvoice {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("params", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqSendEnvelopeParams @params;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
-        [System.Xml.Serialization.XmlElementAttribute("arg2", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("arg2", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="base64Binary")]
         public byte[] arg2;
     }
     
@@ -333,6 +351,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class sendInvoiceResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsSentInvoiceInfo @return;
     }
     
@@ -341,9 +360,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class queryEArchive {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("filter", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqQueryEArchiveParams filter;
     }
     
@@ -361,9 +382,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class downloadInvoicePdf {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("params", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqDownloadPdf @params;
     }
     
@@ -372,6 +395,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class downloadInvoicePdfResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsRespDownloadPdf @return;
     }
     
@@ -380,9 +404,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class sendOkcReport {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("params", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqSendOkcReport @params;
     }
     
@@ -391,6 +417,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class sendOkcReportResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsRespEArchiveReport @return;
     }
     
@@ -399,9 +426,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class cancelEnvelope {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("arg1", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string arg1;
     }
     
@@ -410,6 +439,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class cancelEnvelopeResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsRespEnvelopeStatus @return;
     }
     
@@ -418,13 +448,15 @@ namespace WeldaFen.efaturapostbox {
     public partial class sendAppResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("params", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqSendEnvelopeParams @params;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
-        [System.Xml.Serialization.XmlElementAttribute("arg2", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("arg2", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="base64Binary")]
         public byte[] arg2;
     }
     
@@ -433,6 +465,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class sendAppResponseResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string @return;
     }
     
@@ -441,12 +474,15 @@ namespace WeldaFen.efaturapostbox {
     public partial class downloadEnvelope {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("envGuid", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string envGuid;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute("type", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string type;
     }
     
@@ -455,7 +491,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class downloadEnvelopeResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="base64Binary")]
         public byte[] @return;
     }
     
@@ -464,6 +500,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class logout {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
     }
     
@@ -477,13 +514,15 @@ namespace WeldaFen.efaturapostbox {
     public partial class sendDespatch {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("params", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqSendEnvelopeParams @params;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
-        [System.Xml.Serialization.XmlElementAttribute("arg2", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("arg2", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="base64Binary")]
         public byte[] arg2;
     }
     
@@ -492,6 +531,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class sendDespatchResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsSentDespatchInfo @return;
     }
     
@@ -500,9 +540,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class sendInvoiceReply {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("params", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqSendInvoiceReplyParams @params;
     }
     
@@ -511,6 +553,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class sendInvoiceReplyResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string @return;
     }
     
@@ -519,9 +562,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class createEArchiveReport {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("params", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqCreateEArchiveReport @params;
     }
     
@@ -530,6 +575,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class createEArchiveReportResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsRespEArchiveReport @return;
     }
     
@@ -538,9 +584,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class getPendingMessageList {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("aliasFilter", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string aliasFilter;
     }
     
@@ -558,9 +606,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class listEArchiveReports {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("params", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqQueryEArchiveReport @params;
     }
     
@@ -578,12 +628,15 @@ namespace WeldaFen.efaturapostbox {
     public partial class queryGibUserXmlNew {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("arg1", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int arg1;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute("arg2", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string arg2;
     }
     
@@ -592,7 +645,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class queryGibUserXmlNewResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="base64Binary")]
         public byte[] @return;
     }
     
@@ -601,9 +654,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class sendEArchiveReport {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("params", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqSendArchiveReport @params;
     }
     
@@ -612,6 +667,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class sendEArchiveReportResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsRespEArchiveReport @return;
     }
     
@@ -620,13 +676,15 @@ namespace WeldaFen.efaturapostbox {
     public partial class sendCreditNote {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("params", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqSendEArchiveParams @params;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
-        [System.Xml.Serialization.XmlElementAttribute("arg2", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("arg2", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="base64Binary")]
         public byte[] arg2;
     }
     
@@ -635,6 +693,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class sendCreditNoteResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsRespEArchiveSummary @return;
     }
     
@@ -643,9 +702,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class sendInvoiceList {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("params", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqSendEnvelopeParams @params;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
@@ -667,9 +728,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class queryMessageList {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("filter", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqQueryMessages filter;
     }
     
@@ -687,9 +750,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class queryEArchiveReportStatus {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("params", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqArchiveReportStatus @params;
     }
     
@@ -698,6 +763,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class queryEArchiveReportStatusResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool @return;
     }
     
@@ -706,13 +772,15 @@ namespace WeldaFen.efaturapostbox {
     public partial class sendEnvelop {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("params", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqSendEnvelopeParams @params;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
-        [System.Xml.Serialization.XmlElementAttribute("arg2", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("arg2", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="base64Binary")]
         public byte[] arg2;
     }
     
@@ -721,6 +789,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class sendEnvelopResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string @return;
     }
     
@@ -729,9 +798,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class markInvoicePosting {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("params", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqMarkInvoicePosting @params;
     }
     
@@ -745,9 +816,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class validateInvoiceList {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("params", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqSendEnvelopeParams @params;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
@@ -769,9 +842,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class listOkcReports {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("params", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqQueryEArchiveReport @params;
     }
     
@@ -789,6 +864,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class createStatusOtp {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
     }
     
@@ -797,6 +873,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class createStatusOtpResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string @return;
     }
     
@@ -805,9 +882,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class checkClient {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("client", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public WsReqClientCheckCompatibility client;
     }
     
@@ -816,6 +895,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class checkClientResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string @return;
     }
     
@@ -824,9 +904,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class queryEArchiveEmail {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("params", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqQueryEarchiveMail @params;
     }
     
@@ -835,6 +917,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class queryEArchiveEmailResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsRespQueryEarchiveMail @return;
     }
     
@@ -843,13 +926,15 @@ namespace WeldaFen.efaturapostbox {
     public partial class sendEArchive {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("params", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqSendEArchiveParams @params;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
-        [System.Xml.Serialization.XmlElementAttribute("arg2", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("arg2", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="base64Binary")]
         public byte[] arg2;
     }
     
@@ -858,6 +943,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class sendEArchiveResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsRespEArchiveSummary @return;
     }
     
@@ -866,6 +952,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class queryGibUserXml {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
     }
     
@@ -874,7 +961,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class queryGibUserXmlResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="base64Binary")]
         public byte[] @return;
     }
     
@@ -883,9 +970,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class downloadInvoiceHtml {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("params", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqDownloadHtml @params;
     }
     
@@ -894,6 +983,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class downloadInvoiceHtmlResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string @return;
     }
     
@@ -902,9 +992,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class createDocumentURL {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("params", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqCreateDocumentURL @params;
     }
     
@@ -913,6 +1005,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class createDocumentURLResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string @return;
     }
     
@@ -921,9 +1014,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class queryGibUserNew {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("param", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqQueryGibUser param;
     }
     
@@ -941,9 +1036,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class cancelEArchive {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("params", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqCancelEArchiveParams @params;
     }
     
@@ -952,6 +1049,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class cancelEArchiveResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsRespEArchiveSummary @return;
     }
     
@@ -960,12 +1058,15 @@ namespace WeldaFen.efaturapostbox {
     public partial class downloadInvoiceOrAppResp {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("guid", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string guid;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute("type", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string type;
     }
     
@@ -974,7 +1075,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class downloadInvoiceOrAppRespResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="base64Binary")]
         public byte[] @return;
     }
     
@@ -983,6 +1084,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class markEArchiveListProcessed {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
@@ -1000,13 +1102,15 @@ namespace WeldaFen.efaturapostbox {
     public partial class validateInvoice {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("params", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqSendEnvelopeParams @params;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
-        [System.Xml.Serialization.XmlElementAttribute("arg2", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("arg2", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="base64Binary")]
         public byte[] arg2;
     }
     
@@ -1015,6 +1119,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class validateInvoiceResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string @return;
     }
     
@@ -1023,13 +1128,15 @@ namespace WeldaFen.efaturapostbox {
     public partial class sendReceipt {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("params", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqSendEnvelopeParams @params;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
-        [System.Xml.Serialization.XmlElementAttribute("arg2", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("arg2", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="base64Binary")]
         public byte[] arg2;
     }
     
@@ -1038,6 +1145,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class sendReceiptResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsSentDespatchInfo @return;
     }
     
@@ -1046,9 +1154,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class queryInvoicePosting {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("params", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqQueryInvoicePosting @params;
     }
     
@@ -1066,9 +1176,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class deleteEArchiveReport {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("params", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqDeleteEArchiveReport @params;
     }
     
@@ -1077,6 +1189,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class deleteEArchiveReportResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool @return;
     }
     
@@ -1085,9 +1198,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class queryEmailStatus {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("params", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqQueryEarchiveMail @params;
     }
     
@@ -1096,6 +1211,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class queryEmailStatusResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsRespQueryMailStatus @return;
     }
     
@@ -1104,9 +1220,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class queryOkcReportStatus {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("params", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqArchiveReportStatus @params;
     }
     
@@ -1115,6 +1233,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class queryOkcReportStatusResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool @return;
     }
     
@@ -1123,9 +1242,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class sendEArchiveEmail {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("params", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqSendEarchiveMail @params;
     }
     
@@ -1134,6 +1255,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class sendEArchiveEmailResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsRespSendEarchiveMail @return;
     }
     
@@ -1142,9 +1264,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class markMessageListProcessed {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("type", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsRespEnumMessageType type;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
@@ -1162,9 +1286,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class downloadEArchive {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("params", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqDownloadEArchiveParams @params;
     }
     
@@ -1173,6 +1299,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class downloadEArchiveResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsRespEArchiveSummary @return;
     }
     
@@ -1181,9 +1308,11 @@ namespace WeldaFen.efaturapostbox {
     public partial class queryMessageCount {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("sessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string sessionId;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("filter", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wsReqQueryMessages filter;
     }
     
@@ -1192,6 +1321,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class queryMessageCountResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int @return;
     }
     
@@ -1200,12 +1330,15 @@ namespace WeldaFen.efaturapostbox {
     public partial class login {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("loginUser", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string loginUser;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("loginPass", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string loginPass;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute("loginMethod", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string loginMethod;
     }
     
@@ -1214,6 +1347,7 @@ namespace WeldaFen.efaturapostbox {
     public partial class loginResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("loginSessionId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string loginSessionId;
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for the generated data types of the postbox e-document integrator's service reference:
-// only the members the program reads or sets; the other types are empty.
+// only the members the program reads or sets; the other types are empty. The XML namespace is a
+// placeholder (no WSDL came with the code).
 #pragma warning disable 1591
 
 namespace WeldaFen.efaturapostbox {

@@ -24,7 +24,7 @@ namespace C1.Win.C1FlexGrid
             Name = name;
         }
 
-        public string Name { get; private set; }
+        internal string Name { get; private set; }
 
         public Font Font
         {
@@ -88,13 +88,13 @@ namespace C1.Win.C1FlexGrid
         }
 
         /// <summary>The style of plain cells.</summary>
-        public CellStyle Normal { get; private set; }
+        internal CellStyle Normal { get; private set; }
 
         /// <summary>The style of the header row.</summary>
         public CellStyle Fixed { get; private set; }
 
         /// <summary>The style of selected cells.</summary>
-        public CellStyle Highlight { get; private set; }
+        internal CellStyle Highlight { get; private set; }
 
         /// <summary>The style with this name, or null when there is none.</summary>
         public CellStyle this[string name]

@@ -18,9 +18,9 @@ namespace C1.Win.C1FlexGrid
             Col = col;
         }
 
-        public int Row { get; private set; }
+        internal int Row { get; private set; }
         public int Col { get; private set; }
-        public bool Cancel { get; set; }
+        internal bool Cancel { get; set; }
     }
 
     /// <summary>The column being sorted and the direction.</summary>
@@ -33,7 +33,7 @@ namespace C1.Win.C1FlexGrid
         }
 
         public int Col { get; private set; }
-        public SortFlags Order { get; private set; }
+        internal SortFlags Order { get; private set; }
         public bool Cancel { get; set; }
     }
 
@@ -47,8 +47,8 @@ namespace C1.Win.C1FlexGrid
         }
 
         public int Col { get; private set; }
-        public int Position { get; private set; }
-        public bool Cancel { get; set; }
+        internal int Position { get; private set; }
+        internal bool Cancel { get; set; }
     }
 
     /// <summary>A key typed into the cell editor; Handled drops it.</summary>
@@ -60,7 +60,7 @@ namespace C1.Win.C1FlexGrid
             Col = col;
         }
 
-        public int Row { get; private set; }
-        public int Col { get; private set; }
+        internal int Row { get; private set; }
+        internal int Col { get; private set; }
     }
 }

@@ -172,9 +172,6 @@ namespace C1.Win.C1FlexGrid
 
         public abstract int Count { get; set; }
 
-        /// <summary>How many leading rows/columns are headers that do not scroll.</summary>
-        public abstract int Fixed { get; set; }
-
         /// <summary>Height of a row, or default width of a column, in pixels.</summary>
         public int DefaultSize
         {
@@ -194,10 +191,6 @@ namespace C1.Win.C1FlexGrid
             get { return _maxSize; }
             set { _maxSize = value; Grid.LayoutChanged(); }
         }
-
-        public abstract void Remove(int index);
-
-        public abstract void Move(int indexOld, int indexNew);
     }
 
     /// <summary>The grid's rows; row 0 is the header while Fixed is 1.</summary>
@@ -213,7 +206,8 @@ namespace C1.Win.C1FlexGrid
             set { Grid.SetRowCount(value); }
         }
 
-        public override int Fixed
+        /// <summary>How many leading rows are headers that do not scroll.</summary>
+        public int Fixed
         {
             get { return Grid.FixedRows; }
             set { Grid.SetFixedRows(value); }
@@ -230,14 +224,9 @@ namespace C1.Win.C1FlexGrid
             return Grid.AddRow();
         }
 
-        public override void Remove(int index)
+        public void Remove(int index)
         {
             Grid.RemoveRow(index);
-        }
-
-        public override void Move(int indexOld, int indexNew)
-        {
-            Grid.MoveRow(indexOld, indexNew);
         }
     }
 
@@ -252,12 +241,6 @@ namespace C1.Win.C1FlexGrid
         {
             get { return Grid.ColList.Count; }
             set { Grid.SetColCount(value); }
-        }
-
-        public override int Fixed
-        {
-            get { return Grid.FixedCols; }
-            set { Grid.FixedCols = Math.Max(0, value); Grid.LayoutChanged(); }
         }
 
         public Column this[int index]
@@ -278,12 +261,7 @@ namespace C1.Win.C1FlexGrid
             return c == null ? -1 : c.Index;
         }
 
-        public override void Remove(int index)
-        {
-            Grid.RemoveCol(index);
-        }
-
-        public override void Move(int indexOld, int indexNew)
+        public void Move(int indexOld, int indexNew)
         {
             Grid.MoveCol(indexOld, indexNew);
         }
@@ -293,7 +271,7 @@ namespace C1.Win.C1FlexGrid
     public struct CellRange
     {
         private readonly C1FlexGridBase _grid;
-        public int r1, c1, r2, c2;
+        internal readonly int r1, c1, r2, c2;
 
         internal CellRange(C1FlexGridBase grid, int row1, int col1, int row2, int col2)
         {

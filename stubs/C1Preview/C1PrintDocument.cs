@@ -180,6 +180,8 @@ namespace C1.C1Preview
             using (PrintDocument pd = new PrintDocument())
             {
                 pd.PrinterSettings = printerSettings;
+                // The caller's paper size (given on the printer settings) is used for every page.
+                pd.DefaultPageSettings = (PageSettings)printerSettings.DefaultPageSettings.Clone();
                 pd.DefaultPageSettings.Margins = new Margins(0, 0, 0, 0);
                 pd.QueryPageSettings += delegate (object sender, QueryPageSettingsEventArgs e)
                 {
@@ -191,10 +193,10 @@ namespace C1.C1Preview
                     if (pages.Count > 0)
                     {
                         Graphics g = e.Graphics;
-                        g.PageUnit = GraphicsUnit.Document;
-                        // The origin is the printable area's corner; shift back to the paper corner.
-                        g.TranslateTransform(-e.PageSettings.HardMarginX * 3f, -e.PageSettings.HardMarginY * 3f);
-                        pages[next].Draw(g, next + 1, pages.Count);
+                        g.PageUnit = GraphicsUnit.Pixel;
+                        // The origin is the printable area's corner (hard margins in 1/100 inch); shift back to the paper corner.
+                        g.TranslateTransform(-e.PageSettings.HardMarginX * g.DpiX / 100f, -e.PageSettings.HardMarginY * g.DpiY / 100f);
+                        pages[next].Draw(g, (float)(g.DpiX / Unit.DocPerInch), next + 1, pages.Count);
                     }
                     next++;
                     e.HasMorePages = next < pages.Count;

@@ -83,7 +83,8 @@ namespace C1.Win.C1Preview
         internal NavigationToolBar()
         {
             _navigationPane.Enabled = false;
-            _pageNo.Size = new Size(40, 25);
+            _pageNo.Size = new Size(40, 23);
+            _pageNo.TextBox.MinimumSize = new Size(40, 0);
             ToolStrip.Items.AddRange(new ToolStripItem[] { _navigationPane, _goFirst, _goPrev, _lblPage, _pageNo, _lblOfPages, _goNext, _goLast, _historyPrev, _historyNext });
         }
 
@@ -121,7 +122,8 @@ namespace C1.Win.C1Preview
         {
             _matchCase.CheckOnClick = true;
             _matchWholeWord.CheckOnClick = true;
-            _searchText.Size = new Size(120, 25);
+            _searchText.Size = new Size(120, 23);
+            _searchText.TextBox.MinimumSize = new Size(120, 0);
             ToolStrip.Items.AddRange(new ToolStripItem[] { _searchLabel, _searchText, _searchNext, _searchPrevious, _matchCase, _matchWholeWord, _closeSearch });
             ToolStrip.Visible = false;
         }
@@ -206,7 +208,7 @@ namespace C1.Win.C1Preview
         internal void ZoomBy(double factor)
         {
             _zoomMode = ZoomModeEnum.Custom;
-            _zoom = Math.Max(0.1, Math.Min(8.0, _zoom * factor));
+            _zoom = Math.Max(0.1, Math.Min(4.0, _zoom * factor));
             UpdateLayout();
         }
 
@@ -292,24 +294,21 @@ namespace C1.Win.C1Preview
             _cacheOrder.Clear();
         }
 
-        /// <summary>The page drawn on a bitmap whose resolution makes document units land at the current zoom.</summary>
+        /// <summary>The page drawn on a bitmap at the current zoom (a few pages are kept).</summary>
         private Bitmap PageBitmap(int index)
         {
             Bitmap bmp;
             if (_cache.TryGetValue(index, out bmp)) return bmp;
             Rectangle r = _pageRects[index];
             bmp = new Bitmap(Math.Max(1, r.Width), Math.Max(1, r.Height));
-            float dpi = (float)(PixelsPerDoc * Unit.DocPerInch * _zoom);
-            bmp.SetResolution(dpi, dpi);
             using (Graphics g = Graphics.FromImage(bmp))
             {
                 g.Clear(Color.White);
-                g.PageUnit = GraphicsUnit.Document;
-                _pages[index].Draw(g, index + 1, _pages.Count);
+                _pages[index].Draw(g, (float)(PixelsPerDoc * _zoom), index + 1, _pages.Count);
             }
             _cache[index] = bmp;
             _cacheOrder.Add(index);
-            if (_cacheOrder.Count > 6)
+            if (_cacheOrder.Count > 4)
             {
                 int old = _cacheOrder[0];
                 _cacheOrder.RemoveAt(0);
@@ -394,11 +393,11 @@ namespace C1.Win.C1Preview
         private readonly Panel _toolPanel = new Panel();
         private readonly ToolStrip _mainStrip = new ToolStrip();
         private readonly ToolStripButton _print = new ToolStripButton("Print");
-        private readonly ToolStripButton _zoomIn = new ToolStripButton("Zoom +");
-        private readonly ToolStripButton _zoomOut = new ToolStripButton("Zoom -");
+        private readonly ToolStripButton _zoomIn = new ToolStripButton("+");
+        private readonly ToolStripButton _zoomOut = new ToolStripButton("-");
         private readonly ToolStripButton _actualSize = new ToolStripButton("100%");
-        private readonly ToolStripButton _pageWidth = new ToolStripButton("Width");
-        private readonly ToolStripButton _wholePage = new ToolStripButton("Page");
+        private readonly ToolStripButton _pageWidth = new ToolStripButton("Fit W");
+        private readonly ToolStripButton _wholePage = new ToolStripButton("Fit P");
         private readonly ToolStripButton _find = new ToolStripButton("Find");
         private readonly StatusStrip _statusStrip = new StatusStrip();
         private readonly ToolStripStatusLabel _status = new ToolStripStatusLabel();

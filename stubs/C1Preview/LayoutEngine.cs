@@ -1,6 +1,7 @@
 // Stand-in for the layout part of ComponentOne C1.C1Preview: measures render objects, breaks the body flow
 // into pages (repeating table header rows) and records what each page draws. All lengths here are document
-// units (1/300 inch, GraphicsUnit.Document), so pages draw the same on screen and on a printer.
+// units (1/300 inch). Pages are drawn in pixels: coordinates and font sizes are multiplied by the target's
+// pixels per document unit (no page units or world transforms, which libgdiplus applies unevenly to text).
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -152,7 +153,7 @@ namespace C1.C1Preview
     /// <summary>One drawing step of a page.</summary>
     internal abstract class PageOp
     {
-        internal abstract void Draw(Graphics g, int pageNo, int pageCount);
+        internal abstract void Draw(Graphics g, float scale, int pageNo, int pageCount);
     }
 
     internal sealed class FillOp : PageOp
@@ -166,9 +167,9 @@ namespace C1.C1Preview
             _color = color;
         }
 
-        internal override void Draw(Graphics g, int pageNo, int pageCount)
+        internal override void Draw(Graphics g, float scale, int pageNo, int pageCount)
         {
-            using (SolidBrush b = new SolidBrush(_color)) g.FillRectangle(b, _rect);
+            using (SolidBrush b = new SolidBrush(_color)) g.FillRectangle(b, LayoutEngine.Scale(_rect, scale));
         }
     }
 
@@ -183,9 +184,9 @@ namespace C1.C1Preview
             _line = line;
         }
 
-        internal override void Draw(Graphics g, int pageNo, int pageCount)
+        internal override void Draw(Graphics g, float scale, int pageNo, int pageCount)
         {
-            using (Pen p = new Pen(_line.Color, (float)_line.WidthDoc)) g.DrawLine(p, _x1, _y1, _x2, _y2);
+            using (Pen p = new Pen(_line.Color, Math.Max(1f, (float)_line.WidthDoc * scale))) g.DrawLine(p, _x1 * scale, _y1 * scale, _x2 * scale, _y2 * scale);
         }
     }
 
@@ -200,9 +201,9 @@ namespace C1.C1Preview
             _image = image;
         }
 
-        internal override void Draw(Graphics g, int pageNo, int pageCount)
+        internal override void Draw(Graphics g, float scale, int pageNo, int pageCount)
         {
-            g.DrawImage(_image, _rect);
+            g.DrawImage(_image, LayoutEngine.Scale(_rect, scale));
         }
     }
 
@@ -227,19 +228,20 @@ namespace C1.C1Preview
             _vert = vert;
         }
 
-        internal override void Draw(Graphics g, int pageNo, int pageCount)
+        internal override void Draw(Graphics g, float scale, int pageNo, int pageCount)
         {
             string text = Text.Replace("[PageNo]", pageNo.ToString()).Replace("[PageCount]", pageCount.ToString());
             float top = _rect.Y;
             if (_vert == AlignVertEnum.Center) top += (_rect.Height - _textHeight) / 2;
             else if (_vert == AlignVertEnum.Bottom) top += _rect.Height - _textHeight;
+            Font font = LayoutEngine.PixelFont(_font, scale);
             using (StringFormat f = LayoutEngine.MakeFormat(_horz))
             using (SolidBrush b = new SolidBrush(_color))
             {
                 if (_rect.Width > 0)
-                    g.DrawString(text, _font, b, new RectangleF(_rect.X, top, _rect.Width, Math.Max(_textHeight, _rect.Height)), f);
+                    g.DrawString(text, font, b, new RectangleF(_rect.X * scale, top * scale, _rect.Width * scale, Math.Max(_textHeight, _rect.Height) * scale), f);
                 else
-                    g.DrawString(text, _font, b, _rect.X, top, f);
+                    g.DrawString(text, font, b, _rect.X * scale, top * scale, f);
             }
         }
     }
@@ -265,11 +267,13 @@ namespace C1.C1Preview
             get { return Settings.PageHeightDoc; }
         }
 
-        /// <summary>Draws the page with g in document units, the paper's top-left corner at the origin.</summary>
-        internal void Draw(Graphics g, int pageNo, int pageCount)
+        /// <summary>Draws the page in pixels of g (scale = pixels per document unit), the paper's top-left corner at the origin.</summary>
+        internal void Draw(Graphics g, float scale, int pageNo, int pageCount)
         {
+            g.PageUnit = GraphicsUnit.Pixel;
             g.SmoothingMode = SmoothingMode.AntiAlias;
-            foreach (PageOp op in Ops) op.Draw(g, pageNo, pageCount);
+            g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
+            foreach (PageOp op in Ops) op.Draw(g, scale, pageNo, pageCount);
         }
 
         internal bool ContainsText(string text, bool matchCase, bool wholeWord)
@@ -320,6 +324,26 @@ namespace C1.C1Preview
             return f;
         }
 
+        /// <summary>The font (sized in points) as a pixel-sized font for drawing at <paramref name="scale"/> pixels per document unit.</summary>
+        internal static Font PixelFont(Font font, float scale)
+        {
+            float px = (float)(font.SizeInPoints * Unit.DocPerInch / 72.0 * scale);
+            string key = "px|" + font.Name + "|" + font.Style + "|" + px.ToString("R");
+            Font f;
+            if (!_fonts.TryGetValue(key, out f))
+            {
+                if (_fonts.Count > 2000) _fonts.Clear();
+                f = new Font(font.FontFamily, Math.Max(0.1f, px), font.Style, GraphicsUnit.Pixel);
+                _fonts[key] = f;
+            }
+            return f;
+        }
+
+        internal static RectangleF Scale(RectangleF r, float scale)
+        {
+            return new RectangleF(r.X * scale, r.Y * scale, r.Width * scale, r.Height * scale);
+        }
+
         internal static StringFormat MakeFormat(AlignHorzEnum horz)
         {
             StringFormat f = new StringFormat(StringFormatFlags.NoClip);
@@ -338,13 +362,15 @@ namespace C1.C1Preview
             {
                 _measureBitmap = new Bitmap(1, 1);
                 _measure = Graphics.FromImage(_measureBitmap);
-                _measure.PageUnit = GraphicsUnit.Document;
+                _measure.PageUnit = GraphicsUnit.Pixel;
+                _measure.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
             }
+            Font pixelFont = PixelFont(font, 1f);
             using (StringFormat f = MakeFormat(AlignHorzEnum.Left))
             {
                 SizeF size = width > 0
-                    ? _measure.MeasureString(text, font, new SizeF((float)width, 1000000f), f)
-                    : _measure.MeasureString(text, font, new PointF(0, 0), f);
+                    ? _measure.MeasureString(text, pixelFont, new SizeF((float)width, 1000000f), f)
+                    : _measure.MeasureString(text, pixelFont, new PointF(0, 0), f);
                 return size.Height;
             }
         }

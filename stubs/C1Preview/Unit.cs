@@ -31,7 +31,7 @@ namespace C1.C1Preview
             _unitType = unitType;
         }
 
-        /// <summary>Parses "110tw", "-80tw", "30mm" and plain numbers (document units); "auto" or "" gives Auto.</summary>
+        /// <summary>Parses "110tw", "-80tw", "30mm", "12px" and plain numbers (document units); "auto" or "" gives Auto.</summary>
         public Unit(string text)
         {
             string s = (text ?? "").Trim().ToLowerInvariant();
@@ -47,7 +47,8 @@ namespace C1.C1Preview
             else if (s.EndsWith("px")) { type = UnitTypeEnum.Pixel; s = s.Substring(0, s.Length - 2); }
             else if (s.EndsWith("doc")) { type = UnitTypeEnum.Document; s = s.Substring(0, s.Length - 3); }
             double v;
-            if (!double.TryParse(s.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out v))
+            if (!double.TryParse(s.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out v)
+                && !double.TryParse(s.Trim(), NumberStyles.Float, CultureInfo.CurrentCulture, out v))
                 throw new FormatException("Invalid unit: " + text);
             _value = v;
             _unitType = type;

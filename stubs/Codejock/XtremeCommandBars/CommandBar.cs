@@ -71,7 +71,7 @@ namespace XtremeCommandBars
             if (!large) return;
             item.DisplayStyle = ToolStripItemDisplayStyle.ImageAndText;
             item.TextImageRelation = TextImageRelation.ImageAboveText;
-            item.AutoSize = true;
+            item.AutoSize = false;
         }
 
         internal CommandBarControl Find(XTPControlType type, int id)

@@ -222,6 +222,8 @@ namespace XtremeCommandBars
     /// <summary>A group of large buttons on a ribbon tab, with its caption below them.</summary>
     public class RibbonGroup
     {
+        private const int ButtonHeight = 56;
+
         internal readonly Panel panel;
         private readonly ToolStrip strip;
         private readonly Label label;
@@ -233,7 +235,7 @@ namespace XtremeCommandBars
             strip = new ToolStrip();
             strip.GripStyle = ToolStripGripStyle.Hidden;
             strip.Dock = DockStyle.None;
-            strip.AutoSize = true;
+            strip.AutoSize = false;
             strip.CanOverflow = false;
             strip.Location = new Point(0, 0);
             label = new Label();
@@ -271,7 +273,16 @@ namespace XtremeCommandBars
 
         internal void Relayout()
         {
-            Size stripSize = strip.PreferredSize;
+            int stripWidth = strip.Padding.Horizontal + 2;
+            foreach (ToolStripItem item in strip.Items)
+            {
+                if (!item.Available) continue;
+                int textWidth = TextRenderer.MeasureText(item.Text.Replace("&", ""), item.Font).Width;
+                item.Size = new Size(System.Math.Max(textWidth + 12, ButtonHeight - 16), ButtonHeight);
+                stripWidth += item.Width + item.Margin.Horizontal;
+            }
+            strip.Size = new Size(stripWidth, ButtonHeight + strip.Padding.Vertical + 2);
+            Size stripSize = strip.Size;
             int labelHeight = label.PreferredHeight + 2;
             int width = System.Math.Max(stripSize.Width, label.PreferredWidth + 8) + 2;
             panel.Width = width;

@@ -91,7 +91,7 @@ namespace XtremeCommandBars
         {
             if (form == null) return;
             if (strip.Parent != form) form.Controls.Add(strip);
-            if (bars != null && bars.Parent == form)
+            if (bars != null && bars.Parent == form && form.Controls.GetChildIndex(strip) > form.Controls.GetChildIndex(bars))
                 form.Controls.SetChildIndex(strip, form.Controls.GetChildIndex(bars));
             if (form.Controls.GetChildIndex(client) > form.Controls.GetChildIndex(strip))
                 form.Controls.SetChildIndex(client, form.Controls.GetChildIndex(strip));

@@ -1,0 +1,1467 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using C1.Win.C1FlexGrid;
+
+namespace WeldaFen
+{
+  public partial class FormUretimTan
+  {
+    private void InitializeComponent()
+    {
+      this.components = new System.ComponentModel.Container();
+      this.groupBox1 = new GroupBox();
+      this.textBox1 = new TextBox();
+      this.label_kodnum = new Label();
+      this.textBox2 = new TextBox();
+      this.label_uruadi = new Label();
+      this.textBox4 = new TextBox();
+      this.label_barnum = new Label();
+      this.label_olcbir = new Label();
+      this.comboBox1 = new ComboBox();
+      this.button_kaydet = new Button();
+      this.textBox3 = new TextBox();
+      this.label_kdvora = new Label();
+      this.label_grubu = new Label();
+      this.comboBox2 = new ComboBox();
+      this.comboBoxkd4 = new ComboBox();
+      this.comboBoxpt4 = new ComboBox();
+      this.textBox8 = new TextBox();
+      this.label_satfi3 = new Label();
+      this.comboBoxkd3 = new ComboBox();
+      this.comboBoxpt3 = new ComboBox();
+      this.textBox7 = new TextBox();
+      this.label_satfi2 = new Label();
+      this.comboBoxkd2 = new ComboBox();
+      this.comboBoxpt2 = new ComboBox();
+      this.textBox6 = new TextBox();
+      this.label_satfi1 = new Label();
+      this.label_ozel1 = new Label();
+      this.comboBox3 = new ComboBox();
+      this.label_ozel4 = new Label();
+      this.comboBox6 = new ComboBox();
+      this.label_ozel3 = new Label();
+      this.comboBox5 = new ComboBox();
+      this.label_ozel2 = new Label();
+      this.comboBox4 = new ComboBox();
+      this.label_foto = new Label();
+      this.label_ozel5 = new Label();
+      this.comboBox7 = new ComboBox();
+      this.button_fotoyuk = new Button();
+      this.button_temizle = new Button();
+      this.button_fotokal = new Button();
+      this.groupBoxBuyukResim = new GroupBox();
+      this.button_buyres_mencik = new Button();
+      this.button_fotobuy = new Button();
+      this.timer1 = new System.Windows.Forms.Timer(this.components);
+      this.label1 = new Label();
+      this.button_securuncikart = new Button();
+      this.button_urunekle = new Button();
+      this.label_kulurun = new Label();
+      this.groupBoxus1 = new GroupBox();
+      this.comboBoxs6 = new ComboBox();
+      this.comboBoxs5 = new ComboBox();
+      this.comboBoxs4 = new ComboBox();
+      this.comboBoxs3 = new ComboBox();
+      this.comboBoxs2 = new ComboBox();
+      this.comboBoxs1 = new ComboBox();
+      this.check_resgos = new CheckBox();
+      this.button_seciliyisec = new Button();
+      this.labelf_ozel5 = new Label();
+      this.labelf_ozel4 = new Label();
+      this.labelf_ozel3 = new Label();
+      this.labelf_ozel2 = new Label();
+      this.labelf_ozel1 = new Label();
+      this.labelf_grubu = new Label();
+      this.textBoxs3 = new TextBox();
+      this.labelf_barnum = new Label();
+      this.textBoxs2 = new TextBox();
+      this.labelf_uruadi = new Label();
+      this.textBoxs1 = new TextBox();
+      this.labelf_kodnum = new Label();
+      this.groupBoxus2 = new GroupBox();
+      this.pictureBoxs1 = new PictureBox();
+      this.pictureBoxs5 = new PictureBox();
+      this.pictureBoxs2 = new PictureBox();
+      this.pictureBoxs4 = new PictureBox();
+      this.pictureBoxs3 = new PictureBox();
+      this.button_menudencik = new Button();
+      this.groupBoxus3 = new GroupBox();
+      this.label_miktar = new Label();
+      this.label2 = new Label();
+      this.button_miktarcik = new Button();
+      this.button_miktartamam = new Button();
+      this.textBoxus1 = new TextBox();
+      this.button_tumunusil = new Button();
+      this.textBox9 = new TextBox();
+      this.label_erkuymik = new Label();
+      this.axTabControl1 = new AxXtremeSuiteControls.AxTabControl();
+      this.panel1 = new Panel();
+      this.pictureBox1 = new PictureBox();
+      this.textBoxp1 = new TextBox();
+      this.panel2 = new Panel();
+      this.pictureBox2 = new PictureBox();
+      this.textBoxp2 = new TextBox();
+      this.panel3 = new Panel();
+      this.pictureBox3 = new PictureBox();
+      this.textBoxp3 = new TextBox();
+      this.panel4 = new Panel();
+      this.pictureBox4 = new PictureBox();
+      this.textBoxp4 = new TextBox();
+      this.panel5 = new Panel();
+      this.pictureBox5 = new PictureBox();
+      this.textBoxp5 = new TextBox();
+      this.panelbr5 = new Panel();
+      this.pictureBoxBuyukResim5 = new PictureBox();
+      this.panelbr4 = new Panel();
+      this.pictureBoxBuyukResim4 = new PictureBox();
+      this.panelbr3 = new Panel();
+      this.pictureBoxBuyukResim3 = new PictureBox();
+      this.panelbr2 = new Panel();
+      this.pictureBoxBuyukResim2 = new PictureBox();
+      this.panelbr1 = new Panel();
+      this.pictureBoxBuyukResim1 = new PictureBox();
+      this.axTabControlBuyukResim = new AxXtremeSuiteControls.AxTabControl();
+      this.c1FlexGridku1 = new C1.Win.C1FlexGrid.C1FlexGrid();
+      this.c1FlexGridku1TextBox = new TextBox();
+      this.c1FlexGridus1 = new C1.Win.C1FlexGrid.C1FlexGrid();
+      this.button_urun_tanimla = new Button();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBoxs1)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBoxs5)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBoxs2)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBoxs4)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBoxs3)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.axTabControl1)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBox5)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBoxBuyukResim5)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBoxBuyukResim4)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBoxBuyukResim3)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBoxBuyukResim2)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBoxBuyukResim1)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.axTabControlBuyukResim)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.c1FlexGridku1)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.c1FlexGridus1)).BeginInit();
+      this.groupBox1.SuspendLayout();
+      this.groupBoxBuyukResim.SuspendLayout();
+      this.groupBoxus1.SuspendLayout();
+      this.groupBoxus2.SuspendLayout();
+      this.groupBoxus3.SuspendLayout();
+      this.panel1.SuspendLayout();
+      this.panel2.SuspendLayout();
+      this.panel3.SuspendLayout();
+      this.panel4.SuspendLayout();
+      this.panel5.SuspendLayout();
+      this.panelbr5.SuspendLayout();
+      this.panelbr4.SuspendLayout();
+      this.panelbr3.SuspendLayout();
+      this.panelbr2.SuspendLayout();
+      this.panelbr1.SuspendLayout();
+      this.SuspendLayout();
+      // 
+      // groupBox1
+      // 
+      this.groupBox1.Controls.Add(this.textBox1);
+      this.groupBox1.Controls.Add(this.label_kodnum);
+      this.groupBox1.Controls.Add(this.textBox2);
+      this.groupBox1.Controls.Add(this.label_uruadi);
+      this.groupBox1.Controls.Add(this.textBox4);
+      this.groupBox1.Controls.Add(this.label_barnum);
+      this.groupBox1.Controls.Add(this.label_olcbir);
+      this.groupBox1.Controls.Add(this.comboBox1);
+      this.groupBox1.Controls.Add(this.button_kaydet);
+      this.groupBox1.Controls.Add(this.textBox3);
+      this.groupBox1.Controls.Add(this.label_kdvora);
+      this.groupBox1.Controls.Add(this.label_grubu);
+      this.groupBox1.Controls.Add(this.comboBox2);
+      this.groupBox1.Controls.Add(this.comboBoxkd4);
+      this.groupBox1.Controls.Add(this.comboBoxpt4);
+      this.groupBox1.Controls.Add(this.textBox8);
+      this.groupBox1.Controls.Add(this.label_satfi3);
+      this.groupBox1.Controls.Add(this.comboBoxkd3);
+      this.groupBox1.Controls.Add(this.comboBoxpt3);
+      this.groupBox1.Controls.Add(this.textBox7);
+      this.groupBox1.Controls.Add(this.label_satfi2);
+      this.groupBox1.Controls.Add(this.comboBoxkd2);
+      this.groupBox1.Controls.Add(this.comboBoxpt2);
+      this.groupBox1.Controls.Add(this.textBox6);
+      this.groupBox1.Controls.Add(this.label_satfi1);
+      this.groupBox1.Controls.Add(this.label_ozel1);
+      this.groupBox1.Controls.Add(this.comboBox3);
+      this.groupBox1.Controls.Add(this.label_ozel4);
+      this.groupBox1.Controls.Add(this.comboBox6);
+      this.groupBox1.Controls.Add(this.label_ozel3);
+      this.groupBox1.Controls.Add(this.comboBox5);
+      this.groupBox1.Controls.Add(this.label_ozel2);
+      this.groupBox1.Controls.Add(this.comboBox4);
+      this.groupBox1.Controls.Add(this.label_foto);
+      this.groupBox1.Controls.Add(this.label_ozel5);
+      this.groupBox1.Controls.Add(this.comboBox7);
+      this.groupBox1.Controls.Add(this.button_fotoyuk);
+      this.groupBox1.Controls.Add(this.button_temizle);
+      this.groupBox1.Controls.Add(this.button_fotokal);
+      this.groupBox1.Controls.Add(this.button_fotobuy);
+      this.groupBox1.Controls.Add(this.button_securuncikart);
+      this.groupBox1.Controls.Add(this.button_urunekle);
+      this.groupBox1.Controls.Add(this.label_kulurun);
+      this.groupBox1.Controls.Add(this.button_tumunusil);
+      this.groupBox1.Controls.Add(this.textBox9);
+      this.groupBox1.Controls.Add(this.label_erkuymik);
+      this.groupBox1.Controls.Add(this.axTabControl1);
+      this.groupBox1.Controls.Add(this.panel1);
+      this.groupBox1.Controls.Add(this.panel2);
+      this.groupBox1.Controls.Add(this.panel3);
+      this.groupBox1.Controls.Add(this.panel4);
+      this.groupBox1.Controls.Add(this.panel5);
+      this.groupBox1.Controls.Add(this.c1FlexGridku1);
+      this.groupBox1.Controls.Add(this.c1FlexGridku1TextBox);
+      this.groupBox1.Name = "groupBox1";
+      // 
+      // textBox1
+      // 
+      this.textBox1.AcceptsReturn = true;
+      this.textBox1.AcceptsTab = true;
+      this.textBox1.BackColor = System.Drawing.Color.White;
+      this.textBox1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.textBox1.Location = new System.Drawing.Point(143, 48);
+      this.textBox1.MaxLength = 100;
+      this.textBox1.Size = new System.Drawing.Size(215, 21);
+      this.textBox1.TabIndex = 0;
+      this.textBox1.Name = "textBox1";
+      this.textBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox1_KeyDown);
+      // 
+      // label_kodnum
+      // 
+      this.label_kodnum.AutoEllipsis = true;
+      this.label_kodnum.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.label_kodnum.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(130)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+      this.label_kodnum.Location = new System.Drawing.Point(7, 51);
+      this.label_kodnum.Size = new System.Drawing.Size(130, 15);
+      this.label_kodnum.TabIndex = 18;
+      this.label_kodnum.Text = "xKod Numarası :";
+      this.label_kodnum.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+      this.label_kodnum.Name = "label_kodnum";
+      // 
+      // textBox2
+      // 
+      this.textBox2.AcceptsReturn = true;
+      this.textBox2.AcceptsTab = true;
+      this.textBox2.BackColor = System.Drawing.Color.White;
+      this.textBox2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.textBox2.Location = new System.Drawing.Point(143, 79);
+      this.textBox2.MaxLength = 255;
+      this.textBox2.Size = new System.Drawing.Size(215, 21);
+      this.textBox2.TabIndex = 1;
+      this.textBox2.Name = "textBox2";
+      this.textBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox2_KeyDown);
+      this.textBox2.Leave += new System.EventHandler(this.textBox2_Leave);
+      // 
+      // label_uruadi
+      // 
+      this.label_uruadi.AutoEllipsis = true;
+      this.label_uruadi.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.label_uruadi.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(130)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+      this.label_uruadi.Location = new System.Drawing.Point(7, 82);
+      this.label_uruadi.Size = new System.Drawing.Size(130, 15);
+      this.label_uruadi.TabIndex = 22;
+      this.label_uruadi.Text = "xÜrünün Adı :";
+      this.label_uruadi.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+      this.label_uruadi.Name = "label_uruadi";
+      // 
+      // textBox4
+      // 
+      this.textBox4.AcceptsReturn = true;
+      this.textBox4.AcceptsTab = true;
+      this.textBox4.BackColor = System.Drawing.Color.White;
+      this.textBox4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.textBox4.Location = new System.Drawing.Point(143, 172);
+      this.textBox4.MaxLength = 100;
+      this.textBox4.Size = new System.Drawing.Size(215, 21);
+      this.textBox4.TabIndex = 4;
+      this.textBox4.Name = "textBox4";
+      this.textBox4.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox4_KeyDown);
+      // 
+      // label_barnum
+      // 
+      this.label_barnum.AutoEllipsis = true;
+      this.label_barnum.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.label_barnum.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+      this.label_barnum.Location = new System.Drawing.Point(7, 175);
+      this.label_barnum.Size = new System.Drawing.Size(130, 15);
+      this.label_barnum.TabIndex = 20;
+      this.label_barnum.Text = "xBarkod Numarası :";
+      this.label_barnum.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+      this.label_barnum.Name = "label_barnum";
+      // 
+      // label_olcbir
+      // 
+      this.label_olcbir.AutoEllipsis = true;
+      this.label_olcbir.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.label_olcbir.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(130)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+      this.label_olcbir.Location = new System.Drawing.Point(7, 113);
+      this.label_olcbir.Size = new System.Drawing.Size(130, 15);
+      this.label_olcbir.TabIndex = 24;
+      this.label_olcbir.Text = "xÖlçü Birimi :";
+      this.label_olcbir.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+      this.label_olcbir.Name = "label_olcbir";
+      // 
+      // comboBox1
+      // 
+      this.comboBox1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.comboBox1.FormattingEnabled = true;
+      this.comboBox1.Location = new System.Drawing.Point(143, 109);
+      this.comboBox1.MaxLength = 50;
+      this.comboBox1.Size = new System.Drawing.Size(215, 23);
+      this.comboBox1.TabIndex = 2;
+      this.comboBox1.Name = "comboBox1";
+      this.comboBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBox1_KeyDown);
+      // 
+      // button_kaydet
+      // 
+      this.button_kaydet.AutoEllipsis = true;
+      this.button_kaydet.FlatStyle = System.Windows.Forms.FlatStyle.System;
+      this.button_kaydet.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+      this.button_kaydet.Location = new System.Drawing.Point(723, 47);
+      this.button_kaydet.Size = new System.Drawing.Size(108, 25);
+      this.button_kaydet.TabIndex = 28;
+      this.button_kaydet.Text = "xKaydet";
+      this.button_kaydet.UseVisualStyleBackColor = true;
+      this.button_kaydet.Name = "button_kaydet";
+      this.button_kaydet.Click += new System.EventHandler(this.button_kaydet_Click);
+      // 
+      // textBox3
+      // 
+      this.textBox3.AcceptsReturn = true;
+      this.textBox3.AcceptsTab = true;
+      this.textBox3.BackColor = System.Drawing.Color.White;
+      this.textBox3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.textBox3.Location = new System.Drawing.Point(143, 141);
+      this.textBox3.Size = new System.Drawing.Size(215, 21);
+      this.textBox3.TabIndex = 3;
+      this.textBox3.Name = "textBox3";
+      this.textBox3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox3_KeyPress);
+      // 
+      // label_kdvora
+      // 
+      this.label_kdvora.AutoEllipsis = true;
+      this.label_kdvora.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.label_kdvora.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(130)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+      this.label_kdvora.Location = new System.Drawing.Point(7, 144);
+      this.label_kdvora.Size = new System.Drawing.Size(130, 15);
+      this.label_kdvora.TabIndex = 27;
+      this.label_kdvora.Text = "xKdv Oranı % :";
+      this.label_kdvora.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+      this.label_kdvora.Name = "label_kdvora";
+      // 
+      // label_grubu
+      // 
+      this.label_grubu.AutoEllipsis = true;
+      this.label_grubu.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.label_grubu.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+      this.label_grubu.Location = new System.Drawing.Point(7, 206);
+      this.label_grubu.Size = new System.Drawing.Size(130, 15);
+      this.label_grubu.TabIndex = 30;
+      this.label_grubu.Text = "xGrubu :";
+      this.label_grubu.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+      this.label_grubu.Name = "label_grubu";
+      // 
+      // comboBox2
+      // 
+      this.comboBox2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.comboBox2.FormattingEnabled = true;
+      this.comboBox2.Location = new System.Drawing.Point(143, 202);
+      this.comboBox2.MaxLength = 100;
+      this.comboBox2.Size = new System.Drawing.Size(215, 23);
+      this.comboBox2.TabIndex = 5;
+      this.comboBox2.Name = "comboBox2";
+      this.comboBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBox2_KeyDown);
+      // 
+      // comboBoxkd4
+      // 
+      this.comboBoxkd4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+      this.comboBoxkd4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.comboBoxkd4.FormattingEnabled = true;
+      this.comboBoxkd4.Location = new System.Drawing.Point(282, 342);
+      this.comboBoxkd4.Size = new System.Drawing.Size(76, 23);
+      this.comboBoxkd4.TabIndex = 17;
+      this.comboBoxkd4.Name = "comboBoxkd4";
+      this.comboBoxkd4.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBoxkd4_KeyDown);
+      // 
+      // comboBoxpt4
+      // 
+      this.comboBoxpt4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+      this.comboBoxpt4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.comboBoxpt4.FormattingEnabled = true;
+      this.comboBoxpt4.Location = new System.Drawing.Point(226, 342);
+      this.comboBoxpt4.Size = new System.Drawing.Size(50, 23);
+      this.comboBoxpt4.TabIndex = 16;
+      this.comboBoxpt4.Name = "comboBoxpt4";
+      this.comboBoxpt4.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBoxpt4_KeyDown);
+      // 
+      // textBox8
+      // 
+      this.textBox8.AcceptsReturn = true;
+      this.textBox8.AcceptsTab = true;
+      this.textBox8.BackColor = System.Drawing.Color.White;
+      this.textBox8.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.textBox8.Location = new System.Drawing.Point(143, 343);
+      this.textBox8.Size = new System.Drawing.Size(77, 21);
+      this.textBox8.TabIndex = 15;
+      this.textBox8.Name = "textBox8";
+      this.textBox8.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox8_KeyPress);
+      this.textBox8.Enter += new System.EventHandler(this.textBox8_Enter);
+      this.textBox8.Leave += new System.EventHandler(this.textBox8_Leave);
+      // 
+      // label_satfi3
+      // 
+      this.label_satfi3.AutoEllipsis = true;
+      this.label_satfi3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.label_satfi3.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+      this.label_satfi3.Location = new System.Drawing.Point(7, 346);
+      this.label_satfi3.Size = new System.Drawing.Size(130, 15);
+      this.label_satfi3.TabIndex = 45;
+      this.label_satfi3.Text = "xSatış Fiyatı 3 :";
+      this.label_satfi3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+      this.label_satfi3.Name = "label_satfi3";
+      // 
+      // comboBoxkd3
+      // 
+      this.comboBoxkd3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+      this.comboBoxkd3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.comboBoxkd3.FormattingEnabled = true;
+      this.comboBoxkd3.Location = new System.Drawing.Point(282, 311);
+      this.comboBoxkd3.Size = new System.Drawing.Size(76, 23);
+      this.comboBoxkd3.TabIndex = 14;
+      this.comboBoxkd3.Name = "comboBoxkd3";
+      this.comboBoxkd3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBoxkd3_KeyDown);
+      // 
+      // comboBoxpt3
+      // 
+      this.comboBoxpt3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+      this.comboBoxpt3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.comboBoxpt3.FormattingEnabled = true;
+      this.comboBoxpt3.Location = new System.Drawing.Point(226, 311);
+      this.comboBoxpt3.Size = new System.Drawing.Size(50, 23);
+      this.comboBoxpt3.TabIndex = 13;
+      this.comboBoxpt3.Name = "comboBoxpt3";
+      this.comboBoxpt3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBoxpt3_KeyDown);
+      // 
+      // textBox7
+      // 
+      this.textBox7.AcceptsReturn = true;
+      this.textBox7.AcceptsTab = true;
+      this.textBox7.BackColor = System.Drawing.Color.White;
+      this.textBox7.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.textBox7.Location = new System.Drawing.Point(143, 312);
+      this.textBox7.Size = new System.Drawing.Size(77, 21);
+      this.textBox7.TabIndex = 12;
+      this.textBox7.Name = "textBox7";
+      this.textBox7.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox7_KeyPress);
+      this.textBox7.Enter += new System.EventHandler(this.textBox7_Enter);
+      this.textBox7.Leave += new System.EventHandler(this.textBox7_Leave);
+      // 
+      // label_satfi2
+      // 
+      this.label_satfi2.AutoEllipsis = true;
+      this.label_satfi2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.label_satfi2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+      this.label_satfi2.Location = new System.Drawing.Point(7, 315);
+      this.label_satfi2.Size = new System.Drawing.Size(130, 15);
+      this.label_satfi2.TabIndex = 41;
+      this.label_satfi2.Text = "xSatış Fiyatı 2 :";
+      this.label_satfi2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+      this.label_satfi2.Name = "label_satfi2";
+      // 
+      // comboBoxkd2
+      // 
+      this.comboBoxkd2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+      this.comboBoxkd2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.comboBoxkd2.FormattingEnabled = true;
+      this.comboBoxkd2.Location = new System.Drawing.Point(282, 280);
+      this.comboBoxkd2.Size = new System.Drawing.Size(76, 23);
+      this.comboBoxkd2.TabIndex = 11;
+      this.comboBoxkd2.Name = "comboBoxkd2";
+      this.comboBoxkd2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBoxkd2_KeyDown);
+      // 
+      // comboBoxpt2
+      // 
+      this.comboBoxpt2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+      this.comboBoxpt2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.comboBoxpt2.FormattingEnabled = true;
+      this.comboBoxpt2.Location = new System.Drawing.Point(226, 280);
+      this.comboBoxpt2.Size = new System.Drawing.Size(50, 23);
+      this.comboBoxpt2.TabIndex = 10;
+      this.comboBoxpt2.Name = "comboBoxpt2";
+      this.comboBoxpt2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBoxpt2_KeyDown);
+      // 
+      // textBox6
+      // 
+      this.textBox6.AcceptsReturn = true;
+      this.textBox6.AcceptsTab = true;
+      this.textBox6.BackColor = System.Drawing.Color.White;
+      this.textBox6.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.textBox6.Location = new System.Drawing.Point(143, 281);
+      this.textBox6.Size = new System.Drawing.Size(77, 21);
+      this.textBox6.TabIndex = 9;
+      this.textBox6.Name = "textBox6";
+      this.textBox6.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox6_KeyPress);
+      this.textBox6.Enter += new System.EventHandler(this.textBox6_Enter);
+      this.textBox6.Leave += new System.EventHandler(this.textBox6_Leave);
+      // 
+      // label_satfi1
+      // 
+      this.label_satfi1.AutoEllipsis = true;
+      this.label_satfi1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.label_satfi1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+      this.label_satfi1.Location = new System.Drawing.Point(7, 284);
+      this.label_satfi1.Size = new System.Drawing.Size(130, 15);
+      this.label_satfi1.TabIndex = 37;
+      this.label_satfi1.Text = "xSatış Fiyatı 1 :";
+      this.label_satfi1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+      this.label_satfi1.Name = "label_satfi1";
+      // 
+      // label_ozel1
+      // 
+      this.label_ozel1.AutoEllipsis = true;
+      this.label_ozel1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.label_ozel1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+      this.label_ozel1.Location = new System.Drawing.Point(363, 51);
+      this.label_ozel1.Size = new System.Drawing.Size(115, 15);
+      this.label_ozel1.TabIndex = 50;
+      this.label_ozel1.Text = "xÖzellik 1 :";
+      this.label_ozel1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+      this.label_ozel1.Name = "label_ozel1";
+      // 
+      // comboBox3
+      // 
+      this.comboBox3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.comboBox3.FormattingEnabled = true;
+      this.comboBox3.Location = new System.Drawing.Point(481, 47);
+      this.comboBox3.MaxLength = 255;
+      this.comboBox3.Size = new System.Drawing.Size(215, 23);
+      this.comboBox3.TabIndex = 18;
+      this.comboBox3.Name = "comboBox3";
+      this.comboBox3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBox3_KeyDown);
+      // 
+      // label_ozel4
+      // 
+      this.label_ozel4.AutoEllipsis = true;
+      this.label_ozel4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.label_ozel4.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+      this.label_ozel4.Location = new System.Drawing.Point(363, 144);
+      this.label_ozel4.Size = new System.Drawing.Size(115, 15);
+      this.label_ozel4.TabIndex = 56;
+      this.label_ozel4.Text = "xÖzellik 4 :";
+      this.label_ozel4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+      this.label_ozel4.Name = "label_ozel4";
+      // 
+      // comboBox6
+      // 
+      this.comboBox6.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.comboBox6.FormattingEnabled = true;
+      this.comboBox6.Location = new System.Drawing.Point(481, 140);
+      this.comboBox6.MaxLength = 255;
+      this.comboBox6.Size = new System.Drawing.Size(215, 23);
+      this.comboBox6.TabIndex = 21;
+      this.comboBox6.Name = "comboBox6";
+      this.comboBox6.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBox6_KeyDown);
+      // 
+      // label_ozel3
+      // 
+      this.label_ozel3.AutoEllipsis = true;
+      this.label_ozel3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.label_ozel3.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+      this.label_ozel3.Location = new System.Drawing.Point(363, 113);
+      this.label_ozel3.Size = new System.Drawing.Size(115, 15);
+      this.label_ozel3.TabIndex = 54;
+      this.label_ozel3.Text = "xÖzellik 3 :";
+      this.label_ozel3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+      this.label_ozel3.Name = "label_ozel3";
+      // 
+      // comboBox5
+      // 
+      this.comboBox5.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.comboBox5.FormattingEnabled = true;
+      this.comboBox5.Location = new System.Drawing.Point(481, 109);
+      this.comboBox5.MaxLength = 255;
+      this.comboBox5.Size = new System.Drawing.Size(215, 23);
+      this.comboBox5.TabIndex = 20;
+      this.comboBox5.Name = "comboBox5";
+      this.comboBox5.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBox5_KeyDown);
+      // 
+      // label_ozel2
+      // 
+      this.label_ozel2.AutoEllipsis = true;
+      this.label_ozel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.label_ozel2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+      this.label_ozel2.Location = new System.Drawing.Point(363, 82);
+      this.label_ozel2.Size = new System.Drawing.Size(115, 15);
+      this.label_ozel2.TabIndex = 52;
+      this.label_ozel2.Text = "xÖzellik 2 :";
+      this.label_ozel2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+      this.label_ozel2.Name = "label_ozel2";
+      // 
+      // comboBox4
+      // 
+      this.comboBox4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.comboBox4.FormattingEnabled = true;
+      this.comboBox4.Location = new System.Drawing.Point(481, 78);
+      this.comboBox4.MaxLength = 255;
+      this.comboBox4.Size = new System.Drawing.Size(215, 23);
+      this.comboBox4.TabIndex = 19;
+      this.comboBox4.Name = "comboBox4";
+      this.comboBox4.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBox4_KeyDown);
+      // 
+      // label_foto
+      // 
+      this.label_foto.AutoEllipsis = true;
+      this.label_foto.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.label_foto.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+      this.label_foto.Location = new System.Drawing.Point(363, 206);
+      this.label_foto.Size = new System.Drawing.Size(115, 15);
+      this.label_foto.TabIndex = 59;
+      this.label_foto.Text = "xResim :";
+      this.label_foto.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+      this.label_foto.Name = "label_foto";
+      // 
+      // label_ozel5
+      // 
+      this.label_ozel5.AutoEllipsis = true;
+      this.label_ozel5.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.label_ozel5.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+      this.label_ozel5.Location = new System.Drawing.Point(363, 175);
+      this.label_ozel5.Size = new System.Drawing.Size(115, 15);
+      this.label_ozel5.TabIndex = 58;
+      this.label_ozel5.Text = "xÖzellik 5 :";
+      this.label_ozel5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+      this.label_ozel5.Name = "label_ozel5";
+      // 
+      // comboBox7
+      // 
+      this.comboBox7.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.comboBox7.FormattingEnabled = true;
+      this.comboBox7.Location = new System.Drawing.Point(481, 171);
+      this.comboBox7.MaxLength = 255;
+      this.comboBox7.Size = new System.Drawing.Size(215, 23);
+      this.comboBox7.TabIndex = 22;
+      this.comboBox7.Name = "comboBox7";
+      this.comboBox7.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBox7_KeyDown);
+      // 
+      // button_fotoyuk
+      // 
+      this.button_fotoyuk.AutoEllipsis = true;
+      this.button_fotoyuk.FlatStyle = System.Windows.Forms.FlatStyle.System;
+      this.button_fotoyuk.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.button_fotoyuk.Location = new System.Drawing.Point(723, 228);
+      this.button_fotoyuk.Size = new System.Drawing.Size(108, 25);
+      this.button_fotoyuk.TabIndex = 27;
+      this.button_fotoyuk.Text = "xResim Yükle";
+      this.button_fotoyuk.UseVisualStyleBackColor = true;
+      this.button_fotoyuk.Name = "button_fotoyuk";
+      this.button_fotoyuk.Click += new System.EventHandler(this.button_fotoyuk_Click);
+      // 
+      // button_temizle
+      // 
+      this.button_temizle.AutoEllipsis = true;
+      this.button_temizle.FlatStyle = System.Windows.Forms.FlatStyle.System;
+      this.button_temizle.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+      this.button_temizle.Location = new System.Drawing.Point(723, 80);
+      this.button_temizle.Size = new System.Drawing.Size(108, 25);
+      this.button_temizle.TabIndex = 29;
+      this.button_temizle.Text = "xFormu Temizle";
+      this.button_temizle.UseVisualStyleBackColor = true;
+      this.button_temizle.Name = "button_temizle";
+      this.button_temizle.Click += new System.EventHandler(this.button_temizle_Click);
+      // 
+      // button_fotokal
+      // 
+      this.button_fotokal.AutoEllipsis = true;
+      this.button_fotokal.FlatStyle = System.Windows.Forms.FlatStyle.System;
+      this.button_fotokal.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.button_fotokal.Location = new System.Drawing.Point(723, 261);
+      this.button_fotokal.Size = new System.Drawing.Size(108, 25);
+      this.button_fotokal.TabIndex = 28;
+      this.button_fotokal.Text = "xResimi Kaldır";
+      this.button_fotokal.UseVisualStyleBackColor = true;
+      this.button_fotokal.Name = "button_fotokal";
+      this.button_fotokal.Click += new System.EventHandler(this.button_fotokal_Click);
+      // 
+      // groupBoxBuyukResim
+      // 
+      this.groupBoxBuyukResim.Controls.Add(this.button_buyres_mencik);
+      this.groupBoxBuyukResim.Controls.Add(this.label1);
+      this.groupBoxBuyukResim.Controls.Add(this.panelbr5);
+      this.groupBoxBuyukResim.Controls.Add(this.panelbr4);
+      this.groupBoxBuyukResim.Controls.Add(this.panelbr3);
+      this.groupBoxBuyukResim.Controls.Add(this.panelbr2);
+      this.groupBoxBuyukResim.Controls.Add(this.panelbr1);
+      this.groupBoxBuyukResim.Controls.Add(this.axTabControlBuyukResim);
+      this.groupBoxBuyukResim.Location = new System.Drawing.Point(84, 93);
+      this.groupBoxBuyukResim.Size = new System.Drawing.Size(840, 543);
+      this.groupBoxBuyukResim.TabIndex = 4;
+      this.groupBoxBuyukResim.TabStop = false;
+      this.groupBoxBuyukResim.Name = "groupBoxBuyukResim";
+      // 
+      // button_buyres_mencik
+      // 
+      this.button_buyres_mencik.AutoSize = true;
+      this.button_buyres_mencik.FlatStyle = System.Windows.Forms.FlatStyle.System;
+      this.button_buyres_mencik.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.button_buyres_mencik.Location = new System.Drawing.Point(809, 2);
+      this.button_buyres_mencik.Size = new System.Drawing.Size(29, 21);
+      this.button_buyres_mencik.TabIndex = 25;
+      this.button_buyres_mencik.Text = "X";
+      this.button_buyres_mencik.UseVisualStyleBackColor = true;
+      this.button_buyres_mencik.Name = "button_buyres_mencik";
+      this.button_buyres_mencik.Click += new System.EventHandler(this.button_buyres_mencik_Click);
+      // 
+      // button_fotobuy
+      // 
+      this.button_fotobuy.AutoEllipsis = true;
+      this.button_fotobuy.FlatStyle = System.Windows.Forms.FlatStyle.System;
+      this.button_fotobuy.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.button_fotobuy.Location = new System.Drawing.Point(723, 294);
+      this.button_fotobuy.Size = new System.Drawing.Size(108, 25);
+      this.button_fotobuy.TabIndex = 29;
+      this.button_fotobuy.Text = "xBüyük Resim";
+      this.button_fotobuy.UseVisualStyleBackColor = true;
+      this.button_fotobuy.Name = "button_fotobuy";
+      this.button_fotobuy.Click += new System.EventHandler(this.button_fotobuy_Click);
+      // 
+      // timer1
+      // 
+      this.timer1.Interval = 300;
+      this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+      // 
+      // label1
+      // 
+      this.label1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+      this.label1.Location = new System.Drawing.Point(-3, 0);
+      this.label1.Size = new System.Drawing.Size(977, 25);
+      this.label1.TabIndex = 27;
+      this.label1.Name = "label1";
+      // 
+      // button_securuncikart
+      // 
+      this.button_securuncikart.AutoEllipsis = true;
+      this.button_securuncikart.FlatStyle = System.Windows.Forms.FlatStyle.System;
+      this.button_securuncikart.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.button_securuncikart.Location = new System.Drawing.Point(723, 473);
+      this.button_securuncikart.Size = new System.Drawing.Size(108, 25);
+      this.button_securuncikart.TabIndex = 31;
+      this.button_securuncikart.Text = "xSeçiliyi Sil";
+      this.button_securuncikart.UseVisualStyleBackColor = true;
+      this.button_securuncikart.Name = "button_securuncikart";
+      this.button_securuncikart.Click += new System.EventHandler(this.button_securuncikart_Click);
+      // 
+      // button_urunekle
+      // 
+      this.button_urunekle.AutoEllipsis = true;
+      this.button_urunekle.FlatStyle = System.Windows.Forms.FlatStyle.System;
+      this.button_urunekle.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.button_urunekle.Location = new System.Drawing.Point(723, 440);
+      this.button_urunekle.Size = new System.Drawing.Size(108, 25);
+      this.button_urunekle.TabIndex = 30;
+      this.button_urunekle.Text = "xÜrün Ekle";
+      this.button_urunekle.UseVisualStyleBackColor = true;
+      this.button_urunekle.Name = "button_urunekle";
+      this.button_urunekle.Click += new System.EventHandler(this.button_urunekle_Click);
+      // 
+      // label_kulurun
+      // 
+      this.label_kulurun.AutoEllipsis = true;
+      this.label_kulurun.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.label_kulurun.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(130)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+      this.label_kulurun.Location = new System.Drawing.Point(476, 392);
+      this.label_kulurun.Size = new System.Drawing.Size(220, 13);
+      this.label_kulurun.TabIndex = 65;
+      this.label_kulurun.Text = "xÜretilen Üründe Kullanılan Ürün Listesi";
+      this.label_kulurun.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+      this.label_kulurun.Name = "label_kulurun";
+      // 
+      // groupBoxus1
+      // 
+      this.groupBoxus1.Controls.Add(this.comboBoxs6);
+      this.groupBoxus1.Controls.Add(this.comboBoxs5);
+      this.groupBoxus1.Controls.Add(this.comboBoxs4);
+      this.groupBoxus1.Controls.Add(this.comboBoxs3);
+      this.groupBoxus1.Controls.Add(this.comboBoxs2);
+      this.groupBoxus1.Controls.Add(this.comboBoxs1);
+      this.groupBoxus1.Controls.Add(this.check_resgos);
+      this.groupBoxus1.Controls.Add(this.button_seciliyisec);
+      this.groupBoxus1.Controls.Add(this.labelf_ozel5);
+      this.groupBoxus1.Controls.Add(this.labelf_ozel4);
+      this.groupBoxus1.Controls.Add(this.labelf_ozel3);
+      this.groupBoxus1.Controls.Add(this.labelf_ozel2);
+      this.groupBoxus1.Controls.Add(this.labelf_ozel1);
+      this.groupBoxus1.Controls.Add(this.labelf_grubu);
+      this.groupBoxus1.Controls.Add(this.textBoxs3);
+      this.groupBoxus1.Controls.Add(this.labelf_barnum);
+      this.groupBoxus1.Controls.Add(this.textBoxs2);
+      this.groupBoxus1.Controls.Add(this.labelf_uruadi);
+      this.groupBoxus1.Controls.Add(this.textBoxs1);
+      this.groupBoxus1.Controls.Add(this.labelf_kodnum);
+      this.groupBoxus1.Controls.Add(this.groupBoxus2);
+      this.groupBoxus1.Controls.Add(this.button_menudencik);
+      this.groupBoxus1.Controls.Add(this.c1FlexGridus1);
+      this.groupBoxus1.Controls.Add(this.button_urun_tanimla);
+      this.groupBoxus1.Location = new System.Drawing.Point(12, 7);
+      this.groupBoxus1.Size = new System.Drawing.Size(984, 705);
+      this.groupBoxus1.TabIndex = 6;
+      this.groupBoxus1.TabStop = false;
+      this.groupBoxus1.Name = "groupBoxus1";
+      // 
+      // comboBoxs6
+      // 
+      this.comboBoxs6.Name = "comboBoxs6";
+      this.comboBoxs6.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBoxs6_KeyDown);
+      this.comboBoxs6.TextChanged += new System.EventHandler(this.comboBoxs6_TextChanged);
+      // 
+      // comboBoxs5
+      // 
+      this.comboBoxs5.Name = "comboBoxs5";
+      this.comboBoxs5.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBoxs5_KeyDown);
+      this.comboBoxs5.TextChanged += new System.EventHandler(this.comboBoxs5_TextChanged);
+      // 
+      // comboBoxs4
+      // 
+      this.comboBoxs4.Name = "comboBoxs4";
+      this.comboBoxs4.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBoxs4_KeyDown);
+      this.comboBoxs4.TextChanged += new System.EventHandler(this.comboBoxs4_TextChanged);
+      // 
+      // comboBoxs3
+      // 
+      this.comboBoxs3.Name = "comboBoxs3";
+      this.comboBoxs3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBoxs3_KeyDown);
+      this.comboBoxs3.TextChanged += new System.EventHandler(this.comboBoxs3_TextChanged);
+      // 
+      // comboBoxs2
+      // 
+      this.comboBoxs2.Name = "comboBoxs2";
+      this.comboBoxs2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBoxs2_KeyDown);
+      this.comboBoxs2.TextChanged += new System.EventHandler(this.comboBoxs2_TextChanged);
+      // 
+      // comboBoxs1
+      // 
+      this.comboBoxs1.Name = "comboBoxs1";
+      this.comboBoxs1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBoxs1_KeyDown);
+      this.comboBoxs1.TextChanged += new System.EventHandler(this.comboBoxs1_TextChanged);
+      // 
+      // check_resgos
+      // 
+      this.check_resgos.Name = "check_resgos";
+      this.check_resgos.CheckedChanged += new System.EventHandler(this.check_resgos_CheckedChanged);
+      // 
+      // button_seciliyisec
+      // 
+      this.button_seciliyisec.AutoEllipsis = true;
+      this.button_seciliyisec.FlatStyle = System.Windows.Forms.FlatStyle.System;
+      this.button_seciliyisec.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.button_seciliyisec.Location = new System.Drawing.Point(857, 134);
+      this.button_seciliyisec.Size = new System.Drawing.Size(108, 25);
+      this.button_seciliyisec.TabIndex = 0;
+      this.button_seciliyisec.Text = "xSeçiliyi Seç";
+      this.button_seciliyisec.UseVisualStyleBackColor = true;
+      this.button_seciliyisec.Name = "button_seciliyisec";
+      this.button_seciliyisec.Click += new System.EventHandler(this.button_seciliyisec_Click);
+      // 
+      // labelf_ozel5
+      // 
+      this.labelf_ozel5.Name = "labelf_ozel5";
+      // 
+      // labelf_ozel4
+      // 
+      this.labelf_ozel4.Name = "labelf_ozel4";
+      // 
+      // labelf_ozel3
+      // 
+      this.labelf_ozel3.Name = "labelf_ozel3";
+      // 
+      // labelf_ozel2
+      // 
+      this.labelf_ozel2.Name = "labelf_ozel2";
+      // 
+      // labelf_ozel1
+      // 
+      this.labelf_ozel1.Name = "labelf_ozel1";
+      // 
+      // labelf_grubu
+      // 
+      this.labelf_grubu.Name = "labelf_grubu";
+      // 
+      // textBoxs3
+      // 
+      this.textBoxs3.Name = "textBoxs3";
+      this.textBoxs3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxs3_KeyDown);
+      this.textBoxs3.TextChanged += new System.EventHandler(this.textBoxs3_TextChanged);
+      // 
+      // labelf_barnum
+      // 
+      this.labelf_barnum.Name = "labelf_barnum";
+      // 
+      // textBoxs2
+      // 
+      this.textBoxs2.Name = "textBoxs2";
+      this.textBoxs2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxs2_KeyDown);
+      this.textBoxs2.TextChanged += new System.EventHandler(this.textBoxs2_TextChanged);
+      // 
+      // labelf_uruadi
+      // 
+      this.labelf_uruadi.Name = "labelf_uruadi";
+      // 
+      // textBoxs1
+      // 
+      this.textBoxs1.Name = "textBoxs1";
+      this.textBoxs1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxs1_KeyDown);
+      this.textBoxs1.TextChanged += new System.EventHandler(this.textBoxs1_TextChanged);
+      // 
+      // labelf_kodnum
+      // 
+      this.labelf_kodnum.Name = "labelf_kodnum";
+      // 
+      // groupBoxus2
+      // 
+      this.groupBoxus2.Controls.Add(this.pictureBoxs1);
+      this.groupBoxus2.Controls.Add(this.pictureBoxs5);
+      this.groupBoxus2.Controls.Add(this.pictureBoxs2);
+      this.groupBoxus2.Controls.Add(this.pictureBoxs4);
+      this.groupBoxus2.Controls.Add(this.pictureBoxs3);
+      this.groupBoxus2.Location = new System.Drawing.Point(705, 128);
+      this.groupBoxus2.Size = new System.Drawing.Size(129, 561);
+      this.groupBoxus2.TabIndex = 124;
+      this.groupBoxus2.TabStop = false;
+      this.groupBoxus2.Visible = false;
+      this.groupBoxus2.Name = "groupBoxus2";
+      // 
+      // pictureBoxs1
+      // 
+      this.pictureBoxs1.Name = "pictureBoxs1";
+      this.pictureBoxs1.DoubleClick += new System.EventHandler(this.pictureBoxs1_DoubleClick);
+      // 
+      // pictureBoxs5
+      // 
+      this.pictureBoxs5.Name = "pictureBoxs5";
+      this.pictureBoxs5.DoubleClick += new System.EventHandler(this.pictureBoxs5_DoubleClick);
+      // 
+      // pictureBoxs2
+      // 
+      this.pictureBoxs2.Name = "pictureBoxs2";
+      this.pictureBoxs2.DoubleClick += new System.EventHandler(this.pictureBoxs2_DoubleClick);
+      // 
+      // pictureBoxs4
+      // 
+      this.pictureBoxs4.Name = "pictureBoxs4";
+      this.pictureBoxs4.DoubleClick += new System.EventHandler(this.pictureBoxs4_DoubleClick);
+      // 
+      // pictureBoxs3
+      // 
+      this.pictureBoxs3.Name = "pictureBoxs3";
+      this.pictureBoxs3.DoubleClick += new System.EventHandler(this.pictureBoxs3_DoubleClick);
+      // 
+      // button_menudencik
+      // 
+      this.button_menudencik.Name = "button_menudencik";
+      this.button_menudencik.Click += new System.EventHandler(this.button1_Click);
+      // 
+      // groupBoxus3
+      // 
+      this.groupBoxus3.Controls.Add(this.label_miktar);
+      this.groupBoxus3.Controls.Add(this.label2);
+      this.groupBoxus3.Controls.Add(this.button_miktarcik);
+      this.groupBoxus3.Controls.Add(this.button_miktartamam);
+      this.groupBoxus3.Controls.Add(this.textBoxus1);
+      this.groupBoxus3.Location = new System.Drawing.Point(318, 295);
+      this.groupBoxus3.Size = new System.Drawing.Size(372, 138);
+      this.groupBoxus3.TabIndex = 5;
+      this.groupBoxus3.TabStop = false;
+      this.groupBoxus3.Name = "groupBoxus3";
+      // 
+      // label_miktar
+      // 
+      this.label_miktar.AutoEllipsis = true;
+      this.label_miktar.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.label_miktar.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(130)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+      this.label_miktar.Location = new System.Drawing.Point(11, 55);
+      this.label_miktar.Size = new System.Drawing.Size(85, 13);
+      this.label_miktar.TabIndex = 29;
+      this.label_miktar.Text = "xMiktar :";
+      this.label_miktar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+      this.label_miktar.Name = "label_miktar";
+      // 
+      // label2
+      // 
+      this.label2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+      this.label2.Location = new System.Drawing.Point(0, 0);
+      this.label2.Size = new System.Drawing.Size(375, 25);
+      this.label2.TabIndex = 28;
+      this.label2.Name = "label2";
+      // 
+      // button_miktarcik
+      // 
+      this.button_miktarcik.AutoEllipsis = true;
+      this.button_miktarcik.FlatStyle = System.Windows.Forms.FlatStyle.System;
+      this.button_miktarcik.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.button_miktarcik.Location = new System.Drawing.Point(215, 84);
+      this.button_miktarcik.Size = new System.Drawing.Size(108, 25);
+      this.button_miktarcik.TabIndex = 2;
+      this.button_miktarcik.Text = "xÇık";
+      this.button_miktarcik.UseVisualStyleBackColor = true;
+      this.button_miktarcik.Name = "button_miktarcik";
+      this.button_miktarcik.Click += new System.EventHandler(this.button3_Click);
+      // 
+      // button_miktartamam
+      // 
+      this.button_miktartamam.AutoEllipsis = true;
+      this.button_miktartamam.FlatStyle = System.Windows.Forms.FlatStyle.System;
+      this.button_miktartamam.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.button_miktartamam.Location = new System.Drawing.Point(215, 51);
+      this.button_miktartamam.Size = new System.Drawing.Size(108, 25);
+      this.button_miktartamam.TabIndex = 1;
+      this.button_miktartamam.Text = "xTamam";
+      this.button_miktartamam.UseVisualStyleBackColor = true;
+      this.button_miktartamam.Name = "button_miktartamam";
+      this.button_miktartamam.Click += new System.EventHandler(this.button2_Click);
+      // 
+      // textBoxus1
+      // 
+      this.textBoxus1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.textBoxus1.Location = new System.Drawing.Point(102, 51);
+      this.textBoxus1.Size = new System.Drawing.Size(98, 21);
+      this.textBoxus1.TabIndex = 0;
+      this.textBoxus1.Name = "textBoxus1";
+      this.textBoxus1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxus1_KeyPress);
+      this.textBoxus1.Leave += new System.EventHandler(this.textBoxus1_Leave);
+      // 
+      // button_tumunusil
+      // 
+      this.button_tumunusil.AutoEllipsis = true;
+      this.button_tumunusil.FlatStyle = System.Windows.Forms.FlatStyle.System;
+      this.button_tumunusil.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.button_tumunusil.Location = new System.Drawing.Point(723, 506);
+      this.button_tumunusil.Size = new System.Drawing.Size(108, 25);
+      this.button_tumunusil.TabIndex = 32;
+      this.button_tumunusil.Text = "xTümünü Sil";
+      this.button_tumunusil.UseVisualStyleBackColor = true;
+      this.button_tumunusil.Name = "button_tumunusil";
+      this.button_tumunusil.Click += new System.EventHandler(this.button_tumunusil_Click);
+      // 
+      // textBox9
+      // 
+      this.textBox9.AcceptsReturn = true;
+      this.textBox9.AcceptsTab = true;
+      this.textBox9.BackColor = System.Drawing.Color.White;
+      this.textBox9.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.textBox9.Location = new System.Drawing.Point(143, 234);
+      this.textBox9.Size = new System.Drawing.Size(215, 21);
+      this.textBox9.TabIndex = 6;
+      this.textBox9.Name = "textBox9";
+      this.textBox9.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox9_KeyPress);
+      this.textBox9.Leave += new System.EventHandler(this.textBox9_Leave);
+      // 
+      // label_erkuymik
+      // 
+      this.label_erkuymik.AutoEllipsis = true;
+      this.label_erkuymik.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.label_erkuymik.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+      this.label_erkuymik.Location = new System.Drawing.Point(7, 237);
+      this.label_erkuymik.Size = new System.Drawing.Size(130, 15);
+      this.label_erkuymik.TabIndex = 71;
+      this.label_erkuymik.Text = "xErken Uyarı Miktarı :";
+      this.label_erkuymik.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+      this.label_erkuymik.Name = "label_erkuymik";
+      // 
+      // axTabControl1
+      // 
+      this.axTabControl1.Location = new System.Drawing.Point(481, 206);
+      this.axTabControl1.Size = new System.Drawing.Size(215, 155);
+      this.axTabControl1.TabIndex = 26;
+      this.axTabControl1.Name = "axTabControl1";
+      this.axTabControl1.SelectedChanged += new AxXtremeSuiteControls._DTabControlEvents_SelectedChangedEventHandler(this.axTabControl1_SelectedChanged);
+      // 
+      // panel1
+      // 
+      this.panel1.Controls.Add(this.pictureBox1);
+      this.panel1.Controls.Add(this.textBoxp1);
+      this.panel1.Location = new System.Drawing.Point(482, 226);
+      this.panel1.Size = new System.Drawing.Size(213, 134);
+      this.panel1.TabIndex = 112;
+      this.panel1.Name = "panel1";
+      // 
+      // pictureBox1
+      // 
+      this.pictureBox1.Location = new System.Drawing.Point(3, 26);
+      this.pictureBox1.Size = new System.Drawing.Size(206, 104);
+      this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+      this.pictureBox1.TabIndex = 10;
+      this.pictureBox1.TabStop = false;
+      this.pictureBox1.Name = "pictureBox1";
+      this.pictureBox1.DoubleClick += new System.EventHandler(this.pictureBox1_DoubleClick);
+      // 
+      // textBoxp1
+      // 
+      this.textBoxp1.AcceptsReturn = true;
+      this.textBoxp1.AcceptsTab = true;
+      this.textBoxp1.BackColor = System.Drawing.Color.White;
+      this.textBoxp1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.textBoxp1.Location = new System.Drawing.Point(3, 4);
+      this.textBoxp1.ReadOnly = true;
+      this.textBoxp1.Size = new System.Drawing.Size(206, 21);
+      this.textBoxp1.TabIndex = 9;
+      this.textBoxp1.Name = "textBoxp1";
+      // 
+      // panel2
+      // 
+      this.panel2.Controls.Add(this.pictureBox2);
+      this.panel2.Controls.Add(this.textBoxp2);
+      this.panel2.Location = new System.Drawing.Point(482, 226);
+      this.panel2.Size = new System.Drawing.Size(213, 134);
+      this.panel2.TabIndex = 113;
+      this.panel2.Name = "panel2";
+      // 
+      // pictureBox2
+      // 
+      this.pictureBox2.Location = new System.Drawing.Point(3, 26);
+      this.pictureBox2.Size = new System.Drawing.Size(206, 104);
+      this.pictureBox2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+      this.pictureBox2.TabIndex = 10;
+      this.pictureBox2.TabStop = false;
+      this.pictureBox2.Name = "pictureBox2";
+      this.pictureBox2.DoubleClick += new System.EventHandler(this.pictureBox2_DoubleClick);
+      // 
+      // textBoxp2
+      // 
+      this.textBoxp2.AcceptsReturn = true;
+      this.textBoxp2.AcceptsTab = true;
+      this.textBoxp2.BackColor = System.Drawing.Color.White;
+      this.textBoxp2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.textBoxp2.Location = new System.Drawing.Point(3, 4);
+      this.textBoxp2.ReadOnly = true;
+      this.textBoxp2.Size = new System.Drawing.Size(206, 21);
+      this.textBoxp2.TabIndex = 9;
+      this.textBoxp2.Name = "textBoxp2";
+      // 
+      // panel3
+      // 
+      this.panel3.Controls.Add(this.pictureBox3);
+      this.panel3.Controls.Add(this.textBoxp3);
+      this.panel3.Location = new System.Drawing.Point(482, 226);
+      this.panel3.Size = new System.Drawing.Size(213, 134);
+      this.panel3.TabIndex = 114;
+      this.panel3.Name = "panel3";
+      // 
+      // pictureBox3
+      // 
+      this.pictureBox3.Location = new System.Drawing.Point(3, 26);
+      this.pictureBox3.Size = new System.Drawing.Size(206, 104);
+      this.pictureBox3.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+      this.pictureBox3.TabIndex = 10;
+      this.pictureBox3.TabStop = false;
+      this.pictureBox3.Name = "pictureBox3";
+      this.pictureBox3.DoubleClick += new System.EventHandler(this.pictureBox3_DoubleClick);
+      // 
+      // textBoxp3
+      // 
+      this.textBoxp3.AcceptsReturn = true;
+      this.textBoxp3.AcceptsTab = true;
+      this.textBoxp3.BackColor = System.Drawing.Color.White;
+      this.textBoxp3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.textBoxp3.Location = new System.Drawing.Point(3, 4);
+      this.textBoxp3.ReadOnly = true;
+      this.textBoxp3.Size = new System.Drawing.Size(206, 21);
+      this.textBoxp3.TabIndex = 9;
+      this.textBoxp3.Name = "textBoxp3";
+      // 
+      // panel4
+      // 
+      this.panel4.Controls.Add(this.pictureBox4);
+      this.panel4.Controls.Add(this.textBoxp4);
+      this.panel4.Location = new System.Drawing.Point(482, 226);
+      this.panel4.Size = new System.Drawing.Size(213, 134);
+      this.panel4.TabIndex = 115;
+      this.panel4.Name = "panel4";
+      // 
+      // pictureBox4
+      // 
+      this.pictureBox4.Location = new System.Drawing.Point(3, 26);
+      this.pictureBox4.Size = new System.Drawing.Size(206, 104);
+      this.pictureBox4.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+      this.pictureBox4.TabIndex = 10;
+      this.pictureBox4.TabStop = false;
+      this.pictureBox4.Name = "pictureBox4";
+      this.pictureBox4.DoubleClick += new System.EventHandler(this.pictureBox4_DoubleClick);
+      // 
+      // textBoxp4
+      // 
+      this.textBoxp4.AcceptsReturn = true;
+      this.textBoxp4.AcceptsTab = true;
+      this.textBoxp4.BackColor = System.Drawing.Color.White;
+      this.textBoxp4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.textBoxp4.Location = new System.Drawing.Point(3, 4);
+      this.textBoxp4.ReadOnly = true;
+      this.textBoxp4.Size = new System.Drawing.Size(206, 21);
+      this.textBoxp4.TabIndex = 9;
+      this.textBoxp4.Name = "textBoxp4";
+      // 
+      // panel5
+      // 
+      this.panel5.Controls.Add(this.pictureBox5);
+      this.panel5.Controls.Add(this.textBoxp5);
+      this.panel5.Location = new System.Drawing.Point(482, 226);
+      this.panel5.Size = new System.Drawing.Size(213, 134);
+      this.panel5.TabIndex = 116;
+      this.panel5.Name = "panel5";
+      // 
+      // pictureBox5
+      // 
+      this.pictureBox5.Location = new System.Drawing.Point(3, 26);
+      this.pictureBox5.Size = new System.Drawing.Size(206, 104);
+      this.pictureBox5.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+      this.pictureBox5.TabIndex = 9;
+      this.pictureBox5.TabStop = false;
+      this.pictureBox5.Name = "pictureBox5";
+      this.pictureBox5.DoubleClick += new System.EventHandler(this.pictureBox5_DoubleClick);
+      // 
+      // textBoxp5
+      // 
+      this.textBoxp5.AcceptsReturn = true;
+      this.textBoxp5.AcceptsTab = true;
+      this.textBoxp5.BackColor = System.Drawing.Color.White;
+      this.textBoxp5.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.textBoxp5.Location = new System.Drawing.Point(3, 4);
+      this.textBoxp5.ReadOnly = true;
+      this.textBoxp5.Size = new System.Drawing.Size(206, 21);
+      this.textBoxp5.TabIndex = 8;
+      this.textBoxp5.Name = "textBoxp5";
+      // 
+      // panelbr5
+      // 
+      this.panelbr5.Controls.Add(this.pictureBoxBuyukResim5);
+      this.panelbr5.Location = new System.Drawing.Point(17, 62);
+      this.panelbr5.Size = new System.Drawing.Size(808, 463);
+      this.panelbr5.TabIndex = 39;
+      this.panelbr5.Name = "panelbr5";
+      // 
+      // pictureBoxBuyukResim5
+      // 
+      this.pictureBoxBuyukResim5.Location = new System.Drawing.Point(0, 0);
+      this.pictureBoxBuyukResim5.Size = new System.Drawing.Size(808, 463);
+      this.pictureBoxBuyukResim5.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+      this.pictureBoxBuyukResim5.TabIndex = 3;
+      this.pictureBoxBuyukResim5.TabStop = false;
+      this.pictureBoxBuyukResim5.Name = "pictureBoxBuyukResim5";
+      // 
+      // panelbr4
+      // 
+      this.panelbr4.Controls.Add(this.pictureBoxBuyukResim4);
+      this.panelbr4.Location = new System.Drawing.Point(17, 62);
+      this.panelbr4.Size = new System.Drawing.Size(808, 463);
+      this.panelbr4.TabIndex = 38;
+      this.panelbr4.Name = "panelbr4";
+      // 
+      // pictureBoxBuyukResim4
+      // 
+      this.pictureBoxBuyukResim4.Location = new System.Drawing.Point(0, 0);
+      this.pictureBoxBuyukResim4.Size = new System.Drawing.Size(808, 463);
+      this.pictureBoxBuyukResim4.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+      this.pictureBoxBuyukResim4.TabIndex = 3;
+      this.pictureBoxBuyukResim4.TabStop = false;
+      this.pictureBoxBuyukResim4.Name = "pictureBoxBuyukResim4";
+      // 
+      // panelbr3
+      // 
+      this.panelbr3.Controls.Add(this.pictureBoxBuyukResim3);
+      this.panelbr3.Location = new System.Drawing.Point(17, 62);
+      this.panelbr3.Size = new System.Drawing.Size(808, 463);
+      this.panelbr3.TabIndex = 37;
+      this.panelbr3.Name = "panelbr3";
+      // 
+      // pictureBoxBuyukResim3
+      // 
+      this.pictureBoxBuyukResim3.Location = new System.Drawing.Point(0, 0);
+      this.pictureBoxBuyukResim3.Size = new System.Drawing.Size(808, 463);
+      this.pictureBoxBuyukResim3.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+      this.pictureBoxBuyukResim3.TabIndex = 3;
+      this.pictureBoxBuyukResim3.TabStop = false;
+      this.pictureBoxBuyukResim3.Name = "pictureBoxBuyukResim3";
+      // 
+      // panelbr2
+      // 
+      this.panelbr2.Controls.Add(this.pictureBoxBuyukResim2);
+      this.panelbr2.Location = new System.Drawing.Point(17, 62);
+      this.panelbr2.Size = new System.Drawing.Size(808, 463);
+      this.panelbr2.TabIndex = 36;
+      this.panelbr2.Name = "panelbr2";
+      // 
+      // pictureBoxBuyukResim2
+      // 
+      this.pictureBoxBuyukResim2.Location = new System.Drawing.Point(0, 0);
+      this.pictureBoxBuyukResim2.Size = new System.Drawing.Size(808, 463);
+      this.pictureBoxBuyukResim2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+      this.pictureBoxBuyukResim2.TabIndex = 3;
+      this.pictureBoxBuyukResim2.TabStop = false;
+      this.pictureBoxBuyukResim2.Name = "pictureBoxBuyukResim2";
+      // 
+      // panelbr1
+      // 
+      this.panelbr1.Controls.Add(this.pictureBoxBuyukResim1);
+      this.panelbr1.Location = new System.Drawing.Point(17, 62);
+      this.panelbr1.Size = new System.Drawing.Size(808, 463);
+      this.panelbr1.TabIndex = 35;
+      this.panelbr1.Name = "panelbr1";
+      // 
+      // pictureBoxBuyukResim1
+      // 
+      this.pictureBoxBuyukResim1.Location = new System.Drawing.Point(0, 0);
+      this.pictureBoxBuyukResim1.Size = new System.Drawing.Size(808, 463);
+      this.pictureBoxBuyukResim1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+      this.pictureBoxBuyukResim1.TabIndex = 2;
+      this.pictureBoxBuyukResim1.TabStop = false;
+      this.pictureBoxBuyukResim1.Name = "pictureBoxBuyukResim1";
+      // 
+      // axTabControlBuyukResim
+      // 
+      this.axTabControlBuyukResim.Location = new System.Drawing.Point(16, 42);
+      this.axTabControlBuyukResim.Size = new System.Drawing.Size(808, 485);
+      this.axTabControlBuyukResim.TabIndex = 34;
+      this.axTabControlBuyukResim.Name = "axTabControlBuyukResim";
+      // 
+      // c1FlexGridku1
+      // 
+      this.c1FlexGridku1.AllowFreezing = C1.Win.C1FlexGrid.AllowFreezingEnum.Columns;
+      this.c1FlexGridku1.AutoSearch = C1.Win.C1FlexGrid.AutoSearchEnum.FromCursor;
+      this.c1FlexGridku1.ColumnInfo = "10,0,0,5,0,100,Columns:";
+      this.c1FlexGridku1.EditOptions = ((C1.Win.C1FlexGrid.EditFlags)((((((C1.Win.C1FlexGrid.EditFlags.AutoSearch | C1.Win.C1FlexGrid.EditFlags.CycleOnDoubleClick)
+        | C1.Win.C1FlexGrid.EditFlags.MultiCheck)
+        | C1.Win.C1FlexGrid.EditFlags.UseNumericEditor)
+        | C1.Win.C1FlexGrid.EditFlags.ExitOnLeftRightKeys)
+        | C1.Win.C1FlexGrid.EditFlags.DelayedCommit)));
+      this.c1FlexGridku1.ExtendLastCol = true;
+      this.c1FlexGridku1.FocusRect = C1.Win.C1FlexGrid.FocusRectEnum.None;
+      this.c1FlexGridku1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+      this.c1FlexGridku1.Location = new System.Drawing.Point(143, 440);
+      this.c1FlexGridku1.Rows.Count = 1;
+      this.c1FlexGridku1.Rows.DefaultSize = 20;
+      this.c1FlexGridku1.Rows.MinSize = 21;
+      this.c1FlexGridku1.SelectionMode = C1.Win.C1FlexGrid.SelectionModeEnum.Row;
+      this.c1FlexGridku1.Size = new System.Drawing.Size(549, 136);
+      this.c1FlexGridku1.TabIndex = 117;
+      this.c1FlexGridku1.VisualStyle = C1.Win.C1FlexGrid.VisualStyle.Office2010Silver;
+      this.c1FlexGridku1.Name = "c1FlexGridku1";
+      this.c1FlexGridku1.AfterEdit += new C1.Win.C1FlexGrid.RowColEventHandler(this.c1FlexGridku1_AfterEdit);
+      this.c1FlexGridku1.AfterResizeColumn += new C1.Win.C1FlexGrid.RowColEventHandler(this.c1FlexGridku1_AfterResizeColumn);
+      this.c1FlexGridku1.BeforeEdit += new C1.Win.C1FlexGrid.RowColEventHandler(this.c1FlexGridku1_BeforeEdit);
+      this.c1FlexGridku1.KeyPressEdit += new C1.Win.C1FlexGrid.KeyPressEditEventHandler(this.c1FlexGridku1_KeyPressEdit);
+      this.c1FlexGridku1.MouseHover += new System.EventHandler(this.c1FlexGridku1_MouseHover);
+      this.c1FlexGridku1.SelChange += new System.EventHandler(this.c1FlexGridku1_SelChange);
+      this.c1FlexGridku1.StartEdit += new C1.Win.C1FlexGrid.RowColEventHandler(this.c1FlexGridku1_StartEdit);
+      // 
+      // c1FlexGridku1TextBox
+      // 
+      this.c1FlexGridku1TextBox.Location = new System.Drawing.Point(143, 582);
+      this.c1FlexGridku1TextBox.Size = new System.Drawing.Size(100, 20);
+      this.c1FlexGridku1TextBox.TabIndex = 118;
+      this.c1FlexGridku1TextBox.Visible = false;
+      this.c1FlexGridku1TextBox.Name = "c1FlexGridku1TextBox";
+      this.c1FlexGridku1TextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Column_KeyPress);
+      // 
+      // c1FlexGridus1
+      // 
+      this.c1FlexGridus1.AllowEditing = false;
+      this.c1FlexGridus1.AllowFreezing = C1.Win.C1FlexGrid.AllowFreezingEnum.Columns;
+      this.c1FlexGridus1.AutoSearch = C1.Win.C1FlexGrid.AutoSearchEnum.FromCursor;
+      this.c1FlexGridus1.ColumnInfo = "10,0,0,5,0,100,Columns:";
+      this.c1FlexGridus1.EditOptions = ((C1.Win.C1FlexGrid.EditFlags)((((((C1.Win.C1FlexGrid.EditFlags.AutoSearch | C1.Win.C1FlexGrid.EditFlags.CycleOnDoubleClick)
+        | C1.Win.C1FlexGrid.EditFlags.MultiCheck)
+        | C1.Win.C1FlexGrid.EditFlags.UseNumericEditor)
+        | C1.Win.C1FlexGrid.EditFlags.ExitOnLeftRightKeys)
+        | C1.Win.C1FlexGrid.EditFlags.DelayedCommit)));
+      this.c1FlexGridus1.ExtendLastCol = true;
+      this.c1FlexGridus1.FocusRect = C1.Win.C1FlexGrid.FocusRectEnum.None;
+      this.c1FlexGridus1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+      this.c1FlexGridus1.Location = new System.Drawing.Point(14, 134);
+      this.c1FlexGridus1.Rows.Count = 1;
+      this.c1FlexGridus1.Rows.DefaultSize = 20;
+      this.c1FlexGridus1.Rows.MinSize = 21;
+      this.c1FlexGridus1.SelectionMode = C1.Win.C1FlexGrid.SelectionModeEnum.Row;
+      this.c1FlexGridus1.Size = new System.Drawing.Size(690, 554);
+      this.c1FlexGridus1.TabIndex = 128;
+      this.c1FlexGridus1.VisualStyle = C1.Win.C1FlexGrid.VisualStyle.Office2010Silver;
+      this.c1FlexGridus1.Name = "c1FlexGridus1";
+      this.c1FlexGridus1.AfterResizeColumn += new C1.Win.C1FlexGrid.RowColEventHandler(this.c1FlexGridus1_AfterResizeColumn);
+      this.c1FlexGridus1.AfterSort += new C1.Win.C1FlexGrid.SortColEventHandler(this.c1FlexGridus1_AfterSort);
+      this.c1FlexGridus1.BeforeDragColumn += new C1.Win.C1FlexGrid.DragRowColEventHandler(this.c1FlexGridus1_BeforeDragColumn);
+      this.c1FlexGridus1.DoubleClick += new System.EventHandler(this.c1FlexGridus1_DoubleClick);
+      this.c1FlexGridus1.MouseHover += new System.EventHandler(this.c1FlexGridus1_MouseHover);
+      this.c1FlexGridus1.SelChange += new System.EventHandler(this.c1FlexGridus1_SelChange);
+      this.c1FlexGridus1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.c1FlexGridus1_KeyDown);
+      this.c1FlexGridus1.BeforeSort += new C1.Win.C1FlexGrid.SortColEventHandler(this.c1FlexGridus1_BeforeSort);
+      // 
+      // button_urun_tanimla
+      // 
+      this.button_urun_tanimla.AutoEllipsis = true;
+      this.button_urun_tanimla.FlatStyle = System.Windows.Forms.FlatStyle.System;
+      this.button_urun_tanimla.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.button_urun_tanimla.Location = new System.Drawing.Point(857, 167);
+      this.button_urun_tanimla.Size = new System.Drawing.Size(108, 25);
+      this.button_urun_tanimla.TabIndex = 1;
+      this.button_urun_tanimla.Text = "xTanımla";
+      this.button_urun_tanimla.UseVisualStyleBackColor = true;
+      this.button_urun_tanimla.Name = "button_urun_tanimla";
+      this.button_urun_tanimla.Click += new System.EventHandler(this.button_urun_tanimla_Click);
+      // 
+      // FormUretimTan
+      // 
+      this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+      this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+      this.Controls.Add(this.groupBox1);
+      this.Controls.Add(this.groupBoxBuyukResim);
+      this.Controls.Add(this.groupBoxus1);
+      this.Controls.Add(this.groupBoxus3);
+      this.Name = "FormUretimTan";
+      this.Load += new System.EventHandler(this.FormUretimTan_Load);
+      this.Resize += new System.EventHandler(this.FormUretimTan_Resize);
+      this.Activated += new System.EventHandler(this.FormUretimTan_Activated);
+      this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormUretimTan_FormClosed);
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBoxs1)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBoxs5)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBoxs2)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBoxs4)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBoxs3)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.axTabControl1)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBox5)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBoxBuyukResim5)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBoxBuyukResim4)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBoxBuyukResim3)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBoxBuyukResim2)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.pictureBoxBuyukResim1)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.axTabControlBuyukResim)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.c1FlexGridku1)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.c1FlexGridus1)).EndInit();
+      this.groupBox1.ResumeLayout(false);
+      this.groupBoxBuyukResim.ResumeLayout(false);
+      this.groupBoxus1.ResumeLayout(false);
+      this.groupBoxus2.ResumeLayout(false);
+      this.groupBoxus3.ResumeLayout(false);
+      this.panel1.ResumeLayout(false);
+      this.panel2.ResumeLayout(false);
+      this.panel3.ResumeLayout(false);
+      this.panel4.ResumeLayout(false);
+      this.panel5.ResumeLayout(false);
+      this.panelbr5.ResumeLayout(false);
+      this.panelbr4.ResumeLayout(false);
+      this.panelbr3.ResumeLayout(false);
+      this.panelbr2.ResumeLayout(false);
+      this.panelbr1.ResumeLayout(false);
+      this.ResumeLayout(false);
+      this.PerformLayout();
+    }
+  }
+}
