@@ -259,6 +259,7 @@ namespace WeldaFen
             this.button_cik.Text = "xÇık";
             this.button_cik.UseVisualStyleBackColor = true;
             this.button_cik.Name = "button_cik";
+            this.button_cik.Click += new System.EventHandler(this.button_cik_Click);
             // 
             // button_tamam
             // 
@@ -271,6 +272,7 @@ namespace WeldaFen
             this.button_tamam.Text = "xTamam";
             this.button_tamam.UseVisualStyleBackColor = true;
             this.button_tamam.Name = "button_tamam";
+            this.button_tamam.Click += new System.EventHandler(this.button_tamam_Click);
             // 
             // textBox16
             // 
@@ -283,6 +285,7 @@ namespace WeldaFen
             this.textBox16.Size = new System.Drawing.Size(215, 21);
             this.textBox16.TabIndex = 0;
             this.textBox16.Name = "textBox16";
+            this.textBox16.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox16_KeyDown);
             // 
             // label_sevadr2
             // 
@@ -361,6 +364,10 @@ namespace WeldaFen
             this.groupBox3.Controls.Add(this.panel5);
             this.groupBox3.Controls.Add(this.textBox18);
             this.groupBox3.Controls.Add(this.label_fatpk);
+            this.groupBox3.Location = new System.Drawing.Point(74, 45);
+            this.groupBox3.Size = new System.Drawing.Size(860, 648);
+            this.groupBox3.TabIndex = 1;
+            this.groupBox3.TabStop = false;
             this.groupBox3.Name = "groupBox3";
             // 
             // button_adressil
@@ -374,6 +381,7 @@ namespace WeldaFen
             this.button_adressil.Text = "xAdres Sil";
             this.button_adressil.UseVisualStyleBackColor = true;
             this.button_adressil.Name = "button_adressil";
+            this.button_adressil.Click += new System.EventHandler(this.button_adressil_Click);
             // 
             // button_adresduz
             // 
@@ -386,6 +394,7 @@ namespace WeldaFen
             this.button_adresduz.Text = "xAdres Düzenle";
             this.button_adresduz.UseVisualStyleBackColor = true;
             this.button_adresduz.Name = "button_adresduz";
+            this.button_adresduz.Click += new System.EventHandler(this.button_adresduz_Click);
             // 
             // button_adresekle
             // 
@@ -398,6 +407,7 @@ namespace WeldaFen
             this.button_adresekle.Text = "xAdres Ekle";
             this.button_adresekle.UseVisualStyleBackColor = true;
             this.button_adresekle.Name = "button_adresekle";
+            this.button_adresekle.Click += new System.EventHandler(this.button_adresekle_Click);
             // 
             // listBox1
             // 
@@ -408,6 +418,7 @@ namespace WeldaFen
             this.listBox1.Size = new System.Drawing.Size(215, 139);
             this.listBox1.TabIndex = 26;
             this.listBox1.Name = "listBox1";
+            this.listBox1.SelectedIndexChanged += new System.EventHandler(this.listBox1_SelectedIndexChanged);
             // 
             // label_sevadr
             // 
@@ -835,6 +846,7 @@ namespace WeldaFen
             this.button_fotobuy.Text = "xBüyük Resim";
             this.button_fotobuy.UseVisualStyleBackColor = true;
             this.button_fotobuy.Name = "button_fotobuy";
+            this.button_fotobuy.Click += new System.EventHandler(this.button_fotobuy_Click);
             // 
             // button_fotokal
             // 
@@ -847,6 +859,7 @@ namespace WeldaFen
             this.button_fotokal.Text = "xResimi Kaldır";
             this.button_fotokal.UseVisualStyleBackColor = true;
             this.button_fotokal.Name = "button_fotokal";
+            this.button_fotokal.Click += new System.EventHandler(this.button_fotokal_Click);
             // 
             // button_fotoyuk
             // 
@@ -859,6 +872,7 @@ namespace WeldaFen
             this.button_fotoyuk.Text = "xResim Yükle";
             this.button_fotoyuk.UseVisualStyleBackColor = true;
             this.button_fotoyuk.Name = "button_fotoyuk";
+            this.button_fotoyuk.Click += new System.EventHandler(this.button_fotoyuk_Click);
             // 
             // label_foto
             // 
@@ -998,6 +1012,12 @@ namespace WeldaFen
             // 
             // comboBoxs3
             // 
+            this.comboBoxs3.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.comboBoxs3.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(162)));
+            this.comboBoxs3.FormattingEnabled = true;
+            this.comboBoxs3.Location = new Point(857, 34);
+            this.comboBoxs3.Size = new Size(107, 23);
+            this.comboBoxs3.TabIndex = 20;
             this.comboBoxs3.Name = "comboBoxs3";
             this.comboBoxs3.SelectedValueChanged += new System.EventHandler(this.comboBoxs3_SelectedValueChanged);
             // 
@@ -1025,6 +1045,7 @@ namespace WeldaFen
             this.button_sil.Text = "xSeçiliyi Sil";
             this.button_sil.UseVisualStyleBackColor = true;
             this.button_sil.Name = "button_sil";
+            this.button_sil.Click += new System.EventHandler(this.button_sil_Click);
             // 
             // check_resgos
             // 
@@ -1404,17 +1425,31 @@ namespace WeldaFen
             this.button_menuden_cik.Text = "xMenüden Çık";
             this.button_menuden_cik.UseVisualStyleBackColor = true;
             this.button_menuden_cik.Name = "button_menuden_cik";
+            this.button_menuden_cik.Click += new System.EventHandler(this.button_menuden_cik_Click);
             // 
             // button_farkli_kaydet
             // 
-            this.button_farkli_kaydet.Location = new System.Drawing.Point(10, 581);
-            this.button_farkli_kaydet.Size = new System.Drawing.Size(120, 25);
+            this.button_farkli_kaydet.AutoEllipsis = true;
+            this.button_farkli_kaydet.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.button_farkli_kaydet.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.button_farkli_kaydet.Location = new System.Drawing.Point(723, 70);
+            this.button_farkli_kaydet.Size = new System.Drawing.Size(108, 25);
+            this.button_farkli_kaydet.TabIndex = 25;
+            this.button_farkli_kaydet.Text = "xFormu Temizle";
+            this.button_farkli_kaydet.UseVisualStyleBackColor = true;
             this.button_farkli_kaydet.Name = "button_farkli_kaydet";
+            this.button_farkli_kaydet.Click += new System.EventHandler(this.button_farkli_kaydet_Click);
             // 
             // button_kaydet_cik
             // 
-            this.button_kaydet_cik.Location = new System.Drawing.Point(10, 611);
-            this.button_kaydet_cik.Size = new System.Drawing.Size(120, 25);
+            this.button_kaydet_cik.AutoEllipsis = true;
+            this.button_kaydet_cik.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.button_kaydet_cik.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.button_kaydet_cik.Location = new System.Drawing.Point(723, 37);
+            this.button_kaydet_cik.Size = new System.Drawing.Size(108, 25);
+            this.button_kaydet_cik.TabIndex = 24;
+            this.button_kaydet_cik.Text = "xKaydet";
+            this.button_kaydet_cik.UseVisualStyleBackColor = true;
             this.button_kaydet_cik.Name = "button_kaydet_cik";
             this.button_kaydet_cik.Click += new System.EventHandler(this.button_kaydet_cik_Click);
             // 
@@ -1766,8 +1801,15 @@ namespace WeldaFen
             // 
             // button_isaret
             // 
-            this.button_isaret.Location = new System.Drawing.Point(10, 699);
-            this.button_isaret.Size = new System.Drawing.Size(120, 25);
+            this.button_isaret.AutoEllipsis = true;
+            this.button_isaret.Enabled = false;
+            this.button_isaret.FlatStyle = FlatStyle.System;
+            this.button_isaret.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(162)));
+            this.button_isaret.Location = new Point(857, 266);
+            this.button_isaret.Size = new Size(108, 25);
+            this.button_isaret.TabIndex = 4;
+            this.button_isaret.Text = "xAktif / Pasif";
+            this.button_isaret.UseVisualStyleBackColor = true;
             this.button_isaret.Name = "button_isaret";
             this.button_isaret.Click += new System.EventHandler(this.button_isaret_Click);
             // 

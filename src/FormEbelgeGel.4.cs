@@ -476,7 +476,7 @@ namespace WeldaFen
                 // Any unexpected failure ends here, and faturaIsleAsama2 is skipped, so no account
                 // matching or form opening happens on partial data.
                 Cursor.Current = Cursors.Default;
-                MessageBox.Show(Zalsatia.dil.Get("Standart", "mesaj3") + Constants.vbNewLine + Constants.vbNewLine + Zalsatia.dil.Get("Standart", "mesaj48") + Constants.vbNewLine + ex.Message, Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Zalsatia.dil.Get("Standart", "mesaj3") + Microsoft.VisualBasic.Constants.vbNewLine + Microsoft.VisualBasic.Constants.vbNewLine + Zalsatia.dil.Get("Standart", "mesaj48") + Microsoft.VisualBasic.Constants.vbNewLine + ex.Message, Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
@@ -491,23 +491,23 @@ namespace WeldaFen
             // no flag is set.
             if (hataIskonto == 1)
             {
-                MessageBox.Show(Zalsatia.dil.Get("FormEbelgeGel", "mesaj7") + Constants.vbNewLine + Zalsatia.dil.Get("FormEbelgeGel", "mesaj8"), Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Zalsatia.dil.Get("FormEbelgeGel", "mesaj7") + Microsoft.VisualBasic.Constants.vbNewLine + Zalsatia.dil.Get("FormEbelgeGel", "mesaj8"), Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             else if (hataVergi == 1)
             {
-                MessageBox.Show(Zalsatia.dil.Get("FormEbelgeGel", "mesaj7") + Constants.vbNewLine + Zalsatia.dil.Get("FormEbelgeGel", "mesaj9"), Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Zalsatia.dil.Get("FormEbelgeGel", "mesaj7") + Microsoft.VisualBasic.Constants.vbNewLine + Zalsatia.dil.Get("FormEbelgeGel", "mesaj9"), Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             else if (hataVergi == 2)
             {
-                MessageBox.Show(Zalsatia.dil.Get("FormEbelgeGel", "mesaj7") + Constants.vbNewLine + Zalsatia.dil.Get("FormEbelgeGel", "mesaj10"), Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Zalsatia.dil.Get("FormEbelgeGel", "mesaj7") + Microsoft.VisualBasic.Constants.vbNewLine + Zalsatia.dil.Get("FormEbelgeGel", "mesaj10"), Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             else if (hataBirimFiyat == 1)
             {
-                MessageBox.Show(Zalsatia.dil.Get("FormEbelgeGel", "mesaj7") + Constants.vbNewLine + Zalsatia.dil.Get("FormEbelgeGel", "mesaj11"), Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Zalsatia.dil.Get("FormEbelgeGel", "mesaj7") + Microsoft.VisualBasic.Constants.vbNewLine + Zalsatia.dil.Get("FormEbelgeGel", "mesaj11"), Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             else if (hataIskontotur == 1)
             {
-                MessageBox.Show(Zalsatia.dil.Get("FormEbelgeGel", "mesaj7") + Constants.vbNewLine + Zalsatia.dil.Get("FormEbelgeGel", "mesaj12"), Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Zalsatia.dil.Get("FormEbelgeGel", "mesaj7") + Microsoft.VisualBasic.Constants.vbNewLine + Zalsatia.dil.Get("FormEbelgeGel", "mesaj12"), Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             else
             {

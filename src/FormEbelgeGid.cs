@@ -46,6 +46,7 @@ namespace WeldaFen
         private System.Windows.Forms.TextBox textBox_not_kur2;
         private System.Windows.Forms.CheckBox checkBox_not_sonbakiye;
         private System.Windows.Forms.TextBox textBox_not_sonbakiye;
+        private System.Windows.Forms.Label label_sgk_grup;
         private System.Windows.Forms.ComboBox comboBox_sgk_grup;
         private System.Windows.Forms.Label label_sgk_mukkod;
         private System.Windows.Forms.ComboBox comboBox_sgk_mukkod;
@@ -122,6 +123,7 @@ namespace WeldaFen
             this.textBox_not_kur2 = new System.Windows.Forms.TextBox();
             this.checkBox_not_sonbakiye = new System.Windows.Forms.CheckBox();
             this.textBox_not_sonbakiye = new System.Windows.Forms.TextBox();
+            this.label_sgk_grup = new System.Windows.Forms.Label();
             this.comboBox_sgk_grup = new System.Windows.Forms.ComboBox();
             this.label_sgk_mukkod = new System.Windows.Forms.Label();
             this.comboBox_sgk_mukkod = new System.Windows.Forms.ComboBox();
@@ -487,12 +489,21 @@ namespace WeldaFen
             this.textBox_not_sonbakiye.Enabled = false;
             this.textBox_not_sonbakiye.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_not_sonbakiye_KeyDown);
             // 
+            // label_sgk_grup
+            // 
+            this.label_sgk_grup.Location = new System.Drawing.Point(500, 415);
+            this.label_sgk_grup.Name = "label_sgk_grup";
+            this.label_sgk_grup.Size = new System.Drawing.Size(130, 20);
+            this.label_sgk_grup.TabIndex = 34;
+            this.label_sgk_grup.Text = "xlabel_sgk_grup";
+            this.label_sgk_grup.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
+            // 
             // comboBox_sgk_grup
             // 
             this.comboBox_sgk_grup.Location = new System.Drawing.Point(636, 412);
             this.comboBox_sgk_grup.Name = "comboBox_sgk_grup";
             this.comboBox_sgk_grup.Size = new System.Drawing.Size(200, 21);
-            this.comboBox_sgk_grup.TabIndex = 34;
+            this.comboBox_sgk_grup.TabIndex = 35;
             this.comboBox_sgk_grup.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.comboBox_sgk_grup.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBox_sgk_grup_KeyDown);
             this.comboBox_sgk_grup.SelectedValueChanged += new System.EventHandler(this.comboBox_sgk_grup_SelectedValueChanged);
@@ -502,7 +513,7 @@ namespace WeldaFen
             this.label_sgk_mukkod.Location = new System.Drawing.Point(500, 441);
             this.label_sgk_mukkod.Name = "label_sgk_mukkod";
             this.label_sgk_mukkod.Size = new System.Drawing.Size(130, 20);
-            this.label_sgk_mukkod.TabIndex = 35;
+            this.label_sgk_mukkod.TabIndex = 36;
             this.label_sgk_mukkod.Text = "xlabel_sgk_mukkod";
             this.label_sgk_mukkod.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             // 
@@ -511,7 +522,7 @@ namespace WeldaFen
             this.comboBox_sgk_mukkod.Location = new System.Drawing.Point(636, 438);
             this.comboBox_sgk_mukkod.Name = "comboBox_sgk_mukkod";
             this.comboBox_sgk_mukkod.Size = new System.Drawing.Size(200, 21);
-            this.comboBox_sgk_mukkod.TabIndex = 36;
+            this.comboBox_sgk_mukkod.TabIndex = 37;
             this.comboBox_sgk_mukkod.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.comboBox_sgk_mukkod.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBox_sgk_mukkod_KeyDown);
             // 
@@ -520,7 +531,7 @@ namespace WeldaFen
             this.label_sgk_mukadi.Location = new System.Drawing.Point(500, 467);
             this.label_sgk_mukadi.Name = "label_sgk_mukadi";
             this.label_sgk_mukadi.Size = new System.Drawing.Size(130, 20);
-            this.label_sgk_mukadi.TabIndex = 37;
+            this.label_sgk_mukadi.TabIndex = 38;
             this.label_sgk_mukadi.Text = "xlabel_sgk_mukadi";
             this.label_sgk_mukadi.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             // 
@@ -529,7 +540,7 @@ namespace WeldaFen
             this.comboBox_sgk_mukadi.Location = new System.Drawing.Point(636, 464);
             this.comboBox_sgk_mukadi.Name = "comboBox_sgk_mukadi";
             this.comboBox_sgk_mukadi.Size = new System.Drawing.Size(200, 21);
-            this.comboBox_sgk_mukadi.TabIndex = 38;
+            this.comboBox_sgk_mukadi.TabIndex = 39;
             this.comboBox_sgk_mukadi.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.comboBox_sgk_mukadi.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBox_sgk_mukadi_KeyDown);
             // 
@@ -538,7 +549,7 @@ namespace WeldaFen
             this.label_sgk_dosyano.Location = new System.Drawing.Point(500, 493);
             this.label_sgk_dosyano.Name = "label_sgk_dosyano";
             this.label_sgk_dosyano.Size = new System.Drawing.Size(130, 20);
-            this.label_sgk_dosyano.TabIndex = 39;
+            this.label_sgk_dosyano.TabIndex = 40;
             this.label_sgk_dosyano.Text = "xlabel_sgk_dosyano";
             this.label_sgk_dosyano.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             // 
@@ -547,7 +558,7 @@ namespace WeldaFen
             this.comboBox_sgk_dosyano.Location = new System.Drawing.Point(636, 490);
             this.comboBox_sgk_dosyano.Name = "comboBox_sgk_dosyano";
             this.comboBox_sgk_dosyano.Size = new System.Drawing.Size(200, 21);
-            this.comboBox_sgk_dosyano.TabIndex = 40;
+            this.comboBox_sgk_dosyano.TabIndex = 41;
             this.comboBox_sgk_dosyano.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.comboBox_sgk_dosyano.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBox_sgk_dosyano_KeyDown);
             // 
@@ -556,7 +567,7 @@ namespace WeldaFen
             this.label_sgk_donbas.Location = new System.Drawing.Point(500, 519);
             this.label_sgk_donbas.Name = "label_sgk_donbas";
             this.label_sgk_donbas.Size = new System.Drawing.Size(130, 20);
-            this.label_sgk_donbas.TabIndex = 41;
+            this.label_sgk_donbas.TabIndex = 42;
             this.label_sgk_donbas.Text = "xlabel_sgk_donbas";
             this.label_sgk_donbas.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             // 
@@ -565,7 +576,7 @@ namespace WeldaFen
             this.dateTimePicker_sgk_donbas.Location = new System.Drawing.Point(636, 516);
             this.dateTimePicker_sgk_donbas.Name = "dateTimePicker_sgk_donbas";
             this.dateTimePicker_sgk_donbas.Size = new System.Drawing.Size(110, 21);
-            this.dateTimePicker_sgk_donbas.TabIndex = 42;
+            this.dateTimePicker_sgk_donbas.TabIndex = 43;
             this.dateTimePicker_sgk_donbas.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.dateTimePicker_sgk_donbas.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePicker_sgk_donbas.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dateTimePicker_sgk_donbas_KeyDown);
@@ -575,7 +586,7 @@ namespace WeldaFen
             this.label_sgk_donbit.Location = new System.Drawing.Point(500, 545);
             this.label_sgk_donbit.Name = "label_sgk_donbit";
             this.label_sgk_donbit.Size = new System.Drawing.Size(130, 20);
-            this.label_sgk_donbit.TabIndex = 43;
+            this.label_sgk_donbit.TabIndex = 44;
             this.label_sgk_donbit.Text = "xlabel_sgk_donbit";
             this.label_sgk_donbit.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             // 
@@ -584,7 +595,7 @@ namespace WeldaFen
             this.dateTimePicker_sgk_donbit.Location = new System.Drawing.Point(636, 542);
             this.dateTimePicker_sgk_donbit.Name = "dateTimePicker_sgk_donbit";
             this.dateTimePicker_sgk_donbit.Size = new System.Drawing.Size(110, 21);
-            this.dateTimePicker_sgk_donbit.TabIndex = 44;
+            this.dateTimePicker_sgk_donbit.TabIndex = 45;
             this.dateTimePicker_sgk_donbit.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.dateTimePicker_sgk_donbit.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePicker_sgk_donbit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dateTimePicker_sgk_donbit_KeyDown);
@@ -594,7 +605,7 @@ namespace WeldaFen
             this.label_siparisno.Location = new System.Drawing.Point(500, 571);
             this.label_siparisno.Name = "label_siparisno";
             this.label_siparisno.Size = new System.Drawing.Size(130, 20);
-            this.label_siparisno.TabIndex = 45;
+            this.label_siparisno.TabIndex = 46;
             this.label_siparisno.Text = "xlabel_siparisno";
             this.label_siparisno.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             // 
@@ -603,7 +614,7 @@ namespace WeldaFen
             this.textBox_siparisno.Location = new System.Drawing.Point(636, 568);
             this.textBox_siparisno.Name = "textBox_siparisno";
             this.textBox_siparisno.Size = new System.Drawing.Size(200, 21);
-            this.textBox_siparisno.TabIndex = 46;
+            this.textBox_siparisno.TabIndex = 47;
             this.textBox_siparisno.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.textBox_siparisno.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_siparisno_KeyDown);
             this.textBox_siparisno.TextChanged += new System.EventHandler(this.textBox_siparisno_TextChanged);
@@ -613,7 +624,7 @@ namespace WeldaFen
             this.label_siparistarih.Location = new System.Drawing.Point(500, 597);
             this.label_siparistarih.Name = "label_siparistarih";
             this.label_siparistarih.Size = new System.Drawing.Size(130, 20);
-            this.label_siparistarih.TabIndex = 47;
+            this.label_siparistarih.TabIndex = 48;
             this.label_siparistarih.Text = "xlabel_siparistarih";
             this.label_siparistarih.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.label_siparistarih.Enabled = false;
@@ -623,7 +634,7 @@ namespace WeldaFen
             this.dateTimePicker_siparistarih.Location = new System.Drawing.Point(636, 594);
             this.dateTimePicker_siparistarih.Name = "dateTimePicker_siparistarih";
             this.dateTimePicker_siparistarih.Size = new System.Drawing.Size(110, 21);
-            this.dateTimePicker_siparistarih.TabIndex = 48;
+            this.dateTimePicker_siparistarih.TabIndex = 49;
             this.dateTimePicker_siparistarih.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.dateTimePicker_siparistarih.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePicker_siparistarih.Enabled = false;
@@ -633,7 +644,7 @@ namespace WeldaFen
             this.label_musterino.Location = new System.Drawing.Point(500, 623);
             this.label_musterino.Name = "label_musterino";
             this.label_musterino.Size = new System.Drawing.Size(130, 20);
-            this.label_musterino.TabIndex = 49;
+            this.label_musterino.TabIndex = 50;
             this.label_musterino.Text = "xlabel_musterino";
             this.label_musterino.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             // 
@@ -642,7 +653,7 @@ namespace WeldaFen
             this.textBox_musterino.Location = new System.Drawing.Point(636, 620);
             this.textBox_musterino.Name = "textBox_musterino";
             this.textBox_musterino.Size = new System.Drawing.Size(200, 21);
-            this.textBox_musterino.TabIndex = 50;
+            this.textBox_musterino.TabIndex = 51;
             this.textBox_musterino.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.textBox_musterino.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_musterino_KeyDown);
             this.textBox_musterino.TextChanged += new System.EventHandler(this.textBox_musterino_TextChanged);
@@ -652,7 +663,7 @@ namespace WeldaFen
             this.label_tarih3.Location = new System.Drawing.Point(500, 649);
             this.label_tarih3.Name = "label_tarih3";
             this.label_tarih3.Size = new System.Drawing.Size(130, 20);
-            this.label_tarih3.TabIndex = 51;
+            this.label_tarih3.TabIndex = 52;
             this.label_tarih3.Text = "xlabel_tarih3";
             this.label_tarih3.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             // 
@@ -661,7 +672,7 @@ namespace WeldaFen
             this.dateTimePicker3.Location = new System.Drawing.Point(636, 646);
             this.dateTimePicker3.Name = "dateTimePicker3";
             this.dateTimePicker3.Size = new System.Drawing.Size(110, 21);
-            this.dateTimePicker3.TabIndex = 52;
+            this.dateTimePicker3.TabIndex = 53;
             this.dateTimePicker3.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.dateTimePicker3.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePicker3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dateTimePicker3_KeyDown);
@@ -671,7 +682,7 @@ namespace WeldaFen
             this.label_ettn.Location = new System.Drawing.Point(500, 675);
             this.label_ettn.Name = "label_ettn";
             this.label_ettn.Size = new System.Drawing.Size(130, 20);
-            this.label_ettn.TabIndex = 53;
+            this.label_ettn.TabIndex = 54;
             this.label_ettn.Text = "xlabel_ettn";
             this.label_ettn.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.label_ettn.Visible = false;
@@ -681,7 +692,7 @@ namespace WeldaFen
             this.textBox_ettn.Location = new System.Drawing.Point(636, 672);
             this.textBox_ettn.Name = "textBox_ettn";
             this.textBox_ettn.Size = new System.Drawing.Size(260, 21);
-            this.textBox_ettn.TabIndex = 54;
+            this.textBox_ettn.TabIndex = 55;
             this.textBox_ettn.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.textBox_ettn.Visible = false;
             this.groupBox_bilgi_panel.Controls.Add(this.c1FlexGrid1);
@@ -715,6 +726,7 @@ namespace WeldaFen
             this.groupBox_bilgi_panel.Controls.Add(this.textBox_not_kur2);
             this.groupBox_bilgi_panel.Controls.Add(this.checkBox_not_sonbakiye);
             this.groupBox_bilgi_panel.Controls.Add(this.textBox_not_sonbakiye);
+            this.groupBox_bilgi_panel.Controls.Add(this.label_sgk_grup);
             this.groupBox_bilgi_panel.Controls.Add(this.comboBox_sgk_grup);
             this.groupBox_bilgi_panel.Controls.Add(this.label_sgk_mukkod);
             this.groupBox_bilgi_panel.Controls.Add(this.comboBox_sgk_mukkod);

@@ -124,12 +124,6 @@ namespace WeldaFen
         private System.Windows.Forms.Timer timer1;
         private Label label1;
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null)) { components.Dispose(); }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();

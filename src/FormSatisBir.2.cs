@@ -206,9 +206,9 @@ namespace WeldaFen
                 PushButton2.Checked = false;
                 PushButton3.Checked = true;
             }
-            if (PushButton1.Checked != true) ((AxHost)PushButton1).Enabled = false;
-            if (PushButton2.Checked != true) ((AxHost)PushButton2).Enabled = false;
-            if (PushButton3.Checked != true) ((AxHost)PushButton3).Enabled = false;
+            if (PushButton1.Checked != true) PushButton1.Enabled = false;
+            if (PushButton2.Checked != true) PushButton2.Enabled = false;
+            if (PushButton3.Checked != true) PushButton3.Enabled = false;
 
             // Document type codes i, f, if, sf and y map to localized combo texts. An unknown code
             // leaves the combo unchanged.

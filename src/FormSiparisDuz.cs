@@ -244,10 +244,10 @@ namespace WeldaFen
         string duzYuvarlamaText = "";
         bool kurFiyatVar = false;
         bool kurDuzenleFiyatVar = false;
-        int guncelle_urun = Classes.Guncelle.urun;
-        int guncelle_uretim = Classes.Guncelle.uretim;
-        int guncelle_cari = Classes.Guncelle.cari;
-        int guncelle_depo = Classes.Guncelle.depo;
+        int guncelle_urun = Guncelle.urun;
+        int guncelle_uretim = Guncelle.uretim;
+        int guncelle_cari = Guncelle.cari;
+        int guncelle_depo = Guncelle.depo;
         #endregion
         #region formolusturma
         public FormSiparisDuz()

@@ -219,6 +219,10 @@ namespace WeldaFen
       this.groupBox1.Controls.Add(this.panel5);
       this.groupBox1.Controls.Add(this.c1FlexGridku1);
       this.groupBox1.Controls.Add(this.c1FlexGridku1TextBox);
+      this.groupBox1.Location = new System.Drawing.Point(72, 60);
+      this.groupBox1.Size = new System.Drawing.Size(865, 608);
+      this.groupBox1.TabIndex = 3;
+      this.groupBox1.TabStop = false;
       this.groupBox1.Name = "groupBox1";
       // 
       // textBox1
@@ -817,42 +821,78 @@ namespace WeldaFen
       // 
       // comboBoxs6
       // 
+      this.comboBoxs6.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.comboBoxs6.FormattingEnabled = true;
+      this.comboBoxs6.Location = new System.Drawing.Point(622, 88);
+      this.comboBoxs6.Size = new System.Drawing.Size(107, 23);
+      this.comboBoxs6.TabIndex = 10;
       this.comboBoxs6.Name = "comboBoxs6";
       this.comboBoxs6.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBoxs6_KeyDown);
       this.comboBoxs6.TextChanged += new System.EventHandler(this.comboBoxs6_TextChanged);
       // 
       // comboBoxs5
       // 
+      this.comboBoxs5.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.comboBoxs5.FormattingEnabled = true;
+      this.comboBoxs5.Location = new System.Drawing.Point(622, 61);
+      this.comboBoxs5.Size = new System.Drawing.Size(107, 23);
+      this.comboBoxs5.TabIndex = 9;
       this.comboBoxs5.Name = "comboBoxs5";
       this.comboBoxs5.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBoxs5_KeyDown);
       this.comboBoxs5.TextChanged += new System.EventHandler(this.comboBoxs5_TextChanged);
       // 
       // comboBoxs4
       // 
+      this.comboBoxs4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.comboBoxs4.FormattingEnabled = true;
+      this.comboBoxs4.Location = new System.Drawing.Point(622, 34);
+      this.comboBoxs4.Size = new System.Drawing.Size(107, 23);
+      this.comboBoxs4.TabIndex = 8;
       this.comboBoxs4.Name = "comboBoxs4";
       this.comboBoxs4.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBoxs4_KeyDown);
       this.comboBoxs4.TextChanged += new System.EventHandler(this.comboBoxs4_TextChanged);
       // 
       // comboBoxs3
       // 
+      this.comboBoxs3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.comboBoxs3.FormattingEnabled = true;
+      this.comboBoxs3.Location = new System.Drawing.Point(387, 88);
+      this.comboBoxs3.Size = new System.Drawing.Size(107, 23);
+      this.comboBoxs3.TabIndex = 7;
       this.comboBoxs3.Name = "comboBoxs3";
       this.comboBoxs3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBoxs3_KeyDown);
       this.comboBoxs3.TextChanged += new System.EventHandler(this.comboBoxs3_TextChanged);
       // 
       // comboBoxs2
       // 
+      this.comboBoxs2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.comboBoxs2.FormattingEnabled = true;
+      this.comboBoxs2.Location = new System.Drawing.Point(387, 61);
+      this.comboBoxs2.Size = new System.Drawing.Size(107, 23);
+      this.comboBoxs2.TabIndex = 6;
       this.comboBoxs2.Name = "comboBoxs2";
       this.comboBoxs2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBoxs2_KeyDown);
       this.comboBoxs2.TextChanged += new System.EventHandler(this.comboBoxs2_TextChanged);
       // 
       // comboBoxs1
       // 
+      this.comboBoxs1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.comboBoxs1.FormattingEnabled = true;
+      this.comboBoxs1.Location = new System.Drawing.Point(387, 34);
+      this.comboBoxs1.Size = new System.Drawing.Size(107, 23);
+      this.comboBoxs1.TabIndex = 5;
       this.comboBoxs1.Name = "comboBoxs1";
       this.comboBoxs1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBoxs1_KeyDown);
       this.comboBoxs1.TextChanged += new System.EventHandler(this.comboBoxs1_TextChanged);
       // 
       // check_resgos
       // 
+      this.check_resgos.AutoEllipsis = true;
+      this.check_resgos.Location = new System.Drawing.Point(857, 403);
+      this.check_resgos.Size = new System.Drawing.Size(107, 17);
+      this.check_resgos.TabIndex = 125;
+      this.check_resgos.Text = "xResimleri Göster";
+      this.check_resgos.UseVisualStyleBackColor = true;
       this.check_resgos.Name = "check_resgos";
       this.check_resgos.CheckedChanged += new System.EventHandler(this.check_resgos_CheckedChanged);
       // 
@@ -871,56 +911,149 @@ namespace WeldaFen
       // 
       // labelf_ozel5
       // 
+      this.labelf_ozel5.AutoEllipsis = true;
+      this.labelf_ozel5.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.labelf_ozel5.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(10)))));
+      this.labelf_ozel5.Location = new System.Drawing.Point(496, 91);
+      this.labelf_ozel5.Size = new System.Drawing.Size(120, 15);
+      this.labelf_ozel5.TabIndex = 121;
+      this.labelf_ozel5.Text = "xÖzellik 5 :";
+      this.labelf_ozel5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
       this.labelf_ozel5.Name = "labelf_ozel5";
       // 
       // labelf_ozel4
       // 
+      this.labelf_ozel4.AutoEllipsis = true;
+      this.labelf_ozel4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.labelf_ozel4.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(10)))));
+      this.labelf_ozel4.Location = new System.Drawing.Point(496, 64);
+      this.labelf_ozel4.Size = new System.Drawing.Size(120, 15);
+      this.labelf_ozel4.TabIndex = 120;
+      this.labelf_ozel4.Text = "xÖzellik 4 :";
+      this.labelf_ozel4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
       this.labelf_ozel4.Name = "labelf_ozel4";
       // 
       // labelf_ozel3
       // 
+      this.labelf_ozel3.AutoEllipsis = true;
+      this.labelf_ozel3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.labelf_ozel3.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(10)))));
+      this.labelf_ozel3.Location = new System.Drawing.Point(496, 37);
+      this.labelf_ozel3.Size = new System.Drawing.Size(120, 15);
+      this.labelf_ozel3.TabIndex = 119;
+      this.labelf_ozel3.Text = "xÖzellik 3 :";
+      this.labelf_ozel3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
       this.labelf_ozel3.Name = "labelf_ozel3";
       // 
       // labelf_ozel2
       // 
+      this.labelf_ozel2.AutoEllipsis = true;
+      this.labelf_ozel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.labelf_ozel2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(10)))));
+      this.labelf_ozel2.Location = new System.Drawing.Point(261, 91);
+      this.labelf_ozel2.Size = new System.Drawing.Size(120, 15);
+      this.labelf_ozel2.TabIndex = 118;
+      this.labelf_ozel2.Text = "xÖzellik 2 :";
+      this.labelf_ozel2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
       this.labelf_ozel2.Name = "labelf_ozel2";
       // 
       // labelf_ozel1
       // 
+      this.labelf_ozel1.AutoEllipsis = true;
+      this.labelf_ozel1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.labelf_ozel1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(10)))));
+      this.labelf_ozel1.Location = new System.Drawing.Point(261, 64);
+      this.labelf_ozel1.Size = new System.Drawing.Size(120, 15);
+      this.labelf_ozel1.TabIndex = 117;
+      this.labelf_ozel1.Text = "xÖzellik 1 :";
+      this.labelf_ozel1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
       this.labelf_ozel1.Name = "labelf_ozel1";
       // 
       // labelf_grubu
       // 
+      this.labelf_grubu.AutoEllipsis = true;
+      this.labelf_grubu.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.labelf_grubu.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(10)))));
+      this.labelf_grubu.Location = new System.Drawing.Point(261, 37);
+      this.labelf_grubu.Size = new System.Drawing.Size(120, 15);
+      this.labelf_grubu.TabIndex = 116;
+      this.labelf_grubu.Text = "xGrubu :";
+      this.labelf_grubu.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
       this.labelf_grubu.Name = "labelf_grubu";
       // 
       // textBoxs3
       // 
+      this.textBoxs3.AcceptsReturn = true;
+      this.textBoxs3.AcceptsTab = true;
+      this.textBoxs3.BackColor = System.Drawing.Color.White;
+      this.textBoxs3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.textBoxs3.Location = new System.Drawing.Point(152, 88);
+      this.textBoxs3.Size = new System.Drawing.Size(107, 21);
+      this.textBoxs3.TabIndex = 4;
       this.textBoxs3.Name = "textBoxs3";
       this.textBoxs3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxs3_KeyDown);
       this.textBoxs3.TextChanged += new System.EventHandler(this.textBoxs3_TextChanged);
       // 
       // labelf_barnum
       // 
+      this.labelf_barnum.AutoEllipsis = true;
+      this.labelf_barnum.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.labelf_barnum.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(10)))));
+      this.labelf_barnum.Location = new System.Drawing.Point(26, 91);
+      this.labelf_barnum.Size = new System.Drawing.Size(120, 15);
+      this.labelf_barnum.TabIndex = 115;
+      this.labelf_barnum.Text = "xBarkod Numarası :";
+      this.labelf_barnum.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
       this.labelf_barnum.Name = "labelf_barnum";
       // 
       // textBoxs2
       // 
+      this.textBoxs2.AcceptsReturn = true;
+      this.textBoxs2.AcceptsTab = true;
+      this.textBoxs2.BackColor = System.Drawing.Color.White;
+      this.textBoxs2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.textBoxs2.Location = new System.Drawing.Point(152, 61);
+      this.textBoxs2.Size = new System.Drawing.Size(107, 21);
+      this.textBoxs2.TabIndex = 3;
       this.textBoxs2.Name = "textBoxs2";
       this.textBoxs2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxs2_KeyDown);
       this.textBoxs2.TextChanged += new System.EventHandler(this.textBoxs2_TextChanged);
       // 
       // labelf_uruadi
       // 
+      this.labelf_uruadi.AutoEllipsis = true;
+      this.labelf_uruadi.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.labelf_uruadi.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(10)))));
+      this.labelf_uruadi.Location = new System.Drawing.Point(26, 64);
+      this.labelf_uruadi.Size = new System.Drawing.Size(120, 15);
+      this.labelf_uruadi.TabIndex = 114;
+      this.labelf_uruadi.Text = "xAdı :";
+      this.labelf_uruadi.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
       this.labelf_uruadi.Name = "labelf_uruadi";
       // 
       // textBoxs1
       // 
+      this.textBoxs1.AcceptsReturn = true;
+      this.textBoxs1.AcceptsTab = true;
+      this.textBoxs1.BackColor = System.Drawing.Color.White;
+      this.textBoxs1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.textBoxs1.Location = new System.Drawing.Point(152, 34);
+      this.textBoxs1.Size = new System.Drawing.Size(107, 21);
+      this.textBoxs1.TabIndex = 2;
       this.textBoxs1.Name = "textBoxs1";
       this.textBoxs1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxs1_KeyDown);
       this.textBoxs1.TextChanged += new System.EventHandler(this.textBoxs1_TextChanged);
       // 
       // labelf_kodnum
       // 
+      this.labelf_kodnum.AutoEllipsis = true;
+      this.labelf_kodnum.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.labelf_kodnum.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(10)))));
+      this.labelf_kodnum.Location = new System.Drawing.Point(26, 37);
+      this.labelf_kodnum.Size = new System.Drawing.Size(120, 15);
+      this.labelf_kodnum.TabIndex = 113;
+      this.labelf_kodnum.Text = "xKod Numarası :";
+      this.labelf_kodnum.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
       this.labelf_kodnum.Name = "labelf_kodnum";
       // 
       // groupBoxus2
@@ -939,31 +1072,69 @@ namespace WeldaFen
       // 
       // pictureBoxs1
       // 
+      this.pictureBoxs1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.pictureBoxs1.Location = new System.Drawing.Point(10, 18);
+      this.pictureBoxs1.Size = new System.Drawing.Size(108, 62);
+      this.pictureBoxs1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+      this.pictureBoxs1.TabIndex = 38;
+      this.pictureBoxs1.TabStop = false;
       this.pictureBoxs1.Name = "pictureBoxs1";
       this.pictureBoxs1.DoubleClick += new System.EventHandler(this.pictureBoxs1_DoubleClick);
       // 
       // pictureBoxs5
       // 
+      this.pictureBoxs5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.pictureBoxs5.Location = new System.Drawing.Point(10, 318);
+      this.pictureBoxs5.Size = new System.Drawing.Size(108, 62);
+      this.pictureBoxs5.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+      this.pictureBoxs5.TabIndex = 42;
+      this.pictureBoxs5.TabStop = false;
       this.pictureBoxs5.Name = "pictureBoxs5";
       this.pictureBoxs5.DoubleClick += new System.EventHandler(this.pictureBoxs5_DoubleClick);
       // 
       // pictureBoxs2
       // 
+      this.pictureBoxs2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.pictureBoxs2.Location = new System.Drawing.Point(10, 93);
+      this.pictureBoxs2.Size = new System.Drawing.Size(108, 62);
+      this.pictureBoxs2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+      this.pictureBoxs2.TabIndex = 39;
+      this.pictureBoxs2.TabStop = false;
       this.pictureBoxs2.Name = "pictureBoxs2";
       this.pictureBoxs2.DoubleClick += new System.EventHandler(this.pictureBoxs2_DoubleClick);
       // 
       // pictureBoxs4
       // 
+      this.pictureBoxs4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.pictureBoxs4.Location = new System.Drawing.Point(10, 243);
+      this.pictureBoxs4.Size = new System.Drawing.Size(108, 62);
+      this.pictureBoxs4.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+      this.pictureBoxs4.TabIndex = 41;
+      this.pictureBoxs4.TabStop = false;
       this.pictureBoxs4.Name = "pictureBoxs4";
       this.pictureBoxs4.DoubleClick += new System.EventHandler(this.pictureBoxs4_DoubleClick);
       // 
       // pictureBoxs3
       // 
+      this.pictureBoxs3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.pictureBoxs3.Location = new System.Drawing.Point(10, 168);
+      this.pictureBoxs3.Size = new System.Drawing.Size(108, 62);
+      this.pictureBoxs3.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+      this.pictureBoxs3.TabIndex = 40;
+      this.pictureBoxs3.TabStop = false;
       this.pictureBoxs3.Name = "pictureBoxs3";
       this.pictureBoxs3.DoubleClick += new System.EventHandler(this.pictureBoxs3_DoubleClick);
       // 
       // button_menudencik
       // 
+      this.button_menudencik.AutoEllipsis = true;
+      this.button_menudencik.FlatStyle = System.Windows.Forms.FlatStyle.System;
+      this.button_menudencik.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
+      this.button_menudencik.Location = new System.Drawing.Point(857, 200);
+      this.button_menudencik.Size = new System.Drawing.Size(108, 25);
+      this.button_menudencik.TabIndex = 1;
+      this.button_menudencik.Text = "xMenüden Çık";
+      this.button_menudencik.UseVisualStyleBackColor = true;
       this.button_menudencik.Name = "button_menudencik";
       this.button_menudencik.Click += new System.EventHandler(this.button1_Click);
       // 

@@ -6,9 +6,9 @@ using System.Windows.Forms;
 namespace WeldaFen
 {
     /// <summary>
-    /// Lets the fields of the barcode label layout (FormAyarYazBar) be moved and resized with the
-    /// mouse in the preview: dragging a field moves it, dragging near its right or bottom edge
-    /// resizes it. Init hooks one control; WorkType says what a drag may do.
+    /// Layout designer of FormAyarYazBar (barcode label layout): lets its fields be moved and
+    /// resized with the mouse in the preview. Dragging a field moves it, dragging near its right
+    /// or bottom edge resizes it. Init hooks one control; WorkType says what a drag may do.
     /// </summary>
     internal static class MoveAndResize_Bar
     {

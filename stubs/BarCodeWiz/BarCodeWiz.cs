@@ -50,6 +50,7 @@ namespace AxBARCODEWIZLib
     public class AxBarCodeWiz : Control, ISupportInitialize
     {
         private const int PrintScale = 4;
+        private const string Code39Characters = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ-. $/+%";
         private string barcode = "";
         private enumSYMBOLOGY symbology = enumSYMBOLOGY.Code39;
         private Image picture;
@@ -144,6 +145,13 @@ namespace AxBARCODEWIZLib
             switch (symbology)
             {
                 case enumSYMBOLOGY.Code39:
+                    // Plain Code 39 has only these characters; the extended form takes all ASCII.
+                    foreach (char c in data)
+                    {
+                        if (Code39Characters.IndexOf(c) < 0) throw new ArgumentException("Not a Code 39 character: " + c);
+                    }
+                    format = BarcodeFormat.CODE_39;
+                    break;
                 case enumSYMBOLOGY.Code39Extended:
                     format = BarcodeFormat.CODE_39;
                     break;

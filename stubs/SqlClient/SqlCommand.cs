@@ -95,7 +95,7 @@ namespace System.Data.SqlClient
                     AlterColumn(sqlite, sig);
                     continue;
                 }
-                foreach (string sql in Translate(statement, sig))
+                foreach (string sql in Translate(sqlite, statement, sig))
                 {
                     List<TSqlToken> translated = TSqlLexer.Tokenize(sql);
                     if (wantResult && result == null)
@@ -116,7 +116,7 @@ namespace System.Data.SqlClient
         }
 
         /// <summary>The SQLite statement(s) for one T-SQL statement.</summary>
-        private static List<string> Translate(List<TSqlToken> statement, List<TSqlToken> sig)
+        private static List<string> Translate(SqliteConnection sqlite, List<TSqlToken> statement, List<TSqlToken> sig)
         {
             List<string> result = new List<string>();
             if (sig.Count > 2 && sig[0].IsWord("CREATE") && sig[1].IsWord("TABLE"))
@@ -131,11 +131,30 @@ namespace System.Data.SqlClient
             {
                 result.AddRange(TSqlDialect.AlterTableAdd(sig));
             }
+            else if (sig.Count > 5 && sig[0].IsWord("UPDATE"))
+            {
+                List<TSqlToken> rounded = TSqlDialect.RoundRunningTotals(statement, (table, column) => DecimalScale(sqlite, table, column));
+                result.Add(TSqlLexer.Join(TSqlDialect.RewriteExpressions(rounded)));
+            }
             else
             {
                 result.Add(TSqlLexer.Join(TSqlDialect.RewriteExpressions(statement)));
             }
             return result;
+        }
+
+        /// <summary>The declared scale of a DECIMAL column, or -1 for other columns.</summary>
+        private static int DecimalScale(SqliteConnection sqlite, string table, string column)
+        {
+            using (SqliteCommand q = new SqliteCommand("SELECT type FROM pragma_table_info(@t) WHERE name = @c COLLATE NOCASE", sqlite))
+            {
+                q.Parameters.Add(new SqliteParameter("@t", table));
+                q.Parameters.Add(new SqliteParameter("@c", column));
+                object type = q.ExecuteScalar();
+                int scale;
+                if (type == null || SqlValues.ColumnType(Convert.ToString(type, CultureInfo.InvariantCulture), out scale) != typeof(decimal)) return -1;
+                return scale;
+            }
         }
 
         /// <summary>
@@ -284,11 +303,14 @@ namespace System.Data.SqlClient
             int[] scales = new int[n];
             string[] names = new string[n];
             HashSet<string> used = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            int unnamed = 0;
             for (int i = 0; i < n; i++)
             {
                 types[i] = SqlValues.ColumnType(reader.GetDataTypeName(i), out scales[i]);
                 string name = reader.GetName(i);
-                if (string.IsNullOrEmpty(name) || !IsPlainName(name)) name = "Column" + (i + 1);
+                // An expression without an alias has no name in SQL Server; the adapter calls
+                // such columns Column1, Column2, ...
+                if (string.IsNullOrEmpty(name) || !IsPlainName(name)) name = "Column" + (++unnamed);
                 string unique = name;
                 for (int k = 1; !used.Add(unique); k++) unique = name + k;
                 names[i] = unique;
@@ -333,6 +355,7 @@ namespace System.Data.SqlClient
 
         private static bool IsPlainName(string name)
         {
+            if (char.IsDigit(name[0])) return false;
             foreach (char c in name)
             {
                 if (!(char.IsLetterOrDigit(c) || c == '_' || c == '#' || c == '$' || c == ' ')) return false;
@@ -343,7 +366,7 @@ namespace System.Data.SqlClient
         /// <summary>Types an expression column from its values: whole numbers as Int32, other numbers as Decimal.</summary>
         private static void InferType(List<object[]> rows, int i, out Type type)
         {
-            bool anyText = false, anyReal = false, anyLong = false, anyBlob = false, allDates = true, anyValue = false;
+            bool anyText = false, anyReal = false, anyBlob = false, allDates = true, anyValue = false;
             foreach (object[] row in rows)
             {
                 object v = row[i];
@@ -359,7 +382,6 @@ namespace System.Data.SqlClient
                 {
                     allDates = false;
                     if (v is double) anyReal = true;
-                    else if (v is long || v is int) anyLong = true;
                     else if (v is byte[]) anyBlob = true;
                 }
             }

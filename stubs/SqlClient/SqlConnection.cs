@@ -4,6 +4,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Text;
 using Mono.Data.Sqlite;
 
 namespace System.Data.SqlClient
@@ -14,7 +15,6 @@ namespace System.Data.SqlClient
         private ConnectionState state = ConnectionState.Closed;
         private SqliteConnection sqlite;
         private string instanceName;
-        private string databaseName;
         internal SqlTransaction PendingTransaction;
 
         public SqlConnection()
@@ -28,7 +28,6 @@ namespace System.Data.SqlClient
 
         public string ConnectionString
         {
-            get { return connectionString; }
             set
             {
                 if (state != ConnectionState.Closed) throw new InvalidOperationException("Not allowed to change the 'ConnectionString' property. The connection's current state is open.");
@@ -52,11 +51,6 @@ namespace System.Data.SqlClient
             get { return instanceName; }
         }
 
-        internal string DatabaseName
-        {
-            get { return databaseName; }
-        }
-
         public void Open()
         {
             if (state != ConnectionState.Closed) throw new InvalidOperationException("The connection was not closed. The connection's current state is open.");
@@ -66,11 +60,14 @@ namespace System.Data.SqlClient
             {
                 int eq = part.IndexOf('=');
                 if (eq < 0) continue;
-                string key = part.Substring(0, eq).Replace(" ", "").ToLowerInvariant();
+                StringBuilder key = new StringBuilder();
+                foreach (char c in part.Substring(0, eq))
+                {
+                    if (!char.IsWhiteSpace(c)) key.Append(char.ToLowerInvariant(c));
+                }
                 string value = part.Substring(eq + 1).Trim().Trim('\'', '"').Trim();
-                if (key == "datasource" || key == "server" || key == "addr" || key == "address" || key == "networkaddress") dataSource = value;
-                else if (key == "attachdbfilename" || key == "initialfilename" || key == "extendedproperties") attachFile = value;
-                else if (key == "initialcatalog" || key == "database") databaseName = value;
+                if (key.ToString() == "datasource") dataSource = value;
+                else if (key.ToString() == "attachdbfilename") attachFile = value;
             }
             const string prefix = "(localdb)\\";
             if (dataSource == null || !dataSource.StartsWith(prefix, StringComparison.OrdinalIgnoreCase) || dataSource.Length == prefix.Length)
@@ -80,17 +77,7 @@ namespace System.Data.SqlClient
             instanceName = dataSource.Substring(prefix.Length).Trim();
             SqliteTurkish.Register();
             LocalDbServer.Instance(instanceName).EnsureCreated();
-            if (!string.IsNullOrEmpty(attachFile))
-            {
-                sqlite = OpenFile(attachFile);
-                databaseName = attachFile;
-            }
-            else if (!string.IsNullOrEmpty(databaseName))
-            {
-                LocalDbDatabase db = LocalDbServer.Instance(instanceName).Find(databaseName);
-                if (db == null) throw new InvalidOperationException("Cannot open database \"" + databaseName + "\" requested by the login. The login failed.");
-                sqlite = OpenFile(db.DataPhysical);
-            }
+            if (!string.IsNullOrEmpty(attachFile)) sqlite = OpenFile(attachFile);
             state = ConnectionState.Open;
         }
 
@@ -118,7 +105,6 @@ namespace System.Data.SqlClient
             SqliteConnection next = OpenFile(db.DataPhysical);
             if (sqlite != null) sqlite.Dispose();
             sqlite = next;
-            databaseName = db.Name;
         }
 
         public SqlTransaction BeginTransaction()

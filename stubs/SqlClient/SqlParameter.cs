@@ -25,7 +25,7 @@ namespace System.Data.SqlClient
 
         public object Value { get; set; }
 
-        public SqlDbType SqlDbType
+        internal SqlDbType SqlDbType
         {
             get { return sqlDbType; }
             set

@@ -99,6 +99,64 @@ namespace System.Data.SqlClient
             return j < tokens.Count ? tokens[j].Kind : (TSqlTokenKind?)null;
         }
 
+        /// <summary>
+        /// UPDATE t SET c = c + x: SQLite keeps DECIMAL values as binary floating point, so a
+        /// running total is rounded to the column's declared scale after each change, as SQL
+        /// Server's exact DECIMAL would hold it (a balance that returns to zero reads as zero).
+        /// </summary>
+        public static List<TSqlToken> RoundRunningTotals(List<TSqlToken> tokens, Func<string, string, int> decimalScale)
+        {
+            List<TSqlToken> sig = TSqlLexer.Significant(tokens);
+            if (sig.Count < 6 || !sig[0].IsWord("UPDATE") || !sig[2].IsWord("SET")) return tokens;
+            string table = sig[1].Name;
+            int set = tokens.FindIndex(t => t.IsWord("SET"));
+            List<TSqlToken> result = new List<TSqlToken>(tokens.GetRange(0, set + 1));
+            List<TSqlToken> segment = new List<TSqlToken>();
+            int depth = 0;
+            for (int i = set + 1; i < tokens.Count; i++)
+            {
+                TSqlToken t = tokens[i];
+                if (t.IsSymbol("(")) depth++;
+                else if (t.IsSymbol(")")) depth--;
+                if (depth == 0 && (t.IsSymbol(",") || t.IsWord("WHERE")))
+                {
+                    result.AddRange(RoundAssignment(segment, table, decimalScale));
+                    segment = new List<TSqlToken>();
+                    if (t.IsWord("WHERE"))
+                    {
+                        result.AddRange(tokens.GetRange(i, tokens.Count - i));
+                        return result;
+                    }
+                    result.Add(t);
+                }
+                else segment.Add(t);
+            }
+            result.AddRange(RoundAssignment(segment, table, decimalScale));
+            return result;
+        }
+
+        private static List<TSqlToken> RoundAssignment(List<TSqlToken> segment, string table, Func<string, string, int> decimalScale)
+        {
+            List<TSqlToken> sig = TSqlLexer.Significant(segment);
+            if (sig.Count < 5 || !sig[0].IsName || !sig[1].IsSymbol("=") || !sig[2].IsName || !(sig[3].IsSymbol("+") || sig[3].IsSymbol("-"))
+                || !string.Equals(sig[0].Name, sig[2].Name, StringComparison.OrdinalIgnoreCase))
+            {
+                return segment;
+            }
+            int scale = decimalScale(table, sig[0].Name);
+            if (scale < 0) return segment;
+            int eq = segment.FindIndex(t => t.IsSymbol("="));
+            List<TSqlToken> result = new List<TSqlToken>(segment.GetRange(0, eq + 1));
+            result.Add(new TSqlToken(TSqlTokenKind.Space, " "));
+            result.Add(new TSqlToken(TSqlTokenKind.Word, "round"));
+            result.Add(new TSqlToken(TSqlTokenKind.Symbol, "("));
+            result.AddRange(segment.GetRange(eq + 1, segment.Count - eq - 1));
+            result.Add(new TSqlToken(TSqlTokenKind.Symbol, ","));
+            result.Add(new TSqlToken(TSqlTokenKind.Number, scale.ToString(System.Globalization.CultureInfo.InvariantCulture)));
+            result.Add(new TSqlToken(TSqlTokenKind.Symbol, ")"));
+            return result;
+        }
+
         /// <summary>Splits significant tokens at commas outside parentheses.</summary>
         public static List<List<TSqlToken>> SplitTopLevel(List<TSqlToken> sig, int start, int end)
         {

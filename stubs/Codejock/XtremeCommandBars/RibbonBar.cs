@@ -237,6 +237,7 @@ namespace XtremeCommandBars
             strip.Dock = DockStyle.None;
             strip.AutoSize = false;
             strip.CanOverflow = false;
+            strip.LayoutStyle = ToolStripLayoutStyle.HorizontalStackWithOverflow;
             strip.Location = new Point(0, 0);
             label = new Label();
             label.Text = caption;
@@ -280,6 +281,8 @@ namespace XtremeCommandBars
                 int textWidth = TextRenderer.MeasureText(item.Text.Replace("&", ""), item.Font).Width;
                 item.Size = new Size(System.Math.Max(textWidth + 12, ButtonHeight - 16), ButtonHeight);
                 stripWidth += item.Width + item.Margin.Horizontal;
+                // A drop-down button is drawn wider than its size, by its arrow.
+                if (item is ToolStripDropDownItem) stripWidth += 16;
             }
             strip.Size = new Size(stripWidth, ButtonHeight + strip.Padding.Vertical + 2);
             Size stripSize = strip.Size;
@@ -288,6 +291,7 @@ namespace XtremeCommandBars
             panel.Width = width;
             strip.Location = new Point((width - stripSize.Width) / 2, 0);
             label.SetBounds(0, panel.Height - labelHeight, width - 2, labelHeight);
+            strip.PerformLayout();
         }
     }
 }
