@@ -1938,7 +1938,7 @@ namespace WeldaFen
             Controls.Add(groupBoxcs1);
             Name = "FormAlisDuz";
             StartPosition = FormStartPosition.CenterScreen;
-            Text = "xSatış Düzenle";
+            Text = "xAlış Düzenle";
             WindowState = FormWindowState.Maximized;
             Activated += new EventHandler(FormAlisDuz_Activated);
             FormClosed += new FormClosedEventHandler(FormAlisDuz_FormClosed);

@@ -1998,7 +1998,7 @@ namespace WeldaFen
             Controls.Add(groupBoxcs1);
             Name = "FormAlisYap";
             StartPosition = FormStartPosition.CenterScreen;
-            Text = "xSatış Düzenle";
+            Text = "xAlış Yap";
             WindowState = FormWindowState.Maximized;
             Activated += new EventHandler(FormAlisYap_Activated);
             FormClosed += new FormClosedEventHandler(FormAlisYap_FormClosed);

@@ -343,6 +343,7 @@ namespace WeldaFen
             this.button_hare_duzenle.Text = "xSeçiliyi Düzenle";
             this.button_hare_duzenle.UseVisualStyleBackColor = true;
             this.button_hare_duzenle.Name = "button_hare_duzenle";
+            this.button_hare_duzenle.Click += new System.EventHandler(this.button_hare_duzenle_Click);
             // 
             // button_hare_menudencik
             // 
@@ -458,6 +459,7 @@ namespace WeldaFen
             this.buttona_kaydetcik.Location = new System.Drawing.Point(150, 240);
             this.buttona_kaydetcik.Size = new System.Drawing.Size(120, 25);
             this.buttona_kaydetcik.Name = "buttona_kaydetcik";
+            this.buttona_kaydetcik.Click += new System.EventHandler(this.buttona_kaydetcik_Click);
             // 
             // buttona_menudencik
             // 
@@ -485,6 +487,7 @@ namespace WeldaFen
             this.buttonp_kaydetcik.Location = new System.Drawing.Point(150, 330);
             this.buttonp_kaydetcik.Size = new System.Drawing.Size(120, 25);
             this.buttonp_kaydetcik.Name = "buttonp_kaydetcik";
+            this.buttonp_kaydetcik.Click += new System.EventHandler(this.buttonp_kaydetcik_Click);
             // 
             // buttonp_menudencik
             // 

@@ -1904,7 +1904,7 @@ namespace WeldaFen
             Controls.Add(groupBoxcs1);
             Name = "FormSiparisDuz";
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            Text = "xSatış Yap";
+            Text = "xSipariş Düzenle";
             WindowState = System.Windows.Forms.FormWindowState.Maximized;
             Activated += new System.EventHandler(FormSiparisDuz_Activated);
             FormClosed += new System.Windows.Forms.FormClosedEventHandler(FormSiparisDuz_FormClosed);

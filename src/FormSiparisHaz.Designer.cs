@@ -1903,7 +1903,7 @@ namespace WeldaFen
             Controls.Add(groupBoxcs1);
             Name = "FormSiparisHaz";
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            Text = "xSatış Yap";
+            Text = "xSipariş Hazırla";
             WindowState = System.Windows.Forms.FormWindowState.Maximized;
             Activated += new System.EventHandler(FormSiparisHaz_Activated);
             FormClosed += new System.Windows.Forms.FormClosedEventHandler(FormSiparisHaz_FormClosed);
