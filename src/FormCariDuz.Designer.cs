@@ -192,13 +192,13 @@ namespace WeldaFen
             // 
             // groupBoxBuyukResim
             // 
-            this.groupBoxBuyukResim.Controls.Add(this.button_buyres_mencik);
-            this.groupBoxBuyukResim.Controls.Add(this.label1);
             this.groupBoxBuyukResim.Controls.Add(this.panelbr5);
             this.groupBoxBuyukResim.Controls.Add(this.panelbr4);
             this.groupBoxBuyukResim.Controls.Add(this.panelbr3);
             this.groupBoxBuyukResim.Controls.Add(this.panelbr2);
             this.groupBoxBuyukResim.Controls.Add(this.panelbr1);
+            this.groupBoxBuyukResim.Controls.Add(this.button_buyres_mencik);
+            this.groupBoxBuyukResim.Controls.Add(this.label1);
             this.groupBoxBuyukResim.Controls.Add(this.axTabControlBuyukResim);
             this.groupBoxBuyukResim.Location = new System.Drawing.Point(84, 93);
             this.groupBoxBuyukResim.Size = new System.Drawing.Size(840, 543);
@@ -301,6 +301,11 @@ namespace WeldaFen
             // 
             // groupBox3
             // 
+            this.groupBox3.Controls.Add(this.panel1);
+            this.groupBox3.Controls.Add(this.panel2);
+            this.groupBox3.Controls.Add(this.panel3);
+            this.groupBox3.Controls.Add(this.panel4);
+            this.groupBox3.Controls.Add(this.panel5);
             this.groupBox3.Controls.Add(this.button_adressil);
             this.groupBox3.Controls.Add(this.button_adresduz);
             this.groupBox3.Controls.Add(this.button_adresekle);
@@ -357,11 +362,6 @@ namespace WeldaFen
             this.groupBox3.Controls.Add(this.label_hesrisklimit);
             this.groupBox3.Controls.Add(this.label_hesaprisklimit_pt);
             this.groupBox3.Controls.Add(this.axTabControl1);
-            this.groupBox3.Controls.Add(this.panel1);
-            this.groupBox3.Controls.Add(this.panel2);
-            this.groupBox3.Controls.Add(this.panel3);
-            this.groupBox3.Controls.Add(this.panel4);
-            this.groupBox3.Controls.Add(this.panel5);
             this.groupBox3.Controls.Add(this.textBox18);
             this.groupBox3.Controls.Add(this.label_fatpk);
             this.groupBox3.Location = new System.Drawing.Point(74, 45);
@@ -1419,11 +1419,11 @@ namespace WeldaFen
             this.button_menuden_cik.AutoEllipsis = true;
             this.button_menuden_cik.FlatStyle = System.Windows.Forms.FlatStyle.System;
             this.button_menuden_cik.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.button_menuden_cik.Location = new System.Drawing.Point(403, 78);
             this.button_menuden_cik.Size = new System.Drawing.Size(108, 25);
             this.button_menuden_cik.TabIndex = 8;
-            this.button_menuden_cik.Text = "xMenüden Çık";
             this.button_menuden_cik.UseVisualStyleBackColor = true;
+            this.button_menuden_cik.Location = new System.Drawing.Point(723, 103);
+            this.button_menuden_cik.Text = "xMenüden Çık";
             this.button_menuden_cik.Name = "button_menuden_cik";
             this.button_menuden_cik.Click += new System.EventHandler(this.button_menuden_cik_Click);
             // 
@@ -1435,8 +1435,8 @@ namespace WeldaFen
             this.button_farkli_kaydet.Location = new System.Drawing.Point(723, 70);
             this.button_farkli_kaydet.Size = new System.Drawing.Size(108, 25);
             this.button_farkli_kaydet.TabIndex = 25;
-            this.button_farkli_kaydet.Text = "xFormu Temizle";
             this.button_farkli_kaydet.UseVisualStyleBackColor = true;
+            this.button_farkli_kaydet.Text = "xFarklı Kaydet";
             this.button_farkli_kaydet.Name = "button_farkli_kaydet";
             this.button_farkli_kaydet.Click += new System.EventHandler(this.button_farkli_kaydet_Click);
             // 
@@ -1448,8 +1448,8 @@ namespace WeldaFen
             this.button_kaydet_cik.Location = new System.Drawing.Point(723, 37);
             this.button_kaydet_cik.Size = new System.Drawing.Size(108, 25);
             this.button_kaydet_cik.TabIndex = 24;
-            this.button_kaydet_cik.Text = "xKaydet";
             this.button_kaydet_cik.UseVisualStyleBackColor = true;
+            this.button_kaydet_cik.Text = "xKaydet Çık";
             this.button_kaydet_cik.Name = "button_kaydet_cik";
             this.button_kaydet_cik.Click += new System.EventHandler(this.button_kaydet_cik_Click);
             // 
@@ -1805,11 +1805,11 @@ namespace WeldaFen
             this.button_isaret.Enabled = false;
             this.button_isaret.FlatStyle = FlatStyle.System;
             this.button_isaret.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(162)));
-            this.button_isaret.Location = new Point(857, 266);
             this.button_isaret.Size = new Size(108, 25);
             this.button_isaret.TabIndex = 4;
-            this.button_isaret.Text = "xAktif / Pasif";
             this.button_isaret.UseVisualStyleBackColor = true;
+            this.button_isaret.Location = new System.Drawing.Point(857, 299);
+            this.button_isaret.Text = "xİşaretle";
             this.button_isaret.Name = "button_isaret";
             this.button_isaret.Click += new System.EventHandler(this.button_isaret_Click);
             // 
@@ -1861,11 +1861,11 @@ namespace WeldaFen
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Controls.Add(this.groupBoxBuyukResim);
             this.Controls.Add(this.groupBox2);
+            this.Controls.Add(this.groupBoxisaretle);
+            this.Controls.Add(this.groupBoxBuyukResim);
             this.Controls.Add(this.groupBox3);
             this.Controls.Add(this.groupBoxs1);
-            this.Controls.Add(this.groupBoxisaretle);
             this.Name = "FormCariDuz";
             this.Resize += new System.EventHandler(this.FormCariDuz_Resize);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormCariDuz_FormClosed);

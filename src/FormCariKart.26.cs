@@ -336,11 +336,11 @@ namespace WeldaFen
             // 
             // groupBox1
             // 
-            this.groupBox1.Controls.Add(this.groupBox2);
-            this.groupBox1.Controls.Add(this.groupBox4);
             this.groupBox1.Controls.Add(this.groupBox5);
+            this.groupBox1.Controls.Add(this.groupBox2);
             this.groupBox1.Controls.Add(this.groupBox6);
             this.groupBox1.Controls.Add(this.groupBox7);
+            this.groupBox1.Controls.Add(this.groupBox4);
             this.groupBox1.Location = new System.Drawing.Point(12, 7);
             this.groupBox1.Size = new System.Drawing.Size(984, 705);
             this.groupBox1.Name = "groupBox1";
@@ -634,9 +634,9 @@ namespace WeldaFen
             // groupBox4
             // 
             this.groupBox4.Controls.Add(this.panel_filtre);
+            this.groupBox4.Controls.Add(this.panel6);
             this.groupBox4.Controls.Add(this.c1FlexGrid1);
             this.groupBox4.Controls.Add(this.c1FlexGridt1);
-            this.groupBox4.Controls.Add(this.panel6);
             this.groupBox4.Location = new System.Drawing.Point(6, 137);
             this.groupBox4.Size = new System.Drawing.Size(972, 560);
             this.groupBox4.Name = "groupBox4";
@@ -697,10 +697,12 @@ namespace WeldaFen
             // 
             // dateTimePicker2
             // 
+            this.dateTimePicker2.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePicker2.Name = "dateTimePicker2";
             // 
             // dateTimePicker1
             // 
+            this.dateTimePicker1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePicker1.Name = "dateTimePicker1";
             // 
             // labelf_tarih
@@ -823,6 +825,7 @@ namespace WeldaFen
             // 
             // dateTimePickerp_tarih
             // 
+            this.dateTimePickerp_tarih.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePickerp_tarih.Location = new System.Drawing.Point(150, 153);
             this.dateTimePickerp_tarih.Size = new System.Drawing.Size(250, 22);
             this.dateTimePickerp_tarih.Name = "dateTimePickerp_tarih";
@@ -848,24 +851,28 @@ namespace WeldaFen
             // 
             this.labelp_tarih.Location = new System.Drawing.Point(14, 156);
             this.labelp_tarih.Size = new System.Drawing.Size(130, 20);
+            this.labelp_tarih.Text = "xTarih :";
             this.labelp_tarih.Name = "labelp_tarih";
             // 
             // labelp_aciklama
             // 
             this.labelp_aciklama.Location = new System.Drawing.Point(14, 220);
             this.labelp_aciklama.Size = new System.Drawing.Size(130, 20);
+            this.labelp_aciklama.Text = "xAçıklama :";
             this.labelp_aciklama.Name = "labelp_aciklama";
             // 
             // labelp_tutar
             // 
             this.labelp_tutar.Location = new System.Drawing.Point(14, 188);
             this.labelp_tutar.Size = new System.Drawing.Size(130, 20);
+            this.labelp_tutar.Text = "xTutar :";
             this.labelp_tutar.Name = "labelp_tutar";
             // 
             // buttonp_bul
             // 
             this.buttonp_bul.Location = new System.Drawing.Point(410, 89);
             this.buttonp_bul.Size = new System.Drawing.Size(80, 22);
+            this.buttonp_bul.Text = "xBul";
             this.buttonp_bul.Name = "buttonp_bul";
             this.buttonp_bul.Click += new System.EventHandler(this.buttonp_bul_Click);
             // 
@@ -880,18 +887,21 @@ namespace WeldaFen
             // 
             this.labelp_hesap_adi.Location = new System.Drawing.Point(14, 124);
             this.labelp_hesap_adi.Size = new System.Drawing.Size(130, 20);
+            this.labelp_hesap_adi.Text = "xHesap Adı :";
             this.labelp_hesap_adi.Name = "labelp_hesap_adi";
             // 
             // labelp_hesap_kodu
             // 
             this.labelp_hesap_kodu.Location = new System.Drawing.Point(14, 92);
             this.labelp_hesap_kodu.Size = new System.Drawing.Size(130, 20);
+            this.labelp_hesap_kodu.Text = "xHesap Kodu :";
             this.labelp_hesap_kodu.Name = "labelp_hesap_kodu";
             // 
             // labelp_yer
             // 
             this.labelp_yer.Location = new System.Drawing.Point(14, 60);
             this.labelp_yer.Size = new System.Drawing.Size(130, 20);
+            this.labelp_yer.Text = "xYer :";
             this.labelp_yer.Name = "labelp_yer";
             // 
             // comboBoxp_yer
@@ -906,6 +916,7 @@ namespace WeldaFen
             // 
             this.labelp_islem.Location = new System.Drawing.Point(14, 28);
             this.labelp_islem.Size = new System.Drawing.Size(130, 20);
+            this.labelp_islem.Text = "xİşlem :";
             this.labelp_islem.Name = "labelp_islem";
             // 
             // comboBoxp_pislem
@@ -919,6 +930,7 @@ namespace WeldaFen
             // 
             this.buttonp_kaydet.Location = new System.Drawing.Point(150, 260);
             this.buttonp_kaydet.Size = new System.Drawing.Size(120, 25);
+            this.buttonp_kaydet.Text = "xKaydet";
             this.buttonp_kaydet.Name = "buttonp_kaydet";
             this.buttonp_kaydet.Click += new System.EventHandler(this.buttonp_kaydet_Click);
             // 
@@ -926,6 +938,7 @@ namespace WeldaFen
             // 
             this.buttonp_menuden_cik.Location = new System.Drawing.Point(280, 260);
             this.buttonp_menuden_cik.Size = new System.Drawing.Size(120, 25);
+            this.buttonp_menuden_cik.Text = "xMenüden Çık";
             this.buttonp_menuden_cik.Name = "buttonp_menuden_cik";
             this.buttonp_menuden_cik.Click += new System.EventHandler(this.buttonp_menuden_cik_Click);
             // 
@@ -1155,6 +1168,7 @@ namespace WeldaFen
             // 
             // dateTimePickery_son_ode_tar
             // 
+            this.dateTimePickery_son_ode_tar.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePickery_son_ode_tar.Name = "dateTimePickery_son_ode_tar";
             // 
             // labely_son_ode_tar
@@ -1179,6 +1193,7 @@ namespace WeldaFen
             // 
             // dateTimePickery_duz_tar
             // 
+            this.dateTimePickery_duz_tar.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePickery_duz_tar.Name = "dateTimePickery_duz_tar";
             // 
             // labely_duz_tar
@@ -1187,6 +1202,7 @@ namespace WeldaFen
             // 
             // dateTimePickery_fat_tar
             // 
+            this.dateTimePickery_fat_tar.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePickery_fat_tar.Name = "dateTimePickery_fat_tar";
             // 
             // labely_fat_tar
@@ -1203,6 +1219,7 @@ namespace WeldaFen
             // 
             // dateTimePickery_fii_sev_tar
             // 
+            this.dateTimePickery_fii_sev_tar.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePickery_fii_sev_tar.Name = "dateTimePickery_fii_sev_tar";
             // 
             // labely_fii_sev_tar
@@ -1215,6 +1232,7 @@ namespace WeldaFen
             // 
             // dateTimePickery_irs_tar
             // 
+            this.dateTimePickery_irs_tar.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePickery_irs_tar.Name = "dateTimePickery_irs_tar";
             // 
             // labely_irs_tar
@@ -1307,6 +1325,7 @@ namespace WeldaFen
             // 
             // dateTimePickerm_tarih
             // 
+            this.dateTimePickerm_tarih.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePickerm_tarih.Name = "dateTimePickerm_tarih";
             // 
             // labelm_saat
@@ -1355,6 +1374,7 @@ namespace WeldaFen
             // 
             this.button_birlesekle.Location = new System.Drawing.Point(3, 123);
             this.button_birlesekle.Size = new System.Drawing.Size(108, 25);
+            this.button_birlesekle.Text = "xBirleştirmeye Ekle";
             this.button_birlesekle.Name = "button_birlesekle";
             this.button_birlesekle.Click += new System.EventHandler(this.button_birlesekle_Click);
             // 
@@ -1362,12 +1382,14 @@ namespace WeldaFen
             // 
             this.button_secyazdir.Location = new System.Drawing.Point(3, 153);
             this.button_secyazdir.Size = new System.Drawing.Size(108, 25);
+            this.button_secyazdir.Text = "xSeçiliyi Yazdır";
             this.button_secyazdir.Name = "button_secyazdir";
             // 
             // button_paraalver
             // 
             this.button_paraalver.Location = new System.Drawing.Point(3, 3);
             this.button_paraalver.Size = new System.Drawing.Size(108, 25);
+            this.button_paraalver.Text = "xPara Al / Ver";
             this.button_paraalver.Name = "button_paraalver";
             this.button_paraalver.Click += new System.EventHandler(this.button_paraalver_Click);
             // 
@@ -1375,6 +1397,7 @@ namespace WeldaFen
             // 
             this.button_excel.Location = new System.Drawing.Point(3, 213);
             this.button_excel.Size = new System.Drawing.Size(108, 25);
+            this.button_excel.Text = "xExcele Gönder";
             this.button_excel.Name = "button_excel";
             this.button_excel.Click += new System.EventHandler(this.button_excel_Click);
             // 
@@ -1382,6 +1405,7 @@ namespace WeldaFen
             // 
             this.button_yazdir.Location = new System.Drawing.Point(3, 183);
             this.button_yazdir.Size = new System.Drawing.Size(108, 25);
+            this.button_yazdir.Text = "xListeyi Yazdır";
             this.button_yazdir.Name = "button_yazdir";
             this.button_yazdir.Click += new System.EventHandler(this.button_yazdir_Click);
             // 
@@ -1389,6 +1413,7 @@ namespace WeldaFen
             // 
             this.button_duzenle.Location = new System.Drawing.Point(3, 33);
             this.button_duzenle.Size = new System.Drawing.Size(108, 25);
+            this.button_duzenle.Text = "xSeçiliyi Düzenle";
             this.button_duzenle.Name = "button_duzenle";
             this.button_duzenle.Click += new System.EventHandler(this.button_duzenle_Click);
             // 
@@ -1396,6 +1421,7 @@ namespace WeldaFen
             // 
             this.button_sil.Location = new System.Drawing.Point(3, 63);
             this.button_sil.Size = new System.Drawing.Size(108, 25);
+            this.button_sil.Text = "xSeçiliyi Sil";
             this.button_sil.Name = "button_sil";
             this.button_sil.Click += new System.EventHandler(this.button_sil_Click);
             // 
@@ -1403,12 +1429,13 @@ namespace WeldaFen
             // 
             this.button_uruntoplam.Location = new System.Drawing.Point(3, 243);
             this.button_uruntoplam.Size = new System.Drawing.Size(108, 25);
+            this.button_uruntoplam.Text = "xÜrün Toplamları";
             this.button_uruntoplam.Name = "button_uruntoplam";
             this.button_uruntoplam.Click += new System.EventHandler(this.button_uruntoplam_Click);
             // 
             // groupBox6
             // 
-            this.groupBox6.Location = new System.Drawing.Point(10, 110);
+            this.groupBox6.Location = new System.Drawing.Point(10, 50);
             this.groupBox6.Size = new System.Drawing.Size(640, 400);
             this.groupBox6.Name = "groupBox6";
             // 
@@ -1418,10 +1445,12 @@ namespace WeldaFen
             // 
             // dateTimePickerut2
             // 
+            this.dateTimePickerut2.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePickerut2.Name = "dateTimePickerut2";
             // 
             // dateTimePickerut1
             // 
+            this.dateTimePickerut1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePickerut1.Name = "dateTimePickerut1";
             // 
             // labelut_tarih
@@ -1452,6 +1481,7 @@ namespace WeldaFen
             // 
             this.button_takvim.Location = new System.Drawing.Point(3, 273);
             this.button_takvim.Size = new System.Drawing.Size(108, 25);
+            this.button_takvim.Text = "xTakvim";
             this.button_takvim.Name = "button_takvim";
             this.button_takvim.Click += new System.EventHandler(this.button_takvim_Click);
             // 
@@ -1484,6 +1514,7 @@ namespace WeldaFen
             // 
             this.buttonta_secduz.Location = new System.Drawing.Point(730, 300);
             this.buttonta_secduz.Size = new System.Drawing.Size(108, 25);
+            this.buttonta_secduz.Text = "xSeçiliyi Düzenle";
             this.buttonta_secduz.Name = "buttonta_secduz";
             this.buttonta_secduz.Click += new System.EventHandler(this.buttonta_secduz_Click);
             // 
@@ -1491,6 +1522,7 @@ namespace WeldaFen
             // 
             this.buttonta_secsil.Location = new System.Drawing.Point(730, 330);
             this.buttonta_secsil.Size = new System.Drawing.Size(108, 25);
+            this.buttonta_secsil.Text = "xSeçiliyi Sil";
             this.buttonta_secsil.Name = "buttonta_secsil";
             this.buttonta_secsil.Click += new System.EventHandler(this.buttonta_secsil_Click);
             // 
@@ -1498,6 +1530,7 @@ namespace WeldaFen
             // 
             this.buttonta_menudencik.Location = new System.Drawing.Point(730, 420);
             this.buttonta_menudencik.Size = new System.Drawing.Size(108, 25);
+            this.buttonta_menudencik.Text = "xMenüden Çık";
             this.buttonta_menudencik.Name = "buttonta_menudencik";
             this.buttonta_menudencik.Click += new System.EventHandler(this.buttonta_menudencik_Click);
             // 
@@ -1505,6 +1538,7 @@ namespace WeldaFen
             // 
             this.buttonta_ekle.Location = new System.Drawing.Point(730, 270);
             this.buttonta_ekle.Size = new System.Drawing.Size(108, 25);
+            this.buttonta_ekle.Text = "xEkle";
             this.buttonta_ekle.Name = "buttonta_ekle";
             this.buttonta_ekle.Click += new System.EventHandler(this.buttonta_ekle_Click);
             // 
@@ -1556,6 +1590,7 @@ namespace WeldaFen
             // 
             // dateTimePickertak_tarih
             // 
+            this.dateTimePickertak_tarih.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePickertak_tarih.Name = "dateTimePickertak_tarih";
             // 
             // comboBoxtak_islem
@@ -1586,6 +1621,7 @@ namespace WeldaFen
             // 
             this.buttonta_excel.Location = new System.Drawing.Point(730, 390);
             this.buttonta_excel.Size = new System.Drawing.Size(108, 25);
+            this.buttonta_excel.Text = "xExcele Gönder";
             this.buttonta_excel.Name = "buttonta_excel";
             this.buttonta_excel.Click += new System.EventHandler(this.buttonta_excel_Click);
             // 
@@ -1593,6 +1629,7 @@ namespace WeldaFen
             // 
             this.buttonta_yazdir.Location = new System.Drawing.Point(730, 360);
             this.buttonta_yazdir.Size = new System.Drawing.Size(108, 25);
+            this.buttonta_yazdir.Text = "xListeyi Yazdır";
             this.buttonta_yazdir.Name = "buttonta_yazdir";
             this.buttonta_yazdir.Click += new System.EventHandler(this.buttonta_yazdir_Click);
             // 
@@ -1600,6 +1637,7 @@ namespace WeldaFen
             // 
             this.button_urunara.Location = new System.Drawing.Point(3, 303);
             this.button_urunara.Size = new System.Drawing.Size(108, 25);
+            this.button_urunara.Text = "xListede Ara";
             this.button_urunara.Name = "button_urunara";
             this.button_urunara.Click += new System.EventHandler(this.button_urunara_Click);
             // 
@@ -1643,12 +1681,13 @@ namespace WeldaFen
             // 
             this.button_iade.Location = new System.Drawing.Point(3, 93);
             this.button_iade.Size = new System.Drawing.Size(108, 25);
+            this.button_iade.Text = "xİade";
             this.button_iade.Name = "button_iade";
             this.button_iade.Click += new System.EventHandler(this.button_iade_Click);
             // 
             // buttonta_taksitmatik
             // 
-            this.buttonta_taksitmatik.Location = new System.Drawing.Point(10, 260);
+            this.buttonta_taksitmatik.Location = new System.Drawing.Point(10, 20);
             this.buttonta_taksitmatik.Size = new System.Drawing.Size(120, 25);
             this.buttonta_taksitmatik.Name = "buttonta_taksitmatik";
             // 
@@ -1698,6 +1737,7 @@ namespace WeldaFen
             // 
             // dateTimePickertakmat_tarih
             // 
+            this.dateTimePickertakmat_tarih.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePickertakmat_tarih.Name = "dateTimePickertakmat_tarih";
             // 
             // comboBoxtakmat_islem

@@ -123,6 +123,33 @@ namespace WeldaFen
         private TextBox textBoxp_tutar;
         private System.Windows.Forms.Timer timer1;
         private Label label1;
+        private Label labelf_perskodu;
+        private Label labelf_adsoyad;
+        private Label labelf_gorevi;
+        private Label labelf_adres;
+        private Label labelf_tel1;
+        private Label labelf_tel2;
+        private Label labelf_bilgi1;
+        private Label labelf_bilgi2;
+        private Label labelfhar_tarih;
+        private Label labelfhar_islem;
+        private Label labelfhar_perkod;
+        private Label labelfhar_peradi;
+        private Label labelfhar_yeradi;
+        private Label labelfhar_acik;
+        private Label labela_perskod;
+        private Label labela_persadi;
+        private Label labela_tarih;
+        private Label labela_tutar;
+        private Label labela_acik;
+        private Label labelp_perskod;
+        private Label labelp_persadi;
+        private Label labelp_yer;
+        private Label labelp_heko;
+        private Label labelp_head;
+        private Label labelp_tarih;
+        private Label labelp_tutar;
+        private Label labelp_acik;
 
         private void InitializeComponent()
         {
@@ -241,6 +268,33 @@ namespace WeldaFen
             this.textBoxp_tutar = new TextBox();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.label1 = new Label();
+            this.labelf_perskodu = new Label();
+            this.labelf_adsoyad = new Label();
+            this.labelf_gorevi = new Label();
+            this.labelf_adres = new Label();
+            this.labelf_tel1 = new Label();
+            this.labelf_tel2 = new Label();
+            this.labelf_bilgi1 = new Label();
+            this.labelf_bilgi2 = new Label();
+            this.labelfhar_tarih = new Label();
+            this.labelfhar_islem = new Label();
+            this.labelfhar_perkod = new Label();
+            this.labelfhar_peradi = new Label();
+            this.labelfhar_yeradi = new Label();
+            this.labelfhar_acik = new Label();
+            this.labela_perskod = new Label();
+            this.labela_persadi = new Label();
+            this.labela_tarih = new Label();
+            this.labela_tutar = new Label();
+            this.labela_acik = new Label();
+            this.labelp_perskod = new Label();
+            this.labelp_persadi = new Label();
+            this.labelp_yer = new Label();
+            this.labelp_heko = new Label();
+            this.labelp_head = new Label();
+            this.labelp_tarih = new Label();
+            this.labelp_tutar = new Label();
+            this.labelp_acik = new Label();
             ((System.ComponentModel.ISupportInitialize)(this.axTabControlBuyukResim)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.c1FlexGridbs1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.c1FlexGridhars1)).BeginInit();
@@ -288,6 +342,7 @@ namespace WeldaFen
             // 
             this.button_alacaklandir.Location = new System.Drawing.Point(856, 140);
             this.button_alacaklandir.Size = new System.Drawing.Size(108, 25);
+            this.button_alacaklandir.Text = "xTahakkuk Et";
             this.button_alacaklandir.Name = "button_alacaklandir";
             this.button_alacaklandir.Click += new System.EventHandler(this.button_alacaklandir_Click);
             // 
@@ -383,6 +438,7 @@ namespace WeldaFen
             // 
             this.button_harincele.Location = new System.Drawing.Point(856, 206);
             this.button_harincele.Size = new System.Drawing.Size(108, 25);
+            this.button_harincele.Text = "xHareketleri İncele";
             this.button_harincele.Name = "button_harincele";
             this.button_harincele.Click += new System.EventHandler(this.button_harincele_Click);
             // 
@@ -444,6 +500,7 @@ namespace WeldaFen
             // 
             this.button_odemeyap.Location = new System.Drawing.Point(856, 173);
             this.button_odemeyap.Size = new System.Drawing.Size(108, 25);
+            this.button_odemeyap.Text = "xÖdeme Yap";
             this.button_odemeyap.Name = "button_odemeyap";
             this.button_odemeyap.Click += new System.EventHandler(this.button_odemeyap_Click);
             // 
@@ -451,6 +508,7 @@ namespace WeldaFen
             // 
             this.buttona_kaydet.Location = new System.Drawing.Point(150, 240);
             this.buttona_kaydet.Size = new System.Drawing.Size(120, 25);
+            this.buttona_kaydet.Text = "xKaydet";
             this.buttona_kaydet.Name = "buttona_kaydet";
             this.buttona_kaydet.Click += new System.EventHandler(this.buttona_kaydet_Click);
             // 
@@ -479,6 +537,7 @@ namespace WeldaFen
             // 
             this.buttonp_kaydet.Location = new System.Drawing.Point(150, 330);
             this.buttonp_kaydet.Size = new System.Drawing.Size(120, 25);
+            this.buttonp_kaydet.Text = "xKaydet";
             this.buttonp_kaydet.Name = "buttonp_kaydet";
             this.buttonp_kaydet.Click += new System.EventHandler(this.buttonp_kaydet_Click);
             // 
@@ -529,14 +588,14 @@ namespace WeldaFen
             this.c1FlexGridhars1.ExtendLastCol = true;
             this.c1FlexGridhars1.FocusRect = C1.Win.C1FlexGrid.FocusRectEnum.None;
             this.c1FlexGridhars1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.c1FlexGridhars1.Location = new System.Drawing.Point(14, 107);
             this.c1FlexGridhars1.Rows.Count = 1;
             this.c1FlexGridhars1.Rows.DefaultSize = 20;
             this.c1FlexGridhars1.Rows.MinSize = 21;
             this.c1FlexGridhars1.SelectionMode = C1.Win.C1FlexGrid.SelectionModeEnum.Row;
-            this.c1FlexGridhars1.Size = new System.Drawing.Size(823, 581);
             this.c1FlexGridhars1.TabIndex = 105;
             this.c1FlexGridhars1.VisualStyle = C1.Win.C1FlexGrid.VisualStyle.Office2010Silver;
+            this.c1FlexGridhars1.Location = new System.Drawing.Point(14, 134);
+            this.c1FlexGridhars1.Size = new System.Drawing.Size(823, 555);
             this.c1FlexGridhars1.Name = "c1FlexGridhars1";
             this.c1FlexGridhars1.AfterResizeColumn += new C1.Win.C1FlexGrid.RowColEventHandler(this.c1FlexGridhars1_AfterResizeColumn);
             this.c1FlexGridhars1.SelChange += new System.EventHandler(this.c1FlexGridhars1_SelChange);
@@ -683,10 +742,10 @@ namespace WeldaFen
             // checkBox1
             // 
             this.checkBox1.AutoSize = true;
-            this.checkBox1.Location = new System.Drawing.Point(329, 37);
-            this.checkBox1.Size = new System.Drawing.Size(15, 14);
             this.checkBox1.TabIndex = 12;
             this.checkBox1.UseVisualStyleBackColor = true;
+            this.checkBox1.Location = new System.Drawing.Point(130, 20);
+            this.checkBox1.Size = new System.Drawing.Size(15, 14);
             this.checkBox1.Name = "checkBox1";
             this.checkBox1.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
             // 
@@ -711,7 +770,7 @@ namespace WeldaFen
             // 
             // comboBoxf_bilgi1
             // 
-            this.comboBoxf_bilgi1.Location = new System.Drawing.Point(424, 60);
+            this.comboBoxf_bilgi1.Location = new System.Drawing.Point(424, 88);
             this.comboBoxf_bilgi1.Size = new System.Drawing.Size(195, 22);
             this.comboBoxf_bilgi1.Name = "comboBoxf_bilgi1";
             this.comboBoxf_bilgi1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBoxf_bilgi1_KeyDown);
@@ -719,7 +778,7 @@ namespace WeldaFen
             // 
             // comboBoxf_bilgi2
             // 
-            this.comboBoxf_bilgi2.Location = new System.Drawing.Point(629, 60);
+            this.comboBoxf_bilgi2.Location = new System.Drawing.Point(629, 88);
             this.comboBoxf_bilgi2.Size = new System.Drawing.Size(195, 22);
             this.comboBoxf_bilgi2.Name = "comboBoxf_bilgi2";
             this.comboBoxf_bilgi2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBoxf_bilgi2_KeyDown);
@@ -727,7 +786,7 @@ namespace WeldaFen
             // 
             // comboBoxf_gorevi
             // 
-            this.comboBoxf_gorevi.Location = new System.Drawing.Point(424, 30);
+            this.comboBoxf_gorevi.Location = new System.Drawing.Point(424, 38);
             this.comboBoxf_gorevi.Size = new System.Drawing.Size(195, 22);
             this.comboBoxf_gorevi.Name = "comboBoxf_gorevi";
             this.comboBoxf_gorevi.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBoxf_gorevi_KeyDown);
@@ -738,10 +797,8 @@ namespace WeldaFen
             this.comboBoxfhar_islem.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxfhar_islem.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.comboBoxfhar_islem.FormattingEnabled = true;
-            this.comboBoxfhar_islem.Location = new System.Drawing.Point(125, 25);
-            this.comboBoxfhar_islem.Size = new System.Drawing.Size(171, 23);
             this.comboBoxfhar_islem.TabIndex = 3;
-            this.comboBoxfhar_islem.Location = new System.Drawing.Point(424, 30);
+            this.comboBoxfhar_islem.Location = new System.Drawing.Point(424, 38);
             this.comboBoxfhar_islem.Size = new System.Drawing.Size(195, 22);
             this.comboBoxfhar_islem.Name = "comboBoxfhar_islem";
             this.comboBoxfhar_islem.SelectedValueChanged += new System.EventHandler(this.comboBoxfhar_islem_SelectedValueChanged);
@@ -763,6 +820,7 @@ namespace WeldaFen
             // 
             // dateTimePickera_tarih
             // 
+            this.dateTimePickera_tarih.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePickera_tarih.Location = new System.Drawing.Point(150, 121);
             this.dateTimePickera_tarih.Size = new System.Drawing.Size(250, 22);
             this.dateTimePickera_tarih.Name = "dateTimePickera_tarih";
@@ -770,20 +828,23 @@ namespace WeldaFen
             // 
             // dateTimePickerfhar1
             // 
-            this.dateTimePickerfhar1.Location = new System.Drawing.Point(14, 30);
+            this.dateTimePickerfhar1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dateTimePickerfhar1.Location = new System.Drawing.Point(14, 38);
             this.dateTimePickerfhar1.Size = new System.Drawing.Size(195, 22);
             this.dateTimePickerfhar1.Name = "dateTimePickerfhar1";
             this.dateTimePickerfhar1.ValueChanged += new System.EventHandler(this.dateTimePickerfhar1_ValueChanged);
             // 
             // dateTimePickerfhar2
             // 
-            this.dateTimePickerfhar2.Location = new System.Drawing.Point(219, 30);
+            this.dateTimePickerfhar2.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dateTimePickerfhar2.Location = new System.Drawing.Point(219, 38);
             this.dateTimePickerfhar2.Size = new System.Drawing.Size(195, 22);
             this.dateTimePickerfhar2.Name = "dateTimePickerfhar2";
             this.dateTimePickerfhar2.ValueChanged += new System.EventHandler(this.dateTimePickerfhar2_ValueChanged);
             // 
             // dateTimePickerp_tarih
             // 
+            this.dateTimePickerp_tarih.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePickerp_tarih.Location = new System.Drawing.Point(150, 217);
             this.dateTimePickerp_tarih.Size = new System.Drawing.Size(250, 22);
             this.dateTimePickerp_tarih.Name = "dateTimePickerp_tarih";
@@ -803,8 +864,11 @@ namespace WeldaFen
             this.groupBox1.Controls.Add(this.textBoxa_persadi);
             this.groupBox1.Controls.Add(this.textBoxa_perskod);
             this.groupBox1.Controls.Add(this.textBoxa_tutar);
-            this.groupBox1.Location = new System.Drawing.Point(231, 201);
-            this.groupBox1.Size = new System.Drawing.Size(546, 265);
+            this.groupBox1.Controls.Add(this.labela_perskod);
+            this.groupBox1.Controls.Add(this.labela_persadi);
+            this.groupBox1.Controls.Add(this.labela_tarih);
+            this.groupBox1.Controls.Add(this.labela_tutar);
+            this.groupBox1.Controls.Add(this.labela_acik);
             this.groupBox1.TabIndex = 7;
             this.groupBox1.TabStop = false;
             this.groupBox1.Location = new System.Drawing.Point(250, 120);
@@ -830,8 +894,14 @@ namespace WeldaFen
             this.groupBox2.Controls.Add(this.textBoxp_persadi);
             this.groupBox2.Controls.Add(this.textBoxp_perskod);
             this.groupBox2.Controls.Add(this.textBoxp_tutar);
-            this.groupBox2.Location = new System.Drawing.Point(190, 169);
-            this.groupBox2.Size = new System.Drawing.Size(629, 391);
+            this.groupBox2.Controls.Add(this.labelp_perskod);
+            this.groupBox2.Controls.Add(this.labelp_persadi);
+            this.groupBox2.Controls.Add(this.labelp_yer);
+            this.groupBox2.Controls.Add(this.labelp_heko);
+            this.groupBox2.Controls.Add(this.labelp_head);
+            this.groupBox2.Controls.Add(this.labelp_tarih);
+            this.groupBox2.Controls.Add(this.labelp_tutar);
+            this.groupBox2.Controls.Add(this.labelp_acik);
             this.groupBox2.TabIndex = 22;
             this.groupBox2.TabStop = false;
             this.groupBox2.Location = new System.Drawing.Point(250, 120);
@@ -841,13 +911,13 @@ namespace WeldaFen
             // 
             // groupBoxBuyukResim
             // 
-            this.groupBoxBuyukResim.Controls.Add(this.axTabControlBuyukResim);
-            this.groupBoxBuyukResim.Controls.Add(this.button_buyres_mencik);
             this.groupBoxBuyukResim.Controls.Add(this.panelbr1);
             this.groupBoxBuyukResim.Controls.Add(this.panelbr2);
             this.groupBoxBuyukResim.Controls.Add(this.panelbr3);
             this.groupBoxBuyukResim.Controls.Add(this.panelbr4);
             this.groupBoxBuyukResim.Controls.Add(this.panelbr5);
+            this.groupBoxBuyukResim.Controls.Add(this.axTabControlBuyukResim);
+            this.groupBoxBuyukResim.Controls.Add(this.button_buyres_mencik);
             this.groupBoxBuyukResim.Controls.Add(this.label1);
             this.groupBoxBuyukResim.Location = new System.Drawing.Point(84, 93);
             this.groupBoxBuyukResim.Size = new System.Drawing.Size(840, 543);
@@ -905,6 +975,12 @@ namespace WeldaFen
             this.groupBoxhars1.Controls.Add(this.textBoxfhar_peradi);
             this.groupBoxhars1.Controls.Add(this.textBoxfhar_perkod);
             this.groupBoxhars1.Controls.Add(this.textBoxfhar_yeradi);
+            this.groupBoxhars1.Controls.Add(this.labelfhar_tarih);
+            this.groupBoxhars1.Controls.Add(this.labelfhar_islem);
+            this.groupBoxhars1.Controls.Add(this.labelfhar_perkod);
+            this.groupBoxhars1.Controls.Add(this.labelfhar_peradi);
+            this.groupBoxhars1.Controls.Add(this.labelfhar_yeradi);
+            this.groupBoxhars1.Controls.Add(this.labelfhar_acik);
             this.groupBoxhars1.Location = new System.Drawing.Point(12, 7);
             this.groupBoxhars1.Size = new System.Drawing.Size(984, 705);
             this.groupBoxhars1.TabIndex = 118;
@@ -956,6 +1032,14 @@ namespace WeldaFen
             this.groupBoxs1.Controls.Add(this.textBoxf_perskodu);
             this.groupBoxs1.Controls.Add(this.textBoxf_tel1);
             this.groupBoxs1.Controls.Add(this.textBoxf_tel2);
+            this.groupBoxs1.Controls.Add(this.labelf_perskodu);
+            this.groupBoxs1.Controls.Add(this.labelf_adsoyad);
+            this.groupBoxs1.Controls.Add(this.labelf_gorevi);
+            this.groupBoxs1.Controls.Add(this.labelf_adres);
+            this.groupBoxs1.Controls.Add(this.labelf_tel1);
+            this.groupBoxs1.Controls.Add(this.labelf_tel2);
+            this.groupBoxs1.Controls.Add(this.labelf_bilgi1);
+            this.groupBoxs1.Controls.Add(this.labelf_bilgi2);
             this.groupBoxs1.Location = new System.Drawing.Point(12, 7);
             this.groupBoxs1.Size = new System.Drawing.Size(984, 705);
             this.groupBoxs1.TabIndex = 6;
@@ -1284,7 +1368,7 @@ namespace WeldaFen
             // 
             // textBoxf_adres
             // 
-            this.textBoxf_adres.Location = new System.Drawing.Point(629, 30);
+            this.textBoxf_adres.Location = new System.Drawing.Point(629, 38);
             this.textBoxf_adres.Size = new System.Drawing.Size(195, 22);
             this.textBoxf_adres.Name = "textBoxf_adres";
             this.textBoxf_adres.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxf_adres_KeyDown);
@@ -1292,7 +1376,7 @@ namespace WeldaFen
             // 
             // textBoxf_adsoyad
             // 
-            this.textBoxf_adsoyad.Location = new System.Drawing.Point(219, 30);
+            this.textBoxf_adsoyad.Location = new System.Drawing.Point(219, 38);
             this.textBoxf_adsoyad.Size = new System.Drawing.Size(195, 22);
             this.textBoxf_adsoyad.Name = "textBoxf_adsoyad";
             this.textBoxf_adsoyad.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxf_adsoyad_KeyDown);
@@ -1300,7 +1384,7 @@ namespace WeldaFen
             // 
             // textBoxf_perskodu
             // 
-            this.textBoxf_perskodu.Location = new System.Drawing.Point(14, 30);
+            this.textBoxf_perskodu.Location = new System.Drawing.Point(14, 38);
             this.textBoxf_perskodu.Size = new System.Drawing.Size(195, 22);
             this.textBoxf_perskodu.Name = "textBoxf_perskodu";
             this.textBoxf_perskodu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxf_perskodu_KeyDown);
@@ -1308,7 +1392,7 @@ namespace WeldaFen
             // 
             // textBoxf_tel1
             // 
-            this.textBoxf_tel1.Location = new System.Drawing.Point(14, 60);
+            this.textBoxf_tel1.Location = new System.Drawing.Point(14, 88);
             this.textBoxf_tel1.Size = new System.Drawing.Size(195, 22);
             this.textBoxf_tel1.Name = "textBoxf_tel1";
             this.textBoxf_tel1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxf_tel1_KeyDown);
@@ -1316,7 +1400,7 @@ namespace WeldaFen
             // 
             // textBoxf_tel2
             // 
-            this.textBoxf_tel2.Location = new System.Drawing.Point(219, 60);
+            this.textBoxf_tel2.Location = new System.Drawing.Point(219, 88);
             this.textBoxf_tel2.Size = new System.Drawing.Size(195, 22);
             this.textBoxf_tel2.Name = "textBoxf_tel2";
             this.textBoxf_tel2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxf_tel2_KeyDown);
@@ -1324,7 +1408,7 @@ namespace WeldaFen
             // 
             // textBoxfhar_acik
             // 
-            this.textBoxfhar_acik.Location = new System.Drawing.Point(424, 60);
+            this.textBoxfhar_acik.Location = new System.Drawing.Point(424, 88);
             this.textBoxfhar_acik.Size = new System.Drawing.Size(195, 22);
             this.textBoxfhar_acik.Name = "textBoxfhar_acik";
             this.textBoxfhar_acik.TextChanged += new System.EventHandler(this.textBoxfhar_acik_TextChanged);
@@ -1332,7 +1416,7 @@ namespace WeldaFen
             // 
             // textBoxfhar_peradi
             // 
-            this.textBoxfhar_peradi.Location = new System.Drawing.Point(14, 60);
+            this.textBoxfhar_peradi.Location = new System.Drawing.Point(14, 88);
             this.textBoxfhar_peradi.Size = new System.Drawing.Size(195, 22);
             this.textBoxfhar_peradi.Name = "textBoxfhar_peradi";
             this.textBoxfhar_peradi.TextChanged += new System.EventHandler(this.textBoxfhar_peradi_TextChanged);
@@ -1340,7 +1424,7 @@ namespace WeldaFen
             // 
             // textBoxfhar_perkod
             // 
-            this.textBoxfhar_perkod.Location = new System.Drawing.Point(629, 30);
+            this.textBoxfhar_perkod.Location = new System.Drawing.Point(629, 38);
             this.textBoxfhar_perkod.Size = new System.Drawing.Size(195, 22);
             this.textBoxfhar_perkod.Name = "textBoxfhar_perkod";
             this.textBoxfhar_perkod.TextChanged += new System.EventHandler(this.textBoxfhar_perkod_TextChanged);
@@ -1348,7 +1432,7 @@ namespace WeldaFen
             // 
             // textBoxfhar_yeradi
             // 
-            this.textBoxfhar_yeradi.Location = new System.Drawing.Point(219, 60);
+            this.textBoxfhar_yeradi.Location = new System.Drawing.Point(219, 88);
             this.textBoxfhar_yeradi.Size = new System.Drawing.Size(195, 22);
             this.textBoxfhar_yeradi.Name = "textBoxfhar_yeradi";
             this.textBoxfhar_yeradi.TextChanged += new System.EventHandler(this.textBoxfhar_yeradi_TextChanged);
@@ -1542,19 +1626,208 @@ namespace WeldaFen
             this.label1.TabIndex = 27;
             this.label1.Name = "label1";
             // 
+            // labelf_perskodu
+            // 
+            this.labelf_perskodu.Location = new System.Drawing.Point(14, 20);
+            this.labelf_perskodu.Size = new System.Drawing.Size(195, 18);
+            this.labelf_perskodu.Text = "xKod Numarası :";
+            this.labelf_perskodu.Name = "labelf_perskodu";
+            // 
+            // labelf_adsoyad
+            // 
+            this.labelf_adsoyad.Location = new System.Drawing.Point(219, 20);
+            this.labelf_adsoyad.Size = new System.Drawing.Size(195, 18);
+            this.labelf_adsoyad.Text = "xAdı Soyadı :";
+            this.labelf_adsoyad.Name = "labelf_adsoyad";
+            // 
+            // labelf_gorevi
+            // 
+            this.labelf_gorevi.Location = new System.Drawing.Point(424, 20);
+            this.labelf_gorevi.Size = new System.Drawing.Size(195, 18);
+            this.labelf_gorevi.Text = "xGörevi :";
+            this.labelf_gorevi.Name = "labelf_gorevi";
+            // 
+            // labelf_adres
+            // 
+            this.labelf_adres.Location = new System.Drawing.Point(629, 20);
+            this.labelf_adres.Size = new System.Drawing.Size(195, 18);
+            this.labelf_adres.Text = "xAdres :";
+            this.labelf_adres.Name = "labelf_adres";
+            // 
+            // labelf_tel1
+            // 
+            this.labelf_tel1.Location = new System.Drawing.Point(14, 70);
+            this.labelf_tel1.Size = new System.Drawing.Size(195, 18);
+            this.labelf_tel1.Text = "xTelefon 1 :";
+            this.labelf_tel1.Name = "labelf_tel1";
+            // 
+            // labelf_tel2
+            // 
+            this.labelf_tel2.Location = new System.Drawing.Point(219, 70);
+            this.labelf_tel2.Size = new System.Drawing.Size(195, 18);
+            this.labelf_tel2.Text = "xTelefon 2 :";
+            this.labelf_tel2.Name = "labelf_tel2";
+            // 
+            // labelf_bilgi1
+            // 
+            this.labelf_bilgi1.Location = new System.Drawing.Point(424, 70);
+            this.labelf_bilgi1.Size = new System.Drawing.Size(195, 18);
+            this.labelf_bilgi1.Text = "xBilgi 1 :";
+            this.labelf_bilgi1.Name = "labelf_bilgi1";
+            // 
+            // labelf_bilgi2
+            // 
+            this.labelf_bilgi2.Location = new System.Drawing.Point(629, 70);
+            this.labelf_bilgi2.Size = new System.Drawing.Size(195, 18);
+            this.labelf_bilgi2.Text = "xBilgi 2 :";
+            this.labelf_bilgi2.Name = "labelf_bilgi2";
+            // 
+            // labelfhar_tarih
+            // 
+            this.labelfhar_tarih.Location = new System.Drawing.Point(14, 20);
+            this.labelfhar_tarih.Size = new System.Drawing.Size(195, 18);
+            this.labelfhar_tarih.Text = "xTarih Aralığı :";
+            this.labelfhar_tarih.Name = "labelfhar_tarih";
+            // 
+            // labelfhar_islem
+            // 
+            this.labelfhar_islem.Location = new System.Drawing.Point(424, 20);
+            this.labelfhar_islem.Size = new System.Drawing.Size(195, 18);
+            this.labelfhar_islem.Text = "xİşlem :";
+            this.labelfhar_islem.Name = "labelfhar_islem";
+            // 
+            // labelfhar_perkod
+            // 
+            this.labelfhar_perkod.Location = new System.Drawing.Point(629, 20);
+            this.labelfhar_perkod.Size = new System.Drawing.Size(195, 18);
+            this.labelfhar_perkod.Text = "xPersonel Kodu :";
+            this.labelfhar_perkod.Name = "labelfhar_perkod";
+            // 
+            // labelfhar_peradi
+            // 
+            this.labelfhar_peradi.Location = new System.Drawing.Point(14, 70);
+            this.labelfhar_peradi.Size = new System.Drawing.Size(195, 18);
+            this.labelfhar_peradi.Text = "xPersonel Adı :";
+            this.labelfhar_peradi.Name = "labelfhar_peradi";
+            // 
+            // labelfhar_yeradi
+            // 
+            this.labelfhar_yeradi.Location = new System.Drawing.Point(219, 70);
+            this.labelfhar_yeradi.Size = new System.Drawing.Size(195, 18);
+            this.labelfhar_yeradi.Text = "xYer Adı :";
+            this.labelfhar_yeradi.Name = "labelfhar_yeradi";
+            // 
+            // labelfhar_acik
+            // 
+            this.labelfhar_acik.Location = new System.Drawing.Point(424, 70);
+            this.labelfhar_acik.Size = new System.Drawing.Size(195, 18);
+            this.labelfhar_acik.Text = "xAçıklama :";
+            this.labelfhar_acik.Name = "labelfhar_acik";
+            // 
+            // labela_perskod
+            // 
+            this.labela_perskod.Location = new System.Drawing.Point(14, 28);
+            this.labela_perskod.Size = new System.Drawing.Size(130, 18);
+            this.labela_perskod.Text = "xKod Numarası :";
+            this.labela_perskod.Name = "labela_perskod";
+            // 
+            // labela_persadi
+            // 
+            this.labela_persadi.Location = new System.Drawing.Point(14, 60);
+            this.labela_persadi.Size = new System.Drawing.Size(130, 18);
+            this.labela_persadi.Text = "xAdı Soyadı :";
+            this.labela_persadi.Name = "labela_persadi";
+            // 
+            // labela_tarih
+            // 
+            this.labela_tarih.Location = new System.Drawing.Point(14, 124);
+            this.labela_tarih.Size = new System.Drawing.Size(130, 18);
+            this.labela_tarih.Text = "xTarih :";
+            this.labela_tarih.Name = "labela_tarih";
+            // 
+            // labela_tutar
+            // 
+            this.labela_tutar.Location = new System.Drawing.Point(14, 156);
+            this.labela_tutar.Size = new System.Drawing.Size(130, 18);
+            this.labela_tutar.Text = "xTutar :";
+            this.labela_tutar.Name = "labela_tutar";
+            // 
+            // labela_acik
+            // 
+            this.labela_acik.Location = new System.Drawing.Point(14, 188);
+            this.labela_acik.Size = new System.Drawing.Size(130, 18);
+            this.labela_acik.Text = "xAçıklama :";
+            this.labela_acik.Name = "labela_acik";
+            // 
+            // labelp_perskod
+            // 
+            this.labelp_perskod.Location = new System.Drawing.Point(14, 28);
+            this.labelp_perskod.Size = new System.Drawing.Size(130, 18);
+            this.labelp_perskod.Text = "xKod Numarası :";
+            this.labelp_perskod.Name = "labelp_perskod";
+            // 
+            // labelp_persadi
+            // 
+            this.labelp_persadi.Location = new System.Drawing.Point(14, 60);
+            this.labelp_persadi.Size = new System.Drawing.Size(130, 18);
+            this.labelp_persadi.Text = "xAdı Soyadı :";
+            this.labelp_persadi.Name = "labelp_persadi";
+            // 
+            // labelp_yer
+            // 
+            this.labelp_yer.Location = new System.Drawing.Point(14, 124);
+            this.labelp_yer.Size = new System.Drawing.Size(130, 18);
+            this.labelp_yer.Text = "xYer :";
+            this.labelp_yer.Name = "labelp_yer";
+            // 
+            // labelp_heko
+            // 
+            this.labelp_heko.Location = new System.Drawing.Point(14, 156);
+            this.labelp_heko.Size = new System.Drawing.Size(130, 18);
+            this.labelp_heko.Text = "xHesap Kodu :";
+            this.labelp_heko.Name = "labelp_heko";
+            // 
+            // labelp_head
+            // 
+            this.labelp_head.Location = new System.Drawing.Point(14, 188);
+            this.labelp_head.Size = new System.Drawing.Size(130, 18);
+            this.labelp_head.Text = "xHesap Adı :";
+            this.labelp_head.Name = "labelp_head";
+            // 
+            // labelp_tarih
+            // 
+            this.labelp_tarih.Location = new System.Drawing.Point(14, 220);
+            this.labelp_tarih.Size = new System.Drawing.Size(130, 18);
+            this.labelp_tarih.Text = "xTarih :";
+            this.labelp_tarih.Name = "labelp_tarih";
+            // 
+            // labelp_tutar
+            // 
+            this.labelp_tutar.Location = new System.Drawing.Point(14, 252);
+            this.labelp_tutar.Size = new System.Drawing.Size(130, 18);
+            this.labelp_tutar.Text = "xTutar :";
+            this.labelp_tutar.Name = "labelp_tutar";
+            // 
+            // labelp_acik
+            // 
+            this.labelp_acik.Location = new System.Drawing.Point(14, 284);
+            this.labelp_acik.Size = new System.Drawing.Size(130, 18);
+            this.labelp_acik.Text = "xAçıklama :";
+            this.labelp_acik.Name = "labelp_acik";
+            // 
             // FormPersIsl
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Controls.Add(this.groupBox_progbar);
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.groupBox2);
-            this.Controls.Add(this.groupBoxBuyukResim);
-            this.Controls.Add(this.groupBox_priview);
-            this.Controls.Add(this.groupBox_progbar);
             this.Controls.Add(this.groupBoxbs1);
-            this.Controls.Add(this.groupBoxhars1);
             this.Controls.Add(this.groupBoxkks1);
             this.Controls.Add(this.groupBoxks1);
+            this.Controls.Add(this.groupBoxBuyukResim);
+            this.Controls.Add(this.groupBox_priview);
+            this.Controls.Add(this.groupBoxhars1);
             this.Controls.Add(this.groupBoxs1);
             this.Name = "FormPersIsl";
             this.Activated += new System.EventHandler(this.FormPersIsl_Activated);

@@ -10,6 +10,11 @@ namespace WeldaFen
     public partial class FormSatisBir : Form
     {
         /// <summary>
+        /// The merged source transactions, filled and read by button_satisyapson_Click.
+        /// </summary>
+        private DataTable dt1;
+
+        /// <summary>
         /// Closes the discount panel and leaves the discount as it was.
         /// </summary>
         private void button_altisktutcik_Click(object sender, EventArgs e)

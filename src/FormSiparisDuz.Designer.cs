@@ -1913,7 +1913,7 @@ namespace WeldaFen
             button_satisyapsonfarklikaydet.AutoEllipsis = true;
             button_satisyapsonfarklikaydet.FlatStyle = System.Windows.Forms.FlatStyle.System;
             button_satisyapsonfarklikaydet.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            button_satisyapsonfarklikaydet.Location = new System.Drawing.Point(505, 69);
+            button_satisyapsonfarklikaydet.Location = new System.Drawing.Point(505, 104);
             button_satisyapsonfarklikaydet.Name = "button_satisyapsonfarklikaydet";
             button_satisyapsonfarklikaydet.Size = new System.Drawing.Size(108, 25);
             button_satisyapsonfarklikaydet.TabIndex = 10;

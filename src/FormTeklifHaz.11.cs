@@ -424,7 +424,7 @@ namespace WeldaFen
                 // first entry's top is where lines start on every page.
                 if (dtayar2det2.Rows.Count > 0)
                 {
-                    double toppp = 0;
+                    toppp = 0;
 
                     string[] _texts_ilk = dtayar2det2.Rows[0]["obje"].ToString().Split('/');
 

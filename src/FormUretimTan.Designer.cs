@@ -165,6 +165,11 @@ namespace WeldaFen
       // 
       // groupBox1
       // 
+      this.groupBox1.Controls.Add(this.panel1);
+      this.groupBox1.Controls.Add(this.panel2);
+      this.groupBox1.Controls.Add(this.panel3);
+      this.groupBox1.Controls.Add(this.panel4);
+      this.groupBox1.Controls.Add(this.panel5);
       this.groupBox1.Controls.Add(this.textBox1);
       this.groupBox1.Controls.Add(this.label_kodnum);
       this.groupBox1.Controls.Add(this.textBox2);
@@ -212,11 +217,6 @@ namespace WeldaFen
       this.groupBox1.Controls.Add(this.textBox9);
       this.groupBox1.Controls.Add(this.label_erkuymik);
       this.groupBox1.Controls.Add(this.axTabControl1);
-      this.groupBox1.Controls.Add(this.panel1);
-      this.groupBox1.Controls.Add(this.panel2);
-      this.groupBox1.Controls.Add(this.panel3);
-      this.groupBox1.Controls.Add(this.panel4);
-      this.groupBox1.Controls.Add(this.panel5);
       this.groupBox1.Controls.Add(this.c1FlexGridku1);
       this.groupBox1.Controls.Add(this.c1FlexGridku1TextBox);
       this.groupBox1.Location = new System.Drawing.Point(72, 60);
@@ -696,13 +696,13 @@ namespace WeldaFen
       // 
       // groupBoxBuyukResim
       // 
-      this.groupBoxBuyukResim.Controls.Add(this.button_buyres_mencik);
-      this.groupBoxBuyukResim.Controls.Add(this.label1);
       this.groupBoxBuyukResim.Controls.Add(this.panelbr5);
       this.groupBoxBuyukResim.Controls.Add(this.panelbr4);
       this.groupBoxBuyukResim.Controls.Add(this.panelbr3);
       this.groupBoxBuyukResim.Controls.Add(this.panelbr2);
       this.groupBoxBuyukResim.Controls.Add(this.panelbr1);
+      this.groupBoxBuyukResim.Controls.Add(this.button_buyres_mencik);
+      this.groupBoxBuyukResim.Controls.Add(this.label1);
       this.groupBoxBuyukResim.Controls.Add(this.axTabControlBuyukResim);
       this.groupBoxBuyukResim.Location = new System.Drawing.Point(84, 93);
       this.groupBoxBuyukResim.Size = new System.Drawing.Size(840, 543);
@@ -1588,10 +1588,10 @@ namespace WeldaFen
       // 
       this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
       this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-      this.Controls.Add(this.groupBox1);
-      this.Controls.Add(this.groupBoxBuyukResim);
-      this.Controls.Add(this.groupBoxus1);
       this.Controls.Add(this.groupBoxus3);
+      this.Controls.Add(this.groupBoxBuyukResim);
+      this.Controls.Add(this.groupBox1);
+      this.Controls.Add(this.groupBoxus1);
       this.Name = "FormUretimTan";
       this.Load += new System.EventHandler(this.FormUretimTan_Load);
       this.Resize += new System.EventHandler(this.FormUretimTan_Resize);

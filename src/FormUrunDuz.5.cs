@@ -143,27 +143,27 @@ namespace WeldaFen
 
         private void gr1haz()
         {
-            c1FlexGrids1[0, "kodno"] = Zalsatia.dil.Get("FormUrunDuz_Grid", "gr1_kodno");
-            c1FlexGrids1[0, "adi"] = Zalsatia.dil.Get("FormUrunDuz_Grid", "gr1_adi");
-            c1FlexGrids1[0, "miktar"] = Zalsatia.dil.Get("FormUrunDuz_Grid", "gr1_miktar");
-            c1FlexGrids1[0, "olcu"] = Zalsatia.dil.Get("FormUrunDuz_Grid", "gr1_olcu");
-            c1FlexGrids1[0, "kdv"] = Zalsatia.dil.Get("FormUrunDuz_Grid", "gr1_kdv");
-            c1FlexGrids1[0, "barkodno"] = Zalsatia.dil.Get("FormUrunDuz_Grid", "gr1_barkodno");
-            c1FlexGrids1[0, "grubu"] = Zalsatia.dil.Get("FormUrunDuz_Grid", "gr1_grubu");
+            c1FlexGrids1[0, "kodno"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "gr1_kodno");
+            c1FlexGrids1[0, "adi"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "gr1_adi");
+            c1FlexGrids1[0, "miktar"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "gr1_miktar");
+            c1FlexGrids1[0, "olcu"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "gr1_olcu");
+            c1FlexGrids1[0, "kdv"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "gr1_kdv");
+            c1FlexGrids1[0, "barkodno"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "gr1_barkodno");
+            c1FlexGrids1[0, "grubu"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "gr1_grubu");
             for (int f = 1; f <= 4; f++)
             {
-                c1FlexGrids1[0, "fiyat" + f] = Zalsatia.dil.Get("FormUrunDuz_Grid", "gr1_fiyat" + f);
-                c1FlexGrids1[0, "fiyat" + f + "pt"] = Zalsatia.dil.Get("FormUrunDuz_Grid", "gr1_fiyat" + f + "pt");
-                c1FlexGrids1[0, "fiyat" + f + "kd"] = Zalsatia.dil.Get("FormUrunDuz_Grid", "gr1_fiyat" + f + "kd");
+                c1FlexGrids1[0, "fiyat" + f] = Zalsatia.dil.Get("FormUrunIsl_Grid", "gr1_fiyat" + f);
+                c1FlexGrids1[0, "fiyat" + f + "pt"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "gr1_fiyat" + f + "pt");
+                c1FlexGrids1[0, "fiyat" + f + "kd"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "gr1_fiyat" + f + "kd");
                 c1FlexGrids1.Cols["fiyat" + f].Format = "N" + Ayar.paraOndalikBasamak.ToString();
             }
-            c1FlexGrids1[0, "eumiktar"] = Zalsatia.dil.Get("FormUrunDuz_Grid", "gr1_eumiktar");
-            c1FlexGrids1[0, "ozellik1"] = Zalsatia.dil.Get("FormUrunDuz_Grid", "gr1_ozellik1");
-            c1FlexGrids1[0, "ozellik2"] = Zalsatia.dil.Get("FormUrunDuz_Grid", "gr1_ozellik2");
-            c1FlexGrids1[0, "ozellik3"] = Zalsatia.dil.Get("FormUrunDuz_Grid", "gr1_ozellik3");
-            c1FlexGrids1[0, "ozellik4"] = Zalsatia.dil.Get("FormUrunDuz_Grid", "gr1_ozellik4");
-            c1FlexGrids1[0, "ozellik5"] = Zalsatia.dil.Get("FormUrunDuz_Grid", "gr1_ozellik5");
-            c1FlexGrids1[0, "aktif"] = Zalsatia.dil.Get("FormUrunDuz_Grid", "gr1_aktif");
+            c1FlexGrids1[0, "eumiktar"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "gr1_eumiktar");
+            c1FlexGrids1[0, "ozellik1"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "gr1_ozellik1");
+            c1FlexGrids1[0, "ozellik2"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "gr1_ozellik2");
+            c1FlexGrids1[0, "ozellik3"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "gr1_ozellik3");
+            c1FlexGrids1[0, "ozellik4"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "gr1_ozellik4");
+            c1FlexGrids1[0, "ozellik5"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "gr1_ozellik5");
+            c1FlexGrids1[0, "aktif"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "gr1_aktif");
 
             c1FlexGrids1.Styles["Fixed"].Font = new Font("Microsoft Sans Serif", 8);
             c1FlexGrids1.Styles["Fixed"].TextAlign = TextAlignEnum.CenterCenter;
@@ -267,10 +267,10 @@ namespace WeldaFen
             Zalsatia.comboboxYukle(comboBoxs4, "urunler", "ozellik3");
             Zalsatia.comboboxYukle(comboBoxs5, "urunler", "ozellik4");
             Zalsatia.comboboxYukle(comboBoxs6, "urunler", "ozellik5");
-            comboBoxs7.Items.Add(Zalsatia.dil.Get("FormUrunDuz_Combo", "aktifpasif_tümü"));
+            comboBoxs7.Items.Add(Zalsatia.dil.Get("Standart", "tümü"));
             comboBoxs7.Items.Add(Zalsatia.dil.Get("FormUrunDuz_Combo", "aktifpasif_aktif"));
             comboBoxs7.Items.Add(Zalsatia.dil.Get("FormUrunDuz_Combo", "aktifpasif_pasif"));
-            comboBoxs7.Text = Zalsatia.dil.Get("FormUrunDuz_Combo", "aktifpasif_tümü");
+            comboBoxs7.Text = Zalsatia.dil.Get("Standart", "tümü");
             sorguyap = true;
             if (Ayar.ara_urungel) sorgu();
 

@@ -357,8 +357,9 @@ namespace WeldaFen
             // 
             // button_devir
             // 
-            this.button_devir.Location = new System.Drawing.Point(10, 699);
-            this.button_devir.Size = new System.Drawing.Size(120, 25);
+            this.button_devir.Location = new System.Drawing.Point(857, 134);
+            this.button_devir.Size = new System.Drawing.Size(108, 25);
+            this.button_devir.Text = "xDevir";
             this.button_devir.Name = "button_devir";
             // 
             // timer1
@@ -501,14 +502,14 @@ namespace WeldaFen
             // 
             // groupBoxBuyukResim
             // 
-            this.groupBoxBuyukResim.Controls.Add(this.button_buyres_mencik);
-            this.groupBoxBuyukResim.Controls.Add(this.label1);
-            this.groupBoxBuyukResim.Controls.Add(this.axTabControlBuyukResim);
             this.groupBoxBuyukResim.Controls.Add(this.panelbr1);
             this.groupBoxBuyukResim.Controls.Add(this.panelbr2);
             this.groupBoxBuyukResim.Controls.Add(this.panelbr3);
             this.groupBoxBuyukResim.Controls.Add(this.panelbr4);
             this.groupBoxBuyukResim.Controls.Add(this.panelbr5);
+            this.groupBoxBuyukResim.Controls.Add(this.button_buyres_mencik);
+            this.groupBoxBuyukResim.Controls.Add(this.label1);
+            this.groupBoxBuyukResim.Controls.Add(this.axTabControlBuyukResim);
             this.groupBoxBuyukResim.Location = new Point(84, 93);
             this.groupBoxBuyukResim.Size = new Size(840, 543);
             this.groupBoxBuyukResim.TabIndex = 4;
@@ -699,11 +700,11 @@ namespace WeldaFen
             this.button_menuden_cik.AutoEllipsis = true;
             this.button_menuden_cik.FlatStyle = FlatStyle.System;
             this.button_menuden_cik.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(162)));
-            this.button_menuden_cik.Location = new Point(723, 113);
-            this.button_menuden_cik.Size = new Size(108, 25);
             this.button_menuden_cik.TabIndex = 25;
-            this.button_menuden_cik.Text = "xMenüden Çık";
             this.button_menuden_cik.UseVisualStyleBackColor = true;
+            this.button_menuden_cik.Location = new System.Drawing.Point(403, 78);
+            this.button_menuden_cik.Size = new System.Drawing.Size(108, 25);
+            this.button_menuden_cik.Text = "xMenüden Çık";
             this.button_menuden_cik.Name = "button_menuden_cik";
             // 
             // comboBox_birimfiyat_kd
@@ -827,9 +828,10 @@ namespace WeldaFen
             this.textBox_urunadi.AcceptsTab = true;
             this.textBox_urunadi.BackColor = System.Drawing.Color.White;
             this.textBox_urunadi.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.textBox_urunadi.Location = new System.Drawing.Point(421, 26);
-            this.textBox_urunadi.Size = new System.Drawing.Size(94, 21);
             this.textBox_urunadi.TabIndex = 5;
+            this.textBox_urunadi.Location = new System.Drawing.Point(157, 76);
+            this.textBox_urunadi.Size = new System.Drawing.Size(215, 21);
+            this.textBox_urunadi.ReadOnly = true;
             this.textBox_urunadi.Name = "textBox_urunadi";
             // 
             // textBox_kodno
@@ -1106,8 +1108,9 @@ namespace WeldaFen
             // 
             // button_sechareketleri
             // 
-            this.button_sechareketleri.Location = new System.Drawing.Point(10, 729);
-            this.button_sechareketleri.Size = new System.Drawing.Size(120, 25);
+            this.button_sechareketleri.Location = new System.Drawing.Point(857, 167);
+            this.button_sechareketleri.Size = new System.Drawing.Size(108, 25);
+            this.button_sechareketleri.Text = "xSeçilenin Hareketleri";
             this.button_sechareketleri.Name = "button_sechareketleri";
             this.button_sechareketleri.Click += new System.EventHandler(this.button_sechareketleri_Click);
             // 
@@ -1220,77 +1223,47 @@ namespace WeldaFen
             // 
             // textBox_acik
             // 
-            this.textBox_acik.AcceptsReturn = true;
-            this.textBox_acik.AcceptsTab = true;
-            this.textBox_acik.BackColor = System.Drawing.Color.White;
-            this.textBox_acik.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.textBox_acik.Location = new System.Drawing.Point(1506, 26);
-            this.textBox_acik.Size = new System.Drawing.Size(94, 21);
-            this.textBox_acik.TabIndex = 15;
+            this.textBox_acik.Location = new System.Drawing.Point(660, 12);
+            this.textBox_acik.Size = new System.Drawing.Size(180, 21);
             this.textBox_acik.Name = "textBox_acik";
             this.textBox_acik.TextChanged += new System.EventHandler(this.textBox_acik_TextChanged);
             this.textBox_acik.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_acik_KeyDown);
             // 
             // labelfhar_acik
             // 
-            this.labelfhar_acik.AutoEllipsis = true;
-            this.labelfhar_acik.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.labelfhar_acik.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(10)))));
-            this.labelfhar_acik.Location = new System.Drawing.Point(1384, 29);
-            this.labelfhar_acik.Size = new System.Drawing.Size(120, 15);
-            this.labelfhar_acik.TabIndex = 136;
+            this.labelfhar_acik.Location = new System.Drawing.Point(585, 15);
+            this.labelfhar_acik.Size = new System.Drawing.Size(75, 18);
             this.labelfhar_acik.Text = "xAçıklama :";
-            this.labelfhar_acik.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labelfhar_acik.Name = "labelfhar_acik";
             // 
             // textBox_yeradi
             // 
-            this.textBox_yeradi.AcceptsReturn = true;
-            this.textBox_yeradi.AcceptsTab = true;
-            this.textBox_yeradi.BackColor = System.Drawing.Color.White;
-            this.textBox_yeradi.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.textBox_yeradi.Location = new System.Drawing.Point(1289, 26);
-            this.textBox_yeradi.Size = new System.Drawing.Size(94, 21);
-            this.textBox_yeradi.TabIndex = 13;
+            this.textBox_yeradi.Location = new System.Drawing.Point(420, 38);
+            this.textBox_yeradi.Size = new System.Drawing.Size(150, 21);
             this.textBox_yeradi.Name = "textBox_yeradi";
             this.textBox_yeradi.TextChanged += new System.EventHandler(this.textBox_yeradi_TextChanged);
             this.textBox_yeradi.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_yeradi_KeyDown);
             // 
             // labelfhar_yeradi
             // 
-            this.labelfhar_yeradi.AutoEllipsis = true;
-            this.labelfhar_yeradi.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.labelfhar_yeradi.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(10)))));
-            this.labelfhar_yeradi.Location = new System.Drawing.Point(1167, 29);
-            this.labelfhar_yeradi.Size = new System.Drawing.Size(120, 15);
-            this.labelfhar_yeradi.TabIndex = 133;
+            this.labelfhar_yeradi.Location = new System.Drawing.Point(330, 41);
+            this.labelfhar_yeradi.Size = new System.Drawing.Size(88, 18);
             this.labelfhar_yeradi.Text = "xYer Adı :";
-            this.labelfhar_yeradi.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labelfhar_yeradi.Name = "labelfhar_yeradi";
             // 
             // textBox_yerkod
             // 
-            this.textBox_yerkod.AcceptsReturn = true;
-            this.textBox_yerkod.AcceptsTab = true;
-            this.textBox_yerkod.BackColor = System.Drawing.Color.White;
-            this.textBox_yerkod.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.textBox_yerkod.Location = new System.Drawing.Point(1289, 1);
-            this.textBox_yerkod.Size = new System.Drawing.Size(94, 21);
-            this.textBox_yerkod.TabIndex = 12;
+            this.textBox_yerkod.Location = new System.Drawing.Point(420, 12);
+            this.textBox_yerkod.Size = new System.Drawing.Size(150, 21);
             this.textBox_yerkod.Name = "textBox_yerkod";
             this.textBox_yerkod.TextChanged += new System.EventHandler(this.textBox_yerkod_TextChanged);
             this.textBox_yerkod.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_yerkod_KeyDown);
             // 
             // labelfhar_yerkod
             // 
-            this.labelfhar_yerkod.AutoEllipsis = true;
-            this.labelfhar_yerkod.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.labelfhar_yerkod.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(10)))));
-            this.labelfhar_yerkod.Location = new System.Drawing.Point(1167, 4);
-            this.labelfhar_yerkod.Size = new System.Drawing.Size(120, 15);
-            this.labelfhar_yerkod.TabIndex = 132;
+            this.labelfhar_yerkod.Location = new System.Drawing.Point(330, 15);
+            this.labelfhar_yerkod.Size = new System.Drawing.Size(88, 18);
             this.labelfhar_yerkod.Text = "xYer Kodu :";
-            this.labelfhar_yerkod.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labelfhar_yerkod.Name = "labelfhar_yerkod";
             // 
             // labelfhar_islem
@@ -1360,8 +1333,9 @@ namespace WeldaFen
             // 
             // button_hare_menudencik
             // 
-            this.button_hare_menudencik.Location = new System.Drawing.Point(10, 699);
-            this.button_hare_menudencik.Size = new System.Drawing.Size(120, 25);
+            this.button_hare_menudencik.Location = new System.Drawing.Point(856, 272);
+            this.button_hare_menudencik.Size = new System.Drawing.Size(108, 25);
+            this.button_hare_menudencik.Text = "xMenüden Çık";
             this.button_hare_menudencik.Name = "button_hare_menudencik";
             this.button_hare_menudencik.Click += new System.EventHandler(this.button_hare_menudencik_Click);
             // 
@@ -1390,14 +1364,15 @@ namespace WeldaFen
             // 
             // labelfhar_urun
             // 
-            this.labelfhar_urun.Location = new System.Drawing.Point(10, 729);
-            this.labelfhar_urun.Size = new System.Drawing.Size(120, 18);
+            this.labelfhar_urun.Location = new System.Drawing.Point(14, 72);
+            this.labelfhar_urun.Size = new System.Drawing.Size(85, 18);
+            this.labelfhar_urun.Text = "xÜrün :";
             this.labelfhar_urun.Name = "labelfhar_urun";
             // 
             // labelfhar_urunbilgi
             // 
-            this.labelfhar_urunbilgi.Location = new System.Drawing.Point(10, 759);
-            this.labelfhar_urunbilgi.Size = new System.Drawing.Size(120, 18);
+            this.labelfhar_urunbilgi.Location = new System.Drawing.Point(100, 72);
+            this.labelfhar_urunbilgi.Size = new System.Drawing.Size(740, 18);
             this.labelfhar_urunbilgi.Name = "labelfhar_urunbilgi";
             // 
             // button_kaydetcik
@@ -1428,7 +1403,6 @@ namespace WeldaFen
             this.groupBoxhars2.Controls.Add(this.labelfhar2_tarih);
             this.groupBoxhars2.Controls.Add(this.button_iade_menudencik);
             this.groupBoxhars2.Controls.Add(this.c1FlexGridhars2);
-            this.groupBoxhars2.Controls.Add(this.button_iade_menudencik2);
             this.groupBoxhars2.Location = new System.Drawing.Point(12, 7);
             this.groupBoxhars2.Size = new System.Drawing.Size(984, 705);
             this.groupBoxhars2.TabIndex = 118;
@@ -1437,61 +1411,67 @@ namespace WeldaFen
             // 
             // labelfhar2_urunbilgi
             // 
-            this.labelfhar2_urunbilgi.Location = new System.Drawing.Point(10, 20);
-            this.labelfhar2_urunbilgi.Size = new System.Drawing.Size(120, 18);
+            this.labelfhar2_urunbilgi.Location = new System.Drawing.Point(100, 45);
+            this.labelfhar2_urunbilgi.Size = new System.Drawing.Size(740, 18);
             this.labelfhar2_urunbilgi.Name = "labelfhar2_urunbilgi";
             // 
             // labelfhar2_urun
             // 
-            this.labelfhar2_urun.Location = new System.Drawing.Point(10, 50);
-            this.labelfhar2_urun.Size = new System.Drawing.Size(120, 18);
+            this.labelfhar2_urun.Location = new System.Drawing.Point(14, 45);
+            this.labelfhar2_urun.Size = new System.Drawing.Size(85, 18);
+            this.labelfhar2_urun.Text = "xÜrün :";
             this.labelfhar2_urun.Name = "labelfhar2_urun";
             // 
             // button_iadeal
             // 
-            this.button_iadeal.Location = new System.Drawing.Point(10, 80);
-            this.button_iadeal.Size = new System.Drawing.Size(120, 25);
+            this.button_iadeal.Location = new System.Drawing.Point(856, 80);
+            this.button_iadeal.Size = new System.Drawing.Size(108, 25);
+            this.button_iadeal.Text = "xİade Al";
             this.button_iadeal.Name = "button_iadeal";
             this.button_iadeal.Click += new System.EventHandler(this.button_iadeal_Click);
             // 
             // checkBox2
             // 
-            this.checkBox2.Location = new System.Drawing.Point(10, 110);
-            this.checkBox2.Size = new System.Drawing.Size(150, 20);
+            this.checkBox2.Location = new System.Drawing.Point(340, 15);
+            this.checkBox2.Size = new System.Drawing.Size(15, 14);
             this.checkBox2.Name = "checkBox2";
             this.checkBox2.CheckedChanged += new System.EventHandler(this.checkBox2_CheckedChanged);
             // 
             // dateTimePicker5
             // 
-            this.dateTimePicker5.Location = new System.Drawing.Point(10, 140);
-            this.dateTimePicker5.Size = new System.Drawing.Size(150, 22);
+            this.dateTimePicker5.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dateTimePicker5.Location = new System.Drawing.Point(225, 12);
+            this.dateTimePicker5.Size = new System.Drawing.Size(110, 21);
             this.dateTimePicker5.Name = "dateTimePicker5";
             this.dateTimePicker5.ValueChanged += new System.EventHandler(this.dateTimePicker5_ValueChanged);
             // 
             // dateTimePicker4
             // 
-            this.dateTimePicker4.Location = new System.Drawing.Point(10, 170);
-            this.dateTimePicker4.Size = new System.Drawing.Size(150, 22);
+            this.dateTimePicker4.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dateTimePicker4.Location = new System.Drawing.Point(110, 12);
+            this.dateTimePicker4.Size = new System.Drawing.Size(110, 21);
             this.dateTimePicker4.Name = "dateTimePicker4";
             this.dateTimePicker4.ValueChanged += new System.EventHandler(this.dateTimePicker4_ValueChanged);
             // 
             // labelfhar2_tarih
             // 
-            this.labelfhar2_tarih.Location = new System.Drawing.Point(10, 200);
-            this.labelfhar2_tarih.Size = new System.Drawing.Size(120, 18);
+            this.labelfhar2_tarih.Location = new System.Drawing.Point(14, 15);
+            this.labelfhar2_tarih.Size = new System.Drawing.Size(90, 18);
+            this.labelfhar2_tarih.Text = "xTarih :";
             this.labelfhar2_tarih.Name = "labelfhar2_tarih";
             // 
             // button_iade_menudencik
             // 
-            this.button_iade_menudencik.Location = new System.Drawing.Point(10, 230);
-            this.button_iade_menudencik.Size = new System.Drawing.Size(120, 25);
+            this.button_iade_menudencik.Location = new System.Drawing.Point(856, 113);
+            this.button_iade_menudencik.Size = new System.Drawing.Size(108, 25);
+            this.button_iade_menudencik.Text = "xMenüden Çık";
             this.button_iade_menudencik.Name = "button_iade_menudencik";
             this.button_iade_menudencik.Click += new System.EventHandler(this.button_iade_menudencik_Click);
             // 
             // c1FlexGridhars2
             // 
-            this.c1FlexGridhars2.Location = new System.Drawing.Point(10, 260);
-            this.c1FlexGridhars2.Size = new System.Drawing.Size(600, 250);
+            this.c1FlexGridhars2.Location = new System.Drawing.Point(14, 80);
+            this.c1FlexGridhars2.Size = new System.Drawing.Size(823, 600);
             this.c1FlexGridhars2.Name = "c1FlexGridhars2";
             this.c1FlexGridhars2.AfterResizeColumn += new C1.Win.C1FlexGrid.RowColEventHandler(this.c1FlexGridhars2_AfterResizeColumn);
             this.c1FlexGridhars2.MouseHover += new System.EventHandler(this.c1FlexGridhars2_MouseHover);
@@ -1503,6 +1483,7 @@ namespace WeldaFen
             this.groupBox2.Controls.Add(this.label_iademiktar);
             this.groupBox2.Controls.Add(this.button_iadetamam);
             this.groupBox2.Controls.Add(this.textBox_iademiktar);
+            this.groupBox2.Controls.Add(this.button_iade_menudencik2);
             this.groupBox2.Controls.Add(this.label_iadeustcizgi);
             this.groupBox2.Controls.Add(this.label_iadeparaver);
             this.groupBox2.Controls.Add(this.label_iadeparayer);
@@ -1520,27 +1501,29 @@ namespace WeldaFen
             this.groupBox2.Controls.Add(this.dateTimePicker_iadetarih);
             this.groupBox2.Controls.Add(this.label_iadetutarpt);
             this.groupBox2.Location = new System.Drawing.Point(250, 150);
-            this.groupBox2.Size = new System.Drawing.Size(540, 502);
+            this.groupBox2.Size = new System.Drawing.Size(540, 345);
             this.groupBox2.Visible = false;
             this.groupBox2.Name = "groupBox2";
             // 
             // label_iademiktar
             // 
-            this.label_iademiktar.Location = new System.Drawing.Point(10, 20);
-            this.label_iademiktar.Size = new System.Drawing.Size(120, 18);
+            this.label_iademiktar.Location = new System.Drawing.Point(14, 70);
+            this.label_iademiktar.Size = new System.Drawing.Size(130, 18);
+            this.label_iademiktar.Text = "xİade Miktarı :";
             this.label_iademiktar.Name = "label_iademiktar";
             // 
             // button_iadetamam
             // 
-            this.button_iadetamam.Location = new System.Drawing.Point(10, 50);
+            this.button_iadetamam.Location = new System.Drawing.Point(150, 300);
             this.button_iadetamam.Size = new System.Drawing.Size(120, 25);
+            this.button_iadetamam.Text = "xTamam";
             this.button_iadetamam.Name = "button_iadetamam";
             this.button_iadetamam.Click += new System.EventHandler(this.button_iadetamam_Click);
             // 
             // textBox_iademiktar
             // 
-            this.textBox_iademiktar.Location = new System.Drawing.Point(10, 80);
-            this.textBox_iademiktar.Size = new System.Drawing.Size(150, 22);
+            this.textBox_iademiktar.Location = new System.Drawing.Point(150, 67);
+            this.textBox_iademiktar.Size = new System.Drawing.Size(250, 22);
             this.textBox_iademiktar.Name = "textBox_iademiktar";
             this.textBox_iademiktar.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_iademiktar_KeyPress);
             this.textBox_iademiktar.Leave += new System.EventHandler(this.textBox_iademiktar_Leave);
@@ -1548,71 +1531,80 @@ namespace WeldaFen
             // 
             // button_iade_menudencik2
             // 
-            this.button_iade_menudencik2.Location = new System.Drawing.Point(10, 290);
+            this.button_iade_menudencik2.Location = new System.Drawing.Point(280, 300);
             this.button_iade_menudencik2.Size = new System.Drawing.Size(120, 25);
+            this.button_iade_menudencik2.Text = "xMenüden Çık";
             this.button_iade_menudencik2.Name = "button_iade_menudencik2";
             this.button_iade_menudencik2.Click += new System.EventHandler(this.button_iade_menudencik2_Click);
             // 
             // label_iadeustcizgi
             // 
-            this.label_iadeustcizgi.Location = new System.Drawing.Point(10, 110);
-            this.label_iadeustcizgi.Size = new System.Drawing.Size(120, 18);
+            this.label_iadeustcizgi.Location = new System.Drawing.Point(14, 20);
+            this.label_iadeustcizgi.Size = new System.Drawing.Size(510, 2);
+            this.label_iadeustcizgi.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.label_iadeustcizgi.Name = "label_iadeustcizgi";
             // 
             // button_periade
             // 
-            this.button_periade.Location = new System.Drawing.Point(10, 759);
-            this.button_periade.Size = new System.Drawing.Size(120, 25);
+            this.button_periade.Location = new System.Drawing.Point(857, 200);
+            this.button_periade.Size = new System.Drawing.Size(108, 25);
+            this.button_periade.Text = "xİade";
             this.button_periade.Name = "button_periade";
             this.button_periade.Click += new System.EventHandler(this.button_periade_Click);
             // 
             // label_iadeparaver
             // 
-            this.label_iadeparaver.Location = new System.Drawing.Point(10, 140);
-            this.label_iadeparaver.Size = new System.Drawing.Size(120, 18);
+            this.label_iadeparaver.Location = new System.Drawing.Point(14, 102);
+            this.label_iadeparaver.Size = new System.Drawing.Size(130, 18);
+            this.label_iadeparaver.Text = "xPara İadesi :";
             this.label_iadeparaver.Name = "label_iadeparaver";
             // 
             // label_iadeparayer
             // 
-            this.label_iadeparayer.Location = new System.Drawing.Point(10, 170);
-            this.label_iadeparayer.Size = new System.Drawing.Size(120, 18);
+            this.label_iadeparayer.Location = new System.Drawing.Point(14, 134);
+            this.label_iadeparayer.Size = new System.Drawing.Size(130, 18);
+            this.label_iadeparayer.Text = "xİade Yeri :";
             this.label_iadeparayer.Name = "label_iadeparayer";
             // 
             // label_iadehesadi
             // 
-            this.label_iadehesadi.Location = new System.Drawing.Point(10, 200);
-            this.label_iadehesadi.Size = new System.Drawing.Size(120, 18);
+            this.label_iadehesadi.Location = new System.Drawing.Point(14, 198);
+            this.label_iadehesadi.Size = new System.Drawing.Size(130, 18);
+            this.label_iadehesadi.Text = "xHesap Adı :";
             this.label_iadehesadi.Name = "label_iadehesadi";
             // 
             // label_iadeheskodu
             // 
-            this.label_iadeheskodu.Location = new System.Drawing.Point(10, 230);
-            this.label_iadeheskodu.Size = new System.Drawing.Size(120, 18);
+            this.label_iadeheskodu.Location = new System.Drawing.Point(14, 166);
+            this.label_iadeheskodu.Size = new System.Drawing.Size(130, 18);
+            this.label_iadeheskodu.Text = "xHesap Kodu :";
             this.label_iadeheskodu.Name = "label_iadeheskodu";
             // 
             // label_iadetutar
             // 
-            this.label_iadetutar.Location = new System.Drawing.Point(10, 260);
-            this.label_iadetutar.Size = new System.Drawing.Size(120, 18);
+            this.label_iadetutar.Location = new System.Drawing.Point(14, 230);
+            this.label_iadetutar.Size = new System.Drawing.Size(130, 18);
+            this.label_iadetutar.Text = "xİade Tutarı :";
             this.label_iadetutar.Name = "label_iadetutar";
             // 
             // comboBox_iadeaciklama
             // 
-            this.comboBox_iadeaciklama.Location = new System.Drawing.Point(10, 290);
-            this.comboBox_iadeaciklama.Size = new System.Drawing.Size(150, 22);
+            this.comboBox_iadeaciklama.Location = new System.Drawing.Point(150, 259);
+            this.comboBox_iadeaciklama.Size = new System.Drawing.Size(250, 22);
             this.comboBox_iadeaciklama.Name = "comboBox_iadeaciklama";
             this.comboBox_iadeaciklama.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBox_iadeaciklama_KeyDown);
             // 
             // label_iadeaciklama
             // 
-            this.label_iadeaciklama.Location = new System.Drawing.Point(10, 320);
-            this.label_iadeaciklama.Size = new System.Drawing.Size(120, 18);
+            this.label_iadeaciklama.Location = new System.Drawing.Point(14, 262);
+            this.label_iadeaciklama.Size = new System.Drawing.Size(130, 18);
+            this.label_iadeaciklama.Text = "xAçıklama :";
             this.label_iadeaciklama.Name = "label_iadeaciklama";
             // 
             // textBox_iadetutar
             // 
-            this.textBox_iadetutar.Location = new System.Drawing.Point(10, 350);
-            this.textBox_iadetutar.Size = new System.Drawing.Size(150, 22);
+            this.textBox_iadetutar.Location = new System.Drawing.Point(150, 227);
+            this.textBox_iadetutar.Size = new System.Drawing.Size(250, 22);
             this.textBox_iadetutar.Name = "textBox_iadetutar";
             this.textBox_iadetutar.Enter += new System.EventHandler(this.textBox_iadetutar_Enter);
             this.textBox_iadetutar.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_iadetutar_KeyPress);
@@ -1620,57 +1612,61 @@ namespace WeldaFen
             // 
             // textBox_iadehesadi
             // 
-            this.textBox_iadehesadi.Location = new System.Drawing.Point(10, 380);
-            this.textBox_iadehesadi.Size = new System.Drawing.Size(150, 22);
+            this.textBox_iadehesadi.Location = new System.Drawing.Point(150, 195);
+            this.textBox_iadehesadi.Size = new System.Drawing.Size(250, 22);
             this.textBox_iadehesadi.Name = "textBox_iadehesadi";
             // 
             // comboBox_iadeheskodu
             // 
-            this.comboBox_iadeheskodu.Location = new System.Drawing.Point(10, 410);
-            this.comboBox_iadeheskodu.Size = new System.Drawing.Size(150, 22);
+            this.comboBox_iadeheskodu.Location = new System.Drawing.Point(150, 163);
+            this.comboBox_iadeheskodu.Size = new System.Drawing.Size(250, 22);
             this.comboBox_iadeheskodu.Name = "comboBox_iadeheskodu";
             this.comboBox_iadeheskodu.SelectedValueChanged += new System.EventHandler(this.comboBox_iadeheskodu_SelectedValueChanged);
             this.comboBox_iadeheskodu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBox_iadeheskodu_KeyDown);
             // 
             // comboBox_iadeparayer
             // 
-            this.comboBox_iadeparayer.Location = new System.Drawing.Point(10, 440);
-            this.comboBox_iadeparayer.Size = new System.Drawing.Size(150, 22);
+            this.comboBox_iadeparayer.Location = new System.Drawing.Point(150, 131);
+            this.comboBox_iadeparayer.Size = new System.Drawing.Size(250, 22);
             this.comboBox_iadeparayer.Name = "comboBox_iadeparayer";
             this.comboBox_iadeparayer.SelectedValueChanged += new System.EventHandler(this.comboBox_iadeparayer_SelectedValueChanged);
             this.comboBox_iadeparayer.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBox_iadeparayer_KeyDown);
             // 
             // comboBox_iadeparaver
             // 
-            this.comboBox_iadeparaver.Location = new System.Drawing.Point(10, 470);
-            this.comboBox_iadeparaver.Size = new System.Drawing.Size(150, 22);
+            this.comboBox_iadeparaver.Location = new System.Drawing.Point(150, 99);
+            this.comboBox_iadeparaver.Size = new System.Drawing.Size(250, 22);
             this.comboBox_iadeparaver.Name = "comboBox_iadeparaver";
             this.comboBox_iadeparaver.SelectedValueChanged += new System.EventHandler(this.comboBox_iadeparaver_SelectedValueChanged);
             this.comboBox_iadeparaver.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBox_iadeparaver_KeyDown);
             // 
             // label_iadetarih
             // 
-            this.label_iadetarih.Location = new System.Drawing.Point(270, 20);
-            this.label_iadetarih.Size = new System.Drawing.Size(120, 18);
+            this.label_iadetarih.Location = new System.Drawing.Point(14, 38);
+            this.label_iadetarih.Size = new System.Drawing.Size(130, 18);
+            this.label_iadetarih.Text = "xTarih :";
             this.label_iadetarih.Name = "label_iadetarih";
             // 
             // dateTimePicker_iadetarih
             // 
-            this.dateTimePicker_iadetarih.Location = new System.Drawing.Point(270, 50);
-            this.dateTimePicker_iadetarih.Size = new System.Drawing.Size(150, 22);
+            this.dateTimePicker_iadetarih.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dateTimePicker_iadetarih.Location = new System.Drawing.Point(150, 35);
+            this.dateTimePicker_iadetarih.Size = new System.Drawing.Size(250, 22);
             this.dateTimePicker_iadetarih.Name = "dateTimePicker_iadetarih";
             this.dateTimePicker_iadetarih.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dateTimePicker_iadetarih_KeyDown);
             // 
             // label_iadetutarpt
             // 
-            this.label_iadetutarpt.Location = new System.Drawing.Point(270, 80);
-            this.label_iadetutarpt.Size = new System.Drawing.Size(120, 18);
+            this.label_iadetutarpt.Location = new System.Drawing.Point(410, 230);
+            this.label_iadetutarpt.Size = new System.Drawing.Size(50, 18);
+            this.label_iadetutarpt.Text = "xPT :";
             this.label_iadetutarpt.Name = "label_iadetutarpt";
             // 
             // textBox_not
             // 
-            this.textBox_not.Location = new System.Drawing.Point(10, 789);
-            this.textBox_not.Size = new System.Drawing.Size(150, 22);
+            this.textBox_not.Location = new System.Drawing.Point(857, 12);
+            this.textBox_not.Size = new System.Drawing.Size(107, 115);
+            this.textBox_not.Multiline = true;
             this.textBox_not.Name = "textBox_not";
             this.textBox_not.Enter += new System.EventHandler(this.textBox_not_Enter);
             this.textBox_not.TextChanged += new System.EventHandler(this.textBox_not_TextChanged);
@@ -1679,14 +1675,14 @@ namespace WeldaFen
             // 
             this.AutoScaleMode = AutoScaleMode.Font;
             this.StartPosition = FormStartPosition.CenterScreen;
-            this.Controls.Add(this.groupBoxs1);
-            this.Controls.Add(this.groupBoxBuyukResim);
-            this.Controls.Add(this.groupBox1);
-            this.Controls.Add(this.groupBox_priview);
             this.Controls.Add(this.groupBox_progbar);
+            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.groupBox2);
+            this.Controls.Add(this.groupBoxBuyukResim);
+            this.Controls.Add(this.groupBoxs1);
+            this.Controls.Add(this.groupBox_priview);
             this.Controls.Add(this.groupBoxhars1);
             this.Controls.Add(this.groupBoxhars2);
-            this.Controls.Add(this.groupBox2);
             this.Name = "FormUrunIsl";
             this.Activated += new System.EventHandler(this.FormUrunIsl_Activated);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxs1)).EndInit();
