@@ -426,6 +426,8 @@ namespace WeldaFen
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "xFormAyarYazLis";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.comboBox_antetyaz.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBox__antetyaz_KeyDown);
+            this.comboBox_antetyaz.SelectedValueChanged += new System.EventHandler(this.comboBox__antetyaz_SelectedValueChanged);
             this.ResumeLayout(false);
         }
     }

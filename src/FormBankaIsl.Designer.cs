@@ -2567,7 +2567,9 @@ namespace WeldaFen
             this.button_cari_menudencik.Click += new System.EventHandler(this.button_cari_menudencik_Click);
             this.button_cari_seciliyisec.Click += new System.EventHandler(this.button_cari_seciliyisec_Click);
             this.button_cari_tanimla.Click += new System.EventHandler(this.button_cari_tanimla_Click);
+            this.button_excel.Click += new System.EventHandler(this.button_excel_Click);
             this.button_hare_duzenle.Click += new System.EventHandler(this.button_hare_duzenle_Click);
+            this.button_hare_excel.Click += new System.EventHandler(this.button_hare_excel_Click);
             this.button_hare_menudencik.Click += new System.EventHandler(this.button_hare_menudencik_Click);
             this.button_hare_sil.Click += new System.EventHandler(this.button_hare_sil_Click);
             this.button_hare_yazdir.Click += new System.EventHandler(this.button_hare_yazdir_Click);
@@ -2575,12 +2577,15 @@ namespace WeldaFen
             this.button_kasa_menudencik.Click += new System.EventHandler(this.button_kasa_menudencik_Click);
             this.button_kasa_seciliyisec.Click += new System.EventHandler(this.button_kasa_seciliyisec_Click);
             this.button_kaydet.Click += new System.EventHandler(this.button_kaydet_Click);
+            this.button_kaydetcik.Click += new System.EventHandler(this.button_kaydetcik_Click);
             this.button_kkar_menudencik.Click += new System.EventHandler(this.button_kkar_menudencik_Click);
             this.button_kkar_seciliyisec.Click += new System.EventHandler(this.button_kkar_seciliyisec_Click);
+            this.button_menuden_cik.Click += new System.EventHandler(this.button_menuden_cik_Click);
             this.button_paracik.Click += new System.EventHandler(this.button_paracik_Click);
             this.button_paragir.Click += new System.EventHandler(this.button_paragir_Click);
             this.button_pers_menudencik.Click += new System.EventHandler(this.button_pers_menudencik_Click);
             this.button_pers_seciliyisec.Click += new System.EventHandler(this.button_pers_seciliyisec_Click);
+            this.button_priview.Click += new System.EventHandler(this.button_priview_Click);
             this.button_secyazdir.Click += new System.EventHandler(this.button_secyazdir_Click);
             this.button_yazdir.Click += new System.EventHandler(this.button_yazdir_Click);
             this.buttonm_menudencik.Click += new System.EventHandler(this.buttonm_menudencik_Click);

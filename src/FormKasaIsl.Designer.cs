@@ -529,16 +529,16 @@ namespace WeldaFen
             // 
             // label_bakiye_pt
             // 
+            this.label_bakiye_pt.Text = "xbakiye_pt";
             this.label_bakiye_pt.Size = new System.Drawing.Size(120, 15);
             this.label_bakiye_pt.Location = new System.Drawing.Point(315, 79);
-            this.label_bakiye_pt.Text = "xbakiye_pt";
             this.label_bakiye_pt.Name = "label_bakiye_pt";
             // 
             // label_yer
             // 
+            this.label_yer.Text = "xyer";
             this.label_yer.Size = new System.Drawing.Size(120, 15);
             this.label_yer.Location = new System.Drawing.Point(12, 106);
-            this.label_yer.Text = "xyer";
             this.label_yer.Name = "label_yer";
             // 
             // comboBox_yer
@@ -549,35 +549,35 @@ namespace WeldaFen
             // 
             // button_bul
             // 
-            this.button_bul.Location = new System.Drawing.Point(294, 157);
             this.button_bul.Size = new System.Drawing.Size(108, 25);
             this.button_bul.Text = "xbul";
+            this.button_bul.Location = new System.Drawing.Point(294, 157);
             this.button_bul.Name = "button_bul";
             // 
             // textBox_head
             // 
-            this.textBox_head.Location = new System.Drawing.Point(138, 130);
             this.textBox_head.Size = new System.Drawing.Size(150, 21);
+            this.textBox_head.Location = new System.Drawing.Point(138, 130);
             this.textBox_head.Name = "textBox_head";
             // 
             // label_hesap_adi
             // 
+            this.label_hesap_adi.Text = "xhesap_adi";
             this.label_hesap_adi.Size = new System.Drawing.Size(120, 15);
             this.label_hesap_adi.Location = new System.Drawing.Point(12, 133);
-            this.label_hesap_adi.Text = "xhesap_adi";
             this.label_hesap_adi.Name = "label_hesap_adi";
             // 
             // textBox_heko
             // 
-            this.textBox_heko.Location = new System.Drawing.Point(138, 157);
             this.textBox_heko.Size = new System.Drawing.Size(150, 21);
+            this.textBox_heko.Location = new System.Drawing.Point(138, 157);
             this.textBox_heko.Name = "textBox_heko";
             // 
             // label_hesap_kodu
             // 
+            this.label_hesap_kodu.Text = "xhesap_kodu";
             this.label_hesap_kodu.Size = new System.Drawing.Size(120, 15);
             this.label_hesap_kodu.Location = new System.Drawing.Point(12, 160);
-            this.label_hesap_kodu.Text = "xhesap_kodu";
             this.label_hesap_kodu.Name = "label_hesap_kodu";
             // 
             // label_tarih
@@ -635,9 +635,9 @@ namespace WeldaFen
             // 
             // label_tutar_pt
             // 
+            this.label_tutar_pt.Text = "xtutar_pt";
             this.label_tutar_pt.Size = new System.Drawing.Size(120, 15);
             this.label_tutar_pt.Location = new System.Drawing.Point(302, 241);
-            this.label_tutar_pt.Text = "xtutar_pt";
             this.label_tutar_pt.Name = "label_tutar_pt";
             // 
             // dateTimePicker_tarih
@@ -666,15 +666,15 @@ namespace WeldaFen
             // 
             // label_yer2
             // 
+            this.label_yer2.Text = "xyer2";
             this.label_yer2.Size = new System.Drawing.Size(120, 15);
             this.label_yer2.Location = new System.Drawing.Point(12, 268);
-            this.label_yer2.Text = "xyer2";
             this.label_yer2.Name = "label_yer2";
             // 
             // comboBox_yer2
             // 
-            this.comboBox_yer2.Location = new System.Drawing.Point(138, 265);
             this.comboBox_yer2.Size = new System.Drawing.Size(150, 21);
+            this.comboBox_yer2.Location = new System.Drawing.Point(138, 265);
             this.comboBox_yer2.Name = "comboBox_yer2";
             // 
             // groupBoxcs1
@@ -1204,8 +1204,8 @@ namespace WeldaFen
             this.check_pers_resgos.Size = new System.Drawing.Size(107, 17);
             this.check_pers_resgos.TabIndex = 12;
             this.check_pers_resgos.UseVisualStyleBackColor = true;
-            this.check_pers_resgos.Location = new System.Drawing.Point(857, 107);
             this.check_pers_resgos.Text = "xpers_resgos";
+            this.check_pers_resgos.Location = new System.Drawing.Point(857, 107);
             this.check_pers_resgos.Name = "check_pers_resgos";
             // 
             // groupBoxps2
@@ -1292,16 +1292,16 @@ namespace WeldaFen
             // 
             // labelfp_bilgi2
             // 
+            this.labelfp_bilgi2.Text = "xbilgi2";
             this.labelfp_bilgi2.Size = new System.Drawing.Size(120, 15);
             this.labelfp_bilgi2.Location = new System.Drawing.Point(12, 23);
-            this.labelfp_bilgi2.Text = "xbilgi2";
             this.labelfp_bilgi2.Name = "labelfp_bilgi2";
             // 
             // labelfp_bilgi1
             // 
+            this.labelfp_bilgi1.Text = "xbilgi1";
             this.labelfp_bilgi1.Size = new System.Drawing.Size(120, 15);
             this.labelfp_bilgi1.Location = new System.Drawing.Point(294, 23);
-            this.labelfp_bilgi1.Text = "xbilgi1";
             this.labelfp_bilgi1.Name = "labelfp_bilgi1";
             // 
             // textBoxfp_tel2
@@ -1312,9 +1312,9 @@ namespace WeldaFen
             // 
             // labelfp_tel2
             // 
+            this.labelfp_tel2.Text = "xtel2";
             this.labelfp_tel2.Size = new System.Drawing.Size(120, 15);
             this.labelfp_tel2.Location = new System.Drawing.Point(576, 23);
-            this.labelfp_tel2.Text = "xtel2";
             this.labelfp_tel2.Name = "labelfp_tel2";
             // 
             // textBoxfp_tel1
@@ -1325,9 +1325,9 @@ namespace WeldaFen
             // 
             // labelfp_tel1
             // 
+            this.labelfp_tel1.Text = "xtel1";
             this.labelfp_tel1.Size = new System.Drawing.Size(120, 15);
             this.labelfp_tel1.Location = new System.Drawing.Point(12, 47);
-            this.labelfp_tel1.Text = "xtel1";
             this.labelfp_tel1.Name = "labelfp_tel1";
             // 
             // c1FlexGridps1
@@ -1344,9 +1344,9 @@ namespace WeldaFen
             // 
             // labelfp_adres
             // 
+            this.labelfp_adres.Text = "xadres";
             this.labelfp_adres.Size = new System.Drawing.Size(120, 15);
             this.labelfp_adres.Location = new System.Drawing.Point(294, 47);
-            this.labelfp_adres.Text = "xadres";
             this.labelfp_adres.Name = "labelfp_adres";
             // 
             // textBoxfp_adsoyad
@@ -1357,16 +1357,16 @@ namespace WeldaFen
             // 
             // labelfp_adsoyad
             // 
+            this.labelfp_adsoyad.Text = "xadsoyad";
             this.labelfp_adsoyad.Size = new System.Drawing.Size(120, 15);
             this.labelfp_adsoyad.Location = new System.Drawing.Point(576, 47);
-            this.labelfp_adsoyad.Text = "xadsoyad";
             this.labelfp_adsoyad.Name = "labelfp_adsoyad";
             // 
             // labelfp_gorevi
             // 
+            this.labelfp_gorevi.Text = "xgorevi";
             this.labelfp_gorevi.Size = new System.Drawing.Size(120, 15);
             this.labelfp_gorevi.Location = new System.Drawing.Point(12, 71);
-            this.labelfp_gorevi.Text = "xgorevi";
             this.labelfp_gorevi.Name = "labelfp_gorevi";
             // 
             // textBoxfp_perskodu
@@ -1377,9 +1377,9 @@ namespace WeldaFen
             // 
             // labelfp_perskodu
             // 
+            this.labelfp_perskodu.Text = "xperskodu";
             this.labelfp_perskodu.Size = new System.Drawing.Size(120, 15);
             this.labelfp_perskodu.Location = new System.Drawing.Point(294, 71);
-            this.labelfp_perskodu.Text = "xperskodu";
             this.labelfp_perskodu.Name = "labelfp_perskodu";
             // 
             // groupBoxks1
@@ -1900,9 +1900,9 @@ namespace WeldaFen
             // 
             // labelfhar_hesap
             // 
+            this.labelfhar_hesap.Text = "xhesap";
             this.labelfhar_hesap.Size = new System.Drawing.Size(120, 15);
             this.labelfhar_hesap.Location = new System.Drawing.Point(12, 23);
-            this.labelfhar_hesap.Text = "xhesap";
             this.labelfhar_hesap.Name = "labelfhar_hesap";
             // 
             // checkBox1
@@ -1954,9 +1954,9 @@ namespace WeldaFen
             // 
             // labelfhar_yer
             // 
+            this.labelfhar_yer.Text = "xyer";
             this.labelfhar_yer.Size = new System.Drawing.Size(120, 15);
             this.labelfhar_yer.Location = new System.Drawing.Point(498, 23);
-            this.labelfhar_yer.Text = "xyer";
             this.labelfhar_yer.Name = "labelfhar_yer";
             // 
             // textBox_acik
@@ -2451,9 +2451,9 @@ namespace WeldaFen
             // 
             // labelfhar_kull
             // 
+            this.labelfhar_kull.Text = "xkull";
             this.labelfhar_kull.Size = new System.Drawing.Size(120, 15);
             this.labelfhar_kull.Location = new System.Drawing.Point(468, 47);
-            this.labelfhar_kull.Text = "xkull";
             this.labelfhar_kull.Name = "labelfhar_kull";
             // 
             // labelfhar_islem

@@ -340,6 +340,7 @@ namespace WeldaFen
                 return;
             }
             hizliSatisHazirla();
+            hizliSatisButonlariHazirla();
             groupBox_hizlisatis.Visible = true;
             groupBox_hizlisatis.BringToFront();
             konumlandir();
@@ -374,6 +375,7 @@ namespace WeldaFen
             if (hsayarcikarkensorguyap)
             {
                 hizliSatisHazirla();
+                hizliSatisButonlariHazirla();
                 hsayarcikarkensorguyap = false;
             }
             textBox_barkodno.Focus();
