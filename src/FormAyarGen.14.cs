@@ -35,9 +35,9 @@ namespace WeldaFen
             // label_aciklama
             this.label_aciklama.Name = "label_aciklama";
             this.label_aciklama.AutoEllipsis = true;
-            this.label_aciklama.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.label_aciklama.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)162);
             this.label_aciklama.Text = "xAçıklama :";
-            this.label_aciklama.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.label_aciklama.TextAlign = ContentAlignment.MiddleRight;
             this.label_aciklama.Location = new System.Drawing.Point(12, 48);
             this.label_aciklama.Size = new System.Drawing.Size(140, 23);
             // comboBox_aciklama

@@ -310,13 +310,13 @@ namespace WeldaFen
             try
             {
                 // 1. The old movement is reversed on the bank account and on the counterparty.
-                komut = new SqlCommand(hesapTablosuGuncelle(yer2, eskiperi), baglan, transaction);
+                komut = yeniKomut(hesapTablosuGuncelle(yer2, eskiperi), baglan, transaction);
                 komut.Parameters.AddWithValue("@tutar", eskidegertutar);
                 komut.Parameters.AddWithValue("@id", yer2id);
                 komut.ExecuteNonQuery();
                 if (yer == "m" || yer == "p" || yer == "k" || yer == "b" || yer == "r")
                 {
-                    komut = new SqlCommand(hesapTablosuGuncelle(yer, eskiperi2), baglan, transaction);
+                    komut = yeniKomut(hesapTablosuGuncelle(yer, eskiperi2), baglan, transaction);
                     komut.Parameters.AddWithValue("@tutar", eskidegertutarcari);
                     komut.Parameters.AddWithValue("@id", eskiyerid);
                     komut.ExecuteNonQuery();
@@ -324,12 +324,12 @@ namespace WeldaFen
                 }
 
                 // 2. The old row and its paired row are deleted.
-                komut = new SqlCommand("delete from hareket where id=@id", baglan, transaction);
+                komut = yeniKomut("delete from hareket where id=@id", baglan, transaction);
                 komut.Parameters.AddWithValue("@id", eskiid);
                 komut.ExecuteNonQuery();
                 if (eskiid2 != 0)
                 {
-                    komut = new SqlCommand("delete from hareket where id=@id", baglan, transaction);
+                    komut = yeniKomut("delete from hareket where id=@id", baglan, transaction);
                     komut.Parameters.AddWithValue("@id", eskiid2);
                     komut.ExecuteNonQuery();
                 }
@@ -344,7 +344,7 @@ namespace WeldaFen
                     bakyersila.Fill(bakyersil);
                     if (bakyersil.Rows.Count == 0)
                     {
-                        komut = new SqlCommand("delete from yer where tur=@tur and adi=@adi", baglan, transaction);
+                        komut = yeniKomut("delete from yer where tur=@tur and adi=@adi", baglan, transaction);
                         komut.Parameters.AddWithValue("@tur", yer);
                         komut.Parameters.AddWithValue("@adi", eskiyeradi);
                         komut.ExecuteNonQuery();
@@ -353,20 +353,20 @@ namespace WeldaFen
                 }
 
                 // 3. The new movement is applied.
-                komut = new SqlCommand(hesapTablosuGuncelle(yer2, doperi), baglan, transaction);
+                komut = yeniKomut(hesapTablosuGuncelle(yer2, doperi), baglan, transaction);
                 komut.Parameters.AddWithValue("@tutar", yenidegertutar);
                 komut.Parameters.AddWithValue("@id", yer2id);
                 komut.ExecuteNonQuery();
                 if (hesapli)
                 {
-                    komut = new SqlCommand(hesapTablosuGuncelle(yeniyer, doperi2), baglan, transaction);
+                    komut = yeniKomut(hesapTablosuGuncelle(yeniyer, doperi2), baglan, transaction);
                     komut.Parameters.AddWithValue("@tutar", yenidegertutarcari);
                     komut.Parameters.AddWithValue("@id", secilenid);
                     komut.ExecuteNonQuery();
                     if (yeniyer == "m") Zalsatia.guncellecarikartEkle(secilenid);
                 }
 
-                komut = new SqlCommand("insert into hareket (islem,tarih,saat,yer,yerkod,yeradi,yerid,aciklama,kur,kurislem,tutar,pt,yer2,yerkod2,yeradi2,yerid2,kadi) values (@islem,@tarih,@saat,@yer,@yerkod,@yeradi,@yerid,@aciklama,@kur,@kurislem,@tutar,@pt,@yer2,@yerkod2,@yeradi2,@yerid2,@kadi)", baglan, transaction);
+                komut = yeniKomut("insert into hareket (islem,tarih,saat,yer,yerkod,yeradi,yerid,aciklama,kur,kurislem,tutar,pt,yer2,yerkod2,yeradi2,yerid2,kadi) values (@islem,@tarih,@saat,@yer,@yerkod,@yeradi,@yerid,@aciklama,@kur,@kurislem,@tutar,@pt,@yer2,@yerkod2,@yeradi2,@yerid2,@kadi)", baglan, transaction);
                 komut.Parameters.AddWithValue("@islem", dogelgid);
                 komut.Parameters.AddWithValue("@tarih", Convert.ToDateTime(dateTimePicker_tarih.Value.ToShortDateString()));
                 komut.Parameters.AddWithValue("@saat", Convert.ToDateTime(DateTime.Now.ToShortTimeString()));
@@ -394,13 +394,13 @@ namespace WeldaFen
                 komut.Parameters.AddWithValue("@yerid2", yer2id);
                 komut.Parameters.AddWithValue("@kadi", Zalsatia.kullanici);
                 komut.ExecuteNonQuery();
-                komut = new SqlCommand("SELECT @@IDENTITY", baglan, transaction);
+                komut = yeniKomut("SELECT @@IDENTITY", baglan, transaction);
                 int yeniid = Convert.ToInt32(komut.ExecuteScalar());
 
                 // A transfer between two own accounts gets its mirror row, linked both ways.
                 if (yeniyer == "k" || yeniyer == "b" || yeniyer == "r")
                 {
-                    komut = new SqlCommand("insert into hareket (islem,tarih,saat,yer,yerkod,yeradi,yerid,aciklama,kur,kurislem,tutar,pt,yer2,yerkod2,yeradi2,yerid2,kadi,id2) values (@islem,@tarih,@saat,@yer,@yerkod,@yeradi,@yerid,@aciklama,@kur,@kurislem,@tutar,@pt,@yer2,@yerkod2,@yeradi2,@yerid2,@kadi,@id2)", baglan, transaction);
+                    komut = yeniKomut("insert into hareket (islem,tarih,saat,yer,yerkod,yeradi,yerid,aciklama,kur,kurislem,tutar,pt,yer2,yerkod2,yeradi2,yerid2,kadi,id2) values (@islem,@tarih,@saat,@yer,@yerkod,@yeradi,@yerid,@aciklama,@kur,@kurislem,@tutar,@pt,@yer2,@yerkod2,@yeradi2,@yerid2,@kadi,@id2)", baglan, transaction);
                     komut.Parameters.AddWithValue("@islem", doodegid);
                     komut.Parameters.AddWithValue("@tarih", Convert.ToDateTime(dateTimePicker_tarih.Value.ToShortDateString()));
                     komut.Parameters.AddWithValue("@saat", Convert.ToDateTime(DateTime.Now.ToShortTimeString()));
@@ -420,9 +420,9 @@ namespace WeldaFen
                     komut.Parameters.AddWithValue("@kadi", Zalsatia.kullanici);
                     komut.Parameters.AddWithValue("@id2", yeniid);
                     komut.ExecuteNonQuery();
-                    komut = new SqlCommand("SELECT @@IDENTITY", baglan, transaction);
+                    komut = yeniKomut("SELECT @@IDENTITY", baglan, transaction);
                     int aynaid = Convert.ToInt32(komut.ExecuteScalar());
-                    komut = new SqlCommand("update hareket set id2=@id2 where id = @id", baglan, transaction);
+                    komut = yeniKomut("update hareket set id2=@id2 where id = @id", baglan, transaction);
                     komut.Parameters.AddWithValue("@id2", aynaid);
                     komut.Parameters.AddWithValue("@id", yeniid);
                     komut.ExecuteNonQuery();
@@ -431,11 +431,11 @@ namespace WeldaFen
                 // The category is stored once in yer.
                 if (kategorili)
                 {
-                    komut = new SqlCommand("delete from yer where tur=@tur and adi=@adi", baglan, transaction);
+                    komut = yeniKomut("delete from yer where tur=@tur and adi=@adi", baglan, transaction);
                     komut.Parameters.AddWithValue("@tur", yeniyer);
                     komut.Parameters.AddWithValue("@adi", comboBox_yer2.Text);
                     komut.ExecuteNonQuery();
-                    komut = new SqlCommand("insert into yer (tur,adi) values (@tur,@adi)", baglan, transaction);
+                    komut = yeniKomut("insert into yer (tur,adi) values (@tur,@adi)", baglan, transaction);
                     komut.Parameters.AddWithValue("@tur", yeniyer);
                     komut.Parameters.AddWithValue("@adi", comboBox_yer2.Text);
                     komut.ExecuteNonQuery();
@@ -471,6 +471,18 @@ namespace WeldaFen
             sorguyapharozel = true;
             cikarkensorguyap = true;
             button_menuden_cik_Click(sender, e);
+        }
+
+        /// <summary>
+        /// A command on the open connection, inside the running transaction.
+        /// </summary>
+        private SqlCommand yeniKomut(string metin, SqlConnection baglan, SqlTransaction transaction)
+        {
+            SqlCommand komut = new SqlCommand();
+            komut.Connection = baglan;
+            komut.CommandText = metin;
+            komut.Transaction = transaction;
+            return komut;
         }
 
         /// <summary>

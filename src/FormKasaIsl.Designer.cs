@@ -440,7 +440,7 @@ namespace WeldaFen
             this.groupBox1.TabStop = false;
             this.groupBox1.Location = new System.Drawing.Point(250, 120);
             this.groupBox1.Visible = false;
-            this.groupBox1.Size = new System.Drawing.Size(540, 340);
+            this.groupBox1.Size = new System.Drawing.Size(540, 399);
             this.groupBox1.Text = "";
             this.groupBox1.Name = "groupBox1";
             // 
@@ -451,7 +451,7 @@ namespace WeldaFen
             this.textBox_kasaadi.MaxLength = 255;
             this.textBox_kasaadi.Size = new System.Drawing.Size(215, 21);
             this.textBox_kasaadi.TabIndex = 1;
-            this.textBox_kasaadi.Location = new System.Drawing.Point(138, 22);
+            this.textBox_kasaadi.Location = new System.Drawing.Point(138, 132);
             this.textBox_kasaadi.Name = "textBox_kasaadi";
             // 
             // textBox_kasakod
@@ -461,24 +461,24 @@ namespace WeldaFen
             this.textBox_kasakod.MaxLength = 100;
             this.textBox_kasakod.Size = new System.Drawing.Size(215, 21);
             this.textBox_kasakod.TabIndex = 0;
-            this.textBox_kasakod.Location = new System.Drawing.Point(138, 49);
+            this.textBox_kasakod.Location = new System.Drawing.Point(138, 103);
             this.textBox_kasakod.Name = "textBox_kasakod";
             // 
             // label_kasaadi
             // 
             this.label_kasaadi.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.label_kasaadi.ForeColor = System.Drawing.Color.FromArgb(130, 0, 0);
+            this.label_kasaadi.Size = new System.Drawing.Size(130, 15);
             this.label_kasaadi.TabIndex = 22;
             this.label_kasaadi.Text = "xKasa Adı :";
             this.label_kasaadi.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.label_kasaadi.Size = new System.Drawing.Size(120, 15);
-            this.label_kasaadi.Location = new System.Drawing.Point(12, 25);
+            this.label_kasaadi.Location = new System.Drawing.Point(12, 135);
             this.label_kasaadi.Name = "label_kasaadi";
             // 
             // label_kasakod
             // 
+            this.label_kasakod.Location = new System.Drawing.Point(12, 106);
             this.label_kasakod.Size = new System.Drawing.Size(120, 15);
-            this.label_kasakod.Location = new System.Drawing.Point(12, 52);
             this.label_kasakod.Text = "xkasakod";
             this.label_kasakod.Name = "label_kasakod";
             // 
@@ -490,7 +490,7 @@ namespace WeldaFen
             this.button_kaydet.TabIndex = 1000;
             this.button_kaydet.Text = "xKaydet";
             this.button_kaydet.UseVisualStyleBackColor = true;
-            this.button_kaydet.Location = new System.Drawing.Point(12, 298);
+            this.button_kaydet.Location = new System.Drawing.Point(410, 103);
             this.button_kaydet.Name = "button_kaydet";
             // 
             // button_menuden_cik
@@ -501,7 +501,7 @@ namespace WeldaFen
             this.button_menuden_cik.TabIndex = 12;
             this.button_menuden_cik.Text = "xMenüden Çık";
             this.button_menuden_cik.UseVisualStyleBackColor = true;
-            this.button_menuden_cik.Location = new System.Drawing.Point(126, 298);
+            this.button_menuden_cik.Location = new System.Drawing.Point(410, 136);
             this.button_menuden_cik.Name = "button_menuden_cik";
             // 
             // textBox_bakiye
@@ -513,104 +513,104 @@ namespace WeldaFen
             this.textBox_bakiye.Size = new Size(171, 21);
             this.textBox_bakiye.TabIndex = 4;
             this.textBox_bakiye.TabStop = false;
-            this.textBox_bakiye.Location = new System.Drawing.Point(138, 76);
+            this.textBox_bakiye.Location = new System.Drawing.Point(138, 161);
             this.textBox_bakiye.Name = "textBox_bakiye";
             // 
             // label_bakiye
             // 
             this.label_bakiye.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Regular, GraphicsUnit.Point, 162);
             this.label_bakiye.ForeColor = Color.FromArgb(80, 0, 0);
+            this.label_bakiye.Size = new Size(120, 15);
             this.label_bakiye.TabIndex = 120;
             this.label_bakiye.Text = "xBakiye Borç :";
             this.label_bakiye.TextAlign = ContentAlignment.MiddleRight;
-            this.label_bakiye.Size = new System.Drawing.Size(120, 15);
-            this.label_bakiye.Location = new System.Drawing.Point(12, 79);
+            this.label_bakiye.Location = new System.Drawing.Point(12, 164);
             this.label_bakiye.Name = "label_bakiye";
             // 
             // label_bakiye_pt
             // 
             this.label_bakiye_pt.Text = "xbakiye_pt";
-            this.label_bakiye_pt.Size = new System.Drawing.Size(120, 15);
-            this.label_bakiye_pt.Location = new System.Drawing.Point(315, 79);
+            this.label_bakiye_pt.Size = new System.Drawing.Size(60, 15);
+            this.label_bakiye_pt.Location = new System.Drawing.Point(294, 164);
             this.label_bakiye_pt.Name = "label_bakiye_pt";
             // 
             // label_yer
             // 
             this.label_yer.Text = "xyer";
             this.label_yer.Size = new System.Drawing.Size(120, 15);
-            this.label_yer.Location = new System.Drawing.Point(12, 106);
+            this.label_yer.Location = new System.Drawing.Point(12, 193);
             this.label_yer.Name = "label_yer";
             // 
             // comboBox_yer
             // 
             this.comboBox_yer.Size = new System.Drawing.Size(169, 21);
-            this.comboBox_yer.Location = new System.Drawing.Point(138, 103);
+            this.comboBox_yer.Location = new System.Drawing.Point(138, 190);
             this.comboBox_yer.Name = "comboBox_yer";
             // 
             // button_bul
             // 
             this.button_bul.Size = new System.Drawing.Size(108, 25);
             this.button_bul.Text = "xbul";
-            this.button_bul.Location = new System.Drawing.Point(294, 157);
+            this.button_bul.Location = new System.Drawing.Point(294, 218);
             this.button_bul.Name = "button_bul";
             // 
             // textBox_head
             // 
             this.textBox_head.Size = new System.Drawing.Size(150, 21);
-            this.textBox_head.Location = new System.Drawing.Point(138, 130);
+            this.textBox_head.Location = new System.Drawing.Point(138, 248);
             this.textBox_head.Name = "textBox_head";
             // 
             // label_hesap_adi
             // 
             this.label_hesap_adi.Text = "xhesap_adi";
             this.label_hesap_adi.Size = new System.Drawing.Size(120, 15);
-            this.label_hesap_adi.Location = new System.Drawing.Point(12, 133);
+            this.label_hesap_adi.Location = new System.Drawing.Point(12, 251);
             this.label_hesap_adi.Name = "label_hesap_adi";
             // 
             // textBox_heko
             // 
             this.textBox_heko.Size = new System.Drawing.Size(150, 21);
-            this.textBox_heko.Location = new System.Drawing.Point(138, 157);
+            this.textBox_heko.Location = new System.Drawing.Point(138, 219);
             this.textBox_heko.Name = "textBox_heko";
             // 
             // label_hesap_kodu
             // 
             this.label_hesap_kodu.Text = "xhesap_kodu";
             this.label_hesap_kodu.Size = new System.Drawing.Size(120, 15);
-            this.label_hesap_kodu.Location = new System.Drawing.Point(12, 160);
+            this.label_hesap_kodu.Location = new System.Drawing.Point(12, 222);
             this.label_hesap_kodu.Name = "label_hesap_kodu";
             // 
             // label_tarih
             // 
             this.label_tarih.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.label_tarih.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(130)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label_tarih.Size = new System.Drawing.Size(130, 15);
             this.label_tarih.TabIndex = 131;
             this.label_tarih.Text = "xTarih :";
             this.label_tarih.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.label_tarih.Size = new System.Drawing.Size(120, 15);
-            this.label_tarih.Location = new System.Drawing.Point(12, 187);
+            this.label_tarih.Location = new System.Drawing.Point(12, 338);
             this.label_tarih.Name = "label_tarih";
             // 
             // label_aciklama
             // 
             this.label_aciklama.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.label_aciklama.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+            this.label_aciklama.Size = new System.Drawing.Size(130, 15);
             this.label_aciklama.TabIndex = 132;
             this.label_aciklama.Text = "xAçıklama :";
             this.label_aciklama.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.label_aciklama.Size = new System.Drawing.Size(120, 15);
-            this.label_aciklama.Location = new System.Drawing.Point(12, 214);
+            this.label_aciklama.Location = new System.Drawing.Point(12, 309);
             this.label_aciklama.Name = "label_aciklama";
             // 
             // label_tutar
             // 
             this.label_tutar.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.label_tutar.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(130)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label_tutar.Size = new System.Drawing.Size(130, 15);
             this.label_tutar.TabIndex = 34;
             this.label_tutar.Text = "xTutar :";
             this.label_tutar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.label_tutar.Size = new System.Drawing.Size(120, 15);
-            this.label_tutar.Location = new System.Drawing.Point(12, 241);
+            this.label_tutar.Location = new System.Drawing.Point(12, 280);
             this.label_tutar.Name = "label_tutar";
             // 
             // textBox_tutar
@@ -620,7 +620,7 @@ namespace WeldaFen
             this.textBox_tutar.MaxLength = 255;
             this.textBox_tutar.Size = new System.Drawing.Size(158, 21);
             this.textBox_tutar.TabIndex = 9;
-            this.textBox_tutar.Location = new System.Drawing.Point(138, 238);
+            this.textBox_tutar.Location = new System.Drawing.Point(138, 277);
             this.textBox_tutar.Name = "textBox_tutar";
             // 
             // comboBox_acik
@@ -630,14 +630,14 @@ namespace WeldaFen
             this.comboBox_acik.MaxLength = 255;
             this.comboBox_acik.Size = new System.Drawing.Size(215, 23);
             this.comboBox_acik.TabIndex = 8;
-            this.comboBox_acik.Location = new System.Drawing.Point(138, 211);
+            this.comboBox_acik.Location = new System.Drawing.Point(138, 306);
             this.comboBox_acik.Name = "comboBox_acik";
             // 
             // label_tutar_pt
             // 
             this.label_tutar_pt.Text = "xtutar_pt";
-            this.label_tutar_pt.Size = new System.Drawing.Size(120, 15);
-            this.label_tutar_pt.Location = new System.Drawing.Point(302, 241);
+            this.label_tutar_pt.Size = new System.Drawing.Size(60, 15);
+            this.label_tutar_pt.Location = new System.Drawing.Point(294, 280);
             this.label_tutar_pt.Name = "label_tutar_pt";
             // 
             // dateTimePicker_tarih
@@ -646,35 +646,35 @@ namespace WeldaFen
             this.dateTimePicker_tarih.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePicker_tarih.Size = new System.Drawing.Size(199, 21);
             this.dateTimePicker_tarih.TabIndex = 0;
-            this.dateTimePicker_tarih.Location = new System.Drawing.Point(138, 184);
+            this.dateTimePicker_tarih.Location = new System.Drawing.Point(138, 335);
             this.dateTimePicker_tarih.Name = "dateTimePicker_tarih";
             // 
             // shapeContainer1
             // 
             this.shapeContainer1.Shapes.AddRange(new Microsoft.VisualBasic.PowerPacks.Shape[] { this.lineShape1 });
-            this.shapeContainer1.Size = new global::System.Drawing.Size(623, 580);
-            this.shapeContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.shapeContainer1.Location = new System.Drawing.Point(12, 90);
+            this.shapeContainer1.Size = new System.Drawing.Size(516, 5);
             this.shapeContainer1.Name = "shapeContainer1";
             // 
             // lineShape1
             // 
-            this.lineShape1.X1 = 12;
-            this.lineShape1.X2 = 528;
-            this.lineShape1.Y1 = 292;
-            this.lineShape1.Y2 = 292;
+            this.lineShape1.X1 = 0;
+            this.lineShape1.X2 = 515;
+            this.lineShape1.Y1 = 2;
+            this.lineShape1.Y2 = 2;
             this.lineShape1.Name = "lineShape1";
             // 
             // label_yer2
             // 
             this.label_yer2.Text = "xyer2";
             this.label_yer2.Size = new System.Drawing.Size(120, 15);
-            this.label_yer2.Location = new System.Drawing.Point(12, 268);
+            this.label_yer2.Location = new System.Drawing.Point(12, 222);
             this.label_yer2.Name = "label_yer2";
             // 
             // comboBox_yer2
             // 
             this.comboBox_yer2.Size = new System.Drawing.Size(150, 21);
-            this.comboBox_yer2.Location = new System.Drawing.Point(138, 265);
+            this.comboBox_yer2.Location = new System.Drawing.Point(138, 219);
             this.comboBox_yer2.Name = "comboBox_yer2";
             // 
             // groupBoxcs1
@@ -1910,40 +1910,40 @@ namespace WeldaFen
             this.checkBox1.AutoSize = true;
             this.checkBox1.TabIndex = 12;
             this.checkBox1.UseVisualStyleBackColor = true;
-            this.checkBox1.Size = new System.Drawing.Size(15, 14);
-            this.checkBox1.Location = new System.Drawing.Point(857, 107);
+            this.checkBox1.Size = new System.Drawing.Size(18, 17);
             this.checkBox1.Text = "";
+            this.checkBox1.Location = new System.Drawing.Point(138, 97);
             this.checkBox1.Name = "checkBox1";
             // 
             // dateTimePicker2
             // 
             this.dateTimePicker2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.dateTimePicker2.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dateTimePicker2.Size = new System.Drawing.Size(83, 21);
             this.dateTimePicker2.TabIndex = 11;
-            this.dateTimePicker2.Location = new System.Drawing.Point(12, 68);
+            this.dateTimePicker2.Size = new System.Drawing.Size(110, 21);
+            this.dateTimePicker2.Location = new System.Drawing.Point(276, 95);
             this.dateTimePicker2.Name = "dateTimePicker2";
             // 
             // dateTimePicker1
             // 
             this.dateTimePicker1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.dateTimePicker1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dateTimePicker1.Size = new System.Drawing.Size(83, 21);
             this.dateTimePicker1.TabIndex = 10;
-            this.dateTimePicker1.Location = new System.Drawing.Point(102, 68);
+            this.dateTimePicker1.Size = new System.Drawing.Size(110, 21);
+            this.dateTimePicker1.Location = new System.Drawing.Point(160, 95);
             this.dateTimePicker1.Name = "dateTimePicker1";
             // 
             // labelfhar_tarih
             // 
-            this.labelfhar_tarih.Size = new System.Drawing.Size(195, 18);
             this.labelfhar_tarih.Text = "xTarih Aralığı :";
-            this.labelfhar_tarih.Location = new System.Drawing.Point(294, 20);
+            this.labelfhar_tarih.Size = new System.Drawing.Size(120, 15);
+            this.labelfhar_tarih.Location = new System.Drawing.Point(12, 98);
             this.labelfhar_tarih.Name = "labelfhar_tarih";
             // 
             // comboBoxfhar_yer
             // 
             this.comboBoxfhar_yer.Size = new System.Drawing.Size(150, 21);
-            this.comboBoxfhar_yer.Location = new System.Drawing.Point(624, 20);
+            this.comboBoxfhar_yer.Location = new System.Drawing.Point(420, 20);
             this.comboBoxfhar_yer.Name = "comboBoxfhar_yer";
             // 
             // comboBoxfhar_hesap
@@ -1956,7 +1956,7 @@ namespace WeldaFen
             // 
             this.labelfhar_yer.Text = "xyer";
             this.labelfhar_yer.Size = new System.Drawing.Size(120, 15);
-            this.labelfhar_yer.Location = new System.Drawing.Point(498, 23);
+            this.labelfhar_yer.Location = new System.Drawing.Point(294, 23);
             this.labelfhar_yer.Name = "labelfhar_yer";
             // 
             // textBox_acik
@@ -1965,14 +1965,14 @@ namespace WeldaFen
             this.textBox_acik.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.textBox_acik.Size = new System.Drawing.Size(94, 21);
             this.textBox_acik.TabIndex = 15;
-            this.textBox_acik.Location = new System.Drawing.Point(906, 20);
+            this.textBox_acik.Location = new System.Drawing.Point(702, 20);
             this.textBox_acik.Name = "textBox_acik";
             // 
             // labelfhar_acik
             // 
             this.labelfhar_acik.Text = "xAçıklama :";
             this.labelfhar_acik.Size = new System.Drawing.Size(120, 15);
-            this.labelfhar_acik.Location = new System.Drawing.Point(780, 23);
+            this.labelfhar_acik.Location = new System.Drawing.Point(576, 23);
             this.labelfhar_acik.Name = "labelfhar_acik";
             // 
             // textBox_yeradi
@@ -2065,7 +2065,7 @@ namespace WeldaFen
             this.button_kaydetcik.TabIndex = 10;
             this.button_kaydetcik.Text = "xKaydet Çık";
             this.button_kaydetcik.UseVisualStyleBackColor = true;
-            this.button_kaydetcik.Location = new System.Drawing.Point(240, 298);
+            this.button_kaydetcik.Location = new System.Drawing.Point(410, 103);
             this.button_kaydetcik.Name = "button_kaydetcik";
             // 
             // c1FlexGridt1
@@ -2440,7 +2440,7 @@ namespace WeldaFen
             this.button_secyazdir.TabIndex = 4;
             this.button_secyazdir.Text = "xSeçiliyi Yazdır";
             this.button_secyazdir.UseVisualStyleBackColor = true;
-            this.button_secyazdir.Location = new System.Drawing.Point(857, 305);
+            this.button_secyazdir.Location = new System.Drawing.Point(857, 107);
             this.button_secyazdir.Name = "button_secyazdir";
             // 
             // textBox_kull
@@ -2460,7 +2460,7 @@ namespace WeldaFen
             // 
             this.labelfhar_islem.Text = "xİşlem :";
             this.labelfhar_islem.Size = new System.Drawing.Size(120, 15);
-            this.labelfhar_islem.Location = new System.Drawing.Point(750, 47);
+            this.labelfhar_islem.Location = new System.Drawing.Point(12, 71);
             this.labelfhar_islem.Name = "labelfhar_islem";
             // 
             // comboBoxfhar_islem
@@ -2470,7 +2470,7 @@ namespace WeldaFen
             this.comboBoxfhar_islem.FormattingEnabled = true;
             this.comboBoxfhar_islem.TabIndex = 3;
             this.comboBoxfhar_islem.Size = new System.Drawing.Size(195, 22);
-            this.comboBoxfhar_islem.Location = new System.Drawing.Point(876, 44);
+            this.comboBoxfhar_islem.Location = new System.Drawing.Point(138, 68);
             this.comboBoxfhar_islem.Name = "comboBoxfhar_islem";
             // 
             // button_cari_tanimla

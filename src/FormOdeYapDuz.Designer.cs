@@ -211,7 +211,7 @@ namespace WeldaFen
             this.groupBox1.TabStop = false;
             this.groupBox1.Location = new System.Drawing.Point(250, 120);
             this.groupBox1.Visible = false;
-            this.groupBox1.Size = new System.Drawing.Size(540, 340);
+            this.groupBox1.Size = new System.Drawing.Size(540, 399);
             this.groupBox1.Text = "";
             this.groupBox1.Name = "groupBox1";
             // 
@@ -222,7 +222,7 @@ namespace WeldaFen
             this.textBox_kasaadi.MaxLength = 255;
             this.textBox_kasaadi.Size = new System.Drawing.Size(215, 21);
             this.textBox_kasaadi.TabIndex = 1;
-            this.textBox_kasaadi.Location = new System.Drawing.Point(138, 22);
+            this.textBox_kasaadi.Location = new System.Drawing.Point(138, 132);
             this.textBox_kasaadi.Name = "textBox_kasaadi";
             // 
             // textBox_kasakod
@@ -232,21 +232,21 @@ namespace WeldaFen
             this.textBox_kasakod.MaxLength = 100;
             this.textBox_kasakod.Size = new System.Drawing.Size(215, 21);
             this.textBox_kasakod.TabIndex = 0;
-            this.textBox_kasakod.Location = new System.Drawing.Point(138, 49);
+            this.textBox_kasakod.Location = new System.Drawing.Point(138, 103);
             this.textBox_kasakod.Name = "textBox_kasakod";
             // 
             // label_kbkkadi
             // 
             this.label_kbkkadi.Text = "xkbkkadi";
             this.label_kbkkadi.Size = new System.Drawing.Size(120, 15);
-            this.label_kbkkadi.Location = new System.Drawing.Point(12, 25);
+            this.label_kbkkadi.Location = new System.Drawing.Point(12, 135);
             this.label_kbkkadi.Name = "label_kbkkadi";
             // 
             // label_kbkkkod
             // 
             this.label_kbkkkod.Text = "xkbkkkod";
             this.label_kbkkkod.Size = new System.Drawing.Size(120, 15);
-            this.label_kbkkkod.Location = new System.Drawing.Point(12, 52);
+            this.label_kbkkkod.Location = new System.Drawing.Point(12, 106);
             this.label_kbkkkod.Name = "label_kbkkkod";
             // 
             // button_menuden_cik
@@ -257,7 +257,7 @@ namespace WeldaFen
             this.button_menuden_cik.TabIndex = 12;
             this.button_menuden_cik.Text = "xMenüden Çık";
             this.button_menuden_cik.UseVisualStyleBackColor = true;
-            this.button_menuden_cik.Location = new System.Drawing.Point(12, 298);
+            this.button_menuden_cik.Location = new System.Drawing.Point(410, 136);
             this.button_menuden_cik.Name = "button_menuden_cik";
             // 
             // textBox_bakiye
@@ -269,104 +269,104 @@ namespace WeldaFen
             this.textBox_bakiye.Size = new Size(171, 21);
             this.textBox_bakiye.TabIndex = 4;
             this.textBox_bakiye.TabStop = false;
-            this.textBox_bakiye.Location = new System.Drawing.Point(138, 76);
+            this.textBox_bakiye.Location = new System.Drawing.Point(138, 161);
             this.textBox_bakiye.Name = "textBox_bakiye";
             // 
             // label_bakiye
             // 
             this.label_bakiye.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Regular, GraphicsUnit.Point, 162);
             this.label_bakiye.ForeColor = Color.FromArgb(80, 0, 0);
+            this.label_bakiye.Size = new Size(120, 15);
             this.label_bakiye.TabIndex = 120;
             this.label_bakiye.Text = "xBakiye Borç :";
             this.label_bakiye.TextAlign = ContentAlignment.MiddleRight;
-            this.label_bakiye.Size = new System.Drawing.Size(120, 15);
-            this.label_bakiye.Location = new System.Drawing.Point(12, 79);
+            this.label_bakiye.Location = new System.Drawing.Point(12, 164);
             this.label_bakiye.Name = "label_bakiye";
             // 
             // label_bakiye_pt
             // 
             this.label_bakiye_pt.Text = "xbakiye_pt";
-            this.label_bakiye_pt.Size = new System.Drawing.Size(120, 15);
-            this.label_bakiye_pt.Location = new System.Drawing.Point(315, 79);
+            this.label_bakiye_pt.Size = new System.Drawing.Size(60, 15);
+            this.label_bakiye_pt.Location = new System.Drawing.Point(294, 164);
             this.label_bakiye_pt.Name = "label_bakiye_pt";
             // 
             // label_yer
             // 
             this.label_yer.Text = "xyer";
             this.label_yer.Size = new System.Drawing.Size(120, 15);
-            this.label_yer.Location = new System.Drawing.Point(12, 106);
+            this.label_yer.Location = new System.Drawing.Point(12, 193);
             this.label_yer.Name = "label_yer";
             // 
             // comboBox_yer
             // 
             this.comboBox_yer.Size = new System.Drawing.Size(169, 21);
-            this.comboBox_yer.Location = new System.Drawing.Point(138, 103);
+            this.comboBox_yer.Location = new System.Drawing.Point(138, 190);
             this.comboBox_yer.Name = "comboBox_yer";
             // 
             // button_bul
             // 
             this.button_bul.Size = new System.Drawing.Size(108, 25);
             this.button_bul.Text = "xbul";
-            this.button_bul.Location = new System.Drawing.Point(294, 157);
+            this.button_bul.Location = new System.Drawing.Point(294, 218);
             this.button_bul.Name = "button_bul";
             // 
             // textBox_head
             // 
             this.textBox_head.Size = new System.Drawing.Size(150, 21);
-            this.textBox_head.Location = new System.Drawing.Point(138, 130);
+            this.textBox_head.Location = new System.Drawing.Point(138, 248);
             this.textBox_head.Name = "textBox_head";
             // 
             // label_hesap_adi
             // 
             this.label_hesap_adi.Text = "xhesap_adi";
             this.label_hesap_adi.Size = new System.Drawing.Size(120, 15);
-            this.label_hesap_adi.Location = new System.Drawing.Point(12, 133);
+            this.label_hesap_adi.Location = new System.Drawing.Point(12, 251);
             this.label_hesap_adi.Name = "label_hesap_adi";
             // 
             // textBox_heko
             // 
             this.textBox_heko.Size = new System.Drawing.Size(150, 21);
-            this.textBox_heko.Location = new System.Drawing.Point(138, 157);
+            this.textBox_heko.Location = new System.Drawing.Point(138, 219);
             this.textBox_heko.Name = "textBox_heko";
             // 
             // label_hesap_kodu
             // 
             this.label_hesap_kodu.Text = "xhesap_kodu";
             this.label_hesap_kodu.Size = new System.Drawing.Size(120, 15);
-            this.label_hesap_kodu.Location = new System.Drawing.Point(12, 160);
+            this.label_hesap_kodu.Location = new System.Drawing.Point(12, 222);
             this.label_hesap_kodu.Name = "label_hesap_kodu";
             // 
             // label_tarih
             // 
             this.label_tarih.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.label_tarih.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(130)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label_tarih.Size = new System.Drawing.Size(130, 15);
             this.label_tarih.TabIndex = 131;
             this.label_tarih.Text = "xTarih :";
             this.label_tarih.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.label_tarih.Size = new System.Drawing.Size(120, 15);
-            this.label_tarih.Location = new System.Drawing.Point(12, 187);
+            this.label_tarih.Location = new System.Drawing.Point(12, 338);
             this.label_tarih.Name = "label_tarih";
             // 
             // label_aciklama
             // 
             this.label_aciklama.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.label_aciklama.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+            this.label_aciklama.Size = new System.Drawing.Size(130, 15);
             this.label_aciklama.TabIndex = 132;
             this.label_aciklama.Text = "xAçıklama :";
             this.label_aciklama.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.label_aciklama.Size = new System.Drawing.Size(120, 15);
-            this.label_aciklama.Location = new System.Drawing.Point(12, 214);
+            this.label_aciklama.Location = new System.Drawing.Point(12, 309);
             this.label_aciklama.Name = "label_aciklama";
             // 
             // label_tutar
             // 
             this.label_tutar.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.label_tutar.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(130)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.label_tutar.Size = new System.Drawing.Size(130, 15);
             this.label_tutar.TabIndex = 34;
             this.label_tutar.Text = "xTutar :";
             this.label_tutar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.label_tutar.Size = new System.Drawing.Size(120, 15);
-            this.label_tutar.Location = new System.Drawing.Point(12, 241);
+            this.label_tutar.Location = new System.Drawing.Point(12, 280);
             this.label_tutar.Name = "label_tutar";
             // 
             // textBox_tutar
@@ -376,7 +376,7 @@ namespace WeldaFen
             this.textBox_tutar.MaxLength = 255;
             this.textBox_tutar.Size = new System.Drawing.Size(158, 21);
             this.textBox_tutar.TabIndex = 9;
-            this.textBox_tutar.Location = new System.Drawing.Point(138, 238);
+            this.textBox_tutar.Location = new System.Drawing.Point(138, 277);
             this.textBox_tutar.Name = "textBox_tutar";
             // 
             // comboBox_acik
@@ -386,14 +386,14 @@ namespace WeldaFen
             this.comboBox_acik.MaxLength = 255;
             this.comboBox_acik.Size = new System.Drawing.Size(215, 23);
             this.comboBox_acik.TabIndex = 8;
-            this.comboBox_acik.Location = new System.Drawing.Point(138, 211);
+            this.comboBox_acik.Location = new System.Drawing.Point(138, 306);
             this.comboBox_acik.Name = "comboBox_acik";
             // 
             // label_tutar_pt
             // 
             this.label_tutar_pt.Text = "xtutar_pt";
-            this.label_tutar_pt.Size = new System.Drawing.Size(120, 15);
-            this.label_tutar_pt.Location = new System.Drawing.Point(302, 241);
+            this.label_tutar_pt.Size = new System.Drawing.Size(60, 15);
+            this.label_tutar_pt.Location = new System.Drawing.Point(294, 280);
             this.label_tutar_pt.Name = "label_tutar_pt";
             // 
             // dateTimePicker_tarih
@@ -402,35 +402,35 @@ namespace WeldaFen
             this.dateTimePicker_tarih.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePicker_tarih.Size = new System.Drawing.Size(199, 21);
             this.dateTimePicker_tarih.TabIndex = 0;
-            this.dateTimePicker_tarih.Location = new System.Drawing.Point(138, 184);
+            this.dateTimePicker_tarih.Location = new System.Drawing.Point(138, 335);
             this.dateTimePicker_tarih.Name = "dateTimePicker_tarih";
             // 
             // shapeContainer1
             // 
             this.shapeContainer1.Shapes.AddRange(new Microsoft.VisualBasic.PowerPacks.Shape[] { this.lineShape1 });
-            this.shapeContainer1.Size = new global::System.Drawing.Size(623, 580);
-            this.shapeContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.shapeContainer1.Location = new System.Drawing.Point(12, 90);
+            this.shapeContainer1.Size = new System.Drawing.Size(516, 5);
             this.shapeContainer1.Name = "shapeContainer1";
             // 
             // lineShape1
             // 
-            this.lineShape1.X1 = 12;
-            this.lineShape1.X2 = 528;
-            this.lineShape1.Y1 = 292;
-            this.lineShape1.Y2 = 292;
+            this.lineShape1.X1 = 0;
+            this.lineShape1.X2 = 515;
+            this.lineShape1.Y1 = 2;
+            this.lineShape1.Y2 = 2;
             this.lineShape1.Name = "lineShape1";
             // 
             // label_yer2
             // 
             this.label_yer2.Text = "xyer2";
             this.label_yer2.Size = new System.Drawing.Size(120, 15);
-            this.label_yer2.Location = new System.Drawing.Point(12, 268);
+            this.label_yer2.Location = new System.Drawing.Point(12, 222);
             this.label_yer2.Name = "label_yer2";
             // 
             // comboBox_yer2
             // 
             this.comboBox_yer2.Size = new System.Drawing.Size(150, 21);
-            this.comboBox_yer2.Location = new System.Drawing.Point(138, 265);
+            this.comboBox_yer2.Location = new System.Drawing.Point(138, 219);
             this.comboBox_yer2.Name = "comboBox_yer2";
             // 
             // groupBoxcs1
@@ -1612,7 +1612,7 @@ namespace WeldaFen
             this.button_kaydetcik.TabIndex = 10;
             this.button_kaydetcik.Text = "xKaydet Çık";
             this.button_kaydetcik.UseVisualStyleBackColor = true;
-            this.button_kaydetcik.Location = new System.Drawing.Point(126, 298);
+            this.button_kaydetcik.Location = new System.Drawing.Point(410, 103);
             this.button_kaydetcik.Name = "button_kaydetcik";
             // 
             // button_cari_tanimla
@@ -1638,9 +1638,15 @@ namespace WeldaFen
             this.ClientSize = new System.Drawing.Size(1008, 729);
             this.Name = "FormOdeYapDuz";
             this.Activated += new System.EventHandler(this.FormOdeYapDuz_Activated);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormOdeYapDuz_FormClosed);
+            this.Load += new System.EventHandler(this.FormOdeYapDuz_Load);
+            this.Resize += new System.EventHandler(this.FormOdeYapDuz_Resize);
             this.button_bank_menudencik.Click += new System.EventHandler(this.button_bank_menudencik_Click);
             this.button_bank_seciliyisec.Click += new System.EventHandler(this.button_bank_seciliyisec_Click);
+            this.button_bul.Click += new System.EventHandler(this.button_bul_Click);
             this.button_buyres_mencik.Click += new System.EventHandler(this.button_buyres_mencik_Click);
+            this.button_cari_menudencik.Click += new System.EventHandler(this.button_cari_menudencik_Click);
+            this.button_cari_seciliyisec.Click += new System.EventHandler(this.button_cari_seciliyisec_Click);
             this.button_cari_tanimla.Click += new System.EventHandler(this.button_cari_tanimla_Click);
             this.button_kasa_menudencik.Click += new System.EventHandler(this.button_kasa_menudencik_Click);
             this.button_kasa_seciliyisec.Click += new System.EventHandler(this.button_kasa_seciliyisec_Click);
@@ -1656,11 +1662,14 @@ namespace WeldaFen
             this.c1FlexGridbs1.MouseHover += new System.EventHandler(this.c1FlexGridbs1_MouseHover);
             this.c1FlexGridbs1.SelChange += new System.EventHandler(this.c1FlexGridbs1_SelChange);
             this.c1FlexGridcs1.AfterDragColumn += new DragRowColEventHandler(this.c1FlexGridcs1_AfterDragColumn);
+            this.c1FlexGridcs1.AfterResizeColumn += new C1.Win.C1FlexGrid.RowColEventHandler(this.c1FlexGridcs1_AfterResizeColumn);
             this.c1FlexGridcs1.AfterSort += new SortColEventHandler(this.c1FlexGridcs1_AfterSort);
             this.c1FlexGridcs1.BeforeDragColumn += new DragRowColEventHandler(this.c1FlexGridcs1_BeforeDragColumn);
             this.c1FlexGridcs1.BeforeSort += new SortColEventHandler(this.c1FlexGridcs1_BeforeSort);
+            this.c1FlexGridcs1.DoubleClick += new System.EventHandler(this.c1FlexGridcs1_DoubleClick);
             this.c1FlexGridcs1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.c1FlexGridcs1_KeyDown);
             this.c1FlexGridcs1.MouseHover += new System.EventHandler(this.c1FlexGridcs1_MouseHover);
+            this.c1FlexGridcs1.SelChange += new System.EventHandler(this.c1FlexGridcs1_SelChange);
             this.c1FlexGridkks1.AfterResizeColumn += new C1.Win.C1FlexGrid.RowColEventHandler(this.c1FlexGridkks1_AfterResizeColumn);
             this.c1FlexGridkks1.DoubleClick += new System.EventHandler(this.c1FlexGridkks1_DoubleClick);
             this.c1FlexGridkks1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.c1FlexGridkks1_KeyDown);
@@ -1677,20 +1686,39 @@ namespace WeldaFen
             this.c1FlexGridps1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.c1FlexGridps1_KeyDown);
             this.c1FlexGridps1.MouseHover += new System.EventHandler(this.c1FlexGridps1_MouseHover);
             this.c1FlexGridps1.SelChange += new System.EventHandler(this.c1FlexGridps1_SelChange);
+            this.check_cari_resgos.CheckedChanged += new System.EventHandler(this.check_cari_resgos_CheckedChanged);
             this.check_pers_resgos.CheckedChanged += new System.EventHandler(this.check_pers_resgos_CheckedChanged);
+            this.comboBox_acik.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBox_acik_KeyDown);
+            this.comboBox_yer.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBox_yer_KeyDown);
+            this.comboBox_yer.SelectedValueChanged += new System.EventHandler(this.comboBox_yer_SelectedValueChanged);
+            this.comboBox_yer2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBox_yer2_KeyDown);
+            this.comboBoxcs1.SelectedValueChanged += new System.EventHandler(this.comboBoxcs1_SelectedValueChanged);
             this.comboBoxfp_bilgi1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBoxfp_bilgi1_KeyDown);
             this.comboBoxfp_bilgi1.TextChanged += new System.EventHandler(this.comboBoxfp_bilgi1_TextChanged);
             this.comboBoxfp_bilgi2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBoxfp_bilgi2_KeyDown);
             this.comboBoxfp_bilgi2.TextChanged += new System.EventHandler(this.comboBoxfp_bilgi2_TextChanged);
             this.comboBoxfp_gorevi.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBoxfp_gorevi_KeyDown);
             this.comboBoxfp_gorevi.TextChanged += new System.EventHandler(this.comboBoxfp_gorevi_TextChanged);
+            this.dateTimePicker_tarih.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dateTimePicker_tarih_KeyDown);
+            this.pictureBoxcs1.DoubleClick += new System.EventHandler(this.pictureBoxcs1_DoubleClick);
+            this.pictureBoxcs2.DoubleClick += new System.EventHandler(this.pictureBoxcs2_DoubleClick);
+            this.pictureBoxcs3.DoubleClick += new System.EventHandler(this.pictureBoxcs3_DoubleClick);
+            this.pictureBoxcs4.DoubleClick += new System.EventHandler(this.pictureBoxcs4_DoubleClick);
             this.pictureBoxcs5.DoubleClick += new System.EventHandler(this.pictureBoxcs5_DoubleClick);
             this.pictureBoxps1.DoubleClick += new System.EventHandler(this.pictureBoxps1_DoubleClick);
             this.pictureBoxps2.DoubleClick += new System.EventHandler(this.pictureBoxps2_DoubleClick);
             this.pictureBoxps3.DoubleClick += new System.EventHandler(this.pictureBoxps3_DoubleClick);
             this.pictureBoxps4.DoubleClick += new System.EventHandler(this.pictureBoxps4_DoubleClick);
             this.pictureBoxps5.DoubleClick += new System.EventHandler(this.pictureBoxps5_DoubleClick);
+            this.textBox_bakiye.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_bakiye_KeyDown);
+            this.textBox_head.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_head_KeyDown);
+            this.textBox_heko.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_heko_KeyDown);
             this.textBox_heko.Leave += new System.EventHandler(this.textBox_heko_Leave);
+            this.textBox_kasaadi.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_kasaadi_KeyDown);
+            this.textBox_kasakod.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_kasakod_KeyDown);
+            this.textBox_tutar.Enter += new System.EventHandler(this.textBox_tutar_Enter);
+            this.textBox_tutar.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_tutar_KeyPress);
+            this.textBox_tutar.Leave += new System.EventHandler(this.textBox_tutar_Leave);
             this.textBoxbs1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxbs1_KeyDown);
             this.textBoxbs1.TextChanged += new System.EventHandler(this.textBoxbs1_TextChanged);
             this.textBoxbs2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxbs2_KeyDown);
@@ -1704,14 +1732,23 @@ namespace WeldaFen
             this.textBoxbs6.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxbs6_KeyDown);
             this.textBoxbs6.TextChanged += new System.EventHandler(this.textBoxbs6_TextChanged);
             this.textBoxcs1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxcs1_KeyDown);
+            this.textBoxcs1.TextChanged += new System.EventHandler(this.textBoxcs1_TextChanged);
             this.textBoxcs2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxcs2_KeyDown);
+            this.textBoxcs2.TextChanged += new System.EventHandler(this.textBoxcs2_TextChanged);
             this.textBoxcs3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxcs3_KeyDown);
+            this.textBoxcs3.TextChanged += new System.EventHandler(this.textBoxcs3_TextChanged);
             this.textBoxcs4.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxcs4_KeyDown);
+            this.textBoxcs4.TextChanged += new System.EventHandler(this.textBoxcs4_TextChanged);
             this.textBoxcs5.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxcs5_KeyDown);
+            this.textBoxcs5.TextChanged += new System.EventHandler(this.textBoxcs5_TextChanged);
             this.textBoxcs6.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxcs6_KeyDown);
+            this.textBoxcs6.TextChanged += new System.EventHandler(this.textBoxcs6_TextChanged);
             this.textBoxcs7.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxcs7_KeyDown);
+            this.textBoxcs7.TextChanged += new System.EventHandler(this.textBoxcs7_TextChanged);
             this.textBoxcs8.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxcs8_KeyDown);
+            this.textBoxcs8.TextChanged += new System.EventHandler(this.textBoxcs8_TextChanged);
             this.textBoxcs9.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxcs9_KeyDown);
+            this.textBoxcs9.TextChanged += new System.EventHandler(this.textBoxcs9_TextChanged);
             this.textBoxfp_adres.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxfp_adres_KeyDown);
             this.textBoxfp_adres.TextChanged += new System.EventHandler(this.textBoxfp_adres_TextChanged);
             this.textBoxfp_adsoyad.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxfp_adsoyad_KeyDown);

@@ -210,8 +210,8 @@ namespace WeldaFen
 
         /// <summary>
         /// Opens the on-screen keypad (F12). With a quantity, price or discount cell selected the
-        /// keypad opens wide, with that cell's value in textBox_keypad_edit, and
-        /// button_keypad_tamam writes it back; otherwise it types into the barcode box.
+        /// keypad opens wide with textBox_keypad_edit, whose value button_keypad_tamam writes into
+        /// that cell; otherwise it types into the barcode box.
         /// </summary>
         private void button_keypad_Click(object sender, EventArgs e)
         {
@@ -227,11 +227,13 @@ namespace WeldaFen
                 button_keypad_kapat.Left = 369;
                 textBox_keypad_edit.Enabled = true;
                 button_keypad_tamam.Enabled = true;
-                textBox_keypad_edit.Text = c1FlexGrid1[c1FlexGrid1.Row, sutun] == null ? "" : c1FlexGrid1[c1FlexGrid1.Row, sutun].ToString();
-                try { Zalsatia.gridcelldegerDecimal = Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, sutun]); } catch { Zalsatia.gridcelldegerDecimal = 1; }
-                Zalsatia.gridcelldegerString = textBox_keypad_edit.Text;
+                // The keys append to the box, so it starts empty; the cell keeps its value as the
+                // fallback that button_keypad_tamam_Click puts back when nothing valid is typed.
+                string deger = c1FlexGrid1[c1FlexGrid1.Row, sutun] == null ? "" : c1FlexGrid1[c1FlexGrid1.Row, sutun].ToString();
+                try { Zalsatia.gridcelldegerDecimal = Convert.ToDecimal(deger); } catch { Zalsatia.gridcelldegerDecimal = 1; }
+                Zalsatia.gridcelldegerString = deger;
+                textBox_keypad_edit.Text = "";
                 textBox_keypad_edit.Focus();
-                textBox_keypad_edit.SelectAll();
                 keypad_yeri = "textBox_keypad_edit";
             }
             else

@@ -353,6 +353,7 @@ namespace WeldaFen
             this.PushButton1.Location = new System.Drawing.Point(595, 289);
             this.PushButton1.Name = "PushButton1";
             this.PushButton1.OcxState = (AxHost.State)componentResourceManager.GetObject("PushButton1.OcxState");
+            this.PushButton1.Checked = true;
             this.PushButton1.Size = new System.Drawing.Size(30, 24);
             this.PushButton1.TabIndex = 16;
             this.PushButton1.ClickEvent += new EventHandler(this.PushButton1_ClickEvent);

@@ -398,6 +398,7 @@ public partial class FormSatisDuz : Form {
       PushButton1.Location = new Point(595, 289);
       PushButton1.Name = "PushButton1";
       PushButton1.OcxState = ((AxHost.State)(resources.GetObject("PushButton1.OcxState")));
+      PushButton1.Checked = true;
       PushButton1.Size = new Size(30, 24);
       PushButton1.TabIndex = 16;
       PushButton1.ClickEvent += new EventHandler(PushButton1_ClickEvent);

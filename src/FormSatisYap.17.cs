@@ -996,6 +996,12 @@ namespace WeldaFen
             comboBox_ac2.Size = new Size(215, 23);
             comboBox_ac2.TabIndex = 20;
             comboBox_ac2.KeyDown += new KeyEventHandler(comboBox_ac2_KeyDown);
+            // 
+            // PushButton1
+            // 
+            // The first sale price level starts checked; its state came with the designer's
+            // resources, which are not kept.
+            PushButton1.Checked = true;
         }
     }
 }

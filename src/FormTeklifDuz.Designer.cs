@@ -392,6 +392,9 @@ namespace WeldaFen
             PushButton1.Name = "PushButton1";
             PushButton1.Size = new System.Drawing.Size(30, 24);
             PushButton1.TabIndex = 16;
+            // The first sale price level starts checked; its state came with the designer\'s
+            // resources, which are not kept.
+            PushButton1.Checked = true;
             PushButton1.ClickEvent += new System.EventHandler(PushButton1_ClickEvent);
             // 
             // comboBoxurac

@@ -449,6 +449,7 @@ namespace WeldaFen
             PushButton1.Location = new System.Drawing.Point(595, 289);
             PushButton1.Name = "PushButton1";
             PushButton1.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("PushButton1.OcxState")));
+            PushButton1.Checked = true;
             PushButton1.Size = new System.Drawing.Size(30, 24);
             PushButton1.TabIndex = 16;
             PushButton1.ClickEvent += new System.EventHandler(PushButton1_ClickEvent);

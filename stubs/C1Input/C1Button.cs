@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace C1.Win.C1Input
 {
     /// <summary>A button whose look is chosen by VisualStyle.</summary>
-    public class C1Button : Button
+    public class C1Button : Button, ISupportInitialize
     {
         private VisualStyle visualStyle = VisualStyle.System;
 
@@ -26,6 +26,11 @@ namespace C1.Win.C1Input
         /// <summary>The style the button's look is based on. It is kept; the look follows VisualStyle.</summary>
         [DefaultValue(VisualStyle.System)]
         public VisualStyle VisualStyleBaseStyle { get; set; }
+
+        /// <summary>The designer brackets its settings with these; nothing waits on them.</summary>
+        public void BeginInit() { }
+
+        public void EndInit() { }
 
         private void ApplyStyle()
         {

@@ -23,6 +23,12 @@ namespace System.Data.SqlClient
             Connection = connection;
         }
 
+        public SqlCommand(string cmdText, SqlConnection connection, SqlTransaction transaction)
+            : this(cmdText, connection)
+        {
+            Transaction = transaction;
+        }
+
         public SqlConnection Connection { get; set; }
 
         public string CommandText { get; set; }

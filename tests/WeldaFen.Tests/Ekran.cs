@@ -1,0 +1,54 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace WeldaFen.Tests
+{
+    /// <summary>
+    /// Drives the program's forms as a person would: reaches their private controls and handlers,
+    /// and answers the message boxes they show (keeping each text) so that no test waits on one.
+    /// </summary>
+    sealed class Ekran : IDisposable
+    {
+        public readonly List<string> Mesajlar = new List<string>();
+        public DialogResult Cevap = DialogResult.OK;
+        readonly Timer timer = new Timer { Interval = 50 };
+
+        public Ekran()
+        {
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f.GetType().Name != "MessageBoxForm") continue;
+                    Mesajlar.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                    f.DialogResult = Cevap;
+                }
+            };
+            timer.Start();
+        }
+
+        public static T Alan<T>(object nesne, string ad)
+        {
+            return (T)nesne.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(nesne);
+        }
+
+        public static object Cagir(object nesne, string ad, params object[] degerler)
+        {
+            return nesne.GetType().GetMethod(ad, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(nesne, degerler);
+        }
+
+        public static void Tikla(Form form, string dugme)
+        {
+            Cagir(form, dugme + "_Click", Alan<Control>(form, dugme), EventArgs.Empty);
+        }
+
+        public void Dispose()
+        {
+            timer.Stop();
+            timer.Dispose();
+        }
+    }
+}
