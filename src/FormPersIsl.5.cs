@@ -255,7 +255,7 @@ namespace WeldaFen
             else if (comboBoxfhar_islem.Text == Zalsatia.dil.Get("Standart", "perislalacaklandırma")) filtre += " and islem = 8";
             else filtre += " and (islem = 4 or islem = 5 or islem = 8)";
             DataTable tablo = new DataTable();
-            SqlDataAdapter adtr = new SqlDataAdapter("select yerkod as kodno, yeradi as adi, (CASE islem WHEN 4 THEN @islem4 WHEN 5 THEN @islem5 WHEN 8 THEN @islem8 END) AS islem, tarih, tutar, pt, (CASE yer2 WHEN 'k' THEN @yer2k WHEN 'b' THEN @yer2b WHEN 'r' THEN @yer2r END) AS yer2, yerkod2, yeradi2, aciklama, kadi, id from hareket where yer = 'p' and yerkod like @kodno and yeradi like @adi and isnull(yeradi2,'') like @yeradi2 and isnull(aciklama,'') like @aciklama" + filtre + " order by tarih,saat,id", baglanti);
+            SqlDataAdapter adtr = new SqlDataAdapter("select yerkod as kodno, yeradi as adi, (CASE islem WHEN 4 THEN @islem4 WHEN 5 THEN @islem5 WHEN 8 THEN @islem8 END) AS islem, tarih, tutar, pt, (CASE yer2 WHEN 'k' THEN @yer2k WHEN 'b' THEN @yer2b WHEN 'r' THEN @yer2r END) AS yer2, yerkod2, yeradi2, aciklama, kadi, id from hareket where yer = 'p' and yerkod like @kodno and yeradi like @adi and coalesce(yeradi2,'') like @yeradi2 and coalesce(aciklama,'') like @aciklama" + filtre + " order by tarih,saat,id", baglanti);
             adtr.SelectCommand.Parameters.AddWithValue("@islem4", Zalsatia.dil.Get("Standart", "ödemeyapıldı"));
             adtr.SelectCommand.Parameters.AddWithValue("@islem5", Zalsatia.dil.Get("Standart", "ödemealındı"));
             adtr.SelectCommand.Parameters.AddWithValue("@islem8", Zalsatia.dil.Get("Standart", "perislalacaklandırma"));

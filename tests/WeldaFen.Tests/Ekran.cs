@@ -8,11 +8,13 @@ namespace WeldaFen.Tests
 {
     /// <summary>
     /// Drives the program's forms as a person would: reaches their private controls and handlers,
-    /// and answers the message boxes they show (keeping each text) so that no test waits on one.
+    /// and answers the message boxes they show (keeping each text) and closes the dialogs they open
+    /// (keeping each name), so that no test waits on one.
     /// </summary>
     sealed class Ekran : IDisposable
     {
         public readonly List<string> Mesajlar = new List<string>();
+        public readonly List<string> Pencereler = new List<string>();
         public DialogResult Cevap = DialogResult.OK;
         readonly Timer timer = new Timer { Interval = 50 };
 
@@ -22,9 +24,16 @@ namespace WeldaFen.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (f.GetType().Name != "MessageBoxForm") continue;
-                    Mesajlar.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                    f.DialogResult = Cevap;
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        Mesajlar.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                        f.DialogResult = Cevap;
+                    }
+                    else if (f.Modal)
+                    {
+                        Pencereler.Add(f.Name);
+                        f.DialogResult = DialogResult.Cancel;
+                    }
                 }
             };
             timer.Start();
