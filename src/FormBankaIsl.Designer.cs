@@ -2556,6 +2556,7 @@ namespace WeldaFen
             this.Controls.Add(this.groupBoxs1);
             this.ClientSize = new System.Drawing.Size(1008, 729);
             this.Name = "FormBankaIsl";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Activated += new System.EventHandler(this.FormBankaIsl_Activated);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormBankaIsl_FormClosed);
             this.Load += new System.EventHandler(this.FormBankaIsl_Load);

@@ -1867,6 +1867,7 @@ namespace WeldaFen
             this.Controls.Add(this.groupBox3);
             this.Controls.Add(this.groupBoxs1);
             this.Name = "FormCariDuz";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Resize += new System.EventHandler(this.FormCariDuz_Resize);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormCariDuz_FormClosed);
             this.Load += new System.EventHandler(this.FormCariDuz_Load);

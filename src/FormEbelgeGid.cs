@@ -757,6 +757,7 @@ namespace WeldaFen
             this.Controls.Add(this.groupBox_bilgi_panel);
             this.Controls.Add(this.groupBox2);
             this.Name = "FormEbelgeGid";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Text = "xE-Belge Giden";
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormEbelgeGid_FormClosed);
             this.Load += new System.EventHandler(this.FormEbelgeGid_Load);

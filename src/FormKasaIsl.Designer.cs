@@ -2500,6 +2500,7 @@ namespace WeldaFen
             this.Controls.Add(this.groupBoxs1);
             this.ClientSize = new System.Drawing.Size(1008, 729);
             this.Name = "FormKasaIsl";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Activated += new System.EventHandler(this.FormKasaIsl_Activated);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormKasaIsl_FormClosed);
             this.Load += new System.EventHandler(this.FormKasaIsl_Load);

@@ -1637,6 +1637,7 @@ namespace WeldaFen
             this.Controls.Add(this.groupBox1);
             this.ClientSize = new System.Drawing.Size(1008, 729);
             this.Name = "FormOdeYapDuz";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Activated += new System.EventHandler(this.FormOdeYapDuz_Activated);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormOdeYapDuz_FormClosed);
             this.Load += new System.EventHandler(this.FormOdeYapDuz_Load);

@@ -1830,6 +1830,7 @@ namespace WeldaFen
             this.Controls.Add(this.groupBoxhars1);
             this.Controls.Add(this.groupBoxs1);
             this.Name = "FormPersIsl";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Activated += new System.EventHandler(this.FormPersIsl_Activated);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormPersIsl_FormClosed);
             this.Load += new System.EventHandler(this.FormPersIsl_Load);

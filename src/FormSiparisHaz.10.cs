@@ -125,7 +125,6 @@ namespace WeldaFen
             c1FlexGrid1[r, "pt"] = comboBoxtpt.Text;
             c1FlexGrid1[r, "uretim"] = dt.Rows[0]["uretim"].ToString();
             c1FlexGrid1[r, "urunid"] = dt.Rows[0]["id"].ToString();
-            c1FlexGrid1[r, "fiyat2pt"] = dt.Rows[0]["fiyat2pt"].ToString();
             if (dovizli)
             {
                 c1FlexGrid1[r, "kurfiyat"] = fiyat;

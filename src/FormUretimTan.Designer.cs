@@ -1593,6 +1593,7 @@ namespace WeldaFen
       this.Controls.Add(this.groupBox1);
       this.Controls.Add(this.groupBoxus1);
       this.Name = "FormUretimTan";
+      this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
       this.Load += new System.EventHandler(this.FormUretimTan_Load);
       this.Resize += new System.EventHandler(this.FormUretimTan_Resize);
       this.Activated += new System.EventHandler(this.FormUretimTan_Activated);

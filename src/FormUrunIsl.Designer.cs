@@ -1684,6 +1684,7 @@ namespace WeldaFen
             this.Controls.Add(this.groupBoxhars1);
             this.Controls.Add(this.groupBoxhars2);
             this.Name = "FormUrunIsl";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Activated += new System.EventHandler(this.FormUrunIsl_Activated);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxs1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxs5)).EndInit();
