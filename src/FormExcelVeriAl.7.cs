@@ -29,7 +29,7 @@ namespace WeldaFen
                 // Each save opens its own connection to the LocalDB file under the data folder
                 // next to the executable. The instance name comes from Zalsatia.instanceName, so
                 // it has to be set before this runs.
-                baglanti = new SqlConnection(@"Data Source=(LocalDB)\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + @"\data\syrora0.mdf'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
+                baglanti = new SqlConnection(@"Data Source=(LocalDB)\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + @"\data\tt_base0.mdf'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
                 baglanti.Open();
                 Cursor.Current = Cursors.WaitCursor;
                 System.Data.DataTable dataTable = new System.Data.DataTable();

@@ -222,6 +222,7 @@ namespace WeldaFen
             this.textBoxs1.TabIndex = 11;
             this.textBoxs1.Name = "textBoxs1";
             this.textBoxs1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxs1_KeyDown);
+            this.textBoxs1.TextChanged += new System.EventHandler(this.textBoxs1_TextChanged);
             // 
             // labelf_kodnum
             // 
@@ -246,6 +247,7 @@ namespace WeldaFen
             this.textBoxs3.TabIndex = 13;
             this.textBoxs3.Name = "textBoxs3";
             this.textBoxs3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxs3_KeyDown);
+            this.textBoxs3.TextChanged += new System.EventHandler(this.textBoxs3_TextChanged);
             // 
             // labelf_barnum
             // 
@@ -270,6 +272,7 @@ namespace WeldaFen
             this.textBoxs2.TabIndex = 12;
             this.textBoxs2.Name = "textBoxs2";
             this.textBoxs2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxs2_KeyDown);
+            this.textBoxs2.TextChanged += new System.EventHandler(this.textBoxs2_TextChanged);
             // 
             // labelf_uruadi
             // 
@@ -449,6 +452,7 @@ namespace WeldaFen
             this.comboBoxs6.TabIndex = 19;
             this.comboBoxs6.Name = "comboBoxs6";
             this.comboBoxs6.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBoxs6_KeyDown);
+            this.comboBoxs6.TextChanged += new System.EventHandler(this.comboBoxs6_TextChanged);
             // 
             // comboBoxs5
             // 
@@ -459,6 +463,7 @@ namespace WeldaFen
             this.comboBoxs5.TabIndex = 18;
             this.comboBoxs5.Name = "comboBoxs5";
             this.comboBoxs5.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBoxs5_KeyDown);
+            this.comboBoxs5.TextChanged += new System.EventHandler(this.comboBoxs5_TextChanged);
             // 
             // comboBoxs4
             // 
@@ -469,6 +474,7 @@ namespace WeldaFen
             this.comboBoxs4.TabIndex = 17;
             this.comboBoxs4.Name = "comboBoxs4";
             this.comboBoxs4.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBoxs4_KeyDown);
+            this.comboBoxs4.TextChanged += new System.EventHandler(this.comboBoxs4_TextChanged);
             // 
             // comboBoxs3
             // 
@@ -479,6 +485,7 @@ namespace WeldaFen
             this.comboBoxs3.TabIndex = 16;
             this.comboBoxs3.Name = "comboBoxs3";
             this.comboBoxs3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBoxs3_KeyDown);
+            this.comboBoxs3.TextChanged += new System.EventHandler(this.comboBoxs3_TextChanged);
             // 
             // comboBoxs2
             // 
@@ -489,6 +496,7 @@ namespace WeldaFen
             this.comboBoxs2.TabIndex = 15;
             this.comboBoxs2.Name = "comboBoxs2";
             this.comboBoxs2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBoxs2_KeyDown);
+            this.comboBoxs2.TextChanged += new System.EventHandler(this.comboBoxs2_TextChanged);
             // 
             // comboBoxs1
             // 
@@ -499,6 +507,7 @@ namespace WeldaFen
             this.comboBoxs1.TabIndex = 14;
             this.comboBoxs1.Name = "comboBoxs1";
             this.comboBoxs1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBoxs1_KeyDown);
+            this.comboBoxs1.TextChanged += new System.EventHandler(this.comboBoxs1_TextChanged);
             // 
             // groupBoxBuyukResim
             // 
@@ -1686,6 +1695,9 @@ namespace WeldaFen
             this.Name = "FormUrunIsl";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Activated += new System.EventHandler(this.FormUrunIsl_Activated);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormUrunIsl_FormClosed);
+            this.Load += new System.EventHandler(this.FormUrunIsl_Load);
+            this.Resize += new System.EventHandler(this.FormUrunIsl_Resize);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxs1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxs5)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxs2)).EndInit();

@@ -151,12 +151,13 @@ namespace WeldaFen
         // message (Standart/mesaj1 or mesaj2) or puts the old cell value back.
 
         /// <summary>
-        /// 1 when the text is a number (group separators allowed), else 2.
+        /// 1 when the text is empty (an optional field; the callers ask for required amounts
+        /// themselves) or a number (group separators allowed), else 2.
         /// </summary>
         public static int numaraKontrol(string girenDeger)
         {
             decimal deger;
-            if (sayiCevir(girenDeger, out deger)) return 1;
+            if (girenDeger == "" || sayiCevir(girenDeger, out deger)) return 1;
             return 2;
         }
 
@@ -184,12 +185,12 @@ namespace WeldaFen
         }
 
         /// <summary>
-        /// 1 when the text is a number of 0 or more, else 2.
+        /// 1 when the text is empty or a number of 0 or more, else 2.
         /// </summary>
         public static int numaraSifirVeyaSifirdanBuyuk(string girenDeger)
         {
             decimal deger;
-            if (sayiCevir(girenDeger, out deger) && deger >= 0) return 1;
+            if (girenDeger == "" || (sayiCevir(girenDeger, out deger) && deger >= 0)) return 1;
             return 2;
         }
 

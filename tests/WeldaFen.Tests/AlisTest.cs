@@ -1,0 +1,347 @@
+using System;
+using System.Collections;
+using System.Linq;
+using System.Windows.Forms;
+using AxXtremeCommandBars;
+using XtremeCommandBars;
+using Xunit;
+
+namespace WeldaFen.Tests
+{
+    public class AlisTest
+    {
+        // The program's SqlConnection (the one it is built with, not System.Data's) is reached by
+        // its type, since this project sees both under one name. The company is the one opened
+        // at the login.
+        static object Sorgu(string sql, params object[] degerler)
+        {
+            Oturum.Ac();
+            Type baglantiTuru = typeof(Zalsatia).Assembly.GetType("System.Data.SqlClient.SqlConnection");
+            Type komutTuru = typeof(Zalsatia).Assembly.GetType("System.Data.SqlClient.SqlCommand");
+            var baglanti = (IDisposable)Activator.CreateInstance(baglantiTuru, "Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + "\\data\\" + Zalsatia.sirketdosyaadi + "'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
+            using (baglanti)
+            {
+                object komut = Activator.CreateInstance(komutTuru, sql, baglanti);
+                object parametreler = komutTuru.GetProperty("Parameters").GetValue(komut);
+                for (int i = 0; i < degerler.Length; i++) parametreler.GetType().GetMethod("AddWithValue").Invoke(parametreler, new[] { "@p" + i, degerler[i] });
+                baglantiTuru.GetMethod("Open").Invoke(baglanti, null);
+                return komutTuru.GetMethod("ExecuteScalar").Invoke(komut, null);
+            }
+        }
+
+        static string AnaParaBirimi()
+        {
+            Oturum.Ac();
+            object ilk = ((IList)typeof(Zalsatia).GetField("paraBirimleriList").GetValue(null))[0];
+            return (string)ilk.GetType().GetProperty("kod").GetValue(ilk);
+        }
+
+        // An active supplier with a zero balance and an active product (no VAT, a tax-exclusive
+        // purchase price in the main currency), as their definition screens leave them.
+        static void CariEkle(string kod)
+        {
+            Sorgu("insert into cariler (kodno,adi,bakiye,ht,pt,sfg,limit,tel1,tel2,mail,web,fatunvan,fatadres,fatilce,fatsehir,fatpk,fatvd,fatvn,bilgi1,bilgi2,bilgi3,bilgi4,bilgi5,resim1,resim2,resim3,resim4,resim5,cknot,aktif,isaret) " +
+                "values (@p0,@p1,0,'s',@p2,'1',0,'','','','','','','','','','','','','','','','','','','','','','',1,'')", kod, kod + " Tedarik", AnaParaBirimi());
+        }
+
+        static void UrunEkle(string kod, decimal fiyat)
+        {
+            Sorgu("insert into urunler (kodno,adi,olcu,kdv,barkodno,grubu,eumiktar,fiyat1,fiyat2,fiyat3,fiyat4,fiyat1pt,fiyat2pt,fiyat3pt,fiyat4pt,fiyat1kd,fiyat2kd,fiyat3kd,fiyat4kd,ozellik1,ozellik2,ozellik3,ozellik4,ozellik5,resim1,resim2,resim3,resim4,resim5,uretim,aktif) " +
+                "values (@p0,@p1,'ADET',0,@p0,'',0,@p2,@p2,@p2,@p2,@p3,@p3,@p3,@p3,'h','h','h','h','','','','','','','','','','',0,1)", kod, kod + " Ürün", fiyat, AnaParaBirimi());
+        }
+
+        static decimal Sayi(string sql, params object[] degerler)
+        {
+            return Convert.ToDecimal(Sorgu(sql, degerler));
+        }
+
+        static Form MenudenAc(int komut, string ad)
+        {
+            MdiForm ana = Oturum.Ac();
+            AxCommandBars cubuk = Ekran.Alan<AxCommandBars>(ana, "CommandBars");
+            Ekran.Cagir(ana, "CommandBars_Execute", cubuk, new _DCommandBarsEvents_ExecuteEvent(cubuk.FindControl(XTPControlType.xtpControlButton, komut, false, true)));
+            Application.DoEvents();
+            return Application.OpenForms[ad];
+        }
+
+        // A product typed by its code into the entry row (its purchase price comes in) and added
+        // with the given quantity.
+        static void SatirEkle(Form form, string urun, string miktar)
+        {
+            TextBox kod = Ekran.Alan<TextBox>(form, "textBoxkb");
+            kod.Text = urun;
+            Ekran.Cagir(form, "textBoxkb_Leave", kod, EventArgs.Empty);
+            Ekran.Alan<TextBox>(form, "textBoxmi").Text = miktar;
+            Ekran.Tikla(form, "button_ekle");
+        }
+
+        // Goes to the totals panel and types the supplier's code.
+        static void ToplamaGec(Form form, string cari)
+        {
+            Ekran.Tikla(form, "button_satisyap");
+            TextBox kod = Ekran.Alan<TextBox>(form, "textBox_caheko");
+            kod.Text = cari;
+            Ekran.Cagir(form, "textBox_caheko_Leave", kod, EventArgs.Empty);
+        }
+
+        static void Kaydet(Form form, string cari)
+        {
+            ToplamaGec(form, cari);
+            Ekran.Tikla(form, "button_satisyapson");
+        }
+
+        // A purchase order for the supplier with one line, prepared in FormSiparisHaz.
+        static void SiparisHazirla(string cari, string urun, string miktar)
+        {
+            Form siparis = MenudenAc(ID.ID_SIPARIS_HAZ, "FormSiparisHaz");
+            SatirEkle(siparis, urun, miktar);
+            Ekran.Alan<ComboBox>(siparis, "comboBox_ac1").Text = cari + " siparişi";
+            Kaydet(siparis, cari);
+            siparis.Close();
+        }
+
+        // The order list filtered to the supplier's orders, with the supplier's order selected.
+        static Form ListedeSec(string cari)
+        {
+            Form liste = MenudenAc(ID.ID_SIPTEK_ISL, "FormSipTekIsl");
+            Ekran.Alan<TextBox>(liste, "textBoxf_yerkod").Text = cari;
+            ComboBox tur = Ekran.Alan<ComboBox>(liste, "comboBoxf_tur");
+            tur.Text = Zalsatia.dil.Get("Standart", "sipariş");
+            Ekran.Cagir(liste, "comboBoxf_tur_SelectedValueChanged", tur, EventArgs.Empty);
+            var grid = Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(liste, "c1FlexGrids1");
+            Assert.Equal(2, grid.Rows.Count);
+            grid.Row = 1;
+            return liste;
+        }
+
+        // A purchase of two products from a supplier: the lines are added to the grid, the
+        // purchase is saved with the success message, stock rises by each quantity and the
+        // supplier's balance falls by the total (3 x 10 + 2 x 5).
+        [Fact]
+        public void IkiSatirliAlisStokVeTedarikciBakiyesineIsler()
+        {
+            CariEkle("T10-A-C");
+            UrunEkle("T10-A-U1", 10);
+            UrunEkle("T10-A-U2", 5);
+            using (var ekran = new Ekran())
+            {
+                Form alis = MenudenAc(ID.ID_ALIS_ISL, "FormAlisYap");
+                SatirEkle(alis, "T10-A-U1", "3");
+                SatirEkle(alis, "T10-A-U2", "2");
+                Assert.Equal(3, Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(alis, "c1FlexGrid1").Rows.Count);
+                Ekran.Alan<TextBox>(alis, "textBox_fano").Text = "T10-A-F1";
+                Kaydet(alis, "T10-A-C");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormAlisYap", "mesaj4") }, ekran.Mesajlar);
+                alis.Close();
+            }
+            Assert.Equal(3m, Sayi("select miktar from urunler where kodno=@p0", "T10-A-U1"));
+            Assert.Equal(2m, Sayi("select miktar from urunler where kodno=@p0", "T10-A-U2"));
+            Assert.Equal(-40m, Sayi("select bakiye from cariler where kodno=@p0", "T10-A-C"));
+            Assert.Equal(1m, Sayi("select count(*) from hareket where islem=2 and faturano=@p0", "T10-A-F1"));
+        }
+
+        // A purchase with no supplier code is refused with the code's own message and nothing
+        // is booked.
+        [Fact]
+        public void CariKodsuzAlisReddedilir()
+        {
+            UrunEkle("T10-B-U1", 4);
+            using (var ekran = new Ekran())
+            {
+                Form alis = MenudenAc(ID.ID_ALIS_ISL, "FormAlisYap");
+                SatirEkle(alis, "T10-B-U1", "1");
+                Kaydet(alis, "");
+                Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj10") }, ekran.Mesajlar);
+                alis.Close();
+            }
+            Assert.Equal(0m, Sayi("select miktar from urunler where kodno=@p0", "T10-B-U1"));
+        }
+
+        // A purchase order prepared in FormSiparisHaz is saved as an order not yet received,
+        // with its line, and is listed in FormSipTekIsl under its supplier.
+        [Fact]
+        public void SiparisKaydedilirVeListelenir()
+        {
+            CariEkle("T10-C-C");
+            UrunEkle("T10-C-U1", 7);
+            using (var ekran = new Ekran())
+            {
+                SiparisHazirla("T10-C-C", "T10-C-U1", "4");
+                Assert.Empty(ekran.Mesajlar);
+                Assert.Equal("s", Sorgu("select tur from siptek where yerkod=@p0", "T10-C-C"));
+                Assert.Equal(3m, Sayi("select durum from siptek where yerkod=@p0", "T10-C-C"));
+                Assert.Equal(28m, Sayi("select tutar from siptek where yerkod=@p0", "T10-C-C"));
+                Assert.Equal(4m, Sayi("select d.miktar from siptekdetay d, siptek s where d.anaislemid=s.id and s.yerkod=@p0", "T10-C-C"));
+
+                Form liste = ListedeSec("T10-C-C");
+                var grid = Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(liste, "c1FlexGrids1");
+                Assert.Equal(Zalsatia.dil.Get("Standart", "alınmadı"), grid[1, "durum"].ToString());
+                Assert.Equal(28m, Convert.ToDecimal(grid[1, "tutar"]));
+                liste.Close();
+            }
+        }
+
+        // A saved order opened from the list in FormSiparisDuz gets a second line and a new note;
+        // saving it changes the same order (no new one) and closes the editor.
+        [Fact]
+        public void SiparisDuzenlenir()
+        {
+            CariEkle("T10-D-C");
+            UrunEkle("T10-D-U1", 3);
+            UrunEkle("T10-D-U2", 8);
+            using (var ekran = new Ekran())
+            {
+                SiparisHazirla("T10-D-C", "T10-D-U1", "2");
+                Form liste = ListedeSec("T10-D-C");
+                Ekran.Tikla(liste, "button_duzenle");
+                Form duzen = Application.OpenForms["FormSiparisDuz"];
+                Assert.Equal(2, Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(duzen, "c1FlexGrid1").Rows.Count);
+                SatirEkle(duzen, "T10-D-U2", "1");
+                Ekran.Alan<ComboBox>(duzen, "comboBox_ac1").Text = "T10-D değişti";
+                Ekran.Tikla(duzen, "button_satisyap");
+                Ekran.Tikla(duzen, "button_satisyapson");
+                Assert.Empty(ekran.Mesajlar);
+                Assert.Null(Application.OpenForms["FormSiparisDuz"]);
+                liste.Close();
+            }
+            Assert.Equal(1m, Sayi("select count(*) from siptek where yerkod=@p0", "T10-D-C"));
+            Assert.Equal("T10-D değişti", Sorgu("select aciklama from siptek where yerkod=@p0", "T10-D-C"));
+            Assert.Equal(14m, Sayi("select tutar from siptek where yerkod=@p0", "T10-D-C"));
+            Assert.Equal(2m, Sayi("select count(*) from siptekdetay d, siptek s where d.anaislemid=s.id and s.yerkod=@p0", "T10-D-C"));
+        }
+
+        // An order chosen in the list is turned into a purchase: FormAlisYap opens with the
+        // order's line and supplier, the save books the stock and the supplier's balance, marks
+        // the order received and closes the purchase screen.
+        [Fact]
+        public void SiparisAlisaDonusur()
+        {
+            CariEkle("T10-E-C");
+            UrunEkle("T10-E-U1", 6);
+            using (var ekran = new Ekran())
+            {
+                SiparisHazirla("T10-E-C", "T10-E-U1", "5");
+                Form liste = ListedeSec("T10-E-C");
+                Ekran.Tikla(liste, "button_alsat");
+                Ekran.Tikla(liste, "buttonptd_tamam");
+                Form alis = Application.OpenForms["FormAlisYap"];
+                Assert.Equal(2, Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(alis, "c1FlexGrid1").Rows.Count);
+                Ekran.Tikla(alis, "button_satisyap");
+                Assert.Equal("T10-E-C", Ekran.Alan<TextBox>(alis, "textBox_caheko").Text);
+                Ekran.Tikla(alis, "button_satisyapson");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormAlisYap", "mesaj4") }, ekran.Mesajlar);
+                Assert.Null(Application.OpenForms["FormAlisYap"]);
+                liste.Close();
+            }
+            Assert.Equal(1m, Sayi("select durum from siptek where yerkod=@p0", "T10-E-C"));
+            Assert.Equal(5m, Sayi("select miktar from urunler where kodno=@p0", "T10-E-U1"));
+            Assert.Equal(-30m, Sayi("select bakiye from cariler where kodno=@p0", "T10-E-C"));
+        }
+
+        // A saved purchase is seen in its supplier's statement (FormCariKart, opened from the
+        // account list); opened from there in FormAlisDuz it gets a second line, and its save
+        // books the new stock and the new total on the supplier (2 x 4 + 3 x 3) in place of the
+        // old ones, still as one purchase.
+        [Fact]
+        public void AlisCariEkstresindenDuzenlenir()
+        {
+            CariEkle("T10-F-C");
+            UrunEkle("T10-F-U1", 4);
+            UrunEkle("T10-F-U2", 3);
+            using (var ekran = new Ekran())
+            {
+                Form alis = MenudenAc(ID.ID_ALIS_ISL, "FormAlisYap");
+                SatirEkle(alis, "T10-F-U1", "2");
+                Kaydet(alis, "T10-F-C");
+                alis.Close();
+
+                Form liste = MenudenAc(ID.ID_CARI_ISL, "FormCariLis");
+                TextBox kod = Ekran.Alan<TextBox>(liste, "textBoxs1");
+                kod.Text = "T10-F-C";
+                Ekran.Cagir(liste, "textBoxs1_KeyDown", kod, new KeyEventArgs(Keys.Enter));
+                var cariler = Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(liste, "c1FlexGrids1");
+                Assert.Equal(2, cariler.Rows.Count);
+                cariler.Row = 1;
+                Ekran.Tikla(liste, "button_kartac");
+                Form kart = Application.OpenForms.OfType<FormCariKart>().Last();
+                var ekstre = Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(kart, "c1FlexGrid1");
+                int satir = Enumerable.Range(1, ekstre.Rows.Count - 1).Single(i => ekstre[i, "islem"].ToString() == Zalsatia.dil.Get("Standart", "alışyapıldı"));
+                ekstre.Row = satir;
+                Ekran.Tikla(kart, "button_duzenle");
+
+                Form duzen = Application.OpenForms["FormAlisDuz"];
+                Assert.Equal(2, Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(duzen, "c1FlexGrid1").Rows.Count);
+                SatirEkle(duzen, "T10-F-U2", "3");
+                Ekran.Tikla(duzen, "button_satisyap");
+                Ekran.Tikla(duzen, "button_satisyapson");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormAlisYap", "mesaj4") }, ekran.Mesajlar);
+                Assert.Null(Application.OpenForms["FormAlisDuz"]);
+                kart.Close();
+                liste.Close();
+            }
+            Assert.Equal(2m, Sayi("select miktar from urunler where kodno=@p0", "T10-F-U1"));
+            Assert.Equal(3m, Sayi("select miktar from urunler where kodno=@p0", "T10-F-U2"));
+            Assert.Equal(-17m, Sayi("select bakiye from cariler where kodno=@p0", "T10-F-C"));
+            Assert.Equal(1m, Sayi("select count(*) from hareket h, cariler c where h.islem=2 and h.yerid=c.id and c.kodno=@p0", "T10-F-C"));
+        }
+
+        // A wrong line is removed from the grid and an invoice discount is taken off the lines:
+        // the saved purchase books only the kept line, at its price less the discount (10 - 2).
+        [Fact]
+        public void AlisSatirSilinirVeFaturaAltiIskontoDusulur()
+        {
+            CariEkle("T10-G-C");
+            UrunEkle("T10-G-U1", 10);
+            UrunEkle("T10-G-U2", 5);
+            using (var ekran = new Ekran())
+            {
+                Form alis = MenudenAc(ID.ID_ALIS_ISL, "FormAlisYap");
+                SatirEkle(alis, "T10-G-U1", "1");
+                SatirEkle(alis, "T10-G-U2", "1");
+                var grid = Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(alis, "c1FlexGrid1");
+                grid.Row = 2;
+                Ekran.Tikla(alis, "button_securunsil");
+                Assert.Equal(2, grid.Rows.Count);
+                Assert.Equal("T10-G-U1", grid[1, "kodno"].ToString());
+                Ekran.Tikla(alis, "button_fataltiskonto");
+                Ekran.Alan<TextBox>(alis, "textBoxait").Text = "2";
+                Ekran.Tikla(alis, "button_altisktuttamam");
+                Kaydet(alis, "T10-G-C");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormAlisYap", "mesaj4") }, ekran.Mesajlar);
+                alis.Close();
+            }
+            Assert.Equal(1m, Sayi("select miktar from urunler where kodno=@p0", "T10-G-U1"));
+            Assert.Equal(0m, Sayi("select miktar from urunler where kodno=@p0", "T10-G-U2"));
+            Assert.Equal(-8m, Sayi("select bakiye from cariler where kodno=@p0", "T10-G-C"));
+        }
+
+        // The supplier is paid in the same save from a cash box chosen by its code: the
+        // purchase (2 x 10) lowers the supplier's balance, the payment (15) raises it again and
+        // leaves the cash box.
+        [Fact]
+        public void AlistaKasadanOdemeYapilir()
+        {
+            CariEkle("T10-H-C");
+            UrunEkle("T10-H-U1", 10);
+            Sorgu("insert into kasa (kodno,adi,bakiye,pt,bilgi1,bilgi2,aktif,varsayilan) values (@p0,@p1,0,@p2,'','',1,0)", "T10-H-K", "T10-H Kasa", AnaParaBirimi());
+            using (var ekran = new Ekran())
+            {
+                Form alis = MenudenAc(ID.ID_ALIS_ISL, "FormAlisYap");
+                SatirEkle(alis, "T10-H-U1", "2");
+                ToplamaGec(alis, "T10-H-C");
+                Ekran.Alan<ComboBox>(alis, "comboBox_aoyer").Text = Zalsatia.dil.Get("Standart", "yerturu_kasa");
+                TextBox yer = Ekran.Alan<TextBox>(alis, "textBox_aoyerkod");
+                yer.Text = "T10-H-K";
+                Ekran.Cagir(alis, "textBox_aoyerkod_Leave", yer, EventArgs.Empty);
+                Assert.Equal("T10-H Kasa", Ekran.Alan<TextBox>(alis, "textBox_aoyeradi").Text);
+                Ekran.Alan<TextBox>(alis, "textBox_alode_tutar").Text = "15";
+                Ekran.Tikla(alis, "button_satisyapson");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormAlisYap", "mesaj4") }, ekran.Mesajlar);
+                alis.Close();
+            }
+            Assert.Equal(-5m, Sayi("select bakiye from cariler where kodno=@p0", "T10-H-C"));
+            Assert.Equal(-15m, Sayi("select bakiye from kasa where kodno=@p0", "T10-H-K"));
+            Assert.Equal(1m, Sayi("select count(*) from hareket h, cariler c where h.islem=4 and h.yerid=c.id and c.kodno=@p0", "T10-H-C"));
+        }
+    }
+}

@@ -1,0 +1,1093 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AxXtremeCommandBars;
+using C1.C1Preview;
+using C1.Win.C1FlexGrid;
+using C1.Win.C1Preview;
+using XtremeCommandBars;
+using Xunit;
+
+namespace WeldaFen.Tests
+{
+    /// <summary>
+    /// The reports, settings, print layouts, companies and users screens, each opened from the main
+    /// window's menu. Codes made here start with "T12-".
+    /// </summary>
+    public class AyarRaporTest
+    {
+        // Runs a menu command as a click does and returns the screen it opened. Once after the start
+        // the main window opens the stock early-warning list by itself if some product is at or
+        // below its warning level; when that is not the command run, it is closed.
+        static Form Ac(int komutId)
+        {
+            MdiForm ana = Oturum.Ac();
+            AxCommandBars cubuk = Ekran.Alan<AxCommandBars>(ana, "CommandBars");
+            var once = ana.MdiChildren.ToList();
+            Ekran.Cagir(ana, "CommandBars_Execute", cubuk, new _DCommandBarsEvents_ExecuteEvent(cubuk.FindControl(XTPControlType.xtpControlButton, komutId, false, true)));
+            Application.DoEvents();
+            var acilan = ana.MdiChildren.Except(once).ToList();
+            if (komutId != ID.ID_RAPOR_STOKERKUYR)
+                foreach (Form f in acilan.Where(f => f is FormRaporStokErkUyr).ToList()) { f.Close(); acilan.Remove(f); }
+            return acilan.Single();
+        }
+
+        // The grid row whose cell in the named column shows the text, or -1.
+        static int Satir(C1FlexGrid grid, string sutun, string deger)
+        {
+            for (int r = grid.Rows.Fixed; r < grid.Rows.Count; r++)
+                if (Convert.ToString(grid[r, sutun]) == deger) return r;
+            return -1;
+        }
+
+        // The program's SqlConnection is its own (the SQLite stand-in inside the program), so it is
+        // reached by name; the connection string is the program's. A select fills the table it
+        // returns; any other statement is run.
+        static DataTable Sorgu(string dosya, string sql, params object[] adDeger)
+        {
+            Assembly program = typeof(Zalsatia).Assembly;
+            object baglanti = Activator.CreateInstance(program.GetType("System.Data.SqlClient.SqlConnection"), "Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + "\\data\\" + dosya + "'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
+            baglanti.GetType().GetMethod("Open").Invoke(baglanti, null);
+            try
+            {
+                object komut = Activator.CreateInstance(program.GetType("System.Data.SqlClient.SqlCommand"), sql, baglanti);
+                object parametreler = komut.GetType().GetProperty("Parameters").GetValue(komut);
+                for (int i = 0; i < adDeger.Length; i += 2)
+                    parametreler.GetType().GetMethod("AddWithValue").Invoke(parametreler, new[] { adDeger[i], adDeger[i + 1] });
+                var tablo = new DataTable();
+                if (!sql.StartsWith("select", StringComparison.Ordinal))
+                {
+                    komut.GetType().GetMethod("ExecuteNonQuery").Invoke(komut, null);
+                    return tablo;
+                }
+                object adaptor = Activator.CreateInstance(program.GetType("System.Data.SqlClient.SqlDataAdapter"), komut);
+                adaptor.GetType().GetMethod("Fill", new[] { typeof(DataTable) }).Invoke(adaptor, new object[] { tablo });
+                return tablo;
+            }
+            finally
+            {
+                baglanti.GetType().GetMethod("Close").Invoke(baglanti, null);
+            }
+        }
+
+        // An active product of the open company, all of its stock in the main warehouse.
+        static void UrunGir(string kodno, string adi, decimal miktar, decimal eumiktar = 0)
+        {
+            Oturum.Ac();
+            if (Sorgu(Zalsatia.sirketdosyaadi, "select id from urunler where kodno=@kodno", "@kodno", kodno).Rows.Count > 0) return;
+            Sorgu(Zalsatia.sirketdosyaadi, "insert into urunler (kodno,adi,miktar,olcu,kdv,barkodno,grubu,eumiktar,fiyat1,fiyat2,fiyat3,fiyat4,fiyat1pt,fiyat2pt,fiyat3pt,fiyat4pt,fiyat1kd,fiyat2kd,fiyat3kd,fiyat4kd,ozellik1,ozellik2,ozellik3,ozellik4,ozellik5,uretim,aktif,anadepo) " +
+                "values (@kodno,@adi,@miktar,'ADET',20,'','',@eumiktar,100,0,0,0,'TRY','TRY','TRY','TRY','d','d','d','d','','','','','',0,1,@miktar)",
+                "@kodno", kodno, "@adi", adi, "@miktar", miktar, "@eumiktar", eumiktar);
+        }
+
+        // An active customer account in TRY with a debit slip of 100 and a credit slip of 30 (balance 70).
+        static void CariGir(string kodno, string adi)
+        {
+            Oturum.Ac();
+            if (Sorgu(Zalsatia.sirketdosyaadi, "select id from cariler where kodno=@kodno", "@kodno", kodno).Rows.Count > 0) return;
+            Sorgu(Zalsatia.sirketdosyaadi, "insert into cariler (kodno,adi,ht,pt,bakiye,aktif) values (@kodno,@adi,'a','TRY',70,1)", "@kodno", kodno, "@adi", adi);
+            object id = Sorgu(Zalsatia.sirketdosyaadi, "select id from cariler where kodno=@kodno", "@kodno", kodno).Rows[0][0];
+            foreach (var hareket in new[] { new object[] { 6, 100m }, new object[] { 7, 30m } })
+                Sorgu(Zalsatia.sirketdosyaadi, "insert into hareket (islem,tarih,saat,yer,yerid,yerkod,yeradi,tutar,pt,kur,kurislem,aciklama,kadi) values (@islem,@tarih,'10:00','m',@yerid,@yerkod,@yeradi,@tutar,'TRY',1,'*','','Admin')",
+                    "@islem", hareket[0], "@tarih", DateTime.Today, "@yerid", id, "@yerkod", kodno, "@yeradi", adi, "@tutar", hareket[1]);
+        }
+
+        // A customer T12-FAT with one sale invoice today: 1 of product T12-URUN4 at 100 plus 20% VAT.
+        static void SatisGir()
+        {
+            UrunGir("T12-URUN4", "T12 Fatura Ürünü", 5);
+            if (Sorgu(Zalsatia.sirketdosyaadi, "select id from cariler where kodno='T12-FAT'").Rows.Count == 0)
+            {
+                Sorgu(Zalsatia.sirketdosyaadi, "insert into cariler (kodno,adi,ht,pt,bakiye,aktif,sfg) values ('T12-FAT','T12 Fatura Carisi','a','TRY',120,1,'1')");
+                object cariid = Sorgu(Zalsatia.sirketdosyaadi, "select id from cariler where kodno='T12-FAT'").Rows[0][0];
+                Sorgu(Zalsatia.sirketdosyaadi, "insert into hareket (islem,tarih,saat,yer,yerid,yerkod,yeradi,belge,irsaliyeno,faturano,aciklama,aciklama2,tutar,pt,kur,kurislem,faiskonto,yuvarlama,kur1,kur2,kur3,kadi) " +
+                    "values (3,@tarih,'11:00','m',@yerid,'T12-FAT','T12 Fatura Carisi','f','','T12-F1','','',120,'TRY',1,'*',0,0,'','','','Admin')", "@tarih", DateTime.Today, "@yerid", cariid);
+                object id = Sorgu(Zalsatia.sirketdosyaadi, "select max(id) from hareket where yerid=@yerid and yer='m'", "@yerid", cariid).Rows[0][0];
+                object urunid = Sorgu(Zalsatia.sirketdosyaadi, "select id from urunler where kodno='T12-URUN4'").Rows[0][0];
+                Sorgu(Zalsatia.sirketdosyaadi, "insert into hareketdetay (islem,tarih,urunid,depoid,miktar,iskonto,otv,oiv,kdv,tevkifat,aciklama,birimfiyat1,birimfiyat2,birimfiyat3,toplamtutar,pt,hambirimfiyat,hesapyontem,anaislemid) " +
+                    "values (3,@tarih,@urunid,0,1,'0',0,0,20,'n','',100,120,100,120,'TRY',120,2,@anaislemid)", "@tarih", DateTime.Today, "@urunid", urunid, "@anaislemid", id);
+            }
+        }
+
+        // Prints the product values report of this file's products and returns the previewed document.
+        static C1PrintDocument StokRaporuYazdir()
+        {
+            Form rapor = Ac(ID.ID_RAPOR_STOKTANDEG);
+            try
+            {
+                Ekran.Alan<TextBox>(rapor, "textBox_kodno").Text = "T12-";
+                Ekran.Tikla(rapor, "button_rap_goster");
+                Ekran.Tikla(rapor, "button_yazdir");
+                Assert.True(Ekran.Alan<GroupBox>(rapor, "groupBox_priview").Visible);
+                return (C1PrintDocument)Ekran.Alan<C1PrintPreviewControl>(rapor, "c1PrintPreviewControl1").Document;
+            }
+            finally
+            {
+                rapor.Close();
+            }
+        }
+
+        // Users: a new user is refused without a name (FormAyarKul/mesaj1), then added; a right is
+        // taken from it in the rights panel, and it is seen missing when the panel is opened again.
+        [Fact]
+        public void KullaniciEklenirYetkisiAzaltilir()
+        {
+            Form kul = Ac(ID.ID_AYAR_KUL);
+            try
+            {
+                using (var ekran = new Ekran())
+                {
+                    Ekran.Tikla(kul, "button_yeniekle");
+                    Ekran.Alan<TextBox>(kul, "textBox_kadi").Text = "t12kul";
+                    Ekran.Alan<TextBox>(kul, "textBox_sifre").Text = "t12sifre";
+                    Ekran.Tikla(kul, "button_kaydet");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarKul", "mesaj1") }, ekran.Mesajlar);
+
+                    ekran.Mesajlar.Clear();
+                    Ekran.Alan<TextBox>(kul, "textBox_kullanici").Text = "T12-Kul";
+                    Ekran.Tikla(kul, "button_kaydet");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarKul", "mesaj4") }, ekran.Mesajlar);
+                    Ekran.Tikla(kul, "button_menudencik");
+                    Assert.Empty(ekran.Mesajlar.Skip(1));
+                }
+
+                C1FlexGrid kullanicilar = Ekran.Alan<C1FlexGrid>(kul, "c1FlexGrid1");
+                int satir = Satir(kullanicilar, "kullanici", "T12-Kul");
+                Assert.True(satir > 0);
+                int kid = Convert.ToInt32(kullanicilar[satir, "id"]);
+                DataTable kayit = Sorgu("tt_base0.mdf", "select kadi,sifre from kullanicilar where id=@id", "@id", kid);
+                Assert.Equal("t12kul", Zalsatia.Decrypt(kayit.Rows[0]["kadi"].ToString()));
+                Assert.Equal("t12sifre", Zalsatia.Decrypt(kayit.Rows[0]["sifre"].ToString()));
+
+                kullanicilar.Row = satir;
+                Ekran.Tikla(kul, "button_secyetki");
+                C1FlexGrid yetkiler = Ekran.Alan<C1FlexGrid>(kul, "c1FlexGrid2");
+                int alinan = -1;
+                for (int r = 1; r < yetkiler.Rows.Count; r++)
+                    if (Convert.ToBoolean(yetkiler[r, "izin"])) { alinan = Convert.ToInt32(yetkiler[r, "yetki"]); yetkiler[r, "izin"] = false; break; }
+                Assert.True(alinan >= 0);
+                using (new Ekran()) Ekran.Tikla(kul, "button_yetki_kaydetcik");
+
+                kullanicilar.Row = Satir(kullanicilar, "kullanici", "T12-Kul");
+                Ekran.Tikla(kul, "button_secyetki");
+                int yetkiSatiri = Satir(yetkiler, "yetki", alinan.ToString());
+                Assert.False(Convert.ToBoolean(yetkiler[yetkiSatiri, "izin"]));
+                Assert.Equal(1, Sorgu("tt_base0.mdf", "select yetki from yetkiler where kid=@kid and yetki=@yetki", "@kid", kid, "@yetki", alinan).Rows.Count);
+                Ekran.Tikla(kul, "button_yetki_menudencik");
+            }
+            finally
+            {
+                kul.Close();
+            }
+        }
+
+        // Companies: a new company is created (its database made with one cash box per currency),
+        // gets the open company's products copied into it, is carried over into a further new
+        // company, is renamed, and both are deleted after the question is answered Yes.
+        [Fact]
+        public void SirketOlusturulurKullanilirSilinir()
+        {
+            UrunGir("T12-URUN3", "T12 Aktarılan Ürün", 2);
+            Form sir = Ac(ID.ID_AYAR_SIR);
+            try
+            {
+                C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(sir, "c1FlexGrid1");
+                using (var ekran = new Ekran())
+                {
+                    Ekran.Tikla(sir, "button_yeniekle");
+                    Ekran.Alan<TextBox>(sir, "textBox_kodu").Text = "T12-SIR";
+                    Ekran.Alan<TextBox>(sir, "textBox_adi").Text = "T12 Şirketi";
+                    Ekran.Tikla(sir, "button_kaydet");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarSir", "mesaj5") }, ekran.Mesajlar);
+                }
+                int satir = Satir(liste, "kod", "T12-SIR");
+                Assert.True(satir > 0);
+                Assert.Equal("ttd_T12-SIR.mdf", liste[satir, "dosyaadi"]);
+                Assert.Equal(Zalsatia.paraBirimleriList.Count, Sorgu("ttd_T12-SIR.mdf", "select kodno from kasa").Rows.Count);
+
+                using (var ekran = new Ekran())
+                {
+                    liste.Row = satir;
+                    Ekran.Tikla(sir, "button_veriaktar");
+                    Ekran.Alan<ComboBox>(sir, "comboBox_alinklas").Text = Zalsatia.sirketklasorkodu;
+                    Ekran.Alan<CheckBox>(sir, "checkBoxva_urunler").Checked = true;
+                    Ekran.Tikla(sir, "buttonva_aktar");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarSir", "mesaj10") }, ekran.Mesajlar);
+                    Ekran.Tikla(sir, "buttonva_menudencik");
+                }
+                Assert.Equal("T12 Aktarılan Ürün", Sorgu("ttd_T12-SIR.mdf", "select adi from urunler where kodno='T12-URUN3'").Rows[0][0]);
+
+                using (var ekran = new Ekran())
+                {
+                    liste.Row = Satir(liste, "kod", "T12-SIR");
+                    Ekran.Tikla(sir, "button_secdevret");
+                    Ekran.Alan<TextBox>(sir, "textBox_kodu").Text = "T12-DEV";
+                    Ekran.Alan<TextBox>(sir, "textBox_adi").Text = "T12 Devir";
+                    Ekran.Tikla(sir, "button_devret");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarSir", "mesaj11") }, ekran.Mesajlar);
+                }
+                Assert.Equal("T12 Aktarılan Ürün", Sorgu("ttd_T12-DEV.mdf", "select adi from urunler where kodno='T12-URUN3'").Rows[0][0]);
+
+                using (new Ekran())
+                {
+                    liste.Row = Satir(liste, "kod", "T12-SIR");
+                    Ekran.Tikla(sir, "button_secduzenle");
+                    Ekran.Alan<TextBox>(sir, "textBox_adi").Text = "T12 Yeni Adı";
+                    Ekran.Tikla(sir, "button_kaydetcik");
+                }
+                satir = Satir(liste, "kod", "T12-SIR");
+                Assert.Equal("T12 Yeni Adı", liste[satir, "adi"]);
+
+                using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+                {
+                    liste.Row = satir;
+                    Ekran.Tikla(sir, "button_secsil");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarSir", "mesaj6") }, ekran.Mesajlar);
+                }
+                using (new Ekran { Cevap = DialogResult.Yes })
+                {
+                    liste.Row = Satir(liste, "kod", "T12-DEV");
+                    Ekran.Tikla(sir, "button_secsil");
+                }
+                Assert.Equal(-1, Satir(liste, "kod", "T12-SIR"));
+                Assert.Equal(0, Sorgu("tt_base0.mdf", "select kod from klasorler where kod like 'T12-%'").Rows.Count);
+            }
+            finally
+            {
+                sir.Close();
+            }
+        }
+
+        // General settings: the six change-giving amounts (empty on a new install, which the save
+        // refuses) are saved, and read back both by the settings load that a login runs and by the
+        // settings screen opened again.
+        [Fact]
+        public void GenelAyarKaydedilirGeriOkunur()
+        {
+            MdiForm ana = Oturum.Ac();
+            Form gen = Ac(ID.ID_AYAR_GEN);
+            string[] tutarlar = Ekran.Alan<TextBox>(gen, "textBox_paraustu1").Text == "5"
+                ? new[] { "10", "20", "50", "100", "200", "500" } : new[] { "5", "10", "20", "50", "100", "200" };
+            using (var ekran = new Ekran())
+            {
+                for (int i = 0; i < 6; i++)
+                    Ekran.Alan<TextBox>(gen, "textBox_paraustu" + (i + 1)).Text = tutarlar[i];
+                Ekran.Tikla(gen, "button_kaydet");
+                Application.DoEvents();
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarGen", "mesaj1") }, ekran.Mesajlar);
+            }
+            foreach (Form f in ana.MdiChildren) f.Close();
+
+            Ayar.para_ustu1 = Ayar.para_ustu6 = "";
+            Zalsatia.ayarlariOku();
+            Assert.Equal(tutarlar[0], Ayar.para_ustu1);
+            Assert.Equal(tutarlar[5], Ayar.para_ustu6);
+            gen = Ac(ID.ID_AYAR_GEN);
+            Assert.Equal(tutarlar[0], Ekran.Alan<TextBox>(gen, "textBox_paraustu1").Text);
+            Assert.Equal(tutarlar[5], Ekran.Alan<TextBox>(gen, "textBox_paraustu6").Text);
+            gen.Close();
+        }
+
+        // Product values report: a product entered for this test is listed with its stock, and the
+        // list is previewed.
+        [Fact]
+        public void StokRaporuGosterilirYazdirilir()
+        {
+            UrunGir("T12-URUN1", "T12 Deneme Ürünü", 7);
+            Form rapor = Ac(ID.ID_RAPOR_STOKTANDEG);
+            try
+            {
+                Ekran.Alan<TextBox>(rapor, "textBox_kodno").Text = "T12-";
+                Ekran.Tikla(rapor, "button_rap_goster");
+                C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
+                int satir = Satir(liste, "kodno", "T12-URUN1");
+                Assert.True(satir > 0);
+                Assert.Equal("T12 Deneme Ürünü", liste[satir, "adi"]);
+                Assert.Equal(7m, Convert.ToDecimal(liste[satir, "miktar"]));
+
+                Ekran.Tikla(rapor, "button_yazdir");
+                Assert.True(Ekran.Alan<GroupBox>(rapor, "groupBox_priview").Visible);
+                Assert.IsType<C1PrintDocument>(Ekran.Alan<C1PrintPreviewControl>(rapor, "c1PrintPreviewControl1").Document);
+                Ekran.Tikla(rapor, "button_priview");
+                Assert.True(Ekran.Alan<GroupBox>(rapor, "groupBoxs1").Visible);
+            }
+            finally
+            {
+                rapor.Close();
+            }
+        }
+
+        // List print layouts: the left margin of the product values report's default layout is
+        // changed and saved, and the report's next print uses it (15 mm is 850 twips, 12 mm 680);
+        // the layout is then reset to the built-in defaults after the question is answered Yes.
+        [Fact]
+        public void ListeDuzeniDegistirilirYazdirmadaKullanilir()
+        {
+            UrunGir("T12-URUN2", "T12 Düzen Ürünü", 1);
+            Form lis = Ac(ID.ID_AYAR_LIS);
+            string yeni;
+            try
+            {
+                C1FlexGrid duzenler = Ekran.Alan<C1FlexGrid>(lis, "c1FlexGrid1");
+                int satir = -1;
+                for (int r = 1; r < duzenler.Rows.Count; r++)
+                    if (Convert.ToString(duzenler[r, "adi"]) == "raporstoktandeg" && Convert.ToString(duzenler[r, "varsayilan"]) == Zalsatia.dil.Get("Standart", "evet")) satir = r;
+                Assert.True(satir > 0);
+                duzenler.Row = satir;
+                Ekran.Tikla(lis, "button_ayarla");
+                TextBox sol = Ekran.Alan<TextBox>(lis, "textBox_kenarsol");
+                yeni = sol.Text == "15" ? "12" : "15";
+                sol.Text = yeni;
+                using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+                {
+                    Ekran.Tikla(lis, "button_kaydet_cik");
+                    Application.DoEvents();
+                    Assert.DoesNotContain(ekran.Mesajlar, m => m.StartsWith(Zalsatia.dil.Get("Standart", "mesaj3")));
+                }
+                Assert.True(Ekran.Alan<GroupBox>(lis, "groupBox1").Visible);
+                Assert.Equal(Convert.ToDecimal(yeni), Convert.ToDecimal(Sorgu("tt_base0.mdf", "select solkenarbos from yazdirayar where id=@id", "@id", Convert.ToInt32(duzenler[satir, "id"])).Rows[0][0]));
+            }
+            finally
+            {
+                lis.Close();
+            }
+            Assert.Equal(yeni == "15" ? "850tw" : "680tw", StokRaporuYazdir().PageLayout.PageSettings.LeftMargin.ToString());
+
+            lis = Ac(ID.ID_AYAR_LIS);
+            try
+            {
+                C1FlexGrid duzenler = Ekran.Alan<C1FlexGrid>(lis, "c1FlexGrid1");
+                duzenler.Row = Enumerable.Range(1, duzenler.Rows.Count - 1).First(r => Convert.ToString(duzenler[r, "adi"]) == "raporstoktandeg" && Convert.ToString(duzenler[r, "sayi"]) == "1");
+                using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+                {
+                    Ekran.Tikla(lis, "button_varsayilanayar");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { "mesaj10", "mesaj11" }.Select(k => Zalsatia.dil.Get("FormAyarYazLis", k)), ekran.Mesajlar);
+                }
+                Assert.Equal(Sorgu("tt_base0.mdf", "select solkenarbos,sutunbilgi from yazdirayar where adi='raporstoktandeg' and tur='d'").Rows[0].ItemArray,
+                    Sorgu("tt_base0.mdf", "select solkenarbos,sutunbilgi from yazdirayar where id=@id", "@id", Convert.ToInt32(duzenler[duzenler.Row, "id"])).Rows[0].ItemArray);
+            }
+            finally
+            {
+                lis.Close();
+            }
+        }
+
+        // Balance report: an account entered for this test, with a debit slip of 100 and a credit
+        // slip of 30, shows debit 100, credit 30 and a debit balance of 70.
+        [Fact]
+        public void BakiyeRaporuHesaplar()
+        {
+            CariGir("T12-CARI", "T12 Bakiye Carisi");
+            Form rapor = Ac(ID.ID_RAPOR_BAKIYE);
+            try
+            {
+                Ekran.Alan<CheckBox>(rapor, "checkBox1").Checked = false;
+                Ekran.Tikla(rapor, "button_rap_goster");
+                C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
+                int satir = Satir(liste, "kodno", "T12-CARI");
+                Assert.True(satir > 0);
+                Assert.Equal(new[] { 100m, 30m, 70m, 0m }, new[] { "borc", "alacak", "bakiyeborc", "bakiyealacak" }.Select(s => Convert.ToDecimal(liste[satir, s])));
+            }
+            finally
+            {
+                rapor.Close();
+            }
+        }
+
+        // Exchange rates: a rate is changed and saved (FormAyarDovKur/mesaj1) and shown again when
+        // the screen is opened anew; the old rate is then saved back.
+        [Fact]
+        public void DovizKuruKaydedilir()
+        {
+            Form kur = Ac(ID.ID_AYAR_DOV);
+            C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(kur, "c1FlexGrid1");
+            int satir = Enumerable.Range(1, liste.Rows.Count - 1).First(r => Convert.ToString(liste[r, "kod1"]) == "EUR" && Convert.ToString(liste[r, "kod2"]) == "USD");
+            decimal eski = Convert.ToDecimal(liste[satir, "deger"]);
+            try
+            {
+                using (var ekran = new Ekran())
+                {
+                    liste[satir, "deger"] = 1.1234m;
+                    Ekran.Tikla(kur, "button_kaydet");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarDovKur", "mesaj1") }, ekran.Mesajlar);
+                }
+                kur.Close();
+                kur = Ac(ID.ID_AYAR_DOV);
+                liste = Ekran.Alan<C1FlexGrid>(kur, "c1FlexGrid1");
+                Assert.Equal(1.1234m, Convert.ToDecimal(liste[satir, "deger"]));
+                liste[satir, "deger"] = eski;
+                using (new Ekran()) Ekran.Tikla(kur, "button_kaydet");
+            }
+            finally
+            {
+                kur.Close();
+            }
+        }
+
+        // Movement report: the account's two slips are listed; editing the credit slip opens the slip
+        // editor with it; it is deleted after the question is answered Yes, which reverses it in
+        // the account's balance.
+        [Fact]
+        public void HareketRaporuListelerSiler()
+        {
+            CariGir("T12-CARI2", "T12 Hareket Carisi");
+            Form rapor = Ac(ID.ID_RAPOR_HAR);
+            try
+            {
+                Ekran.Alan<CheckBox>(rapor, "checkBox1").Checked = false;
+                Ekran.Alan<TextBox>(rapor, "textBox_yerkod").Text = "T12-CARI2";
+                Ekran.Tikla(rapor, "button_rap_goster");
+                C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
+                Assert.Equal(3, liste.Rows.Count);
+                int satir = Satir(liste, "islem", Zalsatia.dil.Get("Standart", "alacakdekont"));
+                Assert.Equal(30m, Convert.ToDecimal(liste[satir, "tutar"]));
+
+                MdiForm ana = Oturum.Ac();
+                var once = ana.MdiChildren.ToList();
+                liste.Row = satir;
+                Ekran.Tikla(rapor, "button_duzenle");
+                Form duzenle = ana.MdiChildren.Except(once).Single();
+                Assert.IsType<FormDekontDuz>(duzenle);
+                Assert.Equal("T12-CARI2", Ekran.Alan<TextBox>(duzenle, "textBox_kodno").Text);
+                Assert.Equal(Zalsatia.dil.Get("Standart", "alacak"), Ekran.Alan<ComboBox>(duzenle, "comboBox_islem").Text);
+                duzenle.Close();
+
+                using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+                {
+                    liste.Row = satir;
+                    Ekran.Tikla(rapor, "button_sil");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj19") }, ekran.Mesajlar);
+                }
+                Ekran.Tikla(rapor, "button_rap_goster");
+                Assert.Equal(2, liste.Rows.Count);
+                Assert.Equal(100m, Convert.ToDecimal(Sorgu(Zalsatia.sirketdosyaadi, "select bakiye from cariler where kodno='T12-CARI2'").Rows[0][0]));
+            }
+            finally
+            {
+                rapor.Close();
+            }
+        }
+
+        // Profit and loss: a product bought 10 at 5 and sold 4 at 8 shows 4 sold, 6 left, sales of
+        // 32 against a cost of 20 (first in, first out) and a gross profit of 12.
+        [Fact]
+        public void KarZararRaporuHesaplar()
+        {
+            UrunGir("T12-KZ", "T12 Kar Ürünü", 6);
+            object urunid = Sorgu(Zalsatia.sirketdosyaadi, "select id from urunler where kodno='T12-KZ'").Rows[0][0];
+            if (Sorgu(Zalsatia.sirketdosyaadi, "select id from hareketdetay where urunid=@urunid", "@urunid", urunid).Rows.Count == 0)
+                foreach (var satir in new[] { new object[] { 2, 10m, 5m, DateTime.Today.AddDays(-1) }, new object[] { 3, 4m, 8m, DateTime.Today } })
+                    Sorgu(Zalsatia.sirketdosyaadi, "insert into hareketdetay (islem,tarih,miktar,birimfiyat3,urunid) values (@islem,@tarih,@miktar,@fiyat,@urunid)",
+                        "@islem", satir[0], "@tarih", satir[3], "@miktar", satir[1], "@fiyat", satir[2], "@urunid", urunid);
+            Form rapor = Ac(ID.ID_RAPOR_KARZAR);
+            try
+            {
+                Ekran.Alan<CheckBox>(rapor, "checkBox1").Checked = false;
+                Ekran.Alan<TextBox>(rapor, "textBoxfrap_urunkod").Text = "T12-KZ";
+                Ekran.Tikla(rapor, "button_rap_goster");
+                C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
+                int r = Satir(liste, "kodno", "T12-KZ");
+                Assert.True(r > 0);
+                Assert.Equal(new[] { 10m, 4m, 6m, 32m, 20m, 12m },
+                    new[] { "eklenen", "satilan", "kalan", "toplamsatisdegeri", "satmaltopalisdegeri", "brutkar" }.Select(s => Convert.ToDecimal(liste[r, s])));
+            }
+            finally
+            {
+                rapor.Close();
+            }
+        }
+
+        // Ba/Bs report: an account with one purchase invoice (3 at 20) and two sale invoices (2 at
+        // 50, 1 at 25) shows a purchase base of 60 in 1 invoice and a sale base of 125 in 2.
+        [Fact]
+        public void BabsRaporuHesaplar()
+        {
+            Oturum.Ac();
+            if (Sorgu(Zalsatia.sirketdosyaadi, "select id from cariler where kodno='T12-BABS'").Rows.Count == 0)
+            {
+                Sorgu(Zalsatia.sirketdosyaadi, "insert into cariler (kodno,adi,ht,pt,bakiye,aktif) values ('T12-BABS','T12 Babs Carisi','a','TRY',0,1)");
+                object cariid = Sorgu(Zalsatia.sirketdosyaadi, "select id from cariler where kodno='T12-BABS'").Rows[0][0];
+                foreach (var fatura in new[] { new object[] { 2, 3m, 20m }, new object[] { 3, 2m, 50m }, new object[] { 3, 1m, 25m } })
+                {
+                    Sorgu(Zalsatia.sirketdosyaadi, "insert into hareket (islem,tarih,yer,yerid,tutar,pt,kur,kurislem,belge) values (@islem,@tarih,'m',@yerid,@tutar,'TRY',1,'*','f')",
+                        "@islem", fatura[0], "@tarih", DateTime.Today, "@yerid", cariid, "@tutar", (decimal)fatura[1] * (decimal)fatura[2]);
+                    object id = Sorgu(Zalsatia.sirketdosyaadi, "select max(id) from hareket where yerid=@yerid and yer='m'", "@yerid", cariid).Rows[0][0];
+                    Sorgu(Zalsatia.sirketdosyaadi, "insert into hareketdetay (islem,tarih,miktar,birimfiyat3,anaislemid) values (@islem,@tarih,@miktar,@fiyat,@anaislemid)",
+                        "@islem", fatura[0], "@tarih", DateTime.Today, "@miktar", fatura[1], "@fiyat", fatura[2], "@anaislemid", id);
+                }
+            }
+            Form rapor = Ac(ID.ID_RAPOR_BABS);
+            try
+            {
+                Ekran.Alan<CheckBox>(rapor, "checkBox1").Checked = false;
+                Ekran.Tikla(rapor, "button_rap_goster");
+                C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
+                int r = Satir(liste, "kodno", "T12-BABS");
+                Assert.True(r > 0);
+                Assert.Equal(new[] { 60m, 1m, 125m, 2m }, new[] { "alfatmatrah", "alfatadet", "satfatmatrah", "satfatadet" }.Select(s => Convert.ToDecimal(liste[r, s])));
+            }
+            finally
+            {
+                rapor.Close();
+            }
+        }
+
+        // Receipt and barcode-label layouts: in each designer a new layout with one field is saved;
+        // the list shows it and its field is stored with it.
+        [Fact]
+        public void MakbuzVeEtiketDuzeniOlusturulur()
+        {
+            foreach (var tasarim in new[] { new { Komut = ID.ID_AYAR_MAK, Sayfa = "FormAyarYazMak", Adi = "T12-Makbuz" }, new { Komut = ID.ID_AYAR_BAR, Sayfa = "FormAyarYazBar", Adi = "T12-Etiket" } })
+            {
+                Form form = Ac(tasarim.Komut);
+                try
+                {
+                    using (var ekran = new Ekran())
+                    {
+                        Ekran.Tikla(form, "button_yeni");
+                        Ekran.Alan<TextBox>(form, "textBox_ayaradi").Text = tasarim.Adi;
+                        Ekran.Tikla(form, "button_objeekle");
+                        Ekran.Alan<ComboBox>(form, "cbMakro").SelectedIndex = 0;
+                        Ekran.Tikla(form, "bEkle");
+                        Ekran.Tikla(form, "button_kaydetcik");
+                        Application.DoEvents();
+                        Assert.Equal(new[] { Zalsatia.dil.Get(tasarim.Sayfa, "mesaj3") }, ekran.Mesajlar);
+                    }
+                    C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrid1");
+                    int r = Satir(liste, "adi", tasarim.Adi);
+                    Assert.True(r > 0);
+                    Assert.Equal(1, Sorgu("tt_base0.mdf", "select obje from yazdirayar2det where anaid=@anaid", "@anaid", Convert.ToInt32(liste[r, "id"])).Rows.Count);
+                }
+                finally
+                {
+                    form.Close();
+                }
+            }
+        }
+
+        // List print layouts: the last-transaction report's layout is copied, the copy made the
+        // default, and then deleted, which makes the first copy the default again; the first copy
+        // itself cannot be deleted (FormAyarYazLis/mesaj1).
+        [Fact]
+        public void ListeDuzeniCogaltilirVarsayilanYapilirSilinir()
+        {
+            Form lis = Ac(ID.ID_AYAR_LIS);
+            try
+            {
+                C1FlexGrid duzenler = Ekran.Alan<C1FlexGrid>(lis, "c1FlexGrid1");
+                Func<string, int> bul = sayi => Enumerable.Range(1, duzenler.Rows.Count - 1)
+                    .FirstOrDefault(r => Convert.ToString(duzenler[r, "adi"]) == "raporsonisl" && Convert.ToString(duzenler[r, "sayi"]) == sayi);
+                using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+                {
+                    duzenler.Row = bul("1");
+                    Ekran.Tikla(lis, "button_sil");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarYazLis", "mesaj1") }, ekran.Mesajlar);
+
+                    ekran.Mesajlar.Clear();
+                    Ekran.Tikla(lis, "button_cogalt");
+                    Application.DoEvents();
+                    Assert.Equal(2, ekran.Mesajlar.Count);
+                    Assert.EndsWith(Zalsatia.dil.Get("FormAyarYazLis", "mesaj5"), ekran.Mesajlar[1]);
+                    string kopya = Convert.ToString(duzenler[duzenler.Row, "sayi"]);
+                    Assert.NotEqual("1", kopya);
+
+                    Ekran.Tikla(lis, "button_varsayilan");
+                    Assert.Equal(Zalsatia.dil.Get("Standart", "evet"), duzenler[bul(kopya), "varsayilan"]);
+                    Assert.NotEqual(Zalsatia.dil.Get("Standart", "evet"), duzenler[bul("1"), "varsayilan"]);
+
+                    duzenler.Row = bul(kopya);
+                    Ekran.Tikla(lis, "button_sil");
+                    Assert.Equal(0, bul(kopya));
+                    Assert.Equal(Zalsatia.dil.Get("Standart", "evet"), duzenler[bul("1"), "varsayilan"]);
+                }
+                Assert.Equal(1, Sorgu("tt_base0.mdf", "select id from yazdirayar where tur='k' and adi='raporsonisl'").Rows.Count);
+            }
+            finally
+            {
+                lis.Close();
+            }
+        }
+
+        // Users: Admin cannot be deleted (FormAyarKul/mesaj8); a user is renamed with a new password,
+        // then deleted after the question is answered Yes, with its rights.
+        [Fact]
+        public void KullaniciDuzenlenirSilinir()
+        {
+            Form kul = Ac(ID.ID_AYAR_KUL);
+            try
+            {
+                C1FlexGrid kullanicilar = Ekran.Alan<C1FlexGrid>(kul, "c1FlexGrid1");
+                using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+                {
+                    kullanicilar.Row = Satir(kullanicilar, "kullanici", "Admin");
+                    Ekran.Tikla(kul, "button_secsil");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarKul", "mesaj8") }, ekran.Mesajlar);
+
+                    Ekran.Tikla(kul, "button_yeniekle");
+                    Ekran.Alan<TextBox>(kul, "textBox_kullanici").Text = "T12-Kul2";
+                    Ekran.Alan<TextBox>(kul, "textBox_kadi").Text = "t12kul2";
+                    Ekran.Alan<TextBox>(kul, "textBox_sifre").Text = "t12sifre2";
+                    Ekran.Tikla(kul, "button_kaydet");
+                    Ekran.Tikla(kul, "button_menudencik");
+
+                    kullanicilar.Row = Satir(kullanicilar, "kullanici", "T12-Kul2");
+                    int kid = Convert.ToInt32(kullanicilar[kullanicilar.Row, "id"]);
+                    Ekran.Tikla(kul, "button_secduzenle");
+                    Assert.Equal("t12kul2", Ekran.Alan<TextBox>(kul, "textBox_kadi").Text);
+                    Ekran.Alan<TextBox>(kul, "textBox_kullanici").Text = "T12-Kul3";
+                    Ekran.Alan<TextBox>(kul, "textBox_sifre").Text = "yeni12";
+                    Ekran.Tikla(kul, "button_kaydetcik");
+                    Ekran.Tikla(kul, "button_menudencik");
+                    Assert.Equal(-1, Satir(kullanicilar, "kullanici", "T12-Kul2"));
+                    int satir = Satir(kullanicilar, "kullanici", "T12-Kul3");
+                    Assert.Equal(kid, Convert.ToInt32(kullanicilar[satir, "id"]));
+                    Assert.Equal("yeni12", Zalsatia.Decrypt(Sorgu("tt_base0.mdf", "select sifre from kullanicilar where id=@id", "@id", kid).Rows[0][0].ToString()));
+
+                    ekran.Mesajlar.Clear();
+                    kullanicilar.Row = satir;
+                    Ekran.Tikla(kul, "button_secsil");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarKul", "mesaj7") }, ekran.Mesajlar);
+                    Assert.Equal(-1, Satir(kullanicilar, "kullanici", "T12-Kul3"));
+                    Assert.Equal(0, Sorgu("tt_base0.mdf", "select kid from yetkiler where kid=@kid", "@kid", kid).Rows.Count);
+                }
+            }
+            finally
+            {
+                kul.Close();
+            }
+        }
+
+        // Import from an Access file: without a file chosen it asks for one (FormAyarSir/mesaj13);
+        // a chosen .mdb file is refused as unreadable here (mesaj14), and no company is added.
+        [Fact]
+        public void AccessAktarimiReddedilir()
+        {
+            Form sir = Ac(ID.ID_AYAR_SIR);
+            string dosya = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "T12-aktar.mdb");
+            try
+            {
+                int sirketler = Ekran.Alan<C1FlexGrid>(sir, "c1FlexGrid1").Rows.Count;
+                using (var ekran = new Ekran())
+                {
+                    Ekran.Tikla(sir, "button_secasstdenaktar");
+                    Ekran.Alan<TextBox>(sir, "textBox_asstaktaryol").Text = "";
+                    Ekran.Tikla(sir, "button_asstaktarbasla");
+                    Application.DoEvents();
+                    System.IO.File.WriteAllBytes(dosya, new byte[4096]);
+                    Ekran.Alan<TextBox>(sir, "textBox_asstaktaryol").Text = dosya;
+                    Ekran.Tikla(sir, "button_asstaktarbasla");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarSir", "mesaj13"), Zalsatia.dil.Get("FormAyarSir", "mesaj14") }, ekran.Mesajlar);
+                    Ekran.Tikla(sir, "button_asstaktarmenudencik");
+                }
+                Assert.Equal(sirketler, Ekran.Alan<C1FlexGrid>(sir, "c1FlexGrid1").Rows.Count);
+            }
+            finally
+            {
+                System.IO.File.Delete(dosya);
+                sir.Close();
+            }
+        }
+
+        // Document layouts and the movement report's invoice print: a new 150 mm wide document
+        // layout with one field is saved, then a sale's invoice is printed from the movement report
+        // with it, on a page of that width.
+        [Fact]
+        public void BelgeDuzeniFaturaYazdirmadaKullanilir()
+        {
+            SatisGir();
+
+            Form bel = Ac(ID.ID_AYAR_BEL);
+            try
+            {
+                using (var ekran = new Ekran())
+                {
+                    Ekran.Tikla(bel, "button_yeni");
+                    Ekran.Alan<TextBox>(bel, "textBox_ayaradi").Text = "T12-Fatura";
+                    Ekran.Alan<TextBox>(bel, "textBox_genislik").Text = "150";
+                    Ekran.Tikla(bel, "button_objeekle");
+                    Ekran.Alan<ComboBox>(bel, "cbMakro").SelectedIndex = 0;
+                    Ekran.Tikla(bel, "bEkle");
+                    Ekran.Tikla(bel, "button_kaydetcik");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarYazBel", "mesaj3") }, ekran.Mesajlar);
+                }
+                Assert.True(Satir(Ekran.Alan<C1FlexGrid>(bel, "c1FlexGrid1"), "adi", "T12-Fatura") > 0);
+            }
+            finally
+            {
+                bel.Close();
+            }
+
+            Form rapor = Ac(ID.ID_RAPOR_HAR);
+            try
+            {
+                Ekran.Alan<CheckBox>(rapor, "checkBox1").Checked = false;
+                Ekran.Alan<TextBox>(rapor, "textBox_yerkod").Text = "T12-FAT";
+                Ekran.Tikla(rapor, "button_rap_goster");
+                C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
+                liste.Row = Satir(liste, "islem", Zalsatia.dil.Get("Standart", "satışyapıldı"));
+                using (var ekran = new Ekran())
+                {
+                    Ekran.Tikla(rapor, "button_secyazdir");
+                    Ekran.Alan<ComboBox>(rapor, "comboBoxy_yazdir_ayar").Text = "T12-Fatura";
+                    Ekran.Tikla(rapor, "buttony_yazdir");
+                    Application.DoEvents();
+                    Assert.Empty(ekran.Mesajlar);
+                }
+                Assert.True(Ekran.Alan<GroupBox>(rapor, "groupBox_priview").Visible);
+                var belge = (C1PrintDocument)Ekran.Alan<C1PrintPreviewControl>(rapor, "c1PrintPreviewControl1").Document;
+                Assert.Equal("150mm", belge.PageLayout.PageSettings.Width.ToString());
+            }
+            finally
+            {
+                rapor.Close();
+            }
+        }
+
+        // Last-transaction report: the customer with one sale today shows that sale, its amount and
+        // 0 days since it.
+        [Fact]
+        public void SonIslemRaporuGosterir()
+        {
+            SatisGir();
+            Form rapor = Ac(ID.ID_RAPOR_SONISL);
+            try
+            {
+                Ekran.Tikla(rapor, "button_rap_goster");
+                C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
+                int r = Satir(liste, "kodno", "T12-FAT");
+                Assert.True(r > 0);
+                Assert.Equal(Zalsatia.dil.Get("Standart", "satışyapıldı"), liste[r, "sonislem"]);
+                Assert.Equal(120m, Convert.ToDecimal(liste[r, "sonislemtutar"]));
+                Assert.Equal(0, Convert.ToInt32(liste[r, "gecengun"]));
+            }
+            finally
+            {
+                rapor.Close();
+            }
+        }
+
+        // VAT report: the sale's line of 100 plus 20% shows a VAT amount of 20 on a net of 100.
+        [Fact]
+        public void KdvRaporuHesaplar()
+        {
+            SatisGir();
+            Form rapor = Ac(ID.ID_RAPOR_KDV);
+            try
+            {
+                Ekran.Alan<CheckBox>(rapor, "checkBox1").Checked = false;
+                Ekran.Tikla(rapor, "button_rap_goster");
+                C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
+                int r = Satir(liste, "kodno", "T12-URUN4");
+                Assert.True(r > 0);
+                Assert.Equal(new[] { 20m, 100m }, new[] { "kdvtutar", "toplam" }.Select(s => Convert.ToDecimal(liste[r, s])));
+            }
+            finally
+            {
+                rapor.Close();
+            }
+        }
+
+        // Purchase and sale report: the sale invoice shows a net of 100 and tax of 20.
+        [Fact]
+        public void AlisSatisRaporuHesaplar()
+        {
+            SatisGir();
+            Form rapor = Ac(ID.ID_RAPOR_ALIMSATIM);
+            try
+            {
+                Ekran.Alan<CheckBox>(rapor, "checkBox1").Checked = false;
+                Ekran.Alan<TextBox>(rapor, "textBox_yerkod").Text = "T12-FAT";
+                Ekran.Tikla(rapor, "button_rap_goster");
+                C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
+                Assert.Equal(2, liste.Rows.Count);
+                Assert.Equal(new[] { 100m, 20m }, new[] { "toplam", "vergi" }.Select(s => Convert.ToDecimal(liste[1, s])));
+            }
+            finally
+            {
+                rapor.Close();
+            }
+        }
+
+        // Stock per warehouse and early warning: a product with 2 in the main warehouse and a
+        // warning level of 5 is listed with 2 by the warehouse report and by the early-warning list.
+        [Fact]
+        public void DepoVeErkenUyariRaporlari()
+        {
+            UrunGir("T12-AZ", "T12 Azalan Ürün", 2, 5);
+            Form rapor = Ac(ID.ID_RAPOR_DEPO);
+            try
+            {
+                Ekran.Tikla(rapor, "button_rap_goster");
+                C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
+                int r = Satir(liste, "kodno", "T12-AZ");
+                Assert.True(r > 0);
+                Assert.Equal(2m, Convert.ToDecimal(liste[r, "miktar"]));
+            }
+            finally
+            {
+                rapor.Close();
+            }
+            foreach (Form f in Oturum.Ac().MdiChildren.OfType<FormRaporStokErkUyr>().ToList()) f.Close();
+            Form uyari = Ac(ID.ID_RAPOR_STOKERKUYR);
+            try
+            {
+                C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(uyari, "c1FlexGridus1");
+                int r = Satir(liste, "kodno", "T12-AZ");
+                Assert.True(r > 0);
+                Assert.Equal(2m, Convert.ToDecimal(liste[r, "miktar"]));
+                Assert.Equal(-1, Satir(liste, "kodno", "T12-URUN1"));
+            }
+            finally
+            {
+                uyari.Close();
+            }
+        }
+
+        // Product movements: a carry-over input of 10 is listed; its edit is refused without a
+        // quantity (Standart/mesaj5), then saved as 12, which the product's stock follows; it is
+        // deleted after the question is answered Yes, which takes the 12 off the stock again.
+        [Fact]
+        public void UrunHareketRaporuDevirDuzenlenirSilinir()
+        {
+            UrunGir("T12-DEVIR", "T12 Devir Ürünü", 10);
+            object urunid = Sorgu(Zalsatia.sirketdosyaadi, "select id from urunler where kodno='T12-DEVIR'").Rows[0][0];
+            if (Sorgu(Zalsatia.sirketdosyaadi, "select id from hareketdetay where urunid=@urunid", "@urunid", urunid).Rows.Count == 0)
+                Sorgu(Zalsatia.sirketdosyaadi, "insert into hareketdetay (islem,tarih,urunid,depoid,miktar,kdv,birimfiyat1,birimfiyat2,birimfiyat3,pt,aciklama,anaislemid) values (6,@tarih,@urunid,0,10,20,5,6,5,'TRY','',0)",
+                    "@tarih", DateTime.Today, "@urunid", urunid);
+            Form rapor = Ac(ID.ID_RAPOR_URUHAR);
+            try
+            {
+                Ekran.Alan<CheckBox>(rapor, "checkBox1").Checked = false;
+                Ekran.Alan<TextBox>(rapor, "textBox_urunkod").Text = "T12-DEVIR";
+                Ekran.Tikla(rapor, "button_rap_goster");
+                C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGridhars1");
+                Assert.Equal(2, liste.Rows.Count);
+                Assert.Equal(Zalsatia.dil.Get("Standart", "devirgirdi"), liste[1, "islem"]);
+                using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+                {
+                    liste.Row = 1;
+                    Ekran.Tikla(rapor, "button_hare_duzenle");
+                    Ekran.Alan<TextBox>(rapor, "textBox_miktar").Text = "";
+                    Ekran.Tikla(rapor, "button_kaydetcik");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj5") }, ekran.Mesajlar);
+                    Ekran.Alan<TextBox>(rapor, "textBox_miktar").Text = "12";
+                    Ekran.Tikla(rapor, "button_kaydetcik");
+                    Assert.Equal(12m, Convert.ToDecimal(Sorgu(Zalsatia.sirketdosyaadi, "select miktar from urunler where id=@id", "@id", urunid).Rows[0][0]));
+                    Ekran.Tikla(rapor, "button_rap_goster");
+                    Assert.Equal(12m, Convert.ToDecimal(liste[1, "miktar"]));
+
+                    ekran.Mesajlar.Clear();
+                    liste.Row = 1;
+                    Ekran.Tikla(rapor, "button_hare_sil");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj19") }, ekran.Mesajlar);
+                }
+                Ekran.Tikla(rapor, "button_rap_goster");
+                Assert.Equal(1, liste.Rows.Count);
+                Assert.Equal(0m, Convert.ToDecimal(Sorgu(Zalsatia.sirketdosyaadi, "select miktar from urunler where id=@id", "@id", urunid).Rows[0][0]));
+            }
+            finally
+            {
+                rapor.Close();
+            }
+        }
+
+        // E-invoice number series: an empty series is refused (FormAyarGen/mesaj9), a new one added
+        // (mesaj11) and a second time refused (mesaj10); its next number is refused below zero
+        // (Standart/mesaj1) and set to 41; it is deleted after the question is answered Yes.
+        [Fact]
+        public void EfaturaSerisiEklenirNumaralanirSilinir()
+        {
+            Form gen = Ac(ID.ID_AYAR_GEN);
+            try
+            {
+                C1FlexGrid seriler = Ekran.Alan<C1FlexGrid>(gen, "c1FlexGrides1");
+                using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+                {
+                    Ekran.Tikla(gen, "button_efefaser");
+                    TextBox seri = Ekran.Alan<TextBox>(gen, "textBox_efekle");
+                    foreach (string s in new[] { "", "T12", "T12" })
+                    {
+                        seri.Text = s;
+                        Ekran.Tikla(gen, "button_efekle");
+                        Application.DoEvents();
+                    }
+                    Assert.Equal(new[] { "mesaj9", "mesaj11", "mesaj10" }.Select(k => Zalsatia.dil.Get("FormAyarGen", k)), ekran.Mesajlar);
+                    int r = Satir(seriler, "seri", "T12");
+                    Assert.True(r > 0);
+
+                    ekran.Mesajlar.Clear();
+                    Ekran.Alan<TextBox>(gen, "textBoxsd_seri").Text = "T12";
+                    Ekran.Alan<TextBox>(gen, "textBoxsd_no").Text = "-1";
+                    Ekran.Tikla(gen, "buttonsd_kaydetcik");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj1") }, ekran.Mesajlar);
+                    Ekran.Alan<TextBox>(gen, "textBoxsd_no").Text = "41";
+                    Ekran.Tikla(gen, "buttonsd_kaydetcik");
+                    r = Satir(seriler, "seri", "T12");
+                    Assert.Equal(41, Convert.ToInt32(seriler[r, "numara"]));
+
+                    ekran.Mesajlar.Clear();
+                    seriler.Row = r;
+                    Ekran.Tikla(gen, "button_efsil");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarGen", "mesaj12") }, ekran.Mesajlar);
+                    Assert.Equal(-1, Satir(seriler, "seri", "T12"));
+                }
+            }
+            finally
+            {
+                gen.Close();
+            }
+        }
+
+        // Cheques and notes to collect or pay: a cheque received from a customer, due in 30 days
+        // and not yet collected, is listed with its amount.
+        [Fact]
+        public void AlinacakVerilecekRaporuGosterir()
+        {
+            Oturum.Ac();
+            if (Sorgu(Zalsatia.sirketdosyaadi, "select id from hareket where yerkod='T12-CEK'").Rows.Count == 0)
+                Sorgu(Zalsatia.sirketdosyaadi, "insert into hareket (islem,tarih,yer,yerid,yerkod,yeradi,yer2,cs_alver,cs_tah,cs_tarih,cs_no,tutar,pt,kur,kurislem,aciklama) values (5,@tarih,'m',0,'T12-CEK','T12 Çek Carisi','c','a','n',@vade,'T12-0001',250,'TRY',1,'*','')",
+                    "@tarih", DateTime.Today, "@vade", DateTime.Today.AddDays(30));
+            Form rapor = Ac(ID.ID_RAPOR_ALVER);
+            try
+            {
+                Ekran.Alan<CheckBox>(rapor, "checkBox1").Checked = false;
+                Ekran.Tikla(rapor, "button_rap_goster");
+                C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
+                int r = Satir(liste, "yerkod", "T12-CEK");
+                Assert.True(r > 0);
+                Assert.Equal(Zalsatia.dil.Get("Standart", "alınacak"), liste[r, "cs_alver"]);
+                Assert.Equal(Zalsatia.dil.Get("Standart", "yerturu_cek"), liste[r, "tur"]);
+                Assert.Equal(250m, Convert.ToDecimal(liste[r, "tutar"]));
+            }
+            finally
+            {
+                rapor.Close();
+            }
+        }
+
+        // Warehouse transfers: a transfer of 3 of a product is listed by the transfer report, whose
+        // items view shows the product, and by the product transfer movements report.
+        [Fact]
+        public void SevkiyatRaporlariGosterir()
+        {
+            UrunGir("T12-SEV", "T12 Sevk Ürünü", 3);
+            if (Sorgu(Zalsatia.sirketdosyaadi, "select id from sevkiyat where aciklama='T12-SEV'").Rows.Count == 0)
+            {
+                Sorgu(Zalsatia.sirketdosyaadi, "insert into sevkiyat (cikisdepoid,girisdepoid,tarih,aciklama,kadi) values (0,0,@tarih,'T12-SEV','Admin')", "@tarih", DateTime.Today);
+                object id = Sorgu(Zalsatia.sirketdosyaadi, "select id from sevkiyat where aciklama='T12-SEV'").Rows[0][0];
+                object urunid = Sorgu(Zalsatia.sirketdosyaadi, "select id from urunler where kodno='T12-SEV'").Rows[0][0];
+                Sorgu(Zalsatia.sirketdosyaadi, "insert into hareketdetay (islem,tarih,urunid,depoid,miktar,anaislemid,aciklama) values (1,@tarih,@urunid,0,3,@anaislemid,'')",
+                    "@tarih", DateTime.Today, "@urunid", urunid, "@anaislemid", id);
+            }
+            Form rapor = Ac(ID.ID_RAPOR_DEPOSEV);
+            try
+            {
+                Ekran.Alan<CheckBox>(rapor, "checkBox1").Checked = false;
+                Ekran.Alan<TextBox>(rapor, "textBoxs_aciklama").Text = "T12-SEV";
+                Ekran.Tikla(rapor, "button_rap_goster");
+                C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
+                Assert.Equal(2, liste.Rows.Count);
+                liste.Row = 1;
+                Ekran.Tikla(rapor, "button_incele");
+                C1FlexGrid kalemler = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid2");
+                int r = Satir(kalemler, "kodno", "T12-SEV");
+                Assert.True(r > 0);
+                Assert.Equal(3m, Convert.ToDecimal(kalemler[r, "miktar"]));
+            }
+            finally
+            {
+                rapor.Close();
+            }
+            rapor = Ac(ID.ID_RAPOR_URUSEVHAR);
+            try
+            {
+                Ekran.Alan<CheckBox>(rapor, "checkBox1").Checked = false;
+                Ekran.Alan<TextBox>(rapor, "textBox_urunkod").Text = "T12-SEV";
+                Ekran.Tikla(rapor, "button_rap_goster");
+                C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGridhars1");
+                Assert.Equal(2, liste.Rows.Count);
+                Assert.Equal(3m, Convert.ToDecimal(liste[1, "miktar"]));
+            }
+            finally
+            {
+                rapor.Close();
+            }
+        }
+
+        // Saves the general settings screen as it stands; a new install leaves the six change-giving
+        // amounts empty, which the save refuses, so empty ones are given a number first.
+        static void GenelAyarKaydet(Form gen, Ekran ekran)
+        {
+            for (int i = 1; i <= 6; i++)
+            {
+                TextBox tutar = Ekran.Alan<TextBox>(gen, "textBox_paraustu" + i);
+                if (tutar.Text == "") tutar.Text = (i * 10).ToString();
+            }
+            Ekran.Tikla(gen, "button_kaydet");
+            Application.DoEvents();
+            Assert.Equal(Zalsatia.dil.Get("FormAyarGen", "mesaj1"), ekran.Mesajlar.Last());
+            foreach (Form f in Oturum.Ac().MdiChildren) f.Close();
+        }
+
+        // Currencies in use: a listed currency cannot be added twice (FormAyarGen/mesaj2); GBP is
+        // added and saved, which lists it and gives it exchange rates; it is then removed and saved
+        // again, which takes it and its rates away.
+        [Fact]
+        public void ParaBirimiEklenirKaldirilir()
+        {
+            Form gen = Ac(ID.ID_AYAR_GEN);
+            using (var ekran = new Ekran())
+            {
+                Ekran.Tikla(gen, "button_varparbirayar");
+                C1FlexGrid secilen = Ekran.Alan<C1FlexGrid>(gen, "c1Flexvarpar1");
+                C1FlexGrid tumu = Ekran.Alan<C1FlexGrid>(gen, "c1Flexvarpar2");
+                Assert.Equal(-1, Satir(secilen, "kod", "GBP"));
+                tumu.Row = Satir(tumu, "kod", "USD");
+                Ekran.Tikla(gen, "button_varparbirekle");
+                Application.DoEvents();
+                Assert.Equal(new[] { "mesaj15", "mesaj2" }.Select(k => Zalsatia.dil.Get("FormAyarGen", k)), ekran.Mesajlar);
+                tumu.Row = Satir(tumu, "kod", "GBP");
+                Ekran.Tikla(gen, "button_varparbirekle");
+                Ekran.Tikla(gen, "button_varparbiruygula");
+                GenelAyarKaydet(gen, ekran);
+            }
+            Assert.Equal("TRY/USD/EUR/GBP", Sorgu("tt_base0.mdf", "select degstr from ayarlar where ayar='parabirimleri'").Rows[0][0]);
+            Assert.Contains(Zalsatia.paraBirimleriList, p => p.kod == "GBP");
+            Assert.NotEqual(0, Sorgu("tt_base0.mdf", "select id from kur where kod1='GBP' or kod2='GBP'").Rows.Count);
+
+            gen = Ac(ID.ID_AYAR_GEN);
+            using (var ekran = new Ekran())
+            {
+                Ekran.Tikla(gen, "button_varparbirayar");
+                C1FlexGrid secilen = Ekran.Alan<C1FlexGrid>(gen, "c1Flexvarpar1");
+                secilen.Row = Satir(secilen, "kod", "GBP");
+                Ekran.Tikla(gen, "button_varparbirsil");
+                Ekran.Tikla(gen, "button_varparbiruygula");
+                GenelAyarKaydet(gen, ekran);
+            }
+            Assert.Equal("TRY/USD/EUR", Sorgu("tt_base0.mdf", "select degstr from ayarlar where ayar='parabirimleri'").Rows[0][0]);
+            Assert.DoesNotContain(Zalsatia.paraBirimleriList, p => p.kod == "GBP");
+            Assert.Equal(0, Sorgu("tt_base0.mdf", "select id from kur where kod1='GBP' or kod2='GBP'").Rows.Count);
+        }
+    }
+}

@@ -1,0 +1,1029 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using AxXtremeCommandBars;
+using C1.Win.C1FlexGrid;
+using XtremeCommandBars;
+using Xunit;
+
+namespace WeldaFen.Tests
+{
+    public class HesapUrunTest
+    {
+        // Runs a main-window menu command as a click does and returns the screen it opened.
+        static T Ac<T>(int id) where T : Form
+        {
+            MdiForm ana = Oturum.Ac();
+            AxCommandBars cubuk = Ekran.Alan<AxCommandBars>(ana, "CommandBars");
+            Ekran.Cagir(ana, "CommandBars_Execute", cubuk, new _DCommandBarsEvents_ExecuteEvent(cubuk.FindControl(XTPControlType.xtpControlButton, id, false, true)));
+            Application.DoEvents();
+            return ana.MdiChildren.OfType<T>().Last();
+        }
+
+        // One value from the company database (or the base database), opened as the program does.
+        static object Oku(string sql, params object[] degerler)
+        {
+            return VeritabanindanOku(Zalsatia.sirketdosyaadi, sql, degerler);
+        }
+
+        // The program's SqlConnection (the one it is built with, not System.Data's) is reached by
+        // its type, since this project sees both under one name.
+        static object VeritabanindanOku(string dosya, string sql, params object[] degerler)
+        {
+            Type baglantiTuru = typeof(Zalsatia).Assembly.GetType("System.Data.SqlClient.SqlConnection");
+            Type komutTuru = typeof(Zalsatia).Assembly.GetType("System.Data.SqlClient.SqlCommand");
+            var baglanti = (IDisposable)Activator.CreateInstance(baglantiTuru, @"Data Source=(LocalDB)\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + @"\data\" + dosya + "'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
+            using (baglanti)
+            {
+                object komut = Activator.CreateInstance(komutTuru, sql, baglanti);
+                object parametreler = komutTuru.GetProperty("Parameters").GetValue(komut);
+                for (int i = 0; i < degerler.Length; i++) parametreler.GetType().GetMethod("AddWithValue").Invoke(parametreler, new[] { "@p" + i, degerler[i] });
+                baglantiTuru.GetMethod("Open").Invoke(baglanti, null);
+                return komutTuru.GetMethod("ExecuteScalar").Invoke(komut, null);
+            }
+        }
+
+        static void Yaz(Form form, string alan, string metin)
+        {
+            Ekran.Alan<Control>(form, alan).Text = metin;
+        }
+
+        // Types a filter into a list's search box; the list runs its query as the search mode
+        // says, on each change or on Enter.
+        static void Ara(Form form, string kutu, string metin)
+        {
+            Yaz(form, kutu, metin);
+            Ekran.Cagir(form, kutu + "_KeyDown", Ekran.Alan<Control>(form, kutu), new KeyEventArgs(Keys.Enter));
+        }
+
+        // Selects the grid row whose column holds the value, as a click on it does (the grid
+        // takes the focus first).
+        static void Sec(Form form, string grid, string kolon, string deger)
+        {
+            C1FlexGrid tablo = Ekran.Alan<C1FlexGrid>(form, grid);
+            form.ActiveControl = tablo;
+            for (int i = tablo.Rows.Fixed; i < tablo.Rows.Count; i++)
+                if (Convert.ToString(tablo[i, kolon]) == deger) { tablo.Row = i; return; }
+            throw new InvalidOperationException(deger + " listede yok");
+        }
+
+        static void CariTanimla(string kod, string adi, string bakiye = "0")
+        {
+            var form = Ac<FormCariTan>(ID.ID_CARI_TAN);
+            using (var ekran = new Ekran())
+            {
+                Yaz(form, "textBox1", kod);
+                Yaz(form, "textBox2", adi);
+                Yaz(form, "textBox17", "0");
+                Yaz(form, "textBox_bakiyesi", bakiye);
+                Yaz(form, "comboBox_borcalacak", Zalsatia.dil.Get("Standart", "borc"));
+                Ekran.Tikla(form, "button_kaydet");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormCariTan", "mesaj6") }, ekran.Mesajlar);
+            }
+            form.Close();
+        }
+
+        static void UrunTanimla(string kod, string adi, string miktar, string kdv = "18")
+        {
+            var form = Ac<FormUrunTan>(ID.ID_URUN_TAN);
+            using (var ekran = new Ekran())
+            {
+                Yaz(form, "textBox1", kod);
+                Yaz(form, "textBox2", adi);
+                Yaz(form, "comboBox1", "Adet");
+                Yaz(form, "textBox3", kdv);
+                foreach (string kutu in new[] { "textBox5", "textBox6", "textBox7", "textBox8", "textBox9" }) Yaz(form, kutu, "0");
+                Yaz(form, "textBox_mevcutmiktar", miktar);
+                Yaz(form, "textBox_biralfiyat", "5");
+                Ekran.Tikla(form, "button_kaydet");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormUrunTan", "mesaj6") }, ekran.Mesajlar);
+            }
+            form.Close();
+        }
+
+        static void PersonelTanimla(string kod, string adi)
+        {
+            var form = Ac<FormPersTan>(ID.ID_PERSONEL_TAN);
+            using (var ekran = new Ekran())
+            {
+                Yaz(form, "textBox_perskodu", kod);
+                Yaz(form, "textBox_adsoyad", adi);
+                Ekran.Tikla(form, "button_kaydet");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormPersTan", "mesaj3") }, ekran.Mesajlar);
+            }
+            form.Close();
+        }
+
+        static void KasaTanimla(string kod, string adi)
+        {
+            var form = Ac<FormKasaTan>(ID.ID_KASA_TAN);
+            using (var ekran = new Ekran())
+            {
+                Yaz(form, "textBox_kasakod", kod);
+                Yaz(form, "textBox_kasaadi", adi);
+                Ekran.Tikla(form, "button_kaydet");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormKasaTan", "mesaj3") }, ekran.Mesajlar);
+            }
+            form.Close();
+        }
+
+        // A production item made of one component (quantity per unit) is saved in FormUretimTan.
+        static void UretimTanimla(string kod, string adi, string bilesen, string miktar)
+        {
+            var form = Ac<FormUretimTan>(ID.ID_URETIM_TAN);
+            using (var ekran = new Ekran())
+            {
+                Yaz(form, "textBox1", kod);
+                Yaz(form, "textBox2", adi);
+                Yaz(form, "comboBox1", "Adet");
+                Yaz(form, "textBox3", "18");
+                foreach (string kutu in new[] { "textBox6", "textBox7", "textBox8", "textBox9" }) Yaz(form, kutu, "0");
+                Ekran.Tikla(form, "button_urunekle");
+                Ara(form, "textBoxs1", bilesen);
+                Sec(form, "c1FlexGridus1", "kodno", bilesen);
+                Ekran.Tikla(form, "button_seciliyisec");
+                Yaz(form, "textBoxus1", miktar);
+                // The quantity panel's OK button (button_miktartamam) is wired to button2_Click.
+                Ekran.Cagir(form, "button2_Click", Ekran.Alan<Control>(form, "button_miktartamam"), EventArgs.Empty);
+                Ekran.Tikla(form, "button_kaydet");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormUretimTan", "mesaj6") }, ekran.Mesajlar);
+            }
+            form.Close();
+        }
+
+        // A new account is saved from FormCariTan with a debit opening balance: the account and its
+        // opening movement are in the database; an empty code is refused first.
+        [Fact]
+        public void CariTanimlanir()
+        {
+            var form = Ac<FormCariTan>(ID.ID_CARI_TAN);
+            using (var ekran = new Ekran())
+            {
+                Yaz(form, "textBox1", "");
+                Yaz(form, "textBox2", "T8 Cari Bir");
+                Ekran.Tikla(form, "button_kaydet");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormCariTan", "mesaj3") }, ekran.Mesajlar);
+                ekran.Mesajlar.Clear();
+
+                Yaz(form, "textBox1", "T8-C1");
+                Yaz(form, "textBox17", "0");
+                Yaz(form, "textBox_bakiyesi", "150");
+                Yaz(form, "comboBox_borcalacak", Zalsatia.dil.Get("Standart", "borc"));
+                Ekran.Tikla(form, "button_kaydet");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormCariTan", "mesaj6") }, ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal("T8 Cari Bir", Oku("select adi from cariler where kodno=@p0", "T8-C1"));
+            Assert.Equal(150m, Convert.ToDecimal(Oku("select bakiye from cariler where kodno=@p0", "T8-C1")));
+            Assert.Equal(1, Convert.ToInt32(Oku("select count(*) from hareket where yer='m' and yerkod=@p0 and islem=6", "T8-C1")));
+        }
+
+        // A new product is saved from FormUrunTan with an opening quantity in the main warehouse:
+        // the product's stock and its opening line are in the database.
+        [Fact]
+        public void UrunTanimlanir()
+        {
+            UrunTanimla("T8-U1", "T8 Urun Bir", "10");
+            Assert.Equal(10m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-U1")));
+            Assert.Equal(10m, Convert.ToDecimal(Oku("select anadepo from urunler where kodno=@p0", "T8-U1")));
+            Assert.Equal(1, Convert.ToInt32(Oku("select count(*) from hareketdetay d join urunler u on u.id=d.urunid where u.kodno=@p0", "T8-U1")));
+        }
+
+        // A new employee is saved from FormPersTan.
+        [Fact]
+        public void PersonelTanimlanir()
+        {
+            var form = Ac<FormPersTan>(ID.ID_PERSONEL_TAN);
+            using (var ekran = new Ekran())
+            {
+                Yaz(form, "textBox_perskodu", "T8-P1");
+                Yaz(form, "textBox_adsoyad", "T8 Personel Bir");
+                Ekran.Tikla(form, "button_kaydet");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormPersTan", "mesaj3") }, ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal("T8 Personel Bir", Oku("select adi from personel where kodno=@p0", "T8-P1"));
+        }
+
+        // The user adds a reminder note in FormHatirlat, then edits it (new text, reminder off)
+        // and deletes it: each step is in the base database.
+        [Fact]
+        public void NotEklenirDuzenlenirSilinir()
+        {
+            var form = Ac<FormHatirlat>(1802);
+            using (var ekran = new Ekran())
+            {
+                Ekran.Tikla(form, "button_yeninot");
+                Yaz(form, "textBox_not", "T8 not");
+                Ekran.Tikla(form, "button_kaydet");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormHatirlat", "mesaj2") }, ekran.Mesajlar);
+                Assert.Equal(1, Convert.ToInt32(VeritabanindanOku("tt_base0.mdf", "select durum from hatirlat where noth=@p0 and kid=@p1", "T8 not", Zalsatia.kullaniciid)));
+                ekran.Mesajlar.Clear();
+
+                Sec(form, "c1FlexGrids1", "noth", "T8 not");
+                Ekran.Tikla(form, "button_secduzenle");
+                Yaz(form, "textBox_not", "T8 not yeni");
+                Yaz(form, "comboBox_hatirlat", Zalsatia.dil.Get("Standart", "hayır"));
+                Ekran.Tikla(form, "button_kaydetcik");
+                Assert.Equal(0, Convert.ToInt32(VeritabanindanOku("tt_base0.mdf", "select durum from hatirlat where noth=@p0 and kid=@p1", "T8 not yeni", Zalsatia.kullaniciid)));
+
+                ekran.Cevap = DialogResult.Yes;
+                Sec(form, "c1FlexGrids1", "noth", "T8 not yeni");
+                Ekran.Tikla(form, "button_secsil");
+                Assert.Contains(Zalsatia.dil.Get("FormHatirlat", "mesaj3"), ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal(0, Convert.ToInt32(VeritabanindanOku("tt_base0.mdf", "select count(*) from hatirlat where noth like @p0", "T8 not%")));
+        }
+
+        // A debit voucher is posted to an account from the account list (FormCariLis): the
+        // account's balance grows by the amount and the movement is stored.
+        [Fact]
+        public void CariyeDekontIslenir()
+        {
+            CariTanimla("T8-C2", "T8 Cari Iki");
+            var form = Ac<FormCariLis>(ID.ID_CARI_ISL);
+            using (var ekran = new Ekran())
+            {
+                Ara(form, "textBoxs1", "T8-C2");
+                Sec(form, "c1FlexGrids1", "kodno", "T8-C2");
+                Ekran.Tikla(form, "button_borcalacak");
+                Yaz(form, "textBox_tutar", "40");
+                Yaz(form, "comboBox_islem", Zalsatia.dil.Get("Standart", "borc"));
+                Ekran.Tikla(form, "button_kaydet");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormCariLis", "mesaj1") }, ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal(40m, Convert.ToDecimal(Oku("select bakiye from cariler where kodno=@p0", "T8-C2")));
+            Assert.Equal(1, Convert.ToInt32(Oku("select count(*) from hareket where yer='m' and yerkod=@p0 and islem=6", "T8-C2")));
+        }
+
+        // An account is opened for editing in FormCariDuz, renamed and saved: the new name is in
+        // the database.
+        [Fact]
+        public void CariDuzenlenir()
+        {
+            CariTanimla("T8-C3", "T8 Cari Uc");
+            var form = Ac<FormCariDuz>(ID.ID_CARI_DUZ);
+            using (var ekran = new Ekran())
+            {
+                Ara(form, "textBoxs1", "T8-C3");
+                Sec(form, "c1FlexGrids1", "kodno", "T8-C3");
+                Ekran.Tikla(form, "button_duzenle");
+                Assert.Equal("T8 Cari Uc", Ekran.Alan<Control>(form, "textBox2").Text);
+                Yaz(form, "textBox2", "T8 Cari Uc Yeni");
+                Ekran.Tikla(form, "button_kaydet_cik");
+            }
+            form.Close();
+            Assert.Equal("T8 Cari Uc Yeni", Oku("select adi from cariler where kodno=@p0", "T8-C3"));
+        }
+
+        // A product is opened for editing in FormUrunDuz, renamed and saved: the new name is in
+        // the database.
+        [Fact]
+        public void UrunDuzenlenir()
+        {
+            UrunTanimla("T8-U2", "T8 Urun Iki", "0");
+            var form = Ac<FormUrunDuz>(ID.ID_URUN_DUZ);
+            using (var ekran = new Ekran())
+            {
+                Ara(form, "textBoxs1", "T8-U2");
+                Sec(form, "c1FlexGrids1", "kodno", "T8-U2");
+                Ekran.Tikla(form, "button_duzenle");
+                Assert.Equal("T8 Urun Iki", Ekran.Alan<Control>(form, "textBox2").Text);
+                Yaz(form, "textBox2", "T8 Urun Iki Yeni");
+                Ekran.Tikla(form, "button_kaydet_cik");
+            }
+            form.Close();
+            Assert.Equal("T8 Urun Iki Yeni", Oku("select adi from urunler where kodno=@p0", "T8-U2"));
+        }
+
+        // A stock entry is posted for a product in FormUrunIsl: the product's stock and its main
+        // warehouse grow by the quantity and the movement line is stored. The product's movement
+        // list then shows it, and deleting it there takes the stock back.
+        [Fact]
+        public void StokGirisiYapilirVeHareketiSilinir()
+        {
+            UrunTanimla("T8-U3", "T8 Urun Uc", "0");
+            var form = Ac<FormUrunIsl>(ID.ID_URUN_ISL);
+            using (var ekran = new Ekran())
+            {
+                Ara(form, "textBoxs1", "T8-U3");
+                Sec(form, "c1FlexGrids1", "kodno", "T8-U3");
+                Ekran.Tikla(form, "button_devir");
+                Yaz(form, "comboBox_islem", Zalsatia.dil.Get("Standart", "girdi"));
+                Yaz(form, "textBox_miktar", "7");
+                Yaz(form, "textBox_birimfiyat", "3");
+                Yaz(form, "comboBox_aciklama", "T8 giris");
+                Ekran.Tikla(form, "button_kaydet");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormUrunIsl", "mesaj1") }, ekran.Mesajlar);
+                Ekran.Tikla(form, "button_menuden_cik");
+                Assert.Equal(7m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-U3")));
+                Assert.Equal(7m, Convert.ToDecimal(Oku("select anadepo from urunler where kodno=@p0", "T8-U3")));
+                Assert.Equal(1, Convert.ToInt32(Oku("select count(*) from hareketdetay d join urunler u on u.id=d.urunid where u.kodno=@p0 and d.islem=6", "T8-U3")));
+                ekran.Mesajlar.Clear();
+
+                ekran.Cevap = DialogResult.Yes;
+                Sec(form, "c1FlexGrids1", "kodno", "T8-U3");
+                Ekran.Tikla(form, "button_sechareketleri");
+                Sec(form, "c1FlexGridhars1", "aciklama", "T8 giris");
+                Ekran.Tikla(form, "button_hare_sil");
+                Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj19") }, ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal(0m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-U3")));
+            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from hareketdetay d join urunler u on u.id=d.urunid where u.kodno=@p0 and d.islem=6", "T8-U3")));
+        }
+    
+        // An amount is credited to an employee in FormPersIsl: the employee's balance goes down
+        // by it (owed to the employee) and the movement is stored. The movement is then opened
+        // from the employee's movement list, its amount changed and saved.
+        [Fact]
+        public void PersoneleAlacakIslenirDuzenlenir()
+        {
+            PersonelTanimla("T8-P2", "T8 Personel Iki");
+            var form = Ac<FormPersIsl>(ID.ID_PERSONEL_ISL);
+            using (var ekran = new Ekran())
+            {
+                Ara(form, "textBoxf_perskodu", "T8-P2");
+                Sec(form, "c1FlexGridps1", "kodno", "T8-P2");
+                Ekran.Tikla(form, "button_alacaklandir");
+                Yaz(form, "textBoxa_tutar", "100");
+                Ekran.Tikla(form, "buttona_kaydet");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormPersIsl", "mesaj1") }, ekran.Mesajlar);
+                Assert.Equal(-100m, Convert.ToDecimal(Oku("select bakiye from personel where kodno=@p0", "T8-P2")));
+                Assert.Equal(1, Convert.ToInt32(Oku("select count(*) from hareket where yerkod=@p0", "T8-P2")));
+                ekran.Mesajlar.Clear();
+
+                Ekran.Tikla(form, "buttona_menudencik");
+                Sec(form, "c1FlexGridps1", "kodno", "T8-P2");
+                Ekran.Tikla(form, "button_harincele");
+                Sec(form, "c1FlexGridhars1", "kodno", "T8-P2");
+                Ekran.Tikla(form, "button_hare_duzenle");
+                Yaz(form, "textBoxa_tutar", "60");
+                Ekran.Tikla(form, "buttona_kaydetcik");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormPersIsl", "mesaj1") }, ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal(-60m, Convert.ToDecimal(Oku("select bakiye from personel where kodno=@p0", "T8-P2")));
+            Assert.Equal(60m, Convert.ToDecimal(Oku("select tutar from hareket where yerkod=@p0", "T8-P2")));
+        }
+
+        // A production item with its bill of materials is saved in FormUretimTan: the item is a
+        // production product and its component line holds the quantity.
+        [Fact]
+        public void UretimTanimlanir()
+        {
+            UrunTanimla("T8-U4", "T8 Urun Dort", "0");
+            UretimTanimla("T8-R1", "T8 Uretim Bir", "T8-U4", "2");
+            Assert.Equal(1, Convert.ToInt32(Oku("select uretim from urunler where kodno=@p0", "T8-R1")));
+            Assert.Equal(2m, Convert.ToDecimal(Oku("select r.miktar from uretimler r join urunler u on u.id=r.uretimid join urunler k on k.id=r.kulurunid where u.kodno=@p0 and k.kodno=@p1", "T8-R1", "T8-U4")));
+        }
+
+        // A production run of 3 is saved in FormUretimIsl: the item's stock grows by 3 and its
+        // component's stock drops by 3 x 2. The run is then opened from the list and changed to
+        // 4, and at last deleted: both stocks follow each step.
+        [Fact]
+        public void UretimYapilirDuzenlenirSilinir()
+        {
+            UrunTanimla("T8-U5", "T8 Urun Bes", "20");
+            UretimTanimla("T8-R2", "T8 Uretim Iki", "T8-U5", "2");
+            var form = Ac<FormUretimIsl>(ID.ID_URETIM_ISL);
+            using (var ekran = new Ekran())
+            {
+                Ekran.Tikla(form, "button_uretim_yap");
+                Ekran.Tikla(form, "button_urun_bul");
+                Ara(form, "textBoxs1", "T8-R2");
+                Sec(form, "c1FlexGridus1", "kodno", "T8-R2");
+                Ekran.Tikla(form, "button_seciliyisec");
+                Yaz(form, "textBoxmi", "3");
+                Ekran.Tikla(form, "button_kaydet");
+                Assert.Empty(ekran.Mesajlar);
+                Assert.Equal(3m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-R2")));
+                Assert.Equal(14m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-U5")));
+                Assert.Equal(1, Convert.ToInt32(Oku("select count(*) from uretimisl i join urunler u on u.id=i.uretimid where u.kodno=@p0", "T8-R2")));
+
+                Ara(form, "textBoxfa_kodnum", "T8-R2");
+                Sec(form, "c1FlexGrid1", "kodno", "T8-R2");
+                Ekran.Tikla(form, "button_duzenle");
+                Yaz(form, "textBoxmi", "4");
+                Ekran.Tikla(form, "button_kaydet_cik");
+                Assert.Empty(ekran.Mesajlar);
+                Assert.Equal(4m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-R2")));
+                Assert.Equal(12m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-U5")));
+
+                ekran.Cevap = DialogResult.Yes;
+                Sec(form, "c1FlexGrid1", "kodno", "T8-R2");
+                Ekran.Tikla(form, "button_sil");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormUretimIsl", "mesaj3") }, ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal(0m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-R2")));
+            Assert.Equal(20m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-U5")));
+            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from uretimisl i join urunler u on u.id=i.uretimid where u.kodno=@p0", "T8-R2")));
+        }
+    
+        // Goods are moved from the main warehouse to another one in FormDepoIsl (a new transfer
+        // with one product line): the stock leaves the main warehouse column and enters the
+        // target's. The transfer is then opened from the list, its quantity changed and saved,
+        // and at last deleted: the stock follows each step.
+        [Fact]
+        public void DepoTransferiYapilirDuzenlenirSilinir()
+        {
+            UrunTanimla("T8-U6", "T8 Urun Alti", "10");
+            var depoTan = Ac<FormDepoTan>(ID.ID_DEPO_TAN);
+            using (var ekran = new Ekran())
+            {
+                Yaz(depoTan, "textBox_depoadi", "T8 Depo");
+                Ekran.Tikla(depoTan, "button_kaydet");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormDepoTan", "mesaj3") }, ekran.Mesajlar);
+            }
+            depoTan.Close();
+            int depoid = Convert.ToInt32(Oku("select id from depolar where adi=@p0", "T8 Depo"));
+
+            var form = Ac<FormDepoIsl>(ID.ID_DEPO_ISL);
+            using (var ekran = new Ekran())
+            {
+                Ekran.Tikla(form, "button_sevkiyat_yap");
+                Ekran.Tikla(form, "button_urun_bul");
+                Ara(form, "textBoxs1", "T8-U6");
+                Sec(form, "c1FlexGridus1", "kodno", "T8-U6");
+                Ekran.Tikla(form, "button_seciliyisec");
+                Yaz(form, "textBoxmi", "4");
+                Ekran.Tikla(form, "button_ekle");
+                Yaz(form, "comboBox1", Zalsatia.dil.Get("Standart", "anadepo"));
+                Yaz(form, "comboBox2", "T8 Depo");
+                Yaz(form, "comboBox_acik", "T8 sevk");
+                Ekran.Tikla(form, "button_kaydet");
+                Assert.Empty(ekran.Mesajlar);
+                Assert.Equal(6m, Convert.ToDecimal(Oku("select anadepo from urunler where kodno=@p0", "T8-U6")));
+                Assert.Equal(4m, Convert.ToDecimal(Oku("select depo" + depoid + " from urunler where kodno=@p0", "T8-U6")));
+                Assert.Equal(10m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-U6")));
+
+                Ara(form, "textBoxs_aciklama", "T8 sevk");
+                Sec(form, "c1FlexGrid1", "aciklama", "T8 sevk");
+                Ekran.Tikla(form, "button_duzenle");
+                Ekran.Alan<C1FlexGrid>(form, "c1FlexGrid2")[1, "miktar"] = "5";
+                Ekran.Tikla(form, "button_kaydet_cik");
+                Assert.Empty(ekran.Mesajlar);
+                Assert.Equal(5m, Convert.ToDecimal(Oku("select anadepo from urunler where kodno=@p0", "T8-U6")));
+                Assert.Equal(5m, Convert.ToDecimal(Oku("select depo" + depoid + " from urunler where kodno=@p0", "T8-U6")));
+
+                ekran.Cevap = DialogResult.Yes;
+                Sec(form, "c1FlexGrid1", "aciklama", "T8 sevk");
+                Ekran.Tikla(form, "button_sil");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormDepoIsl", "mesaj9") }, ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal(10m, Convert.ToDecimal(Oku("select anadepo from urunler where kodno=@p0", "T8-U6")));
+            Assert.Equal(0m, Convert.ToDecimal(Oku("select depo" + depoid + " from urunler where kodno=@p0", "T8-U6")));
+            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from sevkiyat where aciklama=@p0", "T8 sevk")));
+        }
+
+        // An account's card is opened from the account list (FormCariLis): it shows the opening
+        // balance movement in its statement, and the operation filter hides it or shows it;
+        // closing the card frees its card slot.
+        [Fact]
+        public void CariKartiAcilir()
+        {
+            CariTanimla("T8-C4", "T8 Cari Dort", "75");
+            int cariid = Convert.ToInt32(Oku("select id from cariler where kodno=@p0", "T8-C4"));
+            var form = Ac<FormCariLis>(ID.ID_CARI_ISL);
+            FormCariKart kart;
+            using (var ekran = new Ekran())
+            {
+                Ara(form, "textBoxs1", "T8-C4");
+                Sec(form, "c1FlexGrids1", "kodno", "T8-C4");
+                Ekran.Tikla(form, "button_kartac");
+                Application.DoEvents();
+                kart = Oturum.Ac().MdiChildren.OfType<FormCariKart>().Single();
+                C1FlexGrid ekstre = Ekran.Alan<C1FlexGrid>(kart, "c1FlexGrid1");
+                Assert.Equal(1, ekstre.Rows.Count - ekstre.Rows.Fixed);
+                Yaz(kart, "comboBox_islem", Zalsatia.dil.Get("Standart", "ödemealındı"));
+                Assert.Equal(0, ekstre.Rows.Count - ekstre.Rows.Fixed);
+                Yaz(kart, "comboBox_islem", Zalsatia.dil.Get("Standart", "borcdekont"));
+                Assert.Equal(1, ekstre.Rows.Count - ekstre.Rows.Fixed);
+                Assert.Empty(ekran.Mesajlar);
+            }
+            Assert.Contains(cariid, Zalsatia.cariKartCariId);
+            kart.Close();
+            form.Close();
+            Assert.DoesNotContain(cariid, Zalsatia.cariKartCariId);
+        }
+    
+        // A product without movements is deleted in FormUrunDuz after the confirmation; one with
+        // movements (its opening stock) is refused with the code's message and kept.
+        [Fact]
+        public void UrunSilinir()
+        {
+            UrunTanimla("T8-U7", "T8 Urun Yedi", "0");
+            UrunTanimla("T8-U8", "T8 Urun Sekiz", "3");
+            var form = Ac<FormUrunDuz>(ID.ID_URUN_DUZ);
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                Ara(form, "textBoxs1", "T8-U");
+                Sec(form, "c1FlexGrids1", "kodno", "T8-U8");
+                Ekran.Tikla(form, "button_sil");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormUrunDuz", "mesaj4") }, ekran.Mesajlar);
+                ekran.Mesajlar.Clear();
+                Sec(form, "c1FlexGrids1", "kodno", "T8-U7");
+                Ekran.Tikla(form, "button_sil");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormUrunDuz", "mesaj1") }, ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from urunler where kodno=@p0", "T8-U7")));
+            Assert.Equal(1, Convert.ToInt32(Oku("select count(*) from urunler where kodno=@p0", "T8-U8")));
+        }
+
+        // A product is made passive in FormUrunDuz after the confirmation.
+        [Fact]
+        public void UrunPasifYapilir()
+        {
+            UrunTanimla("T8-U9", "T8 Urun Dokuz", "0");
+            var form = Ac<FormUrunDuz>(ID.ID_URUN_DUZ);
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                Ara(form, "textBoxs1", "T8-U9");
+                Sec(form, "c1FlexGrids1", "kodno", "T8-U9");
+                Ekran.Tikla(form, "button_aktifpasif");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormUrunDuz", "mesaj3") }, ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal(0, Convert.ToInt32(Oku("select aktif from urunler where kodno=@p0", "T8-U9")));
+        }
+
+        // An account without movements is deleted in FormCariDuz after the confirmation; one with
+        // a movement (its opening balance) is refused with the code's message and kept.
+        [Fact]
+        public void CariSilinir()
+        {
+            CariTanimla("T8-C5", "T8 Cari Bes");
+            CariTanimla("T8-C6", "T8 Cari Alti", "20");
+            var form = Ac<FormCariDuz>(ID.ID_CARI_DUZ);
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                Ara(form, "textBoxs1", "T8-C");
+                Sec(form, "c1FlexGrids1", "kodno", "T8-C6");
+                Ekran.Tikla(form, "button_sil");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormCariDuz", "mesaj3") }, ekran.Mesajlar);
+                ekran.Mesajlar.Clear();
+                Sec(form, "c1FlexGrids1", "kodno", "T8-C5");
+                Ekran.Tikla(form, "button_sil");
+                Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj19") }, ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from cariler where kodno=@p0", "T8-C5")));
+            Assert.Equal(1, Convert.ToInt32(Oku("select count(*) from cariler where kodno=@p0", "T8-C6")));
+        }
+
+        // An account is made passive in FormCariDuz after the confirmation.
+        [Fact]
+        public void CariPasifYapilir()
+        {
+            CariTanimla("T8-C7", "T8 Cari Yedi");
+            var form = Ac<FormCariDuz>(ID.ID_CARI_DUZ);
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                Ara(form, "textBoxs1", "T8-C7");
+                Sec(form, "c1FlexGrids1", "kodno", "T8-C7");
+                Ekran.Tikla(form, "button_aktifpasif");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormCariDuz", "mesaj2") }, ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal(0, Convert.ToInt32(Oku("select aktif from cariler where kodno=@p0", "T8-C7")));
+        }
+    
+        // An employee is paid from a cash box in FormPersIsl: the employee's balance and the cash
+        // box's go up and down by the amount. The payment is then deleted from the employee's
+        // movement list and both balances are back to zero.
+        [Fact]
+        public void PersoneleOdemeYapilirVeSilinir()
+        {
+            PersonelTanimla("T8-P3", "T8 Personel Uc");
+            KasaTanimla("T8-K1", "T8 Kasa Bir");
+
+            var form = Ac<FormPersIsl>(ID.ID_PERSONEL_ISL);
+            using (var ekran = new Ekran())
+            {
+                Ara(form, "textBoxf_perskodu", "T8-P3");
+                Sec(form, "c1FlexGridps1", "kodno", "T8-P3");
+                Ekran.Tikla(form, "button_odemeyap");
+                Yaz(form, "comboBoxp_yer", Zalsatia.dil.Get("Standart", "yerturu_kasa"));
+                Yaz(form, "textBoxp_heko", "T8-K1");
+                Ekran.Cagir(form, "textBoxp_heko_Leave", Ekran.Alan<Control>(form, "textBoxp_heko"), EventArgs.Empty);
+                Yaz(form, "textBoxp_tutar", "30");
+                Ekran.Tikla(form, "buttonp_kaydet");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormPersIsl", "mesaj3") }, ekran.Mesajlar);
+                Assert.Equal(30m, Convert.ToDecimal(Oku("select bakiye from personel where kodno=@p0", "T8-P3")));
+                Assert.Equal(-30m, Convert.ToDecimal(Oku("select bakiye from kasa where kodno=@p0", "T8-K1")));
+                ekran.Mesajlar.Clear();
+
+                ekran.Cevap = DialogResult.Yes;
+                Ekran.Tikla(form, "buttonp_menudencik");
+                Sec(form, "c1FlexGridps1", "kodno", "T8-P3");
+                Ekran.Tikla(form, "button_harincele");
+                Sec(form, "c1FlexGridhars1", "kodno", "T8-P3");
+                Ekran.Tikla(form, "button_hare_sil");
+                Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj19") }, ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal(0m, Convert.ToDecimal(Oku("select bakiye from personel where kodno=@p0", "T8-P3")));
+            Assert.Equal(0m, Convert.ToDecimal(Oku("select bakiye from kasa where kodno=@p0", "T8-K1")));
+            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from hareket where yer='p' and yerkod=@p0", "T8-P3")));
+        }
+    
+        // From an account's card (opened from FormCariLis) money is collected into a cash box: the
+        // account's debt and the cash box's balance change by the amount and the statement shows
+        // the payment. The payment is then deleted from the statement and both are as before.
+        [Fact]
+        public void CariKartindanTahsilatYapilirVeSilinir()
+        {
+            CariTanimla("T8-C8", "T8 Cari Sekiz", "50");
+            KasaTanimla("T8-K2", "T8 Kasa Iki");
+            var liste = Ac<FormCariLis>(ID.ID_CARI_ISL);
+            using (var ekran = new Ekran())
+            {
+                Ara(liste, "textBoxs1", "T8-C8");
+                Sec(liste, "c1FlexGrids1", "kodno", "T8-C8");
+                Ekran.Tikla(liste, "button_kartac");
+                Application.DoEvents();
+                FormCariKart kart = Oturum.Ac().MdiChildren.OfType<FormCariKart>().Single();
+
+                Ekran.Tikla(kart, "button_paraalver");
+                Yaz(kart, "textBoxp_heko", "T8-K2");
+                Ekran.Cagir(kart, "textBoxp_heko_Leave", Ekran.Alan<Control>(kart, "textBoxp_heko"), EventArgs.Empty);
+                Yaz(kart, "textBoxp_tutar", "50");
+                Ekran.Tikla(kart, "buttonp_kaydet");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormCariKart", "paraalındı") }, ekran.Mesajlar);
+                Assert.Equal(0m, Convert.ToDecimal(Oku("select bakiye from cariler where kodno=@p0", "T8-C8")));
+                Assert.Equal(50m, Convert.ToDecimal(Oku("select bakiye from kasa where kodno=@p0", "T8-K2")));
+                ekran.Mesajlar.Clear();
+
+                ekran.Cevap = DialogResult.Yes;
+                Ekran.Tikla(kart, "buttonp_menuden_cik");
+                Sec(kart, "c1FlexGrid1", "islem", Zalsatia.dil.Get("Standart", "ödemealındı"));
+                Ekran.Tikla(kart, "button_sil");
+                Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj19") }, ekran.Mesajlar);
+                kart.Close();
+            }
+            liste.Close();
+            Assert.Equal(50m, Convert.ToDecimal(Oku("select bakiye from cariler where kodno=@p0", "T8-C8")));
+            Assert.Equal(0m, Convert.ToDecimal(Oku("select bakiye from kasa where kodno=@p0", "T8-K2")));
+            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from hareket where yer='m' and yerkod=@p0 and islem=5", "T8-C8")));
+        }
+    
+        // In FormCariDuz's edit panel two shipping addresses are added, the first is changed and
+        // the second removed; saving the account leaves only the changed one in the database.
+        [Fact]
+        public void CariAdresleriDuzenlenir()
+        {
+            CariTanimla("T8-C9", "T8 Cari Dokuz");
+            var form = Ac<FormCariDuz>(ID.ID_CARI_DUZ);
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                Ara(form, "textBoxs1", "T8-C9");
+                Sec(form, "c1FlexGrids1", "kodno", "T8-C9");
+                Ekran.Tikla(form, "button_duzenle");
+                foreach (string adres in new[] { "T8 adres 1", "T8 adres 2" })
+                {
+                    Ekran.Tikla(form, "button_adresekle");
+                    Yaz(form, "textBox16", adres);
+                    Ekran.Tikla(form, "button_tamam");
+                }
+                ListBox adresler = Ekran.Alan<ListBox>(form, "listBox1");
+                adresler.SelectedIndex = 0;
+                Ekran.Tikla(form, "button_adresduz");
+                Yaz(form, "textBox16", "T8 adres 1b");
+                Ekran.Tikla(form, "button_tamam");
+                adresler.SelectedIndex = 1;
+                Ekran.Tikla(form, "button_adressil");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormCariTan", "mesaj2") }, ekran.Mesajlar);
+                Ekran.Tikla(form, "button_kaydet_cik");
+            }
+            form.Close();
+            Assert.Equal(1, Convert.ToInt32(Oku("select count(*) from adresler a join cariler c on c.id=a.cariid where c.kodno=@p0", "T8-C9")));
+            Assert.Equal("T8 adres 1b", Oku("select a.adres from adresler a join cariler c on c.id=a.cariid where c.kodno=@p0", "T8-C9"));
+        }
+
+        // An account opened in FormCariDuz is saved under a new code and name as a new account;
+        // the original stays as it was.
+        [Fact]
+        public void CariFarkliKaydedilir()
+        {
+            CariTanimla("T8-C10", "T8 Cari On");
+            var form = Ac<FormCariDuz>(ID.ID_CARI_DUZ);
+            using (var ekran = new Ekran())
+            {
+                Ara(form, "textBoxs1", "T8-C10");
+                Sec(form, "c1FlexGrids1", "kodno", "T8-C10");
+                Ekran.Tikla(form, "button_duzenle");
+                Yaz(form, "textBox1", "T8-C11");
+                Yaz(form, "textBox2", "T8 Cari On Bir");
+                Ekran.Tikla(form, "button_farkli_kaydet");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormCariTan", "mesaj6") }, ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal("T8 Cari On", Oku("select adi from cariler where kodno=@p0", "T8-C10"));
+            Assert.Equal("T8 Cari On Bir", Oku("select adi from cariler where kodno=@p0", "T8-C11"));
+        }
+
+        // A product opened in FormUrunDuz is saved under a new code and name as a new product;
+        // the original stays as it was.
+        [Fact]
+        public void UrunFarkliKaydedilir()
+        {
+            UrunTanimla("T8-U10", "T8 Urun On", "0");
+            var form = Ac<FormUrunDuz>(ID.ID_URUN_DUZ);
+            using (var ekran = new Ekran())
+            {
+                Ara(form, "textBoxs1", "T8-U10");
+                Sec(form, "c1FlexGrids1", "kodno", "T8-U10");
+                Ekran.Tikla(form, "button_duzenle");
+                Yaz(form, "textBox1", "T8-U11");
+                Yaz(form, "textBox2", "T8 Urun On Bir");
+                Ekran.Tikla(form, "button_farkli_kaydet");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormUrunTan", "mesaj6") }, ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal("T8 Urun On", Oku("select adi from urunler where kodno=@p0", "T8-U10"));
+            Assert.Equal("T8 Urun On Bir", Oku("select adi from urunler where kodno=@p0", "T8-U11"));
+        }
+    
+        // A production item is opened in FormUretimDuz, renamed and saved: the new name is in the
+        // database and its bill of materials is kept.
+        [Fact]
+        public void UretimDuzenlenir()
+        {
+            UrunTanimla("T8-U12", "T8 Urun On Iki", "0");
+            UretimTanimla("T8-R3", "T8 Uretim Uc", "T8-U12", "2");
+            var form = Ac<FormUretimDuz>(ID.ID_URETIM_DUZ);
+            using (var ekran = new Ekran())
+            {
+                Ara(form, "textBoxs1", "T8-R3");
+                Sec(form, "c1FlexGrid1", "kodno", "T8-R3");
+                Ekran.Tikla(form, "button_duzenle");
+                Assert.Equal("T8 Uretim Uc", Ekran.Alan<Control>(form, "textBox2").Text);
+                Yaz(form, "textBox2", "T8 Uretim Uc Yeni");
+                Ekran.Tikla(form, "button_kaydet_cik");
+                Assert.Empty(ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal("T8 Uretim Uc Yeni", Oku("select adi from urunler where kodno=@p0", "T8-R3"));
+            Assert.Equal(2m, Convert.ToDecimal(Oku("select r.miktar from uretimler r join urunler u on u.id=r.uretimid where u.kodno=@p0", "T8-R3")));
+        }
+    
+        // With a due note of the user (today, reminder on), the main window's reminder check opens
+        // the FormHatirlat2 pop-up listing it; a new note is added there and both are deleted
+        // there.
+        [Fact]
+        public void HatirlatmaPenceresindeNotEklenirSilinir()
+        {
+            var hatirlat = Ac<FormHatirlat>(1802);
+            using (var ekran = new Ekran())
+            {
+                Ekran.Tikla(hatirlat, "button_yeninot");
+                Yaz(hatirlat, "textBox_not", "T8 vade");
+                Ekran.Tikla(hatirlat, "button_kaydet");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormHatirlat", "mesaj2") }, ekran.Mesajlar);
+            }
+            hatirlat.Close();
+
+            MdiForm ana = Oturum.Ac();
+            Ekran.Cagir(ana, "notlariGoster");
+            Application.DoEvents();
+            FormHatirlat2 form = ana.MdiChildren.OfType<FormHatirlat2>().Single();
+            using (var ekran = new Ekran())
+            {
+                Sec(form, "c1FlexGrids1", "noth", "T8 vade");
+                Ekran.Tikla(form, "button_yeninot");
+                Yaz(form, "textBox_not", "T8 vade iki");
+                Ekran.Tikla(form, "button_kaydet");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormHatirlat", "mesaj2") }, ekran.Mesajlar);
+                Assert.Equal(1, Convert.ToInt32(VeritabanindanOku("tt_base0.mdf", "select count(*) from hatirlat where noth=@p0 and kid=@p1", "T8 vade iki", Zalsatia.kullaniciid)));
+
+                ekran.Cevap = DialogResult.Yes;
+                foreach (string not in new[] { "T8 vade", "T8 vade iki" })
+                {
+                    Sec(form, "c1FlexGrids1", "noth", not);
+                    Ekran.Tikla(form, "button_secsil");
+                }
+            }
+            form.Close();
+            Assert.Equal(0, Convert.ToInt32(VeritabanindanOku("tt_base0.mdf", "select count(*) from hatirlat where noth like @p0", "T8 vade%")));
+        }
+    
+        // In FormUrunDuz the purchase price of the listed products (one, by the filter) is set to
+        // a fixed value after the confirmation.
+        [Fact]
+        public void UrunFiyatlariDegistirilir()
+        {
+            UrunTanimla("T8-U13", "T8 Urun On Uc", "0");
+            var form = Ac<FormUrunDuz>(ID.ID_URUN_DUZ);
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                Ara(form, "textBoxs1", "T8-U13");
+                Ekran.Tikla(form, "button_fiyatdegistir");
+                Yaz(form, "comboBoxfd_fiyat", Zalsatia.dil.Get("Standart", "fiydeg_alifiy"));
+                Yaz(form, "comboBoxfd_tur", Zalsatia.dil.Get("Standart", "fiydeg_turesitle"));
+                Yaz(form, "textBoxfd_oran", "12");
+                Ekran.Tikla(form, "buttonfd_tamam");
+                Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj56"), Zalsatia.dil.Get("Standart", "mesaj58") }, ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal(12m, Convert.ToDecimal(Oku("select fiyat1 from urunler where kodno=@p0", "T8-U13")));
+        }
+
+        // In FormUrunDuz every product with the VAT rate chosen from the list (3, used only here)
+        // gets the new rate after the confirmation.
+        [Fact]
+        public void UrunKdvOraniDegistirilir()
+        {
+            UrunTanimla("T8-U14", "T8 Urun On Dort", "0", "3");
+            var form = Ac<FormUrunDuz>(ID.ID_URUN_DUZ);
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                Ekran.Tikla(form, "button_kdvdegistir");
+                ComboBox eski = Ekran.Alan<ComboBox>(form, "comboBoxkd_eskikdv");
+                eski.SelectedIndex = eski.Items.Cast<object>().ToList().FindIndex(k => Convert.ToDecimal(k) == 3m);
+                Yaz(form, "textBoxkd_yenikdv", "4");
+                Ekran.Tikla(form, "buttonkd_tamam");
+                Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj77"), Zalsatia.dil.Get("Standart", "mesaj79") }, ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal(4m, Convert.ToDecimal(Oku("select kdv from urunler where kodno=@p0", "T8-U14")));
+        }
+    
+        // In FormExcelVeriAl a product import profile (code from column A, name from column B) is
+        // saved with its two column rows, then deleted after the confirmation.
+        [Fact]
+        public void ExcelAktarimAyariKaydedilirSilinir()
+        {
+            var form = Ac<FormExcelVeriAl>(ID.ID_ARAC_VERIAL);
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                // The column lists are filled by timer2 shortly after the screen opens.
+                Timer yukle = Ekran.Alan<Timer>(form, "timer2");
+                for (int i = 0; i < 100 && yukle.Enabled; i++) { System.Threading.Thread.Sleep(20); Application.DoEvents(); }
+                Ekran.Tikla(form, "button_yeni");
+                Yaz(form, "comboBox_tur", Zalsatia.dil.Get("FormExcelVeriAl", "tur_urun"));
+                Yaz(form, "textBox_ayaradi", "T8 profil");
+                Yaz(form, "comboBoxu_kodnum", "A");
+                Yaz(form, "comboBoxu_uruadi", "B");
+                Ekran.Tikla(form, "button_kaydetcik");
+                Assert.Empty(ekran.Mesajlar);
+                Assert.Equal(2, Convert.ToInt32(VeritabanindanOku("tt_base0.mdf", "select count(*) from verialayar2 d join verialayar a on a.id=d.anaid where a.adi=@p0", "T8 profil")));
+
+                Sec(form, "c1FlexGrid1", "adi", "T8 profil");
+                Ekran.Tikla(form, "button_sil");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormExcelVeriAl", "mesaj3") }, ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal(0, Convert.ToInt32(VeritabanindanOku("tt_base0.mdf", "select count(*) from verialayar where adi=@p0", "T8 profil")));
+        }
+    
+        // The account list (FormCariLis), filtered to one account, is printed: its default print
+        // layout builds a document that the preview panel shows, and the preview is closed again.
+        [Fact]
+        public void CariListesiYazdirilir()
+        {
+            CariTanimla("T8-C13", "T8 Cari On Uc");
+            var form = Ac<FormCariLis>(ID.ID_CARI_ISL);
+            using (var ekran = new Ekran())
+            {
+                Ara(form, "textBoxs1", "T8-C13");
+                Ekran.Tikla(form, "button_yazdir");
+                Assert.Empty(ekran.Mesajlar);
+                Assert.IsType<C1.C1Preview.C1PrintDocument>(Ekran.Alan<C1.Win.C1Preview.C1PrintPreviewControl>(form, "c1PrintPreviewControl1").Document);
+                Assert.True(Ekran.Alan<Control>(form, "groupBox_priview").Visible);
+                Ekran.Tikla(form, "button_priview");
+                Assert.False(Ekran.Alan<Control>(form, "groupBox_priview").Visible);
+            }
+            form.Close();
+        }
+
+        // A note typed on a product's movement screen in FormUrunIsl is stored with the product.
+        [Fact]
+        public void UrunNotuYazilir()
+        {
+            UrunTanimla("T8-U15", "T8 Urun On Bes", "0");
+            var form = Ac<FormUrunIsl>(ID.ID_URUN_ISL);
+            using (var ekran = new Ekran())
+            {
+                Ara(form, "textBoxs1", "T8-U15");
+                Sec(form, "c1FlexGrids1", "kodno", "T8-U15");
+                Ekran.Tikla(form, "button_sechareketleri");
+                Yaz(form, "textBox_not", "T8 urun notu");
+                Assert.Empty(ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal("T8 urun notu", Oku("select uknot from urunler where kodno=@p0", "T8-U15"));
+        }
+    
+        // From the account list (FormCariLis) a sale and then a purchase are started for the
+        // selected account: each screen opens with that account chosen.
+        [Fact]
+        public void CaridenSatisVeAlisBaslatilir()
+        {
+            CariTanimla("T8-C14", "T8 Cari On Dort");
+            MdiForm ana = Oturum.Ac();
+            var form = Ac<FormCariLis>(ID.ID_CARI_ISL);
+            using (var ekran = new Ekran())
+            {
+                Ara(form, "textBoxs1", "T8-C14");
+                Sec(form, "c1FlexGrids1", "kodno", "T8-C14");
+                Ekran.Tikla(form, "button_satisyap");
+                Application.DoEvents();
+                FormSatisYap satis = ana.MdiChildren.OfType<FormSatisYap>().Single();
+                Assert.Equal("T8-C14" + Environment.NewLine + "T8 Cari On Dort", Ekran.Alan<Control>(satis, "label_secilencari").Text);
+                satis.Close();
+
+                Ekran.Tikla(form, "button_alisyap");
+                Application.DoEvents();
+                FormAlisYap alis = ana.MdiChildren.OfType<FormAlisYap>().Single();
+                Assert.Equal("T8-C14" + Environment.NewLine + "T8 Cari On Dort", Ekran.Alan<Control>(alis, "label_secilencari").Text);
+                alis.Close();
+                Assert.Empty(ekran.Mesajlar);
+            }
+            form.Close();
+        }
+    
+        // An account is marked with flag 1 in FormCariDuz: the mark is stored with the account.
+        [Fact]
+        public void CariIsaretlenir()
+        {
+            CariTanimla("T8-C15", "T8 Cari On Bes");
+            var form = Ac<FormCariDuz>(ID.ID_CARI_DUZ);
+            using (var ekran = new Ekran())
+            {
+                Ara(form, "textBoxs1", "T8-C15");
+                Sec(form, "c1FlexGrids1", "kodno", "T8-C15");
+                Ekran.Tikla(form, "button_isaret");
+                Yaz(form, "comboBox_isaret", Zalsatia.dil.Get("FormCariDuz", "isaret_1"));
+                Ekran.Tikla(form, "button_isaretkaydetcik");
+                Assert.Empty(ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal("1", Oku("select isaret from cariler where kodno=@p0", "T8-C15"));
+        }
+
+        // In FormDepoIsl's new transfer, of two product lines one is removed after the
+        // confirmation and then the rest after the confirmation for all: the grid is empty.
+        [Fact]
+        public void DepoTransferSatirlariCikarilir()
+        {
+            UrunTanimla("T8-U16", "T8 Urun On Alti", "5");
+            UrunTanimla("T8-U17", "T8 Urun On Yedi", "5");
+            var form = Ac<FormDepoIsl>(ID.ID_DEPO_ISL);
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                Ekran.Tikla(form, "button_sevkiyat_yap");
+                foreach (string kod in new[] { "T8-U16", "T8-U17" })
+                {
+                    Ekran.Tikla(form, "button_urun_bul");
+                    Ara(form, "textBoxs1", kod);
+                    Sec(form, "c1FlexGridus1", "kodno", kod);
+                    Ekran.Tikla(form, "button_seciliyisec");
+                    Yaz(form, "textBoxmi", "1");
+                    Ekran.Tikla(form, "button_ekle");
+                }
+                C1FlexGrid satirlar = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrid2");
+                Assert.Equal(2, satirlar.Rows.Count - satirlar.Rows.Fixed);
+                Sec(form, "c1FlexGrid2", "kodno", "T8-U16");
+                Ekran.Tikla(form, "button_securunsil");
+                Assert.Equal(1, satirlar.Rows.Count - satirlar.Rows.Fixed);
+                Assert.Equal("T8-U17", Convert.ToString(satirlar[satirlar.Rows.Fixed, "kodno"]));
+                Ekran.Tikla(form, "button_tumunusil");
+                Assert.Equal(0, satirlar.Rows.Count - satirlar.Rows.Fixed);
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormDepoIsl", "mesaj4"), Zalsatia.dil.Get("FormDepoIsl", "mesaj5") }, ekran.Mesajlar);
+            }
+            form.Close();
+        }
+    
+        // A production item is made passive in FormUretimDuz after the confirmation, then
+        // deleted after the confirmation (it has no movements): it and its bill of materials are
+        // gone.
+        [Fact]
+        public void UretimPasifYapilirSilinir()
+        {
+            UrunTanimla("T8-U18", "T8 Urun On Sekiz", "0");
+            UretimTanimla("T8-R4", "T8 Uretim Dort", "T8-U18", "1");
+            var form = Ac<FormUretimDuz>(ID.ID_URETIM_DUZ);
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                Ara(form, "textBoxs1", "T8-R4");
+                Sec(form, "c1FlexGrid1", "kodno", "T8-R4");
+                Ekran.Tikla(form, "button_aktifpasif");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormUretimDuz", "mesaj3") }, ekran.Mesajlar);
+                Assert.Equal(0, Convert.ToInt32(Oku("select aktif from urunler where kodno=@p0", "T8-R4")));
+                ekran.Mesajlar.Clear();
+
+                Sec(form, "c1FlexGrid1", "kodno", "T8-R4");
+                Ekran.Tikla(form, "button_sil");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormUretimDuz", "mesaj1") }, ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from urunler where kodno=@p0", "T8-R4")));
+            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from uretimler r join urunler k on k.id=r.kulurunid where k.kodno=@p0", "T8-U18")));
+        }
+    }
+}

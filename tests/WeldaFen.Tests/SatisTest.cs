@@ -1,0 +1,371 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using AxXtremeCommandBars;
+using C1.Win.C1FlexGrid;
+using C1.Win.C1Preview;
+using XtremeCommandBars;
+using Xunit;
+
+namespace WeldaFen.Tests
+{
+    public class SatisTest
+    {
+        // The program's own SqlConnection and SqlCommand (compiled into it, beside System.Data's),
+        // opened on the company's file exactly as the program opens it.
+        static readonly Type baglantiTuru = typeof(Zalsatia).Assembly.GetType("System.Data.SqlClient.SqlConnection");
+        static readonly Type komutTuru = typeof(Zalsatia).Assembly.GetType("System.Data.SqlClient.SqlCommand");
+
+        static object Calistir(string dosya, string sql, params object[] degerler)
+        {
+            Oturum.Ac();
+            var baglanti = (IDisposable)Activator.CreateInstance(baglantiTuru, "Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + "\\data\\" + dosya + "'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
+            using (baglanti)
+            {
+                baglantiTuru.GetMethod("Open").Invoke(baglanti, null);
+                object komut = Activator.CreateInstance(komutTuru, sql, baglanti);
+                object parametreler = komutTuru.GetProperty("Parameters").GetValue(komut);
+                for (int i = 0; i < degerler.Length; i++)
+                    parametreler.GetType().GetMethod("AddWithValue").Invoke(parametreler, new[] { "@p" + i, degerler[i] });
+                return komutTuru.GetMethod("ExecuteScalar").Invoke(komut, null);
+            }
+        }
+
+        static object Deger(string sql, params object[] degerler)
+        {
+            Oturum.Ac(); // the company's file is known once logged in
+            return Calistir(Zalsatia.sirketdosyaadi, sql, degerler);
+        }
+
+        // A new active account, a new product at the given price (VAT excluded, 20 %) with 10 in
+        // stock, and a new till, all in TRY, under codes of this file.
+        static void CariEkle(string kod)
+        {
+            Deger("insert into cariler (kodno,adi,bakiye,ht,pt,sfg,limit,aktif) values (@p0,@p1,0,'a','TRY','1',0,1)", kod, kod + " adı");
+        }
+
+        static void UrunEkle(string kod, decimal fiyat)
+        {
+            Deger("insert into urunler (kodno,adi,miktar,olcu,kdv,barkodno,fiyat1,fiyat2,fiyat3,fiyat4,fiyat1pt,fiyat2pt,fiyat3pt,fiyat4pt,fiyat1kd,fiyat2kd,fiyat3kd,fiyat4kd,uretim,aktif,anadepo) values (@p0,@p1,10,'ADET',20,@p0,@p2,@p2,@p2,@p2,'TRY','TRY','TRY','TRY','h','h','h','h',0,1,10)", kod, kod + " adı", fiyat);
+        }
+
+        static void KasaEkle(string kod)
+        {
+            Deger("insert into kasa (kodno,adi,bakiye,pt,aktif,varsayilan) values (@p0,@p1,0,'TRY',1,0)", kod, kod + " adı");
+        }
+
+        // A sales print layout of this file (tt_base0's yazdirayar2, tur 'b') with the account's
+        // name at the top, each line's product name and the grand total at the bottom.
+        static void YazdirmaAyariEkle(string adi)
+        {
+            Calistir("tt_base0.mdf", "insert into yazdirayar2 (tur,adi,sayfagen,sayfaboy,solgir,ustgir,fontadi,yon,satirara,satiraltara,nyekun,nyekuntoplam,altardisik,cizgi) values ('b',@p0,210,297,0,0,'Arial','d',5,0,'h','h','h','h')", adi);
+            int id = Convert.ToInt32(Calistir("tt_base0.mdf", "select id from yazdirayar2 where adi = @p0", adi));
+            foreach (string obje in new[] { "ust_cariadi/20/20/300/20/10/l/n/-16777216/-1/", "urun_adi/100/20/300/20/10/l/n/-16777216/-1/", "alt_geneltoplam/900/20/300/20/10/r/k/-16777216/-1/" })
+                Calistir("tt_base0.mdf", "insert into yazdirayar2det (obje,anaid) values (@p0,@p1)", obje, id);
+        }
+
+        // The fiscal register switched on with the settings the general settings screen keeps
+        // (address, port, fiscal number), for the length of one test.
+        static void YazarkasaIle(Action yap)
+        {
+            bool bagli = Ayar.okc_bagli;
+            string id = Ayar.okc_id, ip = Ayar.okc_tcpip, port = Ayar.okc_tcpport;
+            Ayar.okc_bagli = true;
+            Ayar.okc_id = "FP00000009";
+            Ayar.okc_tcpip = "127.0.0.1";
+            Ayar.okc_tcpport = "4444";
+            try
+            {
+                yap();
+            }
+            finally
+            {
+                Ayar.okc_bagli = bagli;
+                Ayar.okc_id = id;
+                Ayar.okc_tcpip = ip;
+                Ayar.okc_tcpport = port;
+            }
+        }
+
+        // The register's electronic journal (the receipts and reports it printed).
+        static string YazarkasaKaydi()
+        {
+            return File.ReadAllText(Path.Combine(Application.StartupPath, "Hugin Log", "FP300-FP00000009.txt"));
+        }
+
+        static T Ac<T>(int komutId) where T : Form
+        {
+            MdiForm ana = Oturum.Ac();
+            AxCommandBars cubuk = Ekran.Alan<AxCommandBars>(ana, "CommandBars");
+            Ekran.Cagir(ana, "CommandBars_Execute", cubuk, new _DCommandBarsEvents_ExecuteEvent(cubuk.FindControl(XTPControlType.xtpControlButton, komutId, false, true)));
+            Application.DoEvents();
+            return ana.MdiChildren.OfType<T>().Single();
+        }
+
+        static void SatirEkle(Form form, string urunkod, string miktar, string iskonto)
+        {
+            Ekran.Alan<TextBox>(form, "textBoxkb").Text = urunkod;
+            Ekran.Cagir(form, "textBoxkb_Leave", form, EventArgs.Empty);
+            Ekran.Alan<TextBox>(form, "textBoxmi").Text = miktar;
+            Ekran.Alan<TextBox>(form, "textBoxis").Text = iskonto;
+            Ekran.Tikla(form, "button_ekle");
+        }
+
+        static void SatisaGec(Form form, string carikod)
+        {
+            Ekran.Tikla(form, "button_satisyap");
+            Ekran.Alan<TextBox>(form, "textBox_caheko").Text = carikod;
+            Ekran.Cagir(form, "textBox_caheko_Leave", form, EventArgs.Empty);
+        }
+
+        static void ListedeSec(FormSipTekIsl liste, int id)
+        {
+            C1FlexGrid grid = Ekran.Alan<C1FlexGrid>(liste, "c1FlexGrids1");
+            grid.Row = Enumerable.Range(1, grid.Rows.Count - 1).Single(r => Convert.ToString(grid[r, "id"]) == id.ToString());
+        }
+
+        // A sale invoice with two product lines for an account: the line discount "10 5" takes
+        // 10 % and then 5 % of the rest (200 → 171), the sale is saved as islem 3 with its two
+        // lines, the account's balance grows by the VAT-included total and the stock goes down;
+        // the saved invoice is then shown in the print preview with a layout.
+        [Fact]
+        public void IkiSatirliSatisCariyeKaydedilir()
+        {
+            CariEkle("T9-C1");
+            UrunEkle("T9-U1", 100);
+            UrunEkle("T9-U2", 50);
+            YazdirmaAyariEkle("T9-Y1");
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                FormSatisYap form = Ac<FormSatisYap>(ID.ID_SATIS_ISL);
+                SatirEkle(form, "T9-U1", "2", "10 5");
+                SatirEkle(form, "T9-U2", "1", "");
+                C1FlexGrid grid = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrid1");
+                Assert.Equal(3, grid.Rows.Count);
+                Assert.Equal(29m, Convert.ToDecimal(grid[1, "iskontotutar"]));
+
+                SatisaGec(form, "T9-C1");
+                Ekran.Tikla(form, "button_satisyapson");
+
+                Ekran.Alan<ComboBox>(form, "comboBoxy_yazdir_ayar").Text = "T9-Y1";
+                Ekran.Tikla(form, "buttony_yazdir");
+                Assert.True(Ekran.Alan<GroupBox>(form, "groupBox_priview").Visible);
+                Assert.NotNull(Ekran.Alan<C1PrintPreviewControl>(form, "c1PrintPreviewControl1").Document);
+                form.Close();
+                Assert.Empty(ekran.Mesajlar);
+            }
+            Assert.Equal(1, Convert.ToInt32(Deger("select count(*) from hareket where islem = 3 and yerkod = @p0", "T9-C1")));
+            Assert.Equal(2, Convert.ToInt32(Deger("select count(*) from hareketdetay where anaislemid = (select id from hareket where islem = 3 and yerkod = @p0)", "T9-C1")));
+            Assert.Equal(265.20m, Convert.ToDecimal(Deger("select bakiye from cariler where kodno = @p0", "T9-C1")));
+            Assert.Equal(8m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U1")));
+            Assert.Equal(9m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U2")));
+        }
+
+        // A retail sale paid in cash with the fiscal register on: the product is rung up by its
+        // barcode, the cash sale goes through the register, which prints the receipt to its
+        // journal, and is saved with the stock down and the till's balance up by the total.
+        [Fact]
+        public void PerakendeNakitSatisYazarkasadanGecer()
+        {
+            UrunEkle("T9-U3", 40);
+            KasaEkle("T9-K1");
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                YazarkasaIle(delegate
+                {
+                    FormPeraSatis form = Ac<FormPeraSatis>(ID.ID_PERA_SATIS);
+                    Ekran.Alan<TextBox>(form, "textBox_barkodno").Text = "T9-U3";
+                    Ekran.Alan<TextBox>(form, "textBox_miktar").Text = "2";
+                    Ekran.Tikla(form, "button_ekle");
+                    Ekran.Tikla(form, "button_nakitsatis");
+                    if (Ekran.Alan<GroupBox>(form, "groupBox3").Visible)
+                    {
+                        Ekran.Alan<ComboBox>(form, "comboBox_kasa_hesapkodu").Text = "T9-K1";
+                        Ekran.Tikla(form, "button_kasa_tamam");
+                    }
+                    form.Close();
+                });
+                Assert.Empty(ekran.Mesajlar);
+            }
+            Assert.Equal(96.00m, Convert.ToDecimal(Deger("select bakiye from kasa where kodno = @p0", "T9-K1")));
+            Assert.Equal(8m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U3")));
+            string fis = YazarkasaKaydi();
+            Assert.Contains("T9-U3 adı", fis);
+            Assert.Contains("ÖDEME NAKİT  96.00", fis);
+        }
+
+        // The fiscal register from the retail screen: connecting to it, asking its status (no
+        // receipt open), taking a Z report, which it prints to its journal, and disconnecting,
+        // each answered with the code's message.
+        [Fact]
+        public void YazarkasaBaglanirDurumVeZRaporu()
+        {
+            string baslik = Zalsatia.dil.Get("FormPeraSatis", "okc_cihazdurumu") + " :" + Environment.NewLine + Environment.NewLine;
+            using (var ekran = new Ekran())
+            {
+                YazarkasaIle(delegate
+                {
+                    FormPeraSatis form = Ac<FormPeraSatis>(ID.ID_PERA_SATIS);
+                    Ekran.Tikla(form, "button_okc");
+                    Ekran.Tikla(form, "button_okc_baglan");
+                    Ekran.Tikla(form, "button_okc_cihazdurumu");
+                    Ekran.Tikla(form, "button_okc_raporlar");
+                    Ekran.Alan<ComboBox>(form, "comboBox_okcrapor_rapor").Text = Zalsatia.dil.Get("FormPeraSatis", "okcrapor_zraporu");
+                    Ekran.Tikla(form, "button_okcrapor_raporal");
+                    Ekran.Tikla(form, "button_okc_baglantikes");
+                    form.Close();
+                });
+                Assert.Equal(new[] { "mesaj26", "mesaj18", "mesaj25", "mesaj27" }.Select(k => baslik + Zalsatia.dil.Get("FormPeraSatis", k)), ekran.Mesajlar);
+            }
+            Assert.Contains("#Z Z=", YazarkasaKaydi());
+        }
+
+        // A retail sale on account: of two products rung up by barcode, the selected line is
+        // removed (after the code's question), the rest is sold to the account typed by its code:
+        // the account's balance grows by the total with VAT and only the sold product's stock
+        // goes down.
+        [Fact]
+        public void PerakendeVeresiyeSatisSatirSilinerek()
+        {
+            CariEkle("T9-C4");
+            UrunEkle("T9-U8", 30);
+            UrunEkle("T9-U9", 20);
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                FormPeraSatis form = Ac<FormPeraSatis>(ID.ID_PERA_SATIS);
+                foreach (string barkod in new[] { "T9-U8", "T9-U9" })
+                {
+                    Ekran.Alan<TextBox>(form, "textBox_barkodno").Text = barkod;
+                    Ekran.Tikla(form, "button_ekle");
+                }
+                C1FlexGrid grid = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrid1");
+                Assert.Equal(3, grid.Rows.Count);
+                grid.Row = Enumerable.Range(1, 2).Single(r => Convert.ToString(grid[r, "adi"]) == "T9-U9 adı");
+                Ekran.Tikla(form, "button_secsil");
+                Assert.Equal(2, grid.Rows.Count);
+                Assert.Equal(Zalsatia.dil.Get("FormPeraSatis", "mesaj3"), ekran.Mesajlar.First());
+
+                Ekran.Tikla(form, "button_veresiye");
+                Ekran.Alan<TextBox>(form, "textBox_cari_hesapkodu").Text = "T9-C4";
+                Ekran.Cagir(form, "textBox_cari_hesapkodu_Leave", form, EventArgs.Empty);
+                Ekran.Tikla(form, "button_cari_tamam");
+                form.Close();
+            }
+            Assert.Equal(36.00m, Convert.ToDecimal(Deger("select bakiye from cariler where kodno = @p0", "T9-C4")));
+            Assert.Equal(9m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U8")));
+            Assert.Equal(10m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U9")));
+        }
+
+        // A quote for an account is prepared, saved (siptek tur 't', durum 4) and shown in the
+        // print preview with a layout; it is opened from the orders and quotes list and edited
+        // with one more line (saved in place, same record), then turned into a sale from the
+        // list: the sale form comes up with the quote's lines and account, the sale is saved and
+        // the quote is marked sold (durum 2).
+        [Fact]
+        public void TeklifKaydedilirDuzenlenirSatisaDoner()
+        {
+            CariEkle("T9-C2");
+            UrunEkle("T9-U4", 30);
+            UrunEkle("T9-U5", 20);
+            YazdirmaAyariEkle("T9-Y2");
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                FormTeklifHaz teklif = Ac<FormTeklifHaz>(ID.ID_TEKLIF_HAZ);
+                SatirEkle(teklif, "T9-U4", "3", "");
+                SatisaGec(teklif, "T9-C2");
+                Ekran.Tikla(teklif, "button_satisyapson");
+                Ekran.Alan<ComboBox>(teklif, "comboBoxy_yazdir_ayar").Text = "T9-Y2";
+                Ekran.Tikla(teklif, "buttony_yazdir");
+                Assert.True(Ekran.Alan<GroupBox>(teklif, "groupBox_priview").Visible);
+                Assert.NotNull(Ekran.Alan<C1PrintPreviewControl>(teklif, "c1PrintPreviewControl1").Document);
+                teklif.Close();
+                int id = Convert.ToInt32(Deger("select id from siptek where tur = 't' and durum = 4 and yerkod = @p0", "T9-C2"));
+                Assert.Equal(1, Convert.ToInt32(Deger("select count(*) from siptekdetay where anaislemid = @p0", id)));
+
+                FormSipTekIsl liste = Ac<FormSipTekIsl>(ID.ID_SIPTEK_ISL);
+                ListedeSec(liste, id);
+                Ekran.Tikla(liste, "button_duzenle");
+                FormTeklifDuz duzen = Oturum.Ac().MdiChildren.OfType<FormTeklifDuz>().Single();
+                Assert.Equal(2, Ekran.Alan<C1FlexGrid>(duzen, "c1FlexGrid1").Rows.Count);
+                SatirEkle(duzen, "T9-U5", "1", "");
+                Ekran.Tikla(duzen, "button_satisyap");
+                Ekran.Tikla(duzen, "button_satisyapson");
+                Assert.Empty(Oturum.Ac().MdiChildren.OfType<FormTeklifDuz>());
+                Assert.Equal(1, Convert.ToInt32(Deger("select count(*) from siptek where yerkod = @p0", "T9-C2")));
+                Assert.Equal(2, Convert.ToInt32(Deger("select count(*) from siptekdetay where anaislemid = @p0", id)));
+
+                liste.Activate();
+                Application.DoEvents();
+                ListedeSec(liste, id);
+                Ekran.Tikla(liste, "button_alsat");
+                Ekran.Tikla(liste, "buttonptd_tamam");
+                FormSatisYap satis = Oturum.Ac().MdiChildren.OfType<FormSatisYap>().Single();
+                Assert.Equal(3, Ekran.Alan<C1FlexGrid>(satis, "c1FlexGrid1").Rows.Count);
+                Ekran.Tikla(satis, "button_satisyap");
+                Assert.Equal("T9-C2", Ekran.Alan<TextBox>(satis, "textBox_caheko").Text);
+                Ekran.Tikla(satis, "button_satisyapson");
+                satis.Close();
+                liste.Close();
+                Assert.Empty(ekran.Mesajlar);
+                Assert.Equal(2, Convert.ToInt32(Deger("select durum from siptek where id = @p0", id)));
+            }
+            Assert.Equal(1, Convert.ToInt32(Deger("select count(*) from hareket where islem = 3 and yerkod = @p0", "T9-C2")));
+            Assert.Equal(7m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U4")));
+            Assert.Equal(9m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U5")));
+        }
+
+        // The invoice-level discount (10 TRY off a 100 TRY line: 90, with VAT 108), a rounding of
+        // -0,50 on the closing panel and a cash collection of the whole 107,50 in the same save:
+        // the sale keeps its discount and rounding, the till's balance grows by 107,50 and the
+        // account's balance ends at 0.
+        [Fact]
+        public void FaturaAltiIskontoYuvarlamaVeNakitTahsilat()
+        {
+            CariEkle("T9-C3");
+            UrunEkle("T9-U7", 100);
+            KasaEkle("T9-K2");
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                FormSatisYap form = Ac<FormSatisYap>(ID.ID_SATIS_ISL);
+                SatirEkle(form, "T9-U7", "1", "");
+                Ekran.Tikla(form, "button_fataltiskonto");
+                Ekran.Alan<TextBox>(form, "textBoxait").Text = "10";
+                Ekran.Tikla(form, "button_altisktuttamam");
+                SatisaGec(form, "T9-C3");
+                Ekran.Alan<TextBox>(form, "textBox_yu").Text = "-0,50";
+                Ekran.Cagir(form, "textBox_yu_Leave", Ekran.Alan<TextBox>(form, "textBox_yu"), EventArgs.Empty);
+                Assert.Equal(Zalsatia.paraformatliGosterim2(107.50m), Ekran.Alan<TextBox>(form, "textBox_sogeto").Text);
+                Ekran.Alan<ComboBox>(form, "comboBox_aoyer").Text = Zalsatia.dil.Get("Standart", "yerturu_kasa");
+                Ekran.Alan<TextBox>(form, "textBox_alode_tutar").Text = "107,50";
+                Ekran.Alan<TextBox>(form, "textBox_aoyerkod").Text = "T9-K2";
+                Ekran.Cagir(form, "textBox_aoyerkod_Leave", form, EventArgs.Empty);
+                Ekran.Tikla(form, "button_satisyapson");
+                form.Close();
+                Assert.Empty(ekran.Mesajlar);
+            }
+            Assert.Equal(10d, Convert.ToDouble(Deger("select faiskonto from hareket where islem = 3 and yerkod = @p0", "T9-C3")));
+            Assert.Equal(-0.5d, Convert.ToDouble(Deger("select yuvarlama from hareket where islem = 3 and yerkod = @p0", "T9-C3")));
+            Assert.Equal(107.50m, Convert.ToDecimal(Deger("select bakiye from kasa where kodno = @p0", "T9-K2")));
+            Assert.Equal(0m, Convert.ToDecimal(Deger("select bakiye from cariler where kodno = @p0", "T9-C3")));
+        }
+
+        // A sale cannot be saved without the account: the closing panel's empty account code is
+        // refused with the code's message and nothing is written.
+        [Fact]
+        public void CarisizSatisReddedilir()
+        {
+            UrunEkle("T9-U6", 10);
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                FormSatisYap form = Ac<FormSatisYap>(ID.ID_SATIS_ISL);
+                SatirEkle(form, "T9-U6", "1", "");
+                SatisaGec(form, "");
+                Ekran.Tikla(form, "button_satisyapson");
+                Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj10") }, ekran.Mesajlar);
+                form.Close();
+            }
+            Assert.Equal(10m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U6")));
+        }
+    }
+}
