@@ -1,0 +1,313 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using AxXtremeCommandBars;
+using C1.Win.C1FlexGrid;
+using XtremeCommandBars;
+using Xunit;
+
+namespace WeldaFen.Tests
+{
+    // The e-document screens and the remote services, against the stand-in servers that tests/run
+    // starts on 127.0.0.1:18090 with their data folder in the install folder's "servers".
+    public class EbelgeTest
+    {
+        const string Sunucu = "http://127.0.0.1:18090/";
+
+        public EbelgeTest()
+        {
+            Oturum.Ac();
+            // All stand-ins answer on one address, where the program's unclosed responses (the
+            // licence server's refusals) use up the two connections an address gets, and Mono's
+            // WCF clients then time out on later calls: the address gets the connections of
+            // separate hosts, not kept idle, without 100-continue.
+            ServicePointManager.DefaultConnectionLimit = 100;
+            ServicePointManager.Expect100Continue = false;
+            ServicePointManager.MaxServicePointIdleTime = 2000;
+            ServicePoint nokta = ServicePointManager.FindServicePoint(new Uri(Sunucu));
+            nokta.ConnectionLimit = 100;
+            nokta.Expect100Continue = false;
+            nokta.MaxIdleTime = 2000;
+        }
+
+        // A query on one of the program's databases through the program's own SqlConnection (the
+        // one in its assembly, reached by name: System.Data has a type of the same name).
+        static object Deger(string dosya, string sql, params object[] degerler)
+        {
+            Assembly program = typeof(Zalsatia).Assembly;
+            object bag = Activator.CreateInstance(program.GetType("System.Data.SqlClient.SqlConnection"), "Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + "\\data\\" + dosya + "'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
+            bag.GetType().GetMethod("Open", Type.EmptyTypes).Invoke(bag, null);
+            try
+            {
+                object komut = Activator.CreateInstance(program.GetType("System.Data.SqlClient.SqlCommand"), sql, bag);
+                object parametreler = komut.GetType().GetProperty("Parameters").GetValue(komut);
+                for (int i = 0; i < degerler.Length; i++)
+                    parametreler.GetType().GetMethod("AddWithValue").Invoke(parametreler, new[] { "@p" + i, degerler[i] });
+                return komut.GetType().GetMethod("ExecuteScalar", Type.EmptyTypes).Invoke(komut, null);
+            }
+            finally
+            {
+                bag.GetType().GetMethod("Close", Type.EmptyTypes).Invoke(bag, null);
+            }
+        }
+
+        // The integrator settings as FormAyarGen saves them, then read back as at start-up.
+        static void EntegratorSec(string hizsag, string adres, string kuladi)
+        {
+            foreach (var a in new[] { new[] { "ef_hizsag", hizsag }, new[] { "ef_seradr", adres }, new[] { "ef_kuladi", kuladi }, new[] { "ef_sifre", "T13-sifre" } })
+                Deger("tt_base0.mdf", "update ayarlar set degstr=@p0 where ayar = @p1", a[1], a[0]);
+            Zalsatia.ayarlariOku();
+            Assert.Equal(hizsag, Ayar.ef_hizsag);
+        }
+
+        // Puts an incoming invoice of a seller with the given tax number into the stand-in's
+        // folder (the sample invoice with its own number, ETTN and item codes, issued today, which
+        // the screen's date filter shows); returns its number.
+        static string GelenFaturaKoy(string vkn, string kodOnEk)
+        {
+            string klasor = Path.Combine(Application.StartupPath, "servers", "incoming");
+            string ornek = File.ReadAllText(Directory.GetFiles(klasor, "6f1c2b7e-*.xml").Single());
+            string no = "T13" + DateTime.Now.ToString("yyMMddHHmmssf");
+            string ettn = Guid.NewGuid().ToString();
+            ornek = ornek.Replace("ABC2026000000001", no).Replace("6f1c2b7e-3a55-4c1e-9d0a-2b8e5f4a7c10", ettn)
+                .Replace("2026-12-01", DateTime.Today.ToString("yyyy-MM-dd")).Replace("1234567890", vkn).Replace(">VD-M6<", ">" + kodOnEk + "VD<").Replace(">CV-01<", ">" + kodOnEk + "CV<");
+            File.WriteAllText(Path.Combine(klasor, ettn + ".xml"), ornek);
+            Thread.Sleep(200);
+            return no;
+        }
+
+        static T Ac<T>(int komutId) where T : Form
+        {
+            MdiForm ana = Oturum.Ac();
+            AxCommandBars cubuk = Ekran.Alan<AxCommandBars>(ana, "CommandBars");
+            CommandBarControl komut = cubuk.FindControl(XTPControlType.xtpControlButton, komutId, false, true);
+            Ekran.Cagir(ana, "CommandBars_Execute", cubuk, new _DCommandBarsEvents_ExecuteEvent(komut));
+            Application.DoEvents();
+            return ana.MdiChildren.OfType<T>().Single();
+        }
+
+        // A click whose handler awaits: the awaits resume on the window thread, as in the
+        // program, while the test waits for them (Bekle).
+        static void Tikla(Form form, string dugme)
+        {
+            SynchronizationContext onceki = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            try
+            {
+                Ekran.Tikla(form, dugme);
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(onceki);
+            }
+        }
+
+        static void Bekle(Func<bool> kosul)
+        {
+            DateTime son = DateTime.Now.AddSeconds(30);
+            while (!kosul() && DateTime.Now < son)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        static int Satir(C1FlexGrid grid, string kolon, string deger)
+        {
+            for (int i = grid.Rows.Fixed; i < grid.Rows.Count; i++)
+                if (Convert.ToString(grid[i, kolon]) == deger) return i;
+            return -1;
+        }
+
+        // FormEbelgeGel lists the incoming invoices of each of the three integrators ("VBT" REST,
+        // "EDM" SOAP, "GYazılım" postbox), each set as the settings screen would: the new invoice
+        // is in the grid with its amount.
+        [Fact]
+        public void UcEntegratordenGelenFaturalarListelenir()
+        {
+            string no = GelenFaturaKoy("1313000001", "T13L-");
+            var entegratorler = new[]
+            {
+                new[] { "GYazılım", Sunucu + "postbox" },
+                new[] { "EDM", Sunucu + "edm/EFaturaEDM.svc" },
+                new[] { "VBT", Sunucu + "rest/" },
+            };
+            foreach (var e in entegratorler)
+            {
+                EntegratorSec(e[0], e[1], "T13-kullanici");
+                var form = Ac<FormEbelgeGel>(ID.ID_EBELGE_GEL);
+                var grid = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrid1");
+                using (var ekran = new Ekran())
+                {
+                    if (e[0] == "VBT") Tikla(form, "button_goster"); else Ekran.Tikla(form, "button_goster");
+                    Bekle(() => Satir(grid, "InvoiceNumber", no) > 0);
+                    Assert.True(Satir(grid, "InvoiceNumber", no) > 0, e[0] + " " + string.Join(" | ", ekran.Mesajlar));
+                    Assert.Equal(360m, Convert.ToDecimal(grid[Satir(grid, "InvoiceNumber", no), "PayableAmount"]));
+                    Assert.Empty(ekran.Mesajlar);
+                }
+                form.Close();
+            }
+        }
+
+        // Listing with no integrator user name set is refused with the code's own message.
+        [Fact]
+        public void KullaniciAdiBosIkenListelenmez()
+        {
+            EntegratorSec("GYazılım", Sunucu + "postbox", "");
+            var form = Ac<FormEbelgeGel>(ID.ID_EBELGE_GEL);
+            using (var ekran = new Ekran())
+            {
+                Ekran.Tikla(form, "button_goster");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormEbelgeGid", "mesaj2") }, ekran.Mesajlar);
+            }
+            form.Close();
+        }
+
+        // An incoming invoice's PDF is saved to the file the user picks in the save dialog.
+        [Fact]
+        public void GelenFaturaninPdfiKaydedilir()
+        {
+            string no = GelenFaturaKoy("1313000002", "T13P-");
+            EntegratorSec("EDM", Sunucu + "edm/EFaturaEDM.svc", "T13-kullanici");
+            var form = Ac<FormEbelgeGel>(ID.ID_EBELGE_GEL);
+            var grid = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrid1");
+            using (var ekran = new Ekran())
+            {
+                Ekran.Tikla(form, "button_goster");
+                Bekle(() => Satir(grid, "InvoiceNumber", no) > 0);
+                Assert.Empty(ekran.Mesajlar);
+            }
+            grid.Row = Satir(grid, "InvoiceNumber", no);
+            string dosya = Path.Combine(Path.GetTempPath(), no + ".pdf");
+            File.Delete(dosya);
+            var mesajlar = new List<string>();
+            // The save dialog is answered with the file (by its own Save button), the question to
+            // open the file with No.
+            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (f.GetType().Name == "MessageBoxForm")
+                        {
+                            mesajlar.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                            f.DialogResult = DialogResult.No;
+                        }
+                        else if (f.GetType().Name == "DialogForm")
+                        {
+                            object dialog = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                            ((Control)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text = dosya;
+                            typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { null, EventArgs.Empty });
+                        }
+                    }
+                };
+                timer.Start();
+                Ekran.Tikla(form, "button_pdfal");
+            }
+            form.Close();
+            Assert.Equal(new[] { Zalsatia.dil.Get("FormEbelgeGid", "mesaj55") }, mesajlar);
+            Assert.StartsWith("%PDF", File.ReadAllText(dosya));
+        }
+
+        // An incoming invoice is booked as a purchase: its seller is found by tax number, its
+        // lines by the seller's item codes, FormAlisYap opens with them and saves the purchase.
+        [Fact]
+        public void GelenFaturaAlisOlarakIslenir()
+        {
+            const string vkn = "1313000003";
+            Deger(Zalsatia.sirketdosyaadi, "insert into cariler (kodno, adi, ht, pt, fatvn, aktif, bakiye, isaret, limit, sfg) values (@p0, @p1, 's', @p3, @p2, 1, 0, '', 0, '1')", "T13-C1", "T13 Tedarik", vkn, Zalsatia.anaParaTuru);
+            foreach (var u in new[] { new[] { "T13I-VD", "Vida M6" }, new[] { "T13I-CV", "Civi" } })
+                Deger(Zalsatia.sirketdosyaadi, "insert into urunler (kodno, adi, aktif, uretim, olcu, kdv, miktar, anadepo, fiyat1, fiyat2, fiyat1pt, fiyat2pt) values (@p0, @p1, 1, 0, 'Adet', 20, 0, 0, 0, 0, @p2, @p2)", u[0], u[1], Zalsatia.anaParaTuru);
+            string no = GelenFaturaKoy(vkn, "T13I-");
+            EntegratorSec("EDM", Sunucu + "edm/EFaturaEDM.svc", "T13-kullanici");
+            var form = Ac<FormEbelgeGel>(ID.ID_EBELGE_GEL);
+            var grid = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrid1");
+            using (var ekran = new Ekran())
+            {
+                Ekran.Tikla(form, "button_goster");
+                Bekle(() => Satir(grid, "InvoiceNumber", no) > 0);
+                Assert.Empty(ekran.Mesajlar);
+                grid.Row = Satir(grid, "InvoiceNumber", no);
+                Ekran.Tikla(form, "button_faturaisle");
+                Assert.Equal("T13-C1", Ekran.Alan<TextBox>(form, "textBox_caheko").Text);
+
+                Ekran.Tikla(form, "buttona_otomatiksec");
+                Ekran.Alan<ComboBox>(form, "comboBox_otosecmeyontem").Text = Zalsatia.dil.Get("FormEbelgeGel", "osy_saticikod");
+                Ekran.Tikla(form, "button_otosectamam");
+                Ekran.Tikla(form, "buttona_faturaisle");
+                if (Ekran.Alan<GroupBox>(form, "groupBoxdepo").Visible) Ekran.Tikla(form, "button_depotamam");
+
+                var alis = Oturum.Ac().MdiChildren.OfType<FormAlisYap>().Single();
+                Ekran.Tikla(alis, "button_satisyap");
+                Assert.Equal("T13-C1", Ekran.Alan<TextBox>(alis, "textBox_caheko").Text);
+                Ekran.Tikla(alis, "button_satisyapson");
+                Application.DoEvents();
+                Assert.Equal(new[] { "2 " + Zalsatia.dil.Get("FormEbelgeGel", "mesaj5"), Zalsatia.dil.Get("FormAlisYap", "mesaj4") }, ekran.Mesajlar);
+                if (!alis.IsDisposed) alis.Close();
+            }
+            if (!form.IsDisposed) form.Close();
+            Assert.Equal(1, Convert.ToInt32(Deger(Zalsatia.sirketdosyaadi, "select count(*) from hareket where faturano = @p0 and yerkod = 'T13-C1'", no)));
+            Assert.Equal(10m, Convert.ToDecimal(Deger(Zalsatia.sirketdosyaadi, "select miktar from urunler where kodno = 'T13I-VD'")));
+        }
+
+        // FormEbelgeGid lists the sales waiting to be sent as e-documents and approves the
+        // selected one (hareket.ebonay = 'e').
+        [Fact]
+        public void GidenSatisOnaylanir()
+        {
+            Deger(Zalsatia.sirketdosyaadi, "insert into hareket (islem, tarih, faturano, yerkod, yeradi, tutar, pt, ebelge, ebelgeno, ebonay) values (3, @p0, 'T13-S1', 'T13-C2', 'T13 Musteri', 120, 'TL', 'e', '', '')", DateTime.Today);
+            var form = Ac<FormEbelgeGid>(ID.ID_EBELGE_GID);
+            var grid = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrid1");
+            grid.Row = Satir(grid, "faturano", "T13-S1");
+            Ekran.Cagir(form, "c1FlexGrid1_SelChange", grid, EventArgs.Empty);
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                Ekran.Tikla(form, "button_onay");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormEbelgeGid", "mesaj93") }, ekran.Mesajlar);
+            }
+            Assert.Equal("e", Convert.ToString(grid[Satir(grid, "faturano", "T13-S1"), "ebonay"]));
+            form.Close();
+            Assert.Equal("e", Convert.ToString(Deger(Zalsatia.sirketdosyaadi, "select ebonay from hareket where faturano = 'T13-S1'")));
+        }
+
+        // The exchange rates screen updates its rates from the feed stand-in (the central bank's
+        // XML form): the US dollar gets the feed's buying and selling rates.
+        [Fact]
+        public void DovizKurlariGuncellenir()
+        {
+            using (var ekran = new Ekran())
+            {
+                var form = Ac<FormAyarDovKur>(ID.ID_AYAR_DOV);
+                Ekran.Tikla(form, "button_guncelle");
+                var grid = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrid2");
+                int usd = Satir(grid, "kod1", "USD");
+                Assert.True(usd > 0, string.Join(" | ", ekran.Mesajlar));
+                Assert.Equal(34.5m, Convert.ToDecimal(grid[usd, "alis"]));
+                Assert.Empty(ekran.Mesajlar);
+                form.Close();
+            }
+        }
+
+        // While the trial goes on, the licence server refuses every call (HTTP 403) and the main
+        // window's trial synchronisation leaves the trial count as it is.
+        [Fact]
+        public void LisansSunucusuReddederDenemeSurer()
+        {
+            MdiForm ana = Oturum.Ac();
+            var hata = Assert.Throws<WebException>(() => RenvavoMainServer.GetTrialValue("T13"));
+            using (hata.Response)
+                Assert.Equal(HttpStatusCode.Forbidden, ((HttpWebResponse)hata.Response).StatusCode);
+            int deneme = Zalsatia.denemeSayi1;
+            string sayac = File.ReadAllText(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Microsoft Pack", "synchost.ini"));
+            Ekran.Cagir(ana, "DSenkronize");
+            Assert.Equal(deneme, Zalsatia.denemeSayi1);
+            Assert.Equal(sayac, File.ReadAllText(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Microsoft Pack", "synchost.ini")));
+        }
+    }
+}
