@@ -46,6 +46,14 @@ namespace Servers
             while (true)
             {
                 HttpListenerContext context = listener.GetContext();
+                // Each request is answered on its own thread, so that a slow client holds up no other.
+                System.Threading.ThreadPool.QueueUserWorkItem(delegate { Answer(context, edm, postbox, rest, other); });
+            }
+        }
+
+        private static void Answer(HttpListenerContext context, EdmIntegrator edm, PostboxIntegrator postbox, RestIntegrator rest, OtherServices other)
+        {
+            {
                 string path = context.Request.Url.AbsolutePath;
                 try
                 {
@@ -107,6 +115,7 @@ namespace Servers
         public static void Send(HttpListenerContext context, int status, string contentType, byte[] body)
         {
             context.Response.StatusCode = status;
+            context.Response.KeepAlive = false;
             context.Response.ContentType = contentType;
             context.Response.ContentLength64 = body.Length;
             context.Response.OutputStream.Write(body, 0, body.Length);
