@@ -42,7 +42,7 @@ namespace WeldaFen.Tests
         // stock, and a new till, all in TRY, under codes of this file.
         static void CariEkle(string kod)
         {
-            Deger("insert into cariler (kodno,adi,bakiye,ht,pt,sfg,limit,aktif) values (@p0,@p1,0,'a','TRY','1',0,1)", kod, kod + " adı");
+            Deger("insert into cariler (kodno,adi,bakiye,ht,pt,sfg,limit,aktif,tel1,tel2,fatunvan,fatadres,fatilce,fatsehir,bilgi1,bilgi2,bilgi3) values (@p0,@p1,0,'a','TRY','1',0,1,'','','','','','','','','')", kod, kod + " adı");
         }
 
         static void UrunEkle(string kod, decimal fiyat)
@@ -117,6 +117,48 @@ namespace WeldaFen.Tests
             Ekran.Tikla(form, "button_satisyap");
             Ekran.Alan<TextBox>(form, "textBox_caheko").Text = carikod;
             Ekran.Cagir(form, "textBox_caheko_Leave", form, EventArgs.Empty);
+        }
+
+        // A sale of one product line to an account, saved through FormSatisYap.
+        static void SatisKaydet(string carikod, string urunkod, string miktar)
+        {
+            FormSatisYap form = Ac<FormSatisYap>(ID.ID_SATIS_ISL);
+            SatirEkle(form, urunkod, miktar, "");
+            SatisaGec(form, carikod);
+            Ekran.Tikla(form, "button_satisyapson");
+            form.Close();
+        }
+
+        // The account's card (statement) opened from the account list, as the list's button does.
+        static FormCariKart KartAc(string carikod)
+        {
+            Form liste = Ac<FormCariLis>(ID.ID_CARI_ISL);
+            TextBox kod = Ekran.Alan<TextBox>(liste, "textBoxs1");
+            kod.Text = carikod;
+            Ekran.Cagir(liste, "textBoxs1_KeyDown", kod, new KeyEventArgs(Keys.Enter));
+            Ekran.Alan<C1FlexGrid>(liste, "c1FlexGrids1").Row = 1;
+            Ekran.Tikla(liste, "button_kartac");
+            Application.DoEvents();
+            liste.Close();
+            return Oturum.Ac().MdiChildren.OfType<FormCariKart>().Single();
+        }
+
+        // Selects the statement's row of the sale.
+        static void SatisiSec(FormCariKart kart)
+        {
+            C1FlexGrid ekstre = Ekran.Alan<C1FlexGrid>(kart, "c1FlexGrid1");
+            ekstre.Row = Enumerable.Range(1, ekstre.Rows.Count - 1).Single(i => Convert.ToString(ekstre[i, "islem"]) == Zalsatia.dil.Get("Standart", "satışyapıldı"));
+        }
+
+        // Types a digit into a grid cell as a person does: the cursor goes to the row and right
+        // along it to the column, the key starts the cell's editor, and the edit is finished.
+        static void HucreyeYaz(C1FlexGrid grid, int satir, string sutun, char tus)
+        {
+            grid.Row = satir;
+            for (int i = 0; i < grid.Cols.Count && grid.Cols[grid.Col].Name != sutun; i++)
+                Ekran.Cagir(grid, "OnKeyDown", new KeyEventArgs(Keys.Right));
+            Ekran.Cagir(grid, "OnKeyPress", new KeyPressEventArgs(tus));
+            grid.FinishEditing();
         }
 
         static void ListedeSec(FormSipTekIsl liste, int id)
@@ -366,6 +408,68 @@ namespace WeldaFen.Tests
                 form.Close();
             }
             Assert.Equal(10m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U6")));
+        }
+
+        // A saved sale opened from its account's statement in FormSatisDuz: the line's quantity
+        // is changed in the grid (2 → 3) and a second product is added; the re-save keeps one
+        // sale and books the new stock and the new total (3 x 10 + 1 x 5, with VAT) on the account
+        // in place of the old ones.
+        [Fact]
+        public void SatisCariEkstresindenDuzenlenir()
+        {
+            CariEkle("T9-C5");
+            UrunEkle("T9-U10", 10);
+            UrunEkle("T9-U11", 5);
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                SatisKaydet("T9-C5", "T9-U10", "2");
+                FormCariKart kart = KartAc("T9-C5");
+                SatisiSec(kart);
+                Ekran.Tikla(kart, "button_duzenle");
+                FormSatisDuz duzen = Oturum.Ac().MdiChildren.OfType<FormSatisDuz>().Single();
+                C1FlexGrid grid = Ekran.Alan<C1FlexGrid>(duzen, "c1FlexGrid1");
+                Assert.Equal(2, grid.Rows.Count);
+                HucreyeYaz(grid, 1, "miktar", '3');
+                SatirEkle(duzen, "T9-U11", "1", "");
+                Ekran.Tikla(duzen, "button_satisyap");
+                Assert.Equal("T9-C5", Ekran.Alan<TextBox>(duzen, "textBox_caheko").Text);
+                Ekran.Tikla(duzen, "button_satisyapson");
+                Assert.DoesNotContain(duzen, Oturum.Ac().MdiChildren);
+                kart.Close();
+                Assert.Empty(ekran.Mesajlar);
+            }
+            Assert.Equal(1, Convert.ToInt32(Deger("select count(*) from hareket where islem = 3 and yerkod = @p0", "T9-C5")));
+            Assert.Equal(42.00m, Convert.ToDecimal(Deger("select bakiye from cariler where kodno = @p0", "T9-C5")));
+            Assert.Equal(7m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U10")));
+            Assert.Equal(9m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U11")));
+        }
+
+        // A saved sale deleted from the movements report, after the code's question: the sale
+        // leaves the report, its lines are gone, the stock comes back and the account's balance
+        // returns to 0.
+        [Fact]
+        public void SatisHareketRaporundanSilinir()
+        {
+            CariEkle("T9-C6");
+            UrunEkle("T9-U12", 10);
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                SatisKaydet("T9-C6", "T9-U12", "4");
+                Assert.Equal(48.00m, Convert.ToDecimal(Deger("select bakiye from cariler where kodno = @p0", "T9-C6")));
+                int id = Convert.ToInt32(Deger("select id from hareket where islem = 3 and yerkod = @p0", "T9-C6"));
+                FormRaporHar rapor = Ac<FormRaporHar>(ID.ID_RAPOR_HAR);
+                Ekran.Tikla(rapor, "button_rap_goster");
+                C1FlexGrid grid = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
+                grid.Row = Enumerable.Range(1, grid.Rows.Count - 1).Single(r => Convert.ToString(grid[r, "yerkod"]) == "T9-C6");
+                Ekran.Tikla(rapor, "button_sil");
+                Assert.DoesNotContain(Enumerable.Range(1, grid.Rows.Count - 1), r => Convert.ToString(grid[r, "yerkod"]) == "T9-C6");
+                rapor.Close();
+                Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj19") }, ekran.Mesajlar);
+                Assert.Equal(0, Convert.ToInt32(Deger("select count(*) from hareketdetay where anaislemid = @p0", id)));
+            }
+            Assert.Equal(0, Convert.ToInt32(Deger("select count(*) from hareket where islem = 3 and yerkod = @p0", "T9-C6")));
+            Assert.Equal(0m, Convert.ToDecimal(Deger("select bakiye from cariler where kodno = @p0", "T9-C6")));
+            Assert.Equal(10m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U12")));
         }
     }
 }
