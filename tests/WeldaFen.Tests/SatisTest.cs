@@ -38,11 +38,12 @@ namespace WeldaFen.Tests
             return Calistir(Zalsatia.sirketdosyaadi, sql, degerler);
         }
 
-        // A new active account, a new product at the given price (VAT excluded, 20 %) with 10 in
-        // stock, and a new till, all in TRY, under codes of this file.
+        // A new active account (no risk limit, empty texts as the definition screen saves them),
+        // a new product at the given price (VAT excluded, 20 %) with 10 in stock, and a new till,
+        // all in TRY, under codes of this file.
         static void CariEkle(string kod)
         {
-            Deger("insert into cariler (kodno,adi,bakiye,ht,pt,sfg,limit,aktif,tel1,tel2,fatunvan,fatadres,fatilce,fatsehir,bilgi1,bilgi2,bilgi3) values (@p0,@p1,0,'a','TRY','1',0,1,'','','','','','','','','')", kod, kod + " adı");
+            Deger("insert into cariler (kodno,adi,bakiye,ht,pt,sfg,aktif,tel1,tel2,fatunvan,fatadres,fatilce,fatsehir,bilgi1,bilgi2,bilgi3) values (@p0,@p1,0,'a','TRY','1',1,'','','','','','','','','')", kod, kod + " adı");
         }
 
         static void UrunEkle(string kod, decimal fiyat)
@@ -143,10 +144,11 @@ namespace WeldaFen.Tests
             return Oturum.Ac().MdiChildren.OfType<FormCariKart>().Single();
         }
 
-        // Selects the statement's row of the sale.
+        // Selects the statement's row of the sale, as a click on it does (the grid takes the focus).
         static void SatisiSec(FormCariKart kart)
         {
             C1FlexGrid ekstre = Ekran.Alan<C1FlexGrid>(kart, "c1FlexGrid1");
+            kart.ActiveControl = ekstre;
             ekstre.Row = Enumerable.Range(1, ekstre.Rows.Count - 1).Single(i => Convert.ToString(ekstre[i, "islem"]) == Zalsatia.dil.Get("Standart", "satışyapıldı"));
         }
 
@@ -470,6 +472,48 @@ namespace WeldaFen.Tests
             Assert.Equal(0, Convert.ToInt32(Deger("select count(*) from hareket where islem = 3 and yerkod = @p0", "T9-C6")));
             Assert.Equal(0m, Convert.ToDecimal(Deger("select bakiye from cariler where kodno = @p0", "T9-C6")));
             Assert.Equal(10m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U12")));
+        }
+
+        // Two saved sales of one account are added to the merge from its statement (the second
+        // with the code's "added" notice) and saved in FormSatisBir as one invoice with both
+        // lines, the two sources deleted (checkBox1): the account's balance and the stock stay as
+        // the two sales left them.
+        [Fact]
+        public void IkiSatisTekFaturadaBirlesir()
+        {
+            CariEkle("T9-C7");
+            UrunEkle("T9-U13", 10);
+            UrunEkle("T9-U14", 5);
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                SatisKaydet("T9-C7", "T9-U13", "2");
+                SatisKaydet("T9-C7", "T9-U14", "3");
+                FormCariKart kart = KartAc("T9-C7");
+                C1FlexGrid ekstre = Ekran.Alan<C1FlexGrid>(kart, "c1FlexGrid1");
+                foreach (int satir in Enumerable.Range(1, ekstre.Rows.Count - 1).Where(i => Convert.ToString(ekstre[i, "islem"]) == Zalsatia.dil.Get("Standart", "satışyapıldı")).ToList())
+                {
+                    kart.Activate();
+                    kart.ActiveControl = ekstre;
+                    ekstre.Row = satir;
+                    Assert.True(Ekran.Alan<Button>(kart, "button_birlesekle").Enabled);
+                    Ekran.Tikla(kart, "button_birlesekle");
+                }
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormSatisBir", "mesaj7") }, ekran.Mesajlar);
+                FormSatisBir birles = Oturum.Ac().MdiChildren.OfType<FormSatisBir>().Single();
+                Assert.Equal(3, Ekran.Alan<C1FlexGrid>(birles, "c1FlexGrid1").Rows.Count);
+                Ekran.Tikla(birles, "button_satisyap");
+                Assert.Equal("T9-C7", Ekran.Alan<TextBox>(birles, "textBox_caheko").Text);
+                Ekran.Alan<CheckBox>(birles, "checkBox1").Checked = true;
+                Ekran.Tikla(birles, "button_satisyapson");
+                Assert.DoesNotContain(birles, Oturum.Ac().MdiChildren);
+                kart.Close();
+                Assert.Single(ekran.Mesajlar);
+            }
+            Assert.Equal(1, Convert.ToInt32(Deger("select count(*) from hareket where islem = 3 and yerkod = @p0", "T9-C7")));
+            Assert.Equal(2, Convert.ToInt32(Deger("select count(*) from hareketdetay where anaislemid = (select id from hareket where islem = 3 and yerkod = @p0)", "T9-C7")));
+            Assert.Equal(42.00m, Convert.ToDecimal(Deger("select bakiye from cariler where kodno = @p0", "T9-C7")));
+            Assert.Equal(8m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U13")));
+            Assert.Equal(7m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U14")));
         }
     }
 }
