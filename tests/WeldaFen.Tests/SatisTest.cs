@@ -56,6 +56,11 @@ namespace WeldaFen.Tests
             Deger("insert into kasa (kodno,adi,bakiye,pt,aktif,varsayilan) values (@p0,@p1,0,'TRY',1,0)", kod, kod + " adı");
         }
 
+        static void KkartiEkle(string kod)
+        {
+            Deger("insert into banka (kodno,adi,bakiye,pt,tur,aktif,varsayilan) values (@p0,@p1,0,'TRY','r',1,0)", kod, kod + " adı");
+        }
+
         // A sales print layout of this file (tt_base0's yazdirayar2, tur 'b') with the account's
         // name at the top, each line's product name and the grand total at the bottom.
         static void YazdirmaAyariEkle(string adi)
@@ -93,6 +98,16 @@ namespace WeldaFen.Tests
         static string YazarkasaKaydi()
         {
             return File.ReadAllText(Path.Combine(Application.StartupPath, "Hugin Log", "FP300-FP00000009.txt"));
+        }
+
+        // The retail screen with the product rung up by its barcode, with the fiscal register on.
+        static FormPeraSatis PerakendeAc(string barkod, string miktar)
+        {
+            FormPeraSatis form = Ac<FormPeraSatis>(ID.ID_PERA_SATIS);
+            Ekran.Alan<TextBox>(form, "textBox_barkodno").Text = barkod;
+            Ekran.Alan<TextBox>(form, "textBox_miktar").Text = miktar;
+            Ekran.Tikla(form, "button_ekle");
+            return form;
         }
 
         static T Ac<T>(int komutId) where T : Form
@@ -514,6 +529,78 @@ namespace WeldaFen.Tests
             Assert.Equal(42.00m, Convert.ToDecimal(Deger("select bakiye from cariler where kodno = @p0", "T9-C7")));
             Assert.Equal(8m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U13")));
             Assert.Equal(7m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U14")));
+        }
+
+        // A retail sale paid by credit card through the fiscal register (the card account is asked
+        // for when there is more than one): the register takes the card authorisation for the
+        // total and closes the receipt; the sale is saved with the
+        // stock down and the card account's balance up by the total.
+        [Fact]
+        public void PerakendeKrediKartiSatisYazarkasadanGecer()
+        {
+            UrunEkle("T9-U15", 50);
+            KkartiEkle("T9-R1");
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                YazarkasaIle(delegate
+                {
+                    FormPeraSatis form = PerakendeAc("T9-U15", "1");
+                    Ekran.Tikla(form, "button_kkartisatis");
+                    if (Ekran.Alan<GroupBox>(form, "groupBox4").Visible)
+                    {
+                        Ekran.Alan<ComboBox>(form, "comboBox_kkarti_hesapkodu").Text = "T9-R1";
+                        Ekran.Tikla(form, "button_kkarti_tamam");
+                    }
+                    form.Close();
+                });
+                Assert.Empty(ekran.Mesajlar);
+            }
+            Assert.Equal(60.00m, Convert.ToDecimal(Deger("select bakiye from banka where kodno = @p0", "T9-R1")));
+            Assert.Equal(9m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U15")));
+            string fis = YazarkasaKaydi();
+            Assert.Contains("T9-U15 adı", fis);
+            Assert.Contains("KREDİ KARTI  60.00", fis);
+        }
+
+        // A retail sale paid in two parts through the fiscal register: 20 in cash and the rest
+        // (100, which the panel proposes) by card. The register takes both payments on one
+        // receipt; the till and the card account each grow by their part.
+        [Fact]
+        public void PerakendeParcaliOdemeYazarkasadanGecer()
+        {
+            UrunEkle("T9-U16", 50);
+            KasaEkle("T9-K3");
+            KkartiEkle("T9-R2");
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                YazarkasaIle(delegate
+                {
+                    FormPeraSatis form = PerakendeAc("T9-U16", "2");
+                    Ekran.Tikla(form, "button_parcali");
+                    Assert.True(Ekran.Alan<GroupBox>(form, "groupBox7").Visible);
+                    ComboBox yer = Ekran.Alan<ComboBox>(form, "comboBox_parca_yer");
+                    ComboBox hesap = Ekran.Alan<ComboBox>(form, "comboBox_parca_hesapkodu");
+                    TextBox tutar = Ekran.Alan<TextBox>(form, "textBox_parca_tutar");
+                    yer.Text = Zalsatia.dil.Get("Standart", "yerturu_kasa");
+                    hesap.Text = "T9-K3";
+                    tutar.Text = "20";
+                    Ekran.Tikla(form, "button_parca_ekle");
+                    Assert.Equal(100m, Convert.ToDecimal(tutar.Text));
+                    yer.Text = Zalsatia.dil.Get("Standart", "yerturu_kredikarti");
+                    hesap.Text = "T9-R2";
+                    Ekran.Tikla(form, "button_parca_ekle");
+                    Assert.Equal(3, Ekran.Alan<C1FlexGrid>(form, "c1FlexGridParca").Rows.Count);
+                    Ekran.Tikla(form, "button_parca_tamam");
+                    form.Close();
+                });
+                Assert.Empty(ekran.Mesajlar);
+            }
+            Assert.Equal(20.00m, Convert.ToDecimal(Deger("select bakiye from kasa where kodno = @p0", "T9-K3")));
+            Assert.Equal(100.00m, Convert.ToDecimal(Deger("select bakiye from banka where kodno = @p0", "T9-R2")));
+            Assert.Equal(8m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U16")));
+            string fis = YazarkasaKaydi();
+            Assert.Contains("ÖDEME NAKİT  20.00", fis);
+            Assert.Contains("KREDİ KARTI  100.00", fis);
         }
     }
 }
