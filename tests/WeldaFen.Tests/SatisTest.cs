@@ -545,6 +545,7 @@ namespace WeldaFen.Tests
                 YazarkasaIle(delegate
                 {
                     FormPeraSatis form = PerakendeAc("T9-U15", "1");
+                    Assert.True(Ekran.Alan<Button>(form, "button_kkartisatis").Enabled);
                     Ekran.Tikla(form, "button_kkartisatis");
                     if (Ekran.Alan<GroupBox>(form, "groupBox4").Visible)
                     {
@@ -576,6 +577,7 @@ namespace WeldaFen.Tests
                 YazarkasaIle(delegate
                 {
                     FormPeraSatis form = PerakendeAc("T9-U16", "2");
+                    Assert.True(Ekran.Alan<Button>(form, "button_parcali").Enabled);
                     Ekran.Tikla(form, "button_parcali");
                     Assert.True(Ekran.Alan<GroupBox>(form, "groupBox7").Visible);
                     ComboBox yer = Ekran.Alan<ComboBox>(form, "comboBox_parca_yer");
@@ -601,6 +603,65 @@ namespace WeldaFen.Tests
             string fis = YazarkasaKaydi();
             Assert.Contains("ÖDEME NAKİT  20.00", fis);
             Assert.Contains("KREDİ KARTI  100.00", fis);
+        }
+
+        // A saved quote opened from the orders and quotes list and saved as a new quote ("farklı
+        // kaydet") with one more line: the old quote keeps its one line and a second quote of the
+        // account (tur 't', durum 4) holds both lines; the stock does not move.
+        [Fact]
+        public void TeklifFarkliKaydedilir()
+        {
+            CariEkle("T9-C8");
+            UrunEkle("T9-U17", 30);
+            UrunEkle("T9-U18", 20);
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                FormTeklifHaz teklif = Ac<FormTeklifHaz>(ID.ID_TEKLIF_HAZ);
+                SatirEkle(teklif, "T9-U17", "3", "");
+                SatisaGec(teklif, "T9-C8");
+                Ekran.Tikla(teklif, "button_satisyapson");
+                teklif.Close();
+                int id = Convert.ToInt32(Deger("select id from siptek where tur = 't' and yerkod = @p0", "T9-C8"));
+
+                FormSipTekIsl liste = Ac<FormSipTekIsl>(ID.ID_SIPTEK_ISL);
+                ListedeSec(liste, id);
+                Ekran.Tikla(liste, "button_duzenle");
+                FormTeklifDuz duzen = Oturum.Ac().MdiChildren.OfType<FormTeklifDuz>().Single();
+                SatirEkle(duzen, "T9-U18", "1", "");
+                Ekran.Tikla(duzen, "button_satisyap");
+                Assert.True(Ekran.Alan<Button>(duzen, "button_satisyapsonfarklikaydet").Visible);
+                Ekran.Tikla(duzen, "button_satisyapsonfarklikaydet");
+                Assert.Empty(Oturum.Ac().MdiChildren.OfType<FormTeklifDuz>());
+                liste.Close();
+                Assert.Empty(ekran.Mesajlar);
+                Assert.Equal(1, Convert.ToInt32(Deger("select count(*) from siptekdetay where anaislemid = @p0", id)));
+            }
+            Assert.Equal(2, Convert.ToInt32(Deger("select count(*) from siptek where tur = 't' and durum = 4 and yerkod = @p0", "T9-C8")));
+            Assert.Equal(2, Convert.ToInt32(Deger("select count(*) from siptekdetay where anaislemid = (select max(id) from siptek where yerkod = @p0)", "T9-C8")));
+            Assert.Equal(10m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U17")));
+        }
+
+        // A split payment whose parts do not add up to the sale's total (20 of 60) is refused
+        // with the code's message; nothing is sent to the register or saved.
+        [Fact]
+        public void ParcaliOdemeEksikReddedilir()
+        {
+            UrunEkle("T9-U19", 50);
+            KasaEkle("T9-K4");
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                FormPeraSatis form = PerakendeAc("T9-U19", "1");
+                Ekran.Tikla(form, "button_parcali");
+                Ekran.Alan<ComboBox>(form, "comboBox_parca_yer").Text = Zalsatia.dil.Get("Standart", "yerturu_kasa");
+                Ekran.Alan<ComboBox>(form, "comboBox_parca_hesapkodu").Text = "T9-K4";
+                Ekran.Alan<TextBox>(form, "textBox_parca_tutar").Text = "20";
+                Ekran.Tikla(form, "button_parca_ekle");
+                Ekran.Tikla(form, "button_parca_tamam");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormPeraSatis", "mesaj16") }, ekran.Mesajlar);
+                form.Close();
+            }
+            Assert.Equal(0m, Convert.ToDecimal(Deger("select bakiye from kasa where kodno = @p0", "T9-K4")));
+            Assert.Equal(10m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U19")));
         }
     }
 }
