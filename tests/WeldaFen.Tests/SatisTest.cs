@@ -456,6 +456,7 @@ namespace WeldaFen.Tests
                 Assert.Empty(ekran.Mesajlar);
             }
             Assert.Equal(1, Convert.ToInt32(Deger("select count(*) from hareket where islem = 3 and yerkod = @p0", "T9-C5")));
+            Assert.Equal(42.00m, Convert.ToDecimal(Deger("select tutar from hareket where islem = 3 and yerkod = @p0", "T9-C5")));
             Assert.Equal(42.00m, Convert.ToDecimal(Deger("select bakiye from cariler where kodno = @p0", "T9-C5")));
             Assert.Equal(7m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U10")));
             Assert.Equal(9m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U11")));
@@ -526,6 +527,7 @@ namespace WeldaFen.Tests
             }
             Assert.Equal(1, Convert.ToInt32(Deger("select count(*) from hareket where islem = 3 and yerkod = @p0", "T9-C7")));
             Assert.Equal(2, Convert.ToInt32(Deger("select count(*) from hareketdetay where anaislemid = (select id from hareket where islem = 3 and yerkod = @p0)", "T9-C7")));
+            Assert.Equal(42.00m, Convert.ToDecimal(Deger("select tutar from hareket where islem = 3 and yerkod = @p0", "T9-C7")));
             Assert.Equal(42.00m, Convert.ToDecimal(Deger("select bakiye from cariler where kodno = @p0", "T9-C7")));
             Assert.Equal(8m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U13")));
             Assert.Equal(7m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U14")));
@@ -638,6 +640,7 @@ namespace WeldaFen.Tests
             }
             Assert.Equal(2, Convert.ToInt32(Deger("select count(*) from siptek where tur = 't' and durum = 4 and yerkod = @p0", "T9-C8")));
             Assert.Equal(2, Convert.ToInt32(Deger("select count(*) from siptekdetay where anaislemid = (select max(id) from siptek where yerkod = @p0)", "T9-C8")));
+            Assert.Equal(132.00m, Convert.ToDecimal(Deger("select tutar from siptek where id = (select max(id) from siptek where yerkod = @p0)", "T9-C8")));
             Assert.Equal(10m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U17")));
         }
 
