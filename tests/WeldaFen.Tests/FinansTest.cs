@@ -70,6 +70,11 @@ namespace WeldaFen.Tests
             Tanimla<FormBankaTan>(ID.ID_BANKA_TAN, "textBox_bankakod", "textBox_bankaadi", kod, "FormBankaTan", "mesaj3");
         }
 
+        static void KkartiTanimla(string kod)
+        {
+            Tanimla<FormKkartiTan>(ID.ID_KKARTI_TAN, "textBox_kkartikod", "textBox_kkartiadi", kod, "FormKkartiTan", "mesaj3");
+        }
+
         // Selects the grid row whose column holds the given value.
         static void Sec(C1FlexGrid grid, string kolon, string deger)
         {
@@ -462,6 +467,55 @@ namespace WeldaFen.Tests
                 }
                 Assert.Empty(ekran.Mesajlar);
             }
+        }
+    
+        // Edits a cash box, bank account or credit card on its edit screen (FormKasaDuz,
+        // FormBankaDuz, FormKkartiDuz): the row is picked, renamed and saved, then deleted after
+        // the code's question; the list follows each step.
+        static void DuzenleVeSil<T>(int komutId, string adKutusu, string kod) where T : Form
+        {
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                var form = Ac<T>(komutId);
+                var grid = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrids1");
+                form.ActiveControl = grid;
+                Sec(grid, "kodno", kod);
+                Ekran.Cagir(form, "c1FlexGrids1_SelChange", grid, EventArgs.Empty);
+                Ekran.Tikla(form, "button_duzenle");
+                Assert.Equal(kod + " adı", Ekran.Alan<TextBox>(form, adKutusu).Text);
+                Yaz(form, adKutusu, kod + " yeni adı");
+                Ekran.Tikla(form, "button_kaydet_cik");
+                Sec(grid, "kodno", kod);
+                Assert.Equal(kod + " yeni adı", Convert.ToString(grid[grid.Row, "adi"]));
+
+                form.ActiveControl = grid;
+                Ekran.Cagir(form, "c1FlexGrids1_SelChange", grid, EventArgs.Empty);
+                Ekran.Tikla(form, "button_sil");
+                Assert.Throws<InvalidOperationException>(() => Sec(grid, "kodno", kod));
+                Assert.Equal(new[] { Zalsatia.dil.Get(typeof(T).Name, "mesaj1") }, ekran.Mesajlar);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void KasaDuzenlenirVeSilinir()
+        {
+            KasaTanimla(On + "K8");
+            DuzenleVeSil<FormKasaDuz>(ID.ID_KASA_DUZ, "textBox_kasaadi", On + "K8");
+        }
+
+        [Fact]
+        public void BankaDuzenlenirVeSilinir()
+        {
+            BankaTanimla(On + "B3");
+            DuzenleVeSil<FormBankaDuz>(ID.ID_BANKA_DUZ, "textBox_bankaadi", On + "B3");
+        }
+
+        [Fact]
+        public void KkartiDuzenlenirVeSilinir()
+        {
+            KkartiTanimla(On + "R1");
+            DuzenleVeSil<FormKkartiDuz>(ID.ID_KKARTI_DUZ, "textBox_kkartiadi", On + "R1");
         }
     }
 }
