@@ -517,5 +517,47 @@ namespace WeldaFen.Tests
             KkartiTanimla(On + "R1");
             DuzenleVeSil<FormKkartiDuz>(ID.ID_KKARTI_DUZ, "textBox_kkartiadi", On + "R1");
         }
+
+        // Bank or card screen: a collection from a customer is listed among the account's
+        // movements and edited to another amount with the entry panel's save button; the list,
+        // the account and the customer follow.
+        static void HareketDuzenle<T>(int komutId, string tablo, string hesap, string musteri) where T : Form
+        {
+            CariTanimla(musteri);
+            using (var ekran = new Ekran())
+            {
+                var form = Ac<T>(komutId);
+                HareketGir(form, "button_paragir", hesap, "yerturu_cari", musteri, "300");
+                Ekran.Tikla(form, "button_menuden_cik");
+                Ekran.Tikla(form, "button_harincele");
+                var hareketler = Ekran.Alan<C1FlexGrid>(form, "c1FlexGridhars1");
+                Sec(hareketler, "yerkod", musteri);
+                Assert.Equal(300m, Convert.ToDecimal(hareketler[hareketler.Row, "tutar"]));
+
+                Ekran.Tikla(form, "button_hare_duzenle");
+                Yaz(form, "textBox_tutar", "250");
+                Ekran.Tikla(form, "button_kaydetcik");
+                Sec(hareketler, "yerkod", musteri);
+                Assert.Equal(250m, Convert.ToDecimal(hareketler[hareketler.Row, "tutar"]));
+                Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj24") }, ekran.Mesajlar);
+                form.Close();
+            }
+            Assert.Equal(250m, Bakiye(tablo, hesap));
+            Assert.Equal(-250m, Bakiye("cariler", musteri));
+        }
+
+        [Fact]
+        public void BankaHareketiListelenirDuzenlenir()
+        {
+            BankaTanimla(On + "B4");
+            HareketDuzenle<FormBankaIsl>(ID.ID_BANKA_ISL, "banka", On + "B4", On + "C14");
+        }
+
+        [Fact]
+        public void KkartiHareketiListelenirDuzenlenir()
+        {
+            KkartiTanimla(On + "R2");
+            HareketDuzenle<FormKkartiIsl>(ID.ID_KKARTI_ISL, "banka", On + "R2", On + "C15");
+        }
     }
 }
