@@ -559,5 +559,69 @@ namespace WeldaFen.Tests
             KkartiTanimla(On + "R2");
             HareketDuzenle<FormKkartiIsl>(ID.ID_KKARTI_ISL, "banka", On + "R2", On + "C15");
         }
+
+        // Movement report: the account's only row is opened on the edit screen the report picks
+        // for it, saved with another amount, and the edit screen closes itself.
+        static void RapordanDuzenle<T>(string hesap, string kodKutusu, string dugme, string tutar) where T : Form
+        {
+            var rapor = Ac<FormRaporHar>(ID.ID_RAPOR_HAR);
+            Ekran.Tikla(rapor, "button_rap_goster");
+            Sec(Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1"), "yerkod", hesap);
+            Ekran.Tikla(rapor, "button_duzenle");
+            var form = Oturum.Ac().MdiChildren.OfType<T>().Single();
+            Assert.Equal(hesap, Ekran.Alan<TextBox>(form, kodKutusu).Text);
+            Yaz(form, "textBox_tutar", tutar);
+            Ekran.Tikla(form, dugme);
+            Assert.DoesNotContain(form, Oturum.Ac().MdiChildren);
+            rapor.Close();
+        }
+
+        // Cheque and note edits: a cheque and a note taken from two customers, opened from the
+        // movement report, are saved with other amounts; both accounts follow.
+        [Fact]
+        public void CekVeSenetDuzenlenir()
+        {
+            string musteri1 = On + "C16", musteri2 = On + "C17";
+            CariTanimla(musteri1);
+            CariTanimla(musteri2);
+            SenetAl<FormCekAl>(ID.ID_CEK_AL, musteri1, On + "CEK7", "100");
+            SenetAl<FormSenetAl>(ID.ID_SENET_AL, musteri2, On + "SNT3", "80");
+            using (var ekran = new Ekran())
+            {
+                RapordanDuzenle<FormCekIslDuz>(musteri1, "textBox_carikod", "button_kaydet_cik", "130");
+                RapordanDuzenle<FormSenetIslDuz>(musteri2, "textBox_carikod", "button_kaydet_cik", "60");
+                Assert.Empty(ekran.Mesajlar);
+            }
+            Assert.Equal(-130m, Bakiye("cariler", musteri1));
+            Assert.Equal(-60m, Bakiye("cariler", musteri2));
+        }
+
+        // Voucher edit: a debit voucher posted from the account list, opened from the movement
+        // report, is saved with another amount; the account follows.
+        [Fact]
+        public void DekontDuzenlenir()
+        {
+            string musteri = On + "C18";
+            CariTanimla(musteri);
+            using (var ekran = new Ekran())
+            {
+                var liste = Ac<FormCariLis>(ID.ID_CARI_ISL);
+                Yaz(liste, "textBoxs1", musteri);
+                Ekran.Cagir(liste, "textBoxs1_KeyDown", Ekran.Alan<Control>(liste, "textBoxs1"), new KeyEventArgs(Keys.Enter));
+                var grid = Ekran.Alan<C1FlexGrid>(liste, "c1FlexGrids1");
+                liste.ActiveControl = grid;
+                Sec(grid, "kodno", musteri);
+                Ekran.Tikla(liste, "button_borcalacak");
+                Yaz(liste, "textBox_tutar", "40");
+                Yaz(liste, "comboBox_islem", Zalsatia.dil.Get("Standart", "borc"));
+                Ekran.Tikla(liste, "button_kaydet");
+                liste.Close();
+                Assert.Equal(40m, Bakiye("cariler", musteri));
+
+                RapordanDuzenle<FormDekontDuz>(musteri, "textBox_kodno", "button_kaydetcik", "55");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormCariLis", "mesaj1") }, ekran.Mesajlar);
+            }
+            Assert.Equal(55m, Bakiye("cariler", musteri));
+        }
     }
 }
