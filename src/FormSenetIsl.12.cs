@@ -16,6 +16,8 @@ namespace WeldaFen
         /// </summary>
         private void InitializeComponentPart4()
         {
+            this.labelcir_tur.AutoEllipsis = true;
+            this.labelcir_tur.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.labelcir_tur.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(130)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.labelcir_tur.Location = new System.Drawing.Point(14, 49);
             this.labelcir_tur.Name = "labelcir_tur";

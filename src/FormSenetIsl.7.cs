@@ -338,6 +338,28 @@ namespace WeldaFen
             }
 
         }
+        private void textBoxciralt_hesapkodu_Leave(object sender, EventArgs e)
+        {
+            SqlConnection baglanti = new SqlConnection("Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + "\\data\\" + Zalsatia.sirketdosyaadi + "'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
+            baglanti.Open();
+            DataTable dt = new DataTable();
+            SqlDataAdapter da = new SqlDataAdapter("select adi,pt,id from cariler where aktif = 1 and kodno = @kodno", baglanti);
+            da.SelectCommand.Parameters.AddWithValue("@kodno", textBoxciralt_hesapkodu.Text);
+            da.Fill(dt);
+            if (dt.Rows.Count == 1)
+            {
+                textBoxciralt_hesapadi.Text = dt.Rows[0]["adi"].ToString();
+                secilencirpt = dt.Rows[0]["pt"].ToString();
+                secilencirid = Convert.ToInt32(dt.Rows[0]["id"]);
+            }
+            else
+            {
+                textBoxciralt_hesapadi.Text = "";
+                secilencirid = 0;
+            }
+            dt.Dispose(); da.Dispose();
+            baglanti.Close();
+        }
         private void button_cir_ciroet_Click(object sender, EventArgs e)
         {
             if (textBoxciralt_hesapkodu.Text == "")

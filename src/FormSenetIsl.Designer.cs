@@ -605,6 +605,17 @@ namespace WeldaFen
             this.groupBoxcir.Controls.Add(this.textBoxcir_tahsilat);
             this.groupBoxcir.Controls.Add(this.labelcir_tahsilat);
             this.groupBoxcir.Controls.Add(this.textBoxcir_tur);
+            this.groupBoxcir.Controls.Add(this.labelcir_tur);
+            this.groupBoxcir.Controls.Add(this.labelcir_tutar);
+            this.groupBoxcir.Controls.Add(this.labelcir_acik);
+            this.groupBoxcir.Controls.Add(this.button_cir_menudencik);
+            this.groupBoxcir.Controls.Add(this.labelcir_cekno);
+            this.groupBoxcir.Controls.Add(this.button_cir_ciroet);
+            this.groupBoxcir.Controls.Add(this.labelcir_duztarih);
+            this.groupBoxcir.Controls.Add(this.labelcir_cariadi);
+            this.groupBoxcir.Controls.Add(this.labelcir_kestarih);
+            this.groupBoxcir.Controls.Add(this.labelcir_carikod);
+            this.groupBoxcir.Controls.Add(this.shapeContainer2);
             this.groupBoxcir.Location = new global::System.Drawing.Point(190, 81);
             this.groupBoxcir.Size = new global::System.Drawing.Size(629, 567);
             this.groupBoxcir.TabIndex = 120;
@@ -615,7 +626,7 @@ namespace WeldaFen
             // 
             this.labelcir_tutar_pt.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 162);
             this.labelcir_tutar_pt.ForeColor = global::System.Drawing.Color.Black;
-            this.labelcir_tutar_pt.Location = new global::System.Drawing.Point(328, 328);
+            this.labelcir_tutar_pt.Location = new global::System.Drawing.Point(328, 297);
             this.labelcir_tutar_pt.Size = new global::System.Drawing.Size(37, 15);
             this.labelcir_tutar_pt.TabIndex = 155;
             this.labelcir_tutar_pt.Text = "TRY";
@@ -626,16 +637,17 @@ namespace WeldaFen
             // 
             this.textBoxciralt_hesapkodu.BackColor = global::System.Drawing.Color.White;
             this.textBoxciralt_hesapkodu.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 162);
-            this.textBoxciralt_hesapkodu.Location = new global::System.Drawing.Point(150, 410);
+            this.textBoxciralt_hesapkodu.Location = new global::System.Drawing.Point(150, 379);
             this.textBoxciralt_hesapkodu.Size = new global::System.Drawing.Size(215, 21);
             this.textBoxciralt_hesapkodu.TabIndex = 10;
             this.textBoxciralt_hesapkodu.Name = "textBoxciralt_hesapkodu";
+            this.textBoxciralt_hesapkodu.Leave += new System.EventHandler(this.textBoxciralt_hesapkodu_Leave);
             // 
             // dateTimePickerciralt_tarih
             // 
             this.dateTimePickerciralt_tarih.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 162);
             this.dateTimePickerciralt_tarih.Format = global::System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dateTimePickerciralt_tarih.Location = new global::System.Drawing.Point(150, 503);
+            this.dateTimePickerciralt_tarih.Location = new global::System.Drawing.Point(150, 472);
             this.dateTimePickerciralt_tarih.Size = new global::System.Drawing.Size(215, 21);
             this.dateTimePickerciralt_tarih.TabIndex = 13;
             this.dateTimePickerciralt_tarih.Name = "dateTimePickerciralt_tarih";
@@ -644,7 +656,7 @@ namespace WeldaFen
             // 
             this.comboBoxciralt_aciklama.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 162);
             this.comboBoxciralt_aciklama.FormattingEnabled = true;
-            this.comboBoxciralt_aciklama.Location = new global::System.Drawing.Point(150, 472);
+            this.comboBoxciralt_aciklama.Location = new global::System.Drawing.Point(150, 441);
             this.comboBoxciralt_aciklama.MaxLength = 255;
             this.comboBoxciralt_aciklama.Size = new global::System.Drawing.Size(215, 23);
             this.comboBoxciralt_aciklama.TabIndex = 12;
@@ -653,7 +665,7 @@ namespace WeldaFen
             // labelciralt_tarih
             // 
             this.labelciralt_tarih.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 162);
-            this.labelciralt_tarih.Location = new global::System.Drawing.Point(14, 506);
+            this.labelciralt_tarih.Location = new global::System.Drawing.Point(14, 475);
             this.labelciralt_tarih.Size = new global::System.Drawing.Size(130, 15);
             this.labelciralt_tarih.TabIndex = 154;
             this.labelciralt_tarih.Text = "xTarih :";
@@ -663,7 +675,7 @@ namespace WeldaFen
             // labelciralt_aciklama
             // 
             this.labelciralt_aciklama.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 162);
-            this.labelciralt_aciklama.Location = new global::System.Drawing.Point(14, 475);
+            this.labelciralt_aciklama.Location = new global::System.Drawing.Point(14, 444);
             this.labelciralt_aciklama.Size = new global::System.Drawing.Size(130, 15);
             this.labelciralt_aciklama.TabIndex = 153;
             this.labelciralt_aciklama.Text = "xAçıklama :";
@@ -674,7 +686,7 @@ namespace WeldaFen
             // 
             this.button_cir_bul.FlatStyle = global::System.Windows.Forms.FlatStyle.System;
             this.button_cir_bul.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 162);
-            this.button_cir_bul.Location = new global::System.Drawing.Point(373, 408);
+            this.button_cir_bul.Location = new global::System.Drawing.Point(373, 377);
             this.button_cir_bul.Size = new global::System.Drawing.Size(65, 24);
             this.button_cir_bul.TabIndex = 16;
             this.button_cir_bul.Text = "xBul";
@@ -685,7 +697,7 @@ namespace WeldaFen
             // 
             this.textBoxciralt_hesapadi.BackColor = global::System.Drawing.SystemColors.Control;
             this.textBoxciralt_hesapadi.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 162);
-            this.textBoxciralt_hesapadi.Location = new global::System.Drawing.Point(150, 441);
+            this.textBoxciralt_hesapadi.Location = new global::System.Drawing.Point(150, 410);
             this.textBoxciralt_hesapadi.ReadOnly = true;
             this.textBoxciralt_hesapadi.Size = new global::System.Drawing.Size(215, 21);
             this.textBoxciralt_hesapadi.TabIndex = 11;
@@ -695,7 +707,7 @@ namespace WeldaFen
             // labelciralt_hesapadi
             // 
             this.labelciralt_hesapadi.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 162);
-            this.labelciralt_hesapadi.Location = new global::System.Drawing.Point(14, 444);
+            this.labelciralt_hesapadi.Location = new global::System.Drawing.Point(14, 413);
             this.labelciralt_hesapadi.Size = new global::System.Drawing.Size(130, 15);
             this.labelciralt_hesapadi.TabIndex = 152;
             this.labelciralt_hesapadi.Text = "xCari Hesap Adı :";
@@ -705,7 +717,7 @@ namespace WeldaFen
             // labelciralt_hesapkodu
             // 
             this.labelciralt_hesapkodu.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 162);
-            this.labelciralt_hesapkodu.Location = new global::System.Drawing.Point(14, 413);
+            this.labelciralt_hesapkodu.Location = new global::System.Drawing.Point(14, 382);
             this.labelciralt_hesapkodu.Size = new global::System.Drawing.Size(130, 15);
             this.labelciralt_hesapkodu.TabIndex = 151;
             this.labelciralt_hesapkodu.Text = "xCari Hesap Kodu :";
@@ -716,7 +728,7 @@ namespace WeldaFen
             // 
             this.textBoxcir_tutar.BackColor = global::System.Drawing.SystemColors.Control;
             this.textBoxcir_tutar.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 162);
-            this.textBoxcir_tutar.Location = new global::System.Drawing.Point(150, 325);
+            this.textBoxcir_tutar.Location = new global::System.Drawing.Point(150, 294);
             this.textBoxcir_tutar.MaxLength = 255;
             this.textBoxcir_tutar.ReadOnly = true;
             this.textBoxcir_tutar.Size = new global::System.Drawing.Size(173, 21);
@@ -728,7 +740,7 @@ namespace WeldaFen
             // 
             this.textBoxcir_acik.BackColor = global::System.Drawing.SystemColors.Control;
             this.textBoxcir_acik.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 162);
-            this.textBoxcir_acik.Location = new global::System.Drawing.Point(150, 294);
+            this.textBoxcir_acik.Location = new global::System.Drawing.Point(150, 263);
             this.textBoxcir_acik.MaxLength = 255;
             this.textBoxcir_acik.ReadOnly = true;
             this.textBoxcir_acik.Size = new System.Drawing.Size(215, 21);

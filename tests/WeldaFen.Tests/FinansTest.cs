@@ -623,5 +623,35 @@ namespace WeldaFen.Tests
             }
             Assert.Equal(55m, Bakiye("cariler", musteri));
         }
+
+        // Notes: the endorsement panel holds its endorse button; a note endorsed to the account
+        // it came from, typed in by its code, is refused with the code's message; typed to a
+        // supplier it is endorsed, and both accounts show it.
+        [Fact]
+        public void SenetYazilanHesabaCiroEdilir()
+        {
+            string musteri = On + "C19", satici = On + "C20", senet = On + "SNT4";
+            CariTanimla(musteri);
+            CariTanimla(satici);
+            SenetAl<FormSenetAl>(ID.ID_SENET_AL, musteri, senet, "75");
+            using (var ekran = new Ekran())
+            {
+                var form = Ac<FormSenetIsl>(ID.ID_SENET_ISL);
+                Isaretle(form, senet);
+                Ekran.Tikla(form, "button_ciroet");
+                Assert.Same(Ekran.Alan<Control>(form, "groupBoxcir"), Ekran.Alan<Control>(form, "button_cir_ciroet").Parent);
+                foreach (string hesap in new[] { musteri, satici })
+                {
+                    Yaz(form, "textBoxciralt_hesapkodu", hesap);
+                    Ekran.Cagir(form, "textBoxciralt_hesapkodu_Leave", form, EventArgs.Empty);
+                    Ekran.Tikla(form, "button_cir_ciroet");
+                }
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormSenetIsl", "mesaj6"), Zalsatia.dil.Get("FormSenetIsl", "mesaj3") }, ekran.Mesajlar);
+                Assert.Equal(Zalsatia.dil.Get("Standart", "cs_ciroedildi"), Durum(form, senet));
+                form.Close();
+            }
+            Assert.Equal(-75m, Bakiye("cariler", musteri));
+            Assert.Equal(75m, Bakiye("cariler", satici));
+        }
     }
 }
