@@ -653,5 +653,38 @@ namespace WeldaFen.Tests
             Assert.Equal(-75m, Bakiye("cariler", musteri));
             Assert.Equal(75m, Bakiye("cariler", satici));
         }
+
+        // Cash box edit screen: a box with a movement is not deleted, and a box cannot take
+        // another box's code; each is refused with the code's message and the list keeps both.
+        [Fact]
+        public void KullanilanKasaSilinmezKodTekrarlanmaz()
+        {
+            string kasa = On + "K9", diger = On + "K10", musteri = On + "C21";
+            KasaTanimla(kasa);
+            KasaTanimla(diger);
+            CariTanimla(musteri);
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                var form = Ac<FormKasaIsl>(ID.ID_KASA_ISL);
+                HareketGir(form, "button_paragir", kasa, "yerturu_cari", musteri, "20");
+                form.Close();
+
+                var duz = Ac<FormKasaDuz>(ID.ID_KASA_DUZ);
+                var grid = Ekran.Alan<C1FlexGrid>(duz, "c1FlexGrids1");
+                duz.ActiveControl = grid;
+                Sec(grid, "kodno", kasa);
+                Ekran.Cagir(duz, "c1FlexGrids1_SelChange", grid, EventArgs.Empty);
+                Ekran.Tikla(duz, "button_sil");
+                Ekran.Tikla(duz, "button_duzenle");
+                Yaz(duz, "textBox_kasakod", diger);
+                Ekran.Tikla(duz, "button_kaydet_cik");
+                Ekran.Tikla(duz, "button_menuden_cik");
+                Sec(grid, "kodno", kasa);
+                Sec(grid, "kodno", diger);
+                Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj24"), Zalsatia.dil.Get("FormKasaDuz", "mesaj2"), Zalsatia.dil.Get("FormKasaTan", "mesaj4") }, ekran.Mesajlar);
+                duz.Close();
+            }
+            Assert.Equal(20m, Bakiye("kasa", kasa));
+        }
     }
 }
