@@ -70,6 +70,11 @@ namespace WeldaFen.Tests
             Tanimla<FormBankaTan>(ID.ID_BANKA_TAN, "textBox_bankakod", "textBox_bankaadi", kod, "FormBankaTan", "mesaj3");
         }
 
+        static void KkartiTanimla(string kod)
+        {
+            Tanimla<FormKkartiTan>(ID.ID_KKARTI_TAN, "textBox_kkartikod", "textBox_kkartiadi", kod, "FormKkartiTan", "mesaj3");
+        }
+
         // Selects the grid row whose column holds the given value.
         static void Sec(C1FlexGrid grid, string kolon, string deger)
         {
@@ -462,6 +467,224 @@ namespace WeldaFen.Tests
                 }
                 Assert.Empty(ekran.Mesajlar);
             }
+        }
+    
+        // Edits a cash box, bank account or credit card on its edit screen (FormKasaDuz,
+        // FormBankaDuz, FormKkartiDuz): the row is picked, renamed and saved, then deleted after
+        // the code's question; the list follows each step.
+        static void DuzenleVeSil<T>(int komutId, string adKutusu, string kod) where T : Form
+        {
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                var form = Ac<T>(komutId);
+                var grid = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrids1");
+                form.ActiveControl = grid;
+                Sec(grid, "kodno", kod);
+                Ekran.Cagir(form, "c1FlexGrids1_SelChange", grid, EventArgs.Empty);
+                Ekran.Tikla(form, "button_duzenle");
+                Assert.Equal(kod + " adı", Ekran.Alan<TextBox>(form, adKutusu).Text);
+                Yaz(form, adKutusu, kod + " yeni adı");
+                Ekran.Tikla(form, "button_kaydet_cik");
+                Sec(grid, "kodno", kod);
+                Assert.Equal(kod + " yeni adı", Convert.ToString(grid[grid.Row, "adi"]));
+
+                form.ActiveControl = grid;
+                Ekran.Cagir(form, "c1FlexGrids1_SelChange", grid, EventArgs.Empty);
+                Ekran.Tikla(form, "button_sil");
+                Assert.Throws<InvalidOperationException>(() => Sec(grid, "kodno", kod));
+                Assert.Equal(new[] { Zalsatia.dil.Get(typeof(T).Name, "mesaj1") }, ekran.Mesajlar);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void KasaDuzenlenirVeSilinir()
+        {
+            KasaTanimla(On + "K8");
+            DuzenleVeSil<FormKasaDuz>(ID.ID_KASA_DUZ, "textBox_kasaadi", On + "K8");
+        }
+
+        [Fact]
+        public void BankaDuzenlenirVeSilinir()
+        {
+            BankaTanimla(On + "B3");
+            DuzenleVeSil<FormBankaDuz>(ID.ID_BANKA_DUZ, "textBox_bankaadi", On + "B3");
+        }
+
+        [Fact]
+        public void KkartiDuzenlenirVeSilinir()
+        {
+            KkartiTanimla(On + "R1");
+            DuzenleVeSil<FormKkartiDuz>(ID.ID_KKARTI_DUZ, "textBox_kkartiadi", On + "R1");
+        }
+
+        // Bank or card screen: a collection from a customer is listed among the account's
+        // movements and edited to another amount with the entry panel's save button; the list,
+        // the account and the customer follow.
+        static void HareketDuzenle<T>(int komutId, string tablo, string hesap, string musteri) where T : Form
+        {
+            CariTanimla(musteri);
+            using (var ekran = new Ekran())
+            {
+                var form = Ac<T>(komutId);
+                HareketGir(form, "button_paragir", hesap, "yerturu_cari", musteri, "300");
+                Ekran.Tikla(form, "button_menuden_cik");
+                Ekran.Tikla(form, "button_harincele");
+                var hareketler = Ekran.Alan<C1FlexGrid>(form, "c1FlexGridhars1");
+                Sec(hareketler, "yerkod", musteri);
+                Assert.Equal(300m, Convert.ToDecimal(hareketler[hareketler.Row, "tutar"]));
+
+                Ekran.Tikla(form, "button_hare_duzenle");
+                Yaz(form, "textBox_tutar", "250");
+                Ekran.Tikla(form, "button_kaydetcik");
+                Sec(hareketler, "yerkod", musteri);
+                Assert.Equal(250m, Convert.ToDecimal(hareketler[hareketler.Row, "tutar"]));
+                Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj24") }, ekran.Mesajlar);
+                form.Close();
+            }
+            Assert.Equal(250m, Bakiye(tablo, hesap));
+            Assert.Equal(-250m, Bakiye("cariler", musteri));
+        }
+
+        [Fact]
+        public void BankaHareketiListelenirDuzenlenir()
+        {
+            BankaTanimla(On + "B4");
+            HareketDuzenle<FormBankaIsl>(ID.ID_BANKA_ISL, "banka", On + "B4", On + "C14");
+        }
+
+        [Fact]
+        public void KkartiHareketiListelenirDuzenlenir()
+        {
+            KkartiTanimla(On + "R2");
+            HareketDuzenle<FormKkartiIsl>(ID.ID_KKARTI_ISL, "banka", On + "R2", On + "C15");
+        }
+
+        // Movement report: the account's only row is opened on the edit screen the report picks
+        // for it, saved with another amount, and the edit screen closes itself.
+        static void RapordanDuzenle<T>(string hesap, string kodKutusu, string dugme, string tutar) where T : Form
+        {
+            var rapor = Ac<FormRaporHar>(ID.ID_RAPOR_HAR);
+            Ekran.Tikla(rapor, "button_rap_goster");
+            Sec(Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1"), "yerkod", hesap);
+            Ekran.Tikla(rapor, "button_duzenle");
+            var form = Oturum.Ac().MdiChildren.OfType<T>().Single();
+            Assert.Equal(hesap, Ekran.Alan<TextBox>(form, kodKutusu).Text);
+            Yaz(form, "textBox_tutar", tutar);
+            Ekran.Tikla(form, dugme);
+            Assert.DoesNotContain(form, Oturum.Ac().MdiChildren);
+            rapor.Close();
+        }
+
+        // Cheque and note edits: a cheque and a note taken from two customers, opened from the
+        // movement report, are saved with other amounts; both accounts follow.
+        [Fact]
+        public void CekVeSenetDuzenlenir()
+        {
+            string musteri1 = On + "C16", musteri2 = On + "C17";
+            CariTanimla(musteri1);
+            CariTanimla(musteri2);
+            SenetAl<FormCekAl>(ID.ID_CEK_AL, musteri1, On + "CEK7", "100");
+            SenetAl<FormSenetAl>(ID.ID_SENET_AL, musteri2, On + "SNT3", "80");
+            using (var ekran = new Ekran())
+            {
+                RapordanDuzenle<FormCekIslDuz>(musteri1, "textBox_carikod", "button_kaydet_cik", "130");
+                RapordanDuzenle<FormSenetIslDuz>(musteri2, "textBox_carikod", "button_kaydet_cik", "60");
+                Assert.Empty(ekran.Mesajlar);
+            }
+            Assert.Equal(-130m, Bakiye("cariler", musteri1));
+            Assert.Equal(-60m, Bakiye("cariler", musteri2));
+        }
+
+        // Voucher edit: a debit voucher posted from the account list, opened from the movement
+        // report, is saved with another amount; the account follows.
+        [Fact]
+        public void DekontDuzenlenir()
+        {
+            string musteri = On + "C18";
+            CariTanimla(musteri);
+            using (var ekran = new Ekran())
+            {
+                var liste = Ac<FormCariLis>(ID.ID_CARI_ISL);
+                Yaz(liste, "textBoxs1", musteri);
+                Ekran.Cagir(liste, "textBoxs1_KeyDown", Ekran.Alan<Control>(liste, "textBoxs1"), new KeyEventArgs(Keys.Enter));
+                var grid = Ekran.Alan<C1FlexGrid>(liste, "c1FlexGrids1");
+                liste.ActiveControl = grid;
+                Sec(grid, "kodno", musteri);
+                Ekran.Tikla(liste, "button_borcalacak");
+                Yaz(liste, "textBox_tutar", "40");
+                Yaz(liste, "comboBox_islem", Zalsatia.dil.Get("Standart", "borc"));
+                Ekran.Tikla(liste, "button_kaydet");
+                liste.Close();
+                Assert.Equal(40m, Bakiye("cariler", musteri));
+
+                RapordanDuzenle<FormDekontDuz>(musteri, "textBox_kodno", "button_kaydetcik", "55");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormCariLis", "mesaj1") }, ekran.Mesajlar);
+            }
+            Assert.Equal(55m, Bakiye("cariler", musteri));
+        }
+
+        // Notes: the endorsement panel holds its endorse button; a note endorsed to the account
+        // it came from, typed in by its code, is refused with the code's message; typed to a
+        // supplier it is endorsed, and both accounts show it.
+        [Fact]
+        public void SenetYazilanHesabaCiroEdilir()
+        {
+            string musteri = On + "C19", satici = On + "C20", senet = On + "SNT4";
+            CariTanimla(musteri);
+            CariTanimla(satici);
+            SenetAl<FormSenetAl>(ID.ID_SENET_AL, musteri, senet, "75");
+            using (var ekran = new Ekran())
+            {
+                var form = Ac<FormSenetIsl>(ID.ID_SENET_ISL);
+                Isaretle(form, senet);
+                Ekran.Tikla(form, "button_ciroet");
+                Assert.Same(Ekran.Alan<Control>(form, "groupBoxcir"), Ekran.Alan<Control>(form, "button_cir_ciroet").Parent);
+                foreach (string hesap in new[] { musteri, satici })
+                {
+                    Yaz(form, "textBoxciralt_hesapkodu", hesap);
+                    Ekran.Cagir(form, "textBoxciralt_hesapkodu_Leave", form, EventArgs.Empty);
+                    Ekran.Tikla(form, "button_cir_ciroet");
+                }
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormSenetIsl", "mesaj6"), Zalsatia.dil.Get("FormSenetIsl", "mesaj3") }, ekran.Mesajlar);
+                Assert.Equal(Zalsatia.dil.Get("Standart", "cs_ciroedildi"), Durum(form, senet));
+                form.Close();
+            }
+            Assert.Equal(-75m, Bakiye("cariler", musteri));
+            Assert.Equal(75m, Bakiye("cariler", satici));
+        }
+
+        // Cash box edit screen: a box with a movement is not deleted, and a box cannot take
+        // another box's code; each is refused with the code's message and the list keeps both.
+        [Fact]
+        public void KullanilanKasaSilinmezKodTekrarlanmaz()
+        {
+            string kasa = On + "K9", diger = On + "K10", musteri = On + "C21";
+            KasaTanimla(kasa);
+            KasaTanimla(diger);
+            CariTanimla(musteri);
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                var form = Ac<FormKasaIsl>(ID.ID_KASA_ISL);
+                HareketGir(form, "button_paragir", kasa, "yerturu_cari", musteri, "20");
+                form.Close();
+
+                var duz = Ac<FormKasaDuz>(ID.ID_KASA_DUZ);
+                var grid = Ekran.Alan<C1FlexGrid>(duz, "c1FlexGrids1");
+                duz.ActiveControl = grid;
+                Sec(grid, "kodno", kasa);
+                Ekran.Cagir(duz, "c1FlexGrids1_SelChange", grid, EventArgs.Empty);
+                Ekran.Tikla(duz, "button_sil");
+                Ekran.Tikla(duz, "button_duzenle");
+                Yaz(duz, "textBox_kasakod", diger);
+                Ekran.Tikla(duz, "button_kaydet_cik");
+                Ekran.Tikla(duz, "button_menuden_cik");
+                Sec(grid, "kodno", kasa);
+                Sec(grid, "kodno", diger);
+                Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj24"), Zalsatia.dil.Get("FormKasaDuz", "mesaj2"), Zalsatia.dil.Get("FormKasaTan", "mesaj4") }, ekran.Mesajlar);
+                duz.Close();
+            }
+            Assert.Equal(20m, Bakiye("kasa", kasa));
         }
     }
 }
