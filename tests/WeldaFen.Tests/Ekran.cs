@@ -16,6 +16,9 @@ namespace WeldaFen.Tests
         public readonly List<string> Mesajlar = new List<string>();
         public readonly List<string> Pencereler = new List<string>();
         public DialogResult Cevap = DialogResult.OK;
+        // When set, the next file dialog (Mono's own open/save form) is answered with this path
+        // as if typed into its file name box and confirmed; otherwise it is cancelled as well.
+        public string Dosya;
         readonly Timer timer = new Timer { Interval = 50 };
 
         public Ekran()
@@ -32,7 +35,14 @@ namespace WeldaFen.Tests
                     else if (f.Modal)
                     {
                         Pencereler.Add(f.Name);
-                        f.DialogResult = DialogResult.Cancel;
+                        FileDialog dosyaPenceresi = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as FileDialog;
+                        if (dosyaPenceresi != null && Dosya != null)
+                        {
+                            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dosyaPenceresi)).Text = Dosya;
+                            Dosya = null;
+                            typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dosyaPenceresi, new object[] { null, EventArgs.Empty });
+                        }
+                        else f.DialogResult = DialogResult.Cancel;
                     }
                 }
             };

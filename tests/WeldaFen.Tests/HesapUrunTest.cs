@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using AxXtremeCommandBars;
@@ -65,6 +67,20 @@ namespace WeldaFen.Tests
             for (int i = tablo.Rows.Fixed; i < tablo.Rows.Count; i++)
                 if (Convert.ToString(tablo[i, kolon]) == deger) { tablo.Row = i; return; }
             throw new InvalidOperationException(deger + " listede yok");
+        }
+
+        // The texts of all cells of an Excel file's first sheet.
+        static List<string> ExcelMetinleri(string dosya)
+        {
+            using (var akis = File.OpenRead(dosya))
+            {
+                NPOI.SS.UserModel.IWorkbook kitap = NPOI.SS.UserModel.WorkbookFactory.Create(akis);
+                var metinler = new List<string>();
+                System.Collections.IEnumerator satirlar = kitap.GetSheetAt(0).GetRowEnumerator();
+                while (satirlar.MoveNext())
+                    foreach (NPOI.SS.UserModel.ICell hucre in ((NPOI.SS.UserModel.IRow)satirlar.Current).Cells) metinler.Add(hucre.ToString());
+                return metinler;
+            }
         }
 
         static void CariTanimla(string kod, string adi, string bakiye = "0")
@@ -1024,6 +1040,72 @@ namespace WeldaFen.Tests
             form.Close();
             Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from urunler where kodno=@p0", "T8-R4")));
             Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from uretimler r join urunler k on k.id=r.kulurunid where k.kodno=@p0", "T8-U18")));
+        }
+
+        // The account list (FormCariLis), filtered to one account, is exported to Excel: the file
+        // named in the save dialog holds the account's row.
+        [Fact]
+        public void CariListesiExceleAktarilir()
+        {
+            CariTanimla("T8-C16", "T8 Cari On Alti");
+            string dosya = Path.Combine(Path.GetTempPath(), "T8-cariler.xls");
+            File.Delete(dosya);
+            var form = Ac<FormCariLis>(ID.ID_CARI_ISL);
+            using (var ekran = new Ekran { Dosya = dosya })
+            {
+                Ara(form, "textBoxs1", "T8-C16");
+                Ekran.Tikla(form, "button_excel");
+                Assert.Empty(ekran.Mesajlar);
+            }
+            form.Close();
+            List<string> hucreler = ExcelMetinleri(dosya);
+            Assert.Contains("T8-C16", hucreler);
+            Assert.Contains("T8 Cari On Alti", hucreler);
+        }
+
+        // In FormExcelVeriAl a new-product profile (code A, name B, unit "piece", VAT 10) is run
+        // against an .xls of two rows chosen in the open dialog: both products are in the
+        // database.
+        [Fact]
+        public void ExceldenUrunAktarilir()
+        {
+            string dosya = Path.Combine(Path.GetTempPath(), "T8-urunler.xls");
+            var kitap = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sayfa = kitap.CreateSheet("Urunler");
+            for (int i = 0; i < 2; i++)
+            {
+                NPOI.SS.UserModel.IRow satir = sayfa.CreateRow(i);
+                satir.CreateCell(0).SetCellValue("T8-U" + (19 + i));
+                satir.CreateCell(1).SetCellValue("T8 Excel Urun " + (19 + i));
+            }
+            using (var akis = File.Create(dosya)) kitap.Write(akis);
+
+            var form = Ac<FormExcelVeriAl>(ID.ID_ARAC_VERIAL);
+            using (var ekran = new Ekran())
+            {
+                Timer yukle = Ekran.Alan<Timer>(form, "timer2");
+                for (int i = 0; i < 100 && yukle.Enabled; i++) { System.Threading.Thread.Sleep(20); Application.DoEvents(); }
+                Ekran.Tikla(form, "button_yeni");
+                Yaz(form, "comboBox_tur", Zalsatia.dil.Get("FormExcelVeriAl", "tur_urun"));
+                Yaz(form, "textBox_ayaradi", "T8 urun aktarimi");
+                Yaz(form, "comboBoxu_kodnum", "A");
+                Yaz(form, "comboBoxu_uruadi", "B");
+                Yaz(form, "comboBoxu_olcbir", Zalsatia.dil.Get("FormExcelVeriAl", "olcu_adet"));
+                Yaz(form, "comboBoxu_kdvora", "10");
+                Ekran.Tikla(form, "button_kaydetcik");
+
+                Sec(form, "c1FlexGrid1", "adi", "T8 urun aktarimi");
+                Ekran.Tikla(form, "button_verial");
+                ekran.Dosya = dosya;
+                Ekran.Tikla(form, "buttonva_exceldosyabul");
+                Assert.Equal("Urunler", Ekran.Alan<Control>(form, "comboBoxva_sayfa").Text);
+                Yaz(form, "textBoxva_satirarason", "2");
+                Ekran.Tikla(form, "buttonva_baslat");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormExcelVeriAl", "rapor_basariliislem") + "2" + Environment.NewLine + Zalsatia.dil.Get("FormExcelVeriAl", "rapor_basarisizislem") + "0" }, ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal("T8 Excel Urun 20", Oku("select adi from urunler where kodno=@p0", "T8-U20"));
+            Assert.Equal(10m, Convert.ToDecimal(Oku("select kdv from urunler where kodno=@p0", "T8-U19")));
         }
     }
 }
