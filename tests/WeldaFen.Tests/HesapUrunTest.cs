@@ -1107,5 +1107,36 @@ namespace WeldaFen.Tests
             Assert.Equal("T8 Excel Urun 20", Oku("select adi from urunler where kodno=@p0", "T8-U20"));
             Assert.Equal(10m, Convert.ToDecimal(Oku("select kdv from urunler where kodno=@p0", "T8-U19")));
         }
+
+        // In FormUrunDuz's edit panel a photo chosen in the open dialog is added to a product and
+        // saved; the list's photo view then shows it and enlarges it on a double click.
+        [Fact]
+        public void UruneResimEklenir()
+        {
+            UrunTanimla("T8-U21", "T8 Urun Yirmi Bir", "0");
+            string resim = Path.Combine(Path.GetTempPath(), "T8-urun.png");
+            using (var bitmap = new System.Drawing.Bitmap(8, 8)) bitmap.Save(resim, System.Drawing.Imaging.ImageFormat.Png);
+            var form = Ac<FormUrunDuz>(ID.ID_URUN_DUZ);
+            using (var ekran = new Ekran { Dosya = resim })
+            {
+                Ara(form, "textBoxs1", "T8-U21");
+                Sec(form, "c1FlexGrids1", "kodno", "T8-U21");
+                Ekran.Tikla(form, "button_duzenle");
+                Ekran.Tikla(form, "button_fotoyuk");
+                Assert.Equal(resim, Ekran.Alan<PictureBox>(form, "pictureBox1").ImageLocation);
+                Ekran.Tikla(form, "button_kaydet_cik");
+                Assert.Empty(ekran.Mesajlar);
+
+                Sec(form, "c1FlexGrids1", "kodno", "T8-U21");
+                Ekran.Alan<CheckBox>(form, "check_resgos").Checked = true;
+                PictureBox kucuk = Ekran.Alan<PictureBox>(form, "pictureBoxs1");
+                Assert.Equal(resim, kucuk.ImageLocation);
+                Ekran.Cagir(form, "pictureBoxs1_DoubleClick", kucuk, EventArgs.Empty);
+                Assert.True(Ekran.Alan<Control>(form, "groupBoxBuyukResim").Visible);
+                Ekran.Alan<CheckBox>(form, "check_resgos").Checked = false;
+            }
+            form.Close();
+            Assert.Equal(resim, Oku("select resim1 from urunler where kodno=@p0", "T8-U21"));
+        }
     }
 }
