@@ -1138,5 +1138,40 @@ namespace WeldaFen.Tests
             form.Close();
             Assert.Equal(resim, Oku("select resim1 from urunler where kodno=@p0", "T8-U21"));
         }
+
+        // With logging on, a new account leaves a log row: FormLogKayit lists it under its
+        // operation and text filters, and deleting today's rows after the confirmation empties
+        // the list.
+        [Fact]
+        public void LogKayitlariListelenirSilinir()
+        {
+            bool logkaydet = Ayar.logkaydet;
+            Ayar.logkaydet = true;
+            try
+            {
+                CariTanimla("T8-C17", "T8 Cari On Yedi");
+                var form = Ac<FormLogKayit>(1804);
+                using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+                {
+                    Yaz(form, "comboBoxs1", Zalsatia.dil.Get("FormLogKayit", "islem_ct"));
+                    Yaz(form, "textBox_acik", "T8-C17");
+                    Ekran.Tikla(form, "button_goster");
+                    C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrids1");
+                    Assert.Equal(1, liste.Rows.Count - liste.Rows.Fixed);
+                    Assert.Equal("T8-C17 - T8 Cari On Yedi", Convert.ToString(liste[1, "aciklama"]));
+
+                    Ekran.Tikla(form, "button_sil");
+                    Ekran.Tikla(form, "button_silsil");
+                    Assert.Equal(new[] { Zalsatia.dil.Get("FormLogKayit", "mesaj1") }, ekran.Mesajlar);
+                    Assert.Equal(0, liste.Rows.Count - liste.Rows.Fixed);
+                }
+                form.Close();
+            }
+            finally
+            {
+                Ayar.logkaydet = logkaydet;
+            }
+            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from logs where aciklama like @p0", "T8-C17%")));
+        }
     }
 }
