@@ -1173,5 +1173,30 @@ namespace WeldaFen.Tests
             }
             Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from logs where aciklama like @p0", "T8-C17%")));
         }
+
+        // In FormBarkodYaz the print panel of a product's labels lists the default label layout;
+        // with no printer chosen (none is installed here) printing is refused with the code's
+        // message and the panel stays open.
+        [Fact]
+        public void BarkodEtiketiYazicisizYazdirilmaz()
+        {
+            UrunTanimla("T8-U22", "T8 Urun Yirmi Iki", "0");
+            var form = Ac<FormBarkodYaz>(1801);
+            using (var ekran = new Ekran())
+            {
+                Ara(form, "textBoxus1", "T8-U22");
+                Sec(form, "c1FlexGridus1", "kodno", "T8-U22");
+                Ekran.Tikla(form, "button_secyazdir");
+                ComboBox yerlesim = Ekran.Alan<ComboBox>(form, "comboBoxy_yazayar");
+                Assert.Contains("Barkod", yerlesim.Items.Cast<string>());
+                yerlesim.SelectedItem = "Barkod";
+                Ekran.Alan<ComboBox>(form, "comboBoxy_yazici").SelectedIndex = -1;
+                Ekran.Tikla(form, "buttony_yazdir");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormBarkodYaz", "mesaj2") }, ekran.Mesajlar);
+                Assert.True(Ekran.Alan<Control>(form, "groupBox_yazdir").Visible);
+                Ekran.Tikla(form, "buttony_menudencik");
+            }
+            form.Close();
+        }
     }
 }
