@@ -83,6 +83,39 @@ namespace WeldaFen.Tests
             }
         }
 
+        // A purchase of one product line (at the given unit price) from the account is saved in
+        // FormAlisYap.
+        static void AlisYap(string cari, string urun, string miktar, string fiyat)
+        {
+            var form = Ac<FormAlisYap>(ID.ID_ALIS_ISL);
+            using (var ekran = new Ekran())
+            {
+                Yaz(form, "textBoxkb", urun);
+                Ekran.Cagir(form, "textBoxkb_Leave", Ekran.Alan<Control>(form, "textBoxkb"), EventArgs.Empty);
+                Yaz(form, "textBoxmi", miktar);
+                Yaz(form, "textBoxbf", fiyat);
+                Ekran.Tikla(form, "button_ekle");
+                Ekran.Tikla(form, "button_satisyap");
+                Yaz(form, "textBox_caheko", cari);
+                Ekran.Cagir(form, "textBox_caheko_Leave", Ekran.Alan<Control>(form, "textBox_caheko"), EventArgs.Empty);
+                Ekran.Tikla(form, "button_satisyapson");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormAlisYap", "mesaj4") }, ekran.Mesajlar);
+            }
+            form.Close();
+        }
+
+        // The account's card, opened from the account list (which is returned to be closed after
+        // the card).
+        static FormCariKart KartAc(string cari, out FormCariLis liste)
+        {
+            liste = Ac<FormCariLis>(ID.ID_CARI_ISL);
+            Ara(liste, "textBoxs1", cari);
+            Sec(liste, "c1FlexGrids1", "kodno", cari);
+            Ekran.Tikla(liste, "button_kartac");
+            Application.DoEvents();
+            return Oturum.Ac().MdiChildren.OfType<FormCariKart>().Last();
+        }
+
         static void CariTanimla(string kod, string adi, string bakiye = "0")
         {
             var form = Ac<FormCariTan>(ID.ID_CARI_TAN);
@@ -1197,6 +1230,37 @@ namespace WeldaFen.Tests
                 Ekran.Tikla(form, "buttony_menudencik");
             }
             form.Close();
+        }
+
+        // A purchase of 3 from an account is returned from the account's card (FormCariKart):
+        // FormSatisYap opens with the purchase's line, and saving it takes the stock and the
+        // account's balance back.
+        [Fact]
+        public void AlisCariKartindanIadeEdilir()
+        {
+            CariTanimla("T8-C18", "T8 Cari On Sekiz");
+            UrunTanimla("T8-U23", "T8 Urun Yirmi Uc", "0", "0");
+            AlisYap("T8-C18", "T8-U23", "3", "4");
+            Assert.Equal(3m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-U23")));
+            Assert.Equal(-12m, Convert.ToDecimal(Oku("select bakiye from cariler where kodno=@p0", "T8-C18")));
+            FormCariLis liste;
+            FormCariKart kart = KartAc("T8-C18", out liste);
+            using (var ekran = new Ekran())
+            {
+                Sec(kart, "c1FlexGrid1", "islem", Zalsatia.dil.Get("Standart", "alışyapıldı"));
+                Ekran.Tikla(kart, "button_iade");
+                FormSatisYap satis = Oturum.Ac().MdiChildren.OfType<FormSatisYap>().Single();
+                C1FlexGrid satirlar = Ekran.Alan<C1FlexGrid>(satis, "c1FlexGrid1");
+                Assert.Equal("T8-U23", Convert.ToString(satirlar[1, "kodno"]));
+                Ekran.Tikla(satis, "button_satisyap");
+                Ekran.Tikla(satis, "button_satisyapson");
+                Assert.Empty(ekran.Mesajlar);
+                satis.Close();
+                kart.Close();
+            }
+            liste.Close();
+            Assert.Equal(0m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-U23")));
+            Assert.Equal(0m, Convert.ToDecimal(Oku("select bakiye from cariler where kodno=@p0", "T8-C18")));
         }
     }
 }
