@@ -83,12 +83,12 @@ namespace WeldaFen.Tests
             }
         }
 
-        // A purchase of one product line (at the given unit price) from the account is saved in
-        // FormAlisYap.
-        static void AlisYap(string cari, string urun, string miktar, string fiyat)
+        // A purchase (FormAlisYap) or a sale (FormSatisYap) of one product line at the given unit
+        // price is saved for the account; it shows the given messages (a question answered Yes).
+        static void BelgeKaydet<T>(int komut, string cari, string urun, string miktar, string fiyat, params string[] mesajlar) where T : Form
         {
-            var form = Ac<FormAlisYap>(ID.ID_ALIS_ISL);
-            using (var ekran = new Ekran())
+            var form = Ac<T>(komut);
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
             {
                 Yaz(form, "textBoxkb", urun);
                 Ekran.Cagir(form, "textBoxkb_Leave", Ekran.Alan<Control>(form, "textBoxkb"), EventArgs.Empty);
@@ -99,7 +99,7 @@ namespace WeldaFen.Tests
                 Yaz(form, "textBox_caheko", cari);
                 Ekran.Cagir(form, "textBox_caheko_Leave", Ekran.Alan<Control>(form, "textBox_caheko"), EventArgs.Empty);
                 Ekran.Tikla(form, "button_satisyapson");
-                Assert.Equal(new[] { Zalsatia.dil.Get("FormAlisYap", "mesaj4") }, ekran.Mesajlar);
+                Assert.Equal(mesajlar, ekran.Mesajlar);
             }
             form.Close();
         }
@@ -1240,7 +1240,7 @@ namespace WeldaFen.Tests
         {
             CariTanimla("T8-C18", "T8 Cari On Sekiz");
             UrunTanimla("T8-U23", "T8 Urun Yirmi Uc", "0", "0");
-            AlisYap("T8-C18", "T8-U23", "3", "4");
+            BelgeKaydet<FormAlisYap>(ID.ID_ALIS_ISL, "T8-C18", "T8-U23", "3", "4", Zalsatia.dil.Get("FormAlisYap", "mesaj4"));
             Assert.Equal(3m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-U23")));
             Assert.Equal(-12m, Convert.ToDecimal(Oku("select bakiye from cariler where kodno=@p0", "T8-C18")));
             FormCariLis liste;
@@ -1261,6 +1261,44 @@ namespace WeldaFen.Tests
             liste.Close();
             Assert.Equal(0m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-U23")));
             Assert.Equal(0m, Convert.ToDecimal(Oku("select bakiye from cariler where kodno=@p0", "T8-C18")));
+        }
+
+        // Two sales of an account (the second over its risk limit, after the confirmation) are
+        // collected from its card (FormCariKart) into one merged sale: the first opens
+        // FormSatisBir with its line, the second adds its quantity to that line of the same
+        // product, and the second again is refused as already added.
+        [Fact]
+        public void SatislarCariKartindanBirlestirilir()
+        {
+            CariTanimla("T8-C19", "T8 Cari On Dokuz");
+            UrunTanimla("T8-U24", "T8 Urun Yirmi Dort", "10", "0");
+            BelgeKaydet<FormSatisYap>(ID.ID_SATIS_ISL, "T8-C19", "T8-U24", "1", "5");
+            BelgeKaydet<FormSatisYap>(ID.ID_SATIS_ISL, "T8-C19", "T8-U24", "2", "5", Zalsatia.dil.Get("Standart", "mesaj34"));
+            FormCariLis liste;
+            FormCariKart kart = KartAc("T8-C19", out liste);
+            using (var ekran = new Ekran())
+            {
+                C1FlexGrid ekstre = Ekran.Alan<C1FlexGrid>(kart, "c1FlexGrid1");
+                int[] satislar = Enumerable.Range(ekstre.Rows.Fixed, ekstre.Rows.Count - ekstre.Rows.Fixed).Where(i => Convert.ToString(ekstre[i, "islem"]) == Zalsatia.dil.Get("Standart", "satışyapıldı")).ToArray();
+                Assert.Equal(2, satislar.Length);
+                kart.ActiveControl = ekstre;
+                ekstre.Row = satislar[0];
+                Ekran.Tikla(kart, "button_birlesekle");
+                FormSatisBir birlestir = Oturum.Ac().MdiChildren.OfType<FormSatisBir>().Single();
+                C1FlexGrid satirlar = Ekran.Alan<C1FlexGrid>(birlestir, "c1FlexGrid1");
+                Assert.Equal(1, satirlar.Rows.Count - satirlar.Rows.Fixed);
+                Assert.Equal(1m, Convert.ToDecimal(satirlar[1, "miktar"]));
+
+                ekstre.Row = satislar[1];
+                Ekran.Tikla(kart, "button_birlesekle");
+                Assert.Equal(1, satirlar.Rows.Count - satirlar.Rows.Fixed);
+                Assert.Equal(3m, Convert.ToDecimal(satirlar[1, "miktar"]));
+                Ekran.Tikla(kart, "button_birlesekle");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormSatisBir", "mesaj7"), Zalsatia.dil.Get("FormSatisBir", "mesaj6") }, ekran.Mesajlar);
+                birlestir.Close();
+                kart.Close();
+            }
+            liste.Close();
         }
     }
 }
