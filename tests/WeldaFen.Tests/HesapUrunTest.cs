@@ -1300,5 +1300,70 @@ namespace WeldaFen.Tests
             }
             liste.Close();
         }
+
+        // An account's statement (FormCariKart) holds its opening balance (today) and a credit
+        // voucher dated a month ago: the description filter shows only the voucher, and the
+        // date filter set to today only the opening balance.
+        [Fact]
+        public void CariEkstresiSuzulur()
+        {
+            CariTanimla("T8-C20", "T8 Cari Yirmi", "75");
+            var form = Ac<FormCariLis>(ID.ID_CARI_ISL);
+            using (var ekran = new Ekran())
+            {
+                Ara(form, "textBoxs1", "T8-C20");
+                Sec(form, "c1FlexGrids1", "kodno", "T8-C20");
+                Ekran.Tikla(form, "button_borcalacak");
+                Yaz(form, "textBox_tutar", "25");
+                Yaz(form, "comboBox_islem", Zalsatia.dil.Get("Standart", "alacak"));
+                Yaz(form, "comboBox_aciklama", "T8 eski dekont");
+                Ekran.Alan<DateTimePicker>(form, "dateTimePicker1").Value = DateTime.Today.AddMonths(-1);
+                Ekran.Tikla(form, "button_kaydet");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormCariLis", "mesaj1") }, ekran.Mesajlar);
+            }
+            form.Close();
+
+            FormCariLis liste;
+            FormCariKart kart = KartAc("T8-C20", out liste);
+            using (var ekran = new Ekran())
+            {
+                C1FlexGrid ekstre = Ekran.Alan<C1FlexGrid>(kart, "c1FlexGrid1");
+                Assert.Equal(2, ekstre.Rows.Count - ekstre.Rows.Fixed);
+                Yaz(kart, "textBox_aciklama", "T8 eski");
+                Assert.Equal(1, ekstre.Rows.Count - ekstre.Rows.Fixed);
+                Assert.Equal(Zalsatia.dil.Get("Standart", "alacakdekont"), Convert.ToString(ekstre[ekstre.Rows.Fixed, "islem"]));
+                Yaz(kart, "textBox_aciklama", "");
+
+                Ekran.Alan<DateTimePicker>(kart, "dateTimePicker1").Value = DateTime.Today;
+                Ekran.Alan<DateTimePicker>(kart, "dateTimePicker2").Value = DateTime.Today;
+                Ekran.Alan<CheckBox>(kart, "checkBox1").Checked = true;
+                Assert.Equal(1, ekstre.Rows.Count - ekstre.Rows.Fixed);
+                Assert.Equal(Zalsatia.dil.Get("Standart", "borcdekont"), Convert.ToString(ekstre[ekstre.Rows.Fixed, "islem"]));
+                Assert.Empty(ekran.Mesajlar);
+                kart.Close();
+            }
+            liste.Close();
+        }
+
+        // An account's statement of type 4 is printed from its card (FormCariKart): the
+        // statement-3 layout builds a document that the preview panel shows.
+        [Fact]
+        public void CariEkstresi4Yazdirilir()
+        {
+            CariTanimla("T8-C21", "T8 Cari Yirmi Bir", "30");
+            FormCariLis liste;
+            FormCariKart kart = KartAc("T8-C21", out liste);
+            using (var ekran = new Ekran())
+            {
+                Yaz(kart, "comboBox_ekstur", Zalsatia.dil.Get("Standart", "ekstre4"));
+                Ekran.Tikla(kart, "button_yazdir");
+                Assert.Empty(ekran.Mesajlar);
+                Assert.True(Ekran.Alan<Control>(kart, "groupBox_priview").Visible);
+                Assert.IsType<C1.C1Preview.C1PrintDocument>(Ekran.Alan<C1.Win.C1Preview.C1PrintPreviewControl>(kart, "c1PrintPreviewControl1").Document);
+                Ekran.Tikla(kart, "button_priview");
+                kart.Close();
+            }
+            liste.Close();
+        }
     }
 }
