@@ -132,7 +132,7 @@ namespace WeldaFen.Tests
             form.Close();
         }
 
-        static void UrunTanimla(string kod, string adi, string miktar, string kdv = "18")
+        static void UrunTanimla(string kod, string adi, string miktar, string kdv = "18", string barkod = "")
         {
             var form = Ac<FormUrunTan>(ID.ID_URUN_TAN);
             using (var ekran = new Ekran())
@@ -144,6 +144,7 @@ namespace WeldaFen.Tests
                 foreach (string kutu in new[] { "textBox5", "textBox6", "textBox7", "textBox8", "textBox9" }) Yaz(form, kutu, "0");
                 Yaz(form, "textBox_mevcutmiktar", miktar);
                 Yaz(form, "textBox_biralfiyat", "5");
+                Yaz(form, "textBox4", barkod);
                 Ekran.Tikla(form, "button_kaydet");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormUrunTan", "mesaj6") }, ekran.Mesajlar);
             }
@@ -1364,6 +1365,54 @@ namespace WeldaFen.Tests
                 kart.Close();
             }
             liste.Close();
+        }
+
+        // Of a retail cash sale of 2 (FormPeraSatis), 1 is taken back without a refund from the
+        // product's retail sales list in FormUrunIsl: the stock goes up by 1 and the sale line
+        // keeps 1.
+        [Fact]
+        public void PerakendeSatistanIadeAlinir()
+        {
+            UrunTanimla("T8-U25", "T8 Urun Yirmi Bes", "5", "0", "T8-U25");
+            KasaTanimla("T8-K3", "T8 Kasa Uc");
+            var satis = Ac<FormPeraSatis>(ID.ID_PERA_SATIS);
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                Yaz(satis, "textBox_barkodno", "T8-U25");
+                Yaz(satis, "textBox_miktar", "2");
+                Ekran.Tikla(satis, "button_ekle");
+                Ekran.Tikla(satis, "button_nakitsatis");
+                if (Ekran.Alan<Control>(satis, "groupBox3").Visible)
+                {
+                    Yaz(satis, "comboBox_kasa_hesapkodu", "T8-K3");
+                    Ekran.Tikla(satis, "button_kasa_tamam");
+                }
+                Assert.Empty(ekran.Mesajlar);
+            }
+            satis.Close();
+            Assert.Equal(3m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-U25")));
+
+            var form = Ac<FormUrunIsl>(ID.ID_URUN_ISL);
+            using (var ekran = new Ekran())
+            {
+                Ara(form, "textBoxs1", "T8-U25");
+                Sec(form, "c1FlexGrids1", "kodno", "T8-U25");
+                Ekran.Tikla(form, "button_periade");
+                C1FlexGrid satirlar = Ekran.Alan<C1FlexGrid>(form, "c1FlexGridhars2");
+                Assert.Equal(1, satirlar.Rows.Count - satirlar.Rows.Fixed);
+                form.ActiveControl = satirlar;
+                satirlar.Row = satirlar.Rows.Fixed;
+                Ekran.Tikla(form, "button_iadeal");
+                Assert.Equal("2", Ekran.Alan<Control>(form, "textBox_iademiktar").Text);
+                Yaz(form, "textBox_iademiktar", "1");
+                Yaz(form, "comboBox_iadeparaver", Zalsatia.dil.Get("Standart", "hayır"));
+                Ekran.Tikla(form, "button_iadetamam");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormUrunIsl", "mesaj4") }, ekran.Mesajlar);
+                Assert.Equal(1m, Convert.ToDecimal(satirlar[satirlar.Rows.Fixed, "miktar"]));
+                Ekran.Tikla(form, "button_iade_menudencik");
+            }
+            form.Close();
+            Assert.Equal(4m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-U25")));
         }
     }
 }
