@@ -1414,5 +1414,32 @@ namespace WeldaFen.Tests
             form.Close();
             Assert.Equal(4m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-U25")));
         }
+
+        // In FormUrunIsl the product list (filtered to one product) and then that product's
+        // movement list are printed: each builds a document that the preview panel shows.
+        [Fact]
+        public void UrunListesiVeHareketleriYazdirilir()
+        {
+            UrunTanimla("T8-U26", "T8 Urun Yirmi Alti", "4");
+            var form = Ac<FormUrunIsl>(ID.ID_URUN_ISL);
+            using (var ekran = new Ekran())
+            {
+                var onizleme = Ekran.Alan<C1.Win.C1Preview.C1PrintPreviewControl>(form, "c1PrintPreviewControl1");
+                Ara(form, "textBoxs1", "T8-U26");
+                Ekran.Tikla(form, "button_yazdir");
+                Assert.True(Ekran.Alan<Control>(form, "groupBox_priview").Visible);
+                var liste = Assert.IsType<C1.C1Preview.C1PrintDocument>(onizleme.Document);
+                Ekran.Tikla(form, "button_priview");
+
+                Sec(form, "c1FlexGrids1", "kodno", "T8-U26");
+                Ekran.Tikla(form, "button_sechareketleri");
+                Ekran.Tikla(form, "button_hare_yazdir");
+                Assert.True(Ekran.Alan<Control>(form, "groupBox_priview").Visible);
+                Assert.NotSame(liste, Assert.IsType<C1.C1Preview.C1PrintDocument>(onizleme.Document));
+                Ekran.Tikla(form, "button_priview");
+                Assert.Empty(ekran.Mesajlar);
+            }
+            form.Close();
+        }
     }
 }
