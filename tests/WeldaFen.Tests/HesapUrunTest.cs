@@ -1441,5 +1441,55 @@ namespace WeldaFen.Tests
             }
             form.Close();
         }
+
+        // In FormUretimTan a component's quantity panel is first cancelled (no line), then an
+        // empty quantity is refused with the code's message, then 2 is added; in the component
+        // grid the quantity is changed to 3, and a 0 typed after it is taken back. The saved
+        // bill of materials holds 3.
+        [Fact]
+        public void UretimBileseniMiktariDuzenlenir()
+        {
+            UrunTanimla("T8-U27", "T8 Urun Yirmi Yedi", "0");
+            var form = Ac<FormUretimTan>(ID.ID_URETIM_TAN);
+            using (var ekran = new Ekran())
+            {
+                Yaz(form, "textBox1", "T8-R5");
+                Yaz(form, "textBox2", "T8 Uretim Bes");
+                Yaz(form, "comboBox1", "Adet");
+                Yaz(form, "textBox3", "18");
+                foreach (string kutu in new[] { "textBox6", "textBox7", "textBox8", "textBox9" }) Yaz(form, kutu, "0");
+                Ekran.Tikla(form, "button_urunekle");
+                Ara(form, "textBoxs1", "T8-U27");
+                Sec(form, "c1FlexGridus1", "kodno", "T8-U27");
+                Ekran.Tikla(form, "button_seciliyisec");
+                Ekran.Alan<Button>(form, "button_miktarcik").PerformClick();
+                Assert.False(Ekran.Alan<Control>(form, "groupBoxus3").Visible);
+                C1FlexGrid bilesenler = Ekran.Alan<C1FlexGrid>(form, "c1FlexGridku1");
+                Assert.Equal(0, bilesenler.Rows.Count - bilesenler.Rows.Fixed);
+
+                Ekran.Tikla(form, "button_seciliyisec");
+                Yaz(form, "textBoxus1", "");
+                Ekran.Alan<Button>(form, "button_miktartamam").PerformClick();
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormUretimTan", "mesaj8") }, ekran.Mesajlar);
+                ekran.Mesajlar.Clear();
+                Yaz(form, "textBoxus1", "2");
+                Ekran.Alan<Button>(form, "button_miktartamam").PerformClick();
+                Assert.Equal(1, bilesenler.Rows.Count - bilesenler.Rows.Fixed);
+
+                // A quantity is typed into the grid's cell as a key starts its editor.
+                int satir = bilesenler.Rows.Fixed, sutun = bilesenler.Cols["miktar"].Index;
+                foreach (char tus in new[] { '3', '0' })
+                {
+                    bilesenler.Row = satir;
+                    Ekran.Cagir(bilesenler, "StartEditing", satir, sutun, (char?)tus);
+                    bilesenler.FinishEditing();
+                }
+                Assert.Equal(3m, Convert.ToDecimal(bilesenler[satir, "miktar"]));
+                Ekran.Tikla(form, "button_kaydet");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormUretimTan", "mesaj6") }, ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal(3m, Convert.ToDecimal(Oku("select r.miktar from uretimler r join urunler u on u.id=r.uretimid where u.kodno=@p0", "T8-R5")));
+        }
     }
 }
