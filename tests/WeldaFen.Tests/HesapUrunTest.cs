@@ -1491,5 +1491,32 @@ namespace WeldaFen.Tests
             form.Close();
             Assert.Equal(3m, Convert.ToDecimal(Oku("select r.miktar from uretimler r join urunler u on u.id=r.uretimid where u.kodno=@p0", "T8-R5")));
         }
+
+        // In FormUretimDuz the first sale price of the listed production items (one, by the
+        // filter) is set to a fixed value: an empty value is refused with the code's message,
+        // 12 is written after the confirmation.
+        [Fact]
+        public void UretimFiyatlariDegistirilir()
+        {
+            UrunTanimla("T8-U28", "T8 Urun Yirmi Sekiz", "0");
+            UretimTanimla("T8-R6", "T8 Uretim Alti", "T8-U28", "1");
+            var form = Ac<FormUretimDuz>(ID.ID_URETIM_DUZ);
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                Ara(form, "textBoxs1", "T8-R6");
+                Ekran.Tikla(form, "button_fiyatdegistir");
+                Yaz(form, "comboBoxfd_fiyat", Zalsatia.dil.Get("Standart", "fiydeg_satfi1"));
+                Yaz(form, "comboBoxfd_tur", Zalsatia.dil.Get("Standart", "fiydeg_turesitle"));
+                Yaz(form, "textBoxfd_oran", "");
+                Ekran.Tikla(form, "buttonfd_tamam");
+                Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj55") }, ekran.Mesajlar);
+                ekran.Mesajlar.Clear();
+                Yaz(form, "textBoxfd_oran", "12");
+                Ekran.Tikla(form, "buttonfd_tamam");
+                Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj57"), Zalsatia.dil.Get("Standart", "mesaj59") }, ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal(12m, Convert.ToDecimal(Oku("select fiyat2 from urunler where kodno=@p0", "T8-R6")));
+        }
     }
 }
