@@ -89,7 +89,7 @@ namespace WeldaFen
             {
                 baglan.Close();
                 Cursor.Current = Cursors.Default;
-                MessageBox.Show(Zalsatia.dil.Get("Standart", "mesaj21"), Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Zalsatia.dil.Get("FormDepoIsl", cikisdepoid < 0 ? "mesaj1" : "mesaj2"), Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
             }
             // Column names cannot be parameters; they are built from warehouse ids only.

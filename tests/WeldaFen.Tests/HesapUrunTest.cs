@@ -1518,5 +1518,40 @@ namespace WeldaFen.Tests
             form.Close();
             Assert.Equal(12m, Convert.ToDecimal(Oku("select fiyat2 from urunler where kodno=@p0", "T8-R6")));
         }
+
+        // A new transfer in FormDepoIsl whose target warehouse was renamed after the list was
+        // loaded (no screen renames one; the database is changed here) is refused with the
+        // form's own "choose the target warehouse" message and moves no stock.
+        [Fact]
+        public void DepoTransferiBulunamayanDepoyaYapilmaz()
+        {
+            UrunTanimla("T8-U29", "T8 Urun Yirmi Dokuz", "5");
+            var depoTan = Ac<FormDepoTan>(ID.ID_DEPO_TAN);
+            using (var ekran = new Ekran())
+            {
+                Yaz(depoTan, "textBox_depoadi", "T8 Depo Iki");
+                Ekran.Tikla(depoTan, "button_kaydet");
+            }
+            depoTan.Close();
+
+            var form = Ac<FormDepoIsl>(ID.ID_DEPO_ISL);
+            using (var ekran = new Ekran())
+            {
+                Ekran.Tikla(form, "button_sevkiyat_yap");
+                Ekran.Tikla(form, "button_urun_bul");
+                Ara(form, "textBoxs1", "T8-U29");
+                Sec(form, "c1FlexGridus1", "kodno", "T8-U29");
+                Ekran.Tikla(form, "button_seciliyisec");
+                Yaz(form, "textBoxmi", "2");
+                Ekran.Tikla(form, "button_ekle");
+                Yaz(form, "comboBox1", Zalsatia.dil.Get("Standart", "anadepo"));
+                Yaz(form, "comboBox2", "T8 Depo Iki");
+                Oku("update depolar set adi=@p0 where adi=@p1", "T8 Depo Iki eski", "T8 Depo Iki");
+                Ekran.Tikla(form, "button_kaydet");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormDepoIsl", "mesaj2") }, ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal(5m, Convert.ToDecimal(Oku("select anadepo from urunler where kodno=@p0", "T8-U29")));
+        }
     }
 }
