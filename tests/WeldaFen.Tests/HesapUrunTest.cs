@@ -1553,5 +1553,55 @@ namespace WeldaFen.Tests
             form.Close();
             Assert.Equal(5m, Convert.ToDecimal(Oku("select anadepo from urunler where kodno=@p0", "T8-U29")));
         }
+
+        // In FormExcelVeriAl a new-account profile is checked (dry run) against an .xls whose
+        // second row has no name: the check counts one good and one faulty row, lists the fault,
+        // saves nothing, and the fault report is saved to the text file named in the dialog.
+        [Fact]
+        public void ExcelCariAktarimiDenenirRaporKaydedilir()
+        {
+            string dosya = Path.Combine(Path.GetTempPath(), "T8-cariler-aktar.xls");
+            string rapor = Path.Combine(Path.GetTempPath(), "T8-rapor.txt");
+            File.Delete(rapor);
+            var kitap = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sayfa = kitap.CreateSheet("Cariler");
+            sayfa.CreateRow(0).CreateCell(0).SetCellValue("T8-C22");
+            sayfa.GetRow(0).CreateCell(1).SetCellValue("T8 Cari Yirmi Iki");
+            sayfa.CreateRow(1).CreateCell(0).SetCellValue("T8-C23");
+            using (var akis = File.Create(dosya)) kitap.Write(akis);
+
+            var form = Ac<FormExcelVeriAl>(ID.ID_ARAC_VERIAL);
+            using (var ekran = new Ekran())
+            {
+                Timer yukle = Ekran.Alan<Timer>(form, "timer2");
+                for (int i = 0; i < 100 && yukle.Enabled; i++) { System.Threading.Thread.Sleep(20); Application.DoEvents(); }
+                Ekran.Tikla(form, "button_yeni");
+                Yaz(form, "comboBox_tur", Zalsatia.dil.Get("FormExcelVeriAl", "tur_cari"));
+                Yaz(form, "textBox_ayaradi", "T8 cari aktarimi");
+                Yaz(form, "comboBoxc_kodnum", "A");
+                Yaz(form, "comboBoxc_caradi", "B");
+                Yaz(form, "comboBoxc_hestur", Zalsatia.dil.Get("Standart", "alıcı"));
+                Yaz(form, "comboBoxc_partur", "TRY");
+                Yaz(form, "comboBoxc_safigr", "1");
+                Ekran.Tikla(form, "button_kaydetcik");
+
+                Sec(form, "c1FlexGrid1", "adi", "T8 cari aktarimi");
+                Ekran.Tikla(form, "button_verial");
+                ekran.Dosya = dosya;
+                Ekran.Tikla(form, "buttonva_exceldosyabul");
+                Yaz(form, "textBoxva_satirarason", "2");
+                Ekran.Tikla(form, "buttonva_kontrol");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormExcelVeriAl", "rapor_dogrusatir") + "1" + Environment.NewLine + Zalsatia.dil.Get("FormExcelVeriAl", "rapor_hatalisatir") + "1" }, ekran.Mesajlar);
+                C1FlexGrid hatalar = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrid2");
+                Assert.Equal(1, hatalar.Rows.Count - hatalar.Rows.Fixed);
+
+                ekran.Dosya = rapor;
+                Ekran.Tikla(form, "buttonra_kaydet");
+                Ekran.Tikla(form, "buttonra_menudencik");
+            }
+            form.Close();
+            Assert.Equal(new[] { "2   -   " + Zalsatia.dil.Get("FormExcelVeriAl", "rapor_cariadiyok") }, File.ReadAllLines(rapor));
+            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from cariler where kodno=@p0", "T8-C22")));
+        }
     }
 }
