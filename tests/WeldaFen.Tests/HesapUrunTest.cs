@@ -1603,5 +1603,32 @@ namespace WeldaFen.Tests
             Assert.Equal(new[] { "2   -   " + Zalsatia.dil.Get("FormExcelVeriAl", "rapor_cariadiyok") }, File.ReadAllLines(rapor));
             Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from cariler where kodno=@p0", "T8-C22")));
         }
+
+        // With "show products" on, an account's statement (FormCariKart) lists under its
+        // purchase a heading row and the purchased product's line (code, name); off again, only
+        // the movements are listed.
+        [Fact]
+        public void CariEkstresindeUrunlerGosterilir()
+        {
+            CariTanimla("T8-C24", "T8 Cari Yirmi Dort");
+            UrunTanimla("T8-U30", "T8 Urun Otuz", "0", "0");
+            BelgeKaydet<FormAlisYap>(ID.ID_ALIS_ISL, "T8-C24", "T8-U30", "2", "3", Zalsatia.dil.Get("FormAlisYap", "mesaj4"));
+            FormCariLis liste;
+            FormCariKart kart = KartAc("T8-C24", out liste);
+            using (var ekran = new Ekran())
+            {
+                C1FlexGrid ekstre = Ekran.Alan<C1FlexGrid>(kart, "c1FlexGrid1");
+                Assert.Equal(1, ekstre.Rows.Count - ekstre.Rows.Fixed);
+                Yaz(kart, "comboBox_urunlerigoster", Zalsatia.dil.Get("Standart", "evet"));
+                Assert.Equal(3, ekstre.Rows.Count - ekstre.Rows.Fixed);
+                int urun = Enumerable.Range(ekstre.Rows.Fixed, ekstre.Rows.Count - ekstre.Rows.Fixed).Single(i => Convert.ToString(ekstre[i, "tarih"]) == "T8-U30");
+                Assert.Equal("T8 Urun Otuz", Convert.ToString(ekstre[urun, "tutar"]));
+                Yaz(kart, "comboBox_urunlerigoster", Zalsatia.dil.Get("Standart", "hayır"));
+                Assert.Equal(1, ekstre.Rows.Count - ekstre.Rows.Fixed);
+                Assert.Empty(ekran.Mesajlar);
+                kart.Close();
+            }
+            liste.Close();
+        }
     }
 }
