@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using AxXtremeCommandBars;
@@ -67,6 +69,53 @@ namespace WeldaFen.Tests
             throw new InvalidOperationException(deger + " listede yok");
         }
 
+        // The texts of all cells of an Excel file's first sheet.
+        static List<string> ExcelMetinleri(string dosya)
+        {
+            using (var akis = File.OpenRead(dosya))
+            {
+                NPOI.SS.UserModel.IWorkbook kitap = NPOI.SS.UserModel.WorkbookFactory.Create(akis);
+                var metinler = new List<string>();
+                System.Collections.IEnumerator satirlar = kitap.GetSheetAt(0).GetRowEnumerator();
+                while (satirlar.MoveNext())
+                    foreach (NPOI.SS.UserModel.ICell hucre in ((NPOI.SS.UserModel.IRow)satirlar.Current).Cells) metinler.Add(hucre.ToString());
+                return metinler;
+            }
+        }
+
+        // A purchase (FormAlisYap) or a sale (FormSatisYap) of one product line at the given unit
+        // price is saved for the account; it shows the given messages (a question answered Yes).
+        static void BelgeKaydet<T>(int komut, string cari, string urun, string miktar, string fiyat, params string[] mesajlar) where T : Form
+        {
+            var form = Ac<T>(komut);
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                Yaz(form, "textBoxkb", urun);
+                Ekran.Cagir(form, "textBoxkb_Leave", Ekran.Alan<Control>(form, "textBoxkb"), EventArgs.Empty);
+                Yaz(form, "textBoxmi", miktar);
+                Yaz(form, "textBoxbf", fiyat);
+                Ekran.Tikla(form, "button_ekle");
+                Ekran.Tikla(form, "button_satisyap");
+                Yaz(form, "textBox_caheko", cari);
+                Ekran.Cagir(form, "textBox_caheko_Leave", Ekran.Alan<Control>(form, "textBox_caheko"), EventArgs.Empty);
+                Ekran.Tikla(form, "button_satisyapson");
+                Assert.Equal(mesajlar, ekran.Mesajlar);
+            }
+            form.Close();
+        }
+
+        // The account's card, opened from the account list (which is returned to be closed after
+        // the card).
+        static FormCariKart KartAc(string cari, out FormCariLis liste)
+        {
+            liste = Ac<FormCariLis>(ID.ID_CARI_ISL);
+            Ara(liste, "textBoxs1", cari);
+            Sec(liste, "c1FlexGrids1", "kodno", cari);
+            Ekran.Tikla(liste, "button_kartac");
+            Application.DoEvents();
+            return Oturum.Ac().MdiChildren.OfType<FormCariKart>().Last();
+        }
+
         static void CariTanimla(string kod, string adi, string bakiye = "0")
         {
             var form = Ac<FormCariTan>(ID.ID_CARI_TAN);
@@ -83,7 +132,7 @@ namespace WeldaFen.Tests
             form.Close();
         }
 
-        static void UrunTanimla(string kod, string adi, string miktar, string kdv = "18")
+        static void UrunTanimla(string kod, string adi, string miktar, string kdv = "18", string barkod = "")
         {
             var form = Ac<FormUrunTan>(ID.ID_URUN_TAN);
             using (var ekran = new Ekran())
@@ -95,6 +144,7 @@ namespace WeldaFen.Tests
                 foreach (string kutu in new[] { "textBox5", "textBox6", "textBox7", "textBox8", "textBox9" }) Yaz(form, kutu, "0");
                 Yaz(form, "textBox_mevcutmiktar", miktar);
                 Yaz(form, "textBox_biralfiyat", "5");
+                Yaz(form, "textBox4", barkod);
                 Ekran.Tikla(form, "button_kaydet");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormUrunTan", "mesaj6") }, ekran.Mesajlar);
             }
@@ -1024,6 +1074,561 @@ namespace WeldaFen.Tests
             form.Close();
             Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from urunler where kodno=@p0", "T8-R4")));
             Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from uretimler r join urunler k on k.id=r.kulurunid where k.kodno=@p0", "T8-U18")));
+        }
+
+        // The account list (FormCariLis), filtered to one account, is exported to Excel: the file
+        // named in the save dialog holds the account's row.
+        [Fact]
+        public void CariListesiExceleAktarilir()
+        {
+            CariTanimla("T8-C16", "T8 Cari On Alti");
+            string dosya = Path.Combine(Path.GetTempPath(), "T8-cariler.xls");
+            File.Delete(dosya);
+            var form = Ac<FormCariLis>(ID.ID_CARI_ISL);
+            using (var ekran = new Ekran { Dosya = dosya })
+            {
+                Ara(form, "textBoxs1", "T8-C16");
+                Ekran.Tikla(form, "button_excel");
+                Assert.Empty(ekran.Mesajlar);
+            }
+            form.Close();
+            List<string> hucreler = ExcelMetinleri(dosya);
+            Assert.Contains("T8-C16", hucreler);
+            Assert.Contains("T8 Cari On Alti", hucreler);
+        }
+
+        // In FormExcelVeriAl a new-product profile (code A, name B, unit "piece", VAT 10) is run
+        // against an .xls of two rows chosen in the open dialog: both products are in the
+        // database.
+        [Fact]
+        public void ExceldenUrunAktarilir()
+        {
+            string dosya = Path.Combine(Path.GetTempPath(), "T8-urunler.xls");
+            var kitap = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sayfa = kitap.CreateSheet("Urunler");
+            for (int i = 0; i < 2; i++)
+            {
+                NPOI.SS.UserModel.IRow satir = sayfa.CreateRow(i);
+                satir.CreateCell(0).SetCellValue("T8-U" + (19 + i));
+                satir.CreateCell(1).SetCellValue("T8 Excel Urun " + (19 + i));
+            }
+            using (var akis = File.Create(dosya)) kitap.Write(akis);
+
+            var form = Ac<FormExcelVeriAl>(ID.ID_ARAC_VERIAL);
+            using (var ekran = new Ekran())
+            {
+                Timer yukle = Ekran.Alan<Timer>(form, "timer2");
+                for (int i = 0; i < 100 && yukle.Enabled; i++) { System.Threading.Thread.Sleep(20); Application.DoEvents(); }
+                Ekran.Tikla(form, "button_yeni");
+                Yaz(form, "comboBox_tur", Zalsatia.dil.Get("FormExcelVeriAl", "tur_urun"));
+                Yaz(form, "textBox_ayaradi", "T8 urun aktarimi");
+                Yaz(form, "comboBoxu_kodnum", "A");
+                Yaz(form, "comboBoxu_uruadi", "B");
+                Yaz(form, "comboBoxu_olcbir", Zalsatia.dil.Get("FormExcelVeriAl", "olcu_adet"));
+                Yaz(form, "comboBoxu_kdvora", "10");
+                Ekran.Tikla(form, "button_kaydetcik");
+
+                Sec(form, "c1FlexGrid1", "adi", "T8 urun aktarimi");
+                Ekran.Tikla(form, "button_verial");
+                ekran.Dosya = dosya;
+                Ekran.Tikla(form, "buttonva_exceldosyabul");
+                Assert.Equal("Urunler", Ekran.Alan<Control>(form, "comboBoxva_sayfa").Text);
+                Yaz(form, "textBoxva_satirarason", "2");
+                Ekran.Tikla(form, "buttonva_baslat");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormExcelVeriAl", "rapor_basariliislem") + "2" + Environment.NewLine + Zalsatia.dil.Get("FormExcelVeriAl", "rapor_basarisizislem") + "0" }, ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal("T8 Excel Urun 20", Oku("select adi from urunler where kodno=@p0", "T8-U20"));
+            Assert.Equal(10m, Convert.ToDecimal(Oku("select kdv from urunler where kodno=@p0", "T8-U19")));
+        }
+
+        // In FormUrunDuz's edit panel a photo chosen in the open dialog is added to a product and
+        // saved; the list's photo view then shows it and enlarges it on a double click.
+        [Fact]
+        public void UruneResimEklenir()
+        {
+            UrunTanimla("T8-U21", "T8 Urun Yirmi Bir", "0");
+            string resim = Path.Combine(Path.GetTempPath(), "T8-urun.png");
+            using (var bitmap = new System.Drawing.Bitmap(8, 8)) bitmap.Save(resim, System.Drawing.Imaging.ImageFormat.Png);
+            var form = Ac<FormUrunDuz>(ID.ID_URUN_DUZ);
+            using (var ekran = new Ekran { Dosya = resim })
+            {
+                Ara(form, "textBoxs1", "T8-U21");
+                Sec(form, "c1FlexGrids1", "kodno", "T8-U21");
+                Ekran.Tikla(form, "button_duzenle");
+                Ekran.Tikla(form, "button_fotoyuk");
+                Assert.Equal(resim, Ekran.Alan<PictureBox>(form, "pictureBox1").ImageLocation);
+                Ekran.Tikla(form, "button_kaydet_cik");
+                Assert.Empty(ekran.Mesajlar);
+
+                Sec(form, "c1FlexGrids1", "kodno", "T8-U21");
+                Ekran.Alan<CheckBox>(form, "check_resgos").Checked = true;
+                PictureBox kucuk = Ekran.Alan<PictureBox>(form, "pictureBoxs1");
+                Assert.Equal(resim, kucuk.ImageLocation);
+                Ekran.Cagir(form, "pictureBoxs1_DoubleClick", kucuk, EventArgs.Empty);
+                Assert.True(Ekran.Alan<Control>(form, "groupBoxBuyukResim").Visible);
+                Ekran.Alan<CheckBox>(form, "check_resgos").Checked = false;
+            }
+            form.Close();
+            Assert.Equal(resim, Oku("select resim1 from urunler where kodno=@p0", "T8-U21"));
+        }
+
+        // With logging on, a new account leaves a log row: FormLogKayit lists it under its
+        // operation and text filters, and deleting today's rows after the confirmation empties
+        // the list.
+        [Fact]
+        public void LogKayitlariListelenirSilinir()
+        {
+            bool logkaydet = Ayar.logkaydet;
+            Ayar.logkaydet = true;
+            try
+            {
+                CariTanimla("T8-C17", "T8 Cari On Yedi");
+                var form = Ac<FormLogKayit>(1804);
+                using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+                {
+                    Yaz(form, "comboBoxs1", Zalsatia.dil.Get("FormLogKayit", "islem_ct"));
+                    Yaz(form, "textBox_acik", "T8-C17");
+                    Ekran.Tikla(form, "button_goster");
+                    C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrids1");
+                    Assert.Equal(1, liste.Rows.Count - liste.Rows.Fixed);
+                    Assert.Equal("T8-C17 - T8 Cari On Yedi", Convert.ToString(liste[1, "aciklama"]));
+
+                    Ekran.Tikla(form, "button_sil");
+                    Ekran.Tikla(form, "button_silsil");
+                    Assert.Equal(new[] { Zalsatia.dil.Get("FormLogKayit", "mesaj1") }, ekran.Mesajlar);
+                    Assert.Equal(0, liste.Rows.Count - liste.Rows.Fixed);
+                }
+                form.Close();
+            }
+            finally
+            {
+                Ayar.logkaydet = logkaydet;
+            }
+            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from logs where aciklama like @p0", "T8-C17%")));
+        }
+
+        // In FormBarkodYaz the print panel of a product's labels lists the default label layout;
+        // with no printer chosen (none is installed here) printing is refused with the code's
+        // message and the panel stays open.
+        [Fact]
+        public void BarkodEtiketiYazicisizYazdirilmaz()
+        {
+            UrunTanimla("T8-U22", "T8 Urun Yirmi Iki", "0");
+            var form = Ac<FormBarkodYaz>(1801);
+            using (var ekran = new Ekran())
+            {
+                Ara(form, "textBoxus1", "T8-U22");
+                Sec(form, "c1FlexGridus1", "kodno", "T8-U22");
+                Ekran.Tikla(form, "button_secyazdir");
+                ComboBox yerlesim = Ekran.Alan<ComboBox>(form, "comboBoxy_yazayar");
+                Assert.Contains("Barkod", yerlesim.Items.Cast<string>());
+                yerlesim.SelectedItem = "Barkod";
+                Ekran.Alan<ComboBox>(form, "comboBoxy_yazici").SelectedIndex = -1;
+                Ekran.Tikla(form, "buttony_yazdir");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormBarkodYaz", "mesaj2") }, ekran.Mesajlar);
+                Assert.True(Ekran.Alan<Control>(form, "groupBox_yazdir").Visible);
+                Ekran.Tikla(form, "buttony_menudencik");
+            }
+            form.Close();
+        }
+
+        // A purchase of 3 from an account is returned from the account's card (FormCariKart):
+        // FormSatisYap opens with the purchase's line, and saving it takes the stock and the
+        // account's balance back.
+        [Fact]
+        public void AlisCariKartindanIadeEdilir()
+        {
+            CariTanimla("T8-C18", "T8 Cari On Sekiz");
+            UrunTanimla("T8-U23", "T8 Urun Yirmi Uc", "0", "0");
+            BelgeKaydet<FormAlisYap>(ID.ID_ALIS_ISL, "T8-C18", "T8-U23", "3", "4", Zalsatia.dil.Get("FormAlisYap", "mesaj4"));
+            Assert.Equal(3m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-U23")));
+            Assert.Equal(-12m, Convert.ToDecimal(Oku("select bakiye from cariler where kodno=@p0", "T8-C18")));
+            FormCariLis liste;
+            FormCariKart kart = KartAc("T8-C18", out liste);
+            using (var ekran = new Ekran())
+            {
+                Sec(kart, "c1FlexGrid1", "islem", Zalsatia.dil.Get("Standart", "alışyapıldı"));
+                Ekran.Tikla(kart, "button_iade");
+                FormSatisYap satis = Oturum.Ac().MdiChildren.OfType<FormSatisYap>().Single();
+                C1FlexGrid satirlar = Ekran.Alan<C1FlexGrid>(satis, "c1FlexGrid1");
+                Assert.Equal("T8-U23", Convert.ToString(satirlar[1, "kodno"]));
+                Ekran.Tikla(satis, "button_satisyap");
+                Ekran.Tikla(satis, "button_satisyapson");
+                Assert.Empty(ekran.Mesajlar);
+                satis.Close();
+                kart.Close();
+            }
+            liste.Close();
+            Assert.Equal(0m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-U23")));
+            Assert.Equal(0m, Convert.ToDecimal(Oku("select bakiye from cariler where kodno=@p0", "T8-C18")));
+        }
+
+        // Two sales of an account (the second over its risk limit, after the confirmation) are
+        // collected from its card (FormCariKart) into one merged sale: the first opens
+        // FormSatisBir with its line, the second adds its quantity to that line of the same
+        // product, and the second again is refused as already added.
+        [Fact]
+        public void SatislarCariKartindanBirlestirilir()
+        {
+            CariTanimla("T8-C19", "T8 Cari On Dokuz");
+            UrunTanimla("T8-U24", "T8 Urun Yirmi Dort", "10", "0");
+            BelgeKaydet<FormSatisYap>(ID.ID_SATIS_ISL, "T8-C19", "T8-U24", "1", "5");
+            BelgeKaydet<FormSatisYap>(ID.ID_SATIS_ISL, "T8-C19", "T8-U24", "2", "5", Zalsatia.dil.Get("Standart", "mesaj34"));
+            FormCariLis liste;
+            FormCariKart kart = KartAc("T8-C19", out liste);
+            using (var ekran = new Ekran())
+            {
+                C1FlexGrid ekstre = Ekran.Alan<C1FlexGrid>(kart, "c1FlexGrid1");
+                int[] satislar = Enumerable.Range(ekstre.Rows.Fixed, ekstre.Rows.Count - ekstre.Rows.Fixed).Where(i => Convert.ToString(ekstre[i, "islem"]) == Zalsatia.dil.Get("Standart", "satışyapıldı")).ToArray();
+                Assert.Equal(2, satislar.Length);
+                kart.ActiveControl = ekstre;
+                ekstre.Row = satislar[0];
+                Ekran.Tikla(kart, "button_birlesekle");
+                FormSatisBir birlestir = Oturum.Ac().MdiChildren.OfType<FormSatisBir>().Single();
+                C1FlexGrid satirlar = Ekran.Alan<C1FlexGrid>(birlestir, "c1FlexGrid1");
+                Assert.Equal(1, satirlar.Rows.Count - satirlar.Rows.Fixed);
+                Assert.Equal(1m, Convert.ToDecimal(satirlar[1, "miktar"]));
+
+                ekstre.Row = satislar[1];
+                Ekran.Tikla(kart, "button_birlesekle");
+                Assert.Equal(1, satirlar.Rows.Count - satirlar.Rows.Fixed);
+                Assert.Equal(3m, Convert.ToDecimal(satirlar[1, "miktar"]));
+                Ekran.Tikla(kart, "button_birlesekle");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormSatisBir", "mesaj7"), Zalsatia.dil.Get("FormSatisBir", "mesaj6") }, ekran.Mesajlar);
+                birlestir.Close();
+                kart.Close();
+            }
+            liste.Close();
+        }
+
+        // An account's statement (FormCariKart) holds its opening balance (today) and a credit
+        // voucher dated a month ago: the description filter shows only the voucher, and the
+        // date filter set to today only the opening balance.
+        [Fact]
+        public void CariEkstresiSuzulur()
+        {
+            CariTanimla("T8-C20", "T8 Cari Yirmi", "75");
+            var form = Ac<FormCariLis>(ID.ID_CARI_ISL);
+            using (var ekran = new Ekran())
+            {
+                Ara(form, "textBoxs1", "T8-C20");
+                Sec(form, "c1FlexGrids1", "kodno", "T8-C20");
+                Ekran.Tikla(form, "button_borcalacak");
+                Yaz(form, "textBox_tutar", "25");
+                Yaz(form, "comboBox_islem", Zalsatia.dil.Get("Standart", "alacak"));
+                Yaz(form, "comboBox_aciklama", "T8 eski dekont");
+                Ekran.Alan<DateTimePicker>(form, "dateTimePicker1").Value = DateTime.Today.AddMonths(-1);
+                Ekran.Tikla(form, "button_kaydet");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormCariLis", "mesaj1") }, ekran.Mesajlar);
+            }
+            form.Close();
+
+            FormCariLis liste;
+            FormCariKart kart = KartAc("T8-C20", out liste);
+            using (var ekran = new Ekran())
+            {
+                C1FlexGrid ekstre = Ekran.Alan<C1FlexGrid>(kart, "c1FlexGrid1");
+                Assert.Equal(2, ekstre.Rows.Count - ekstre.Rows.Fixed);
+                Yaz(kart, "textBox_aciklama", "T8 eski");
+                Assert.Equal(1, ekstre.Rows.Count - ekstre.Rows.Fixed);
+                Assert.Equal(Zalsatia.dil.Get("Standart", "alacakdekont"), Convert.ToString(ekstre[ekstre.Rows.Fixed, "islem"]));
+                Yaz(kart, "textBox_aciklama", "");
+
+                Ekran.Alan<DateTimePicker>(kart, "dateTimePicker1").Value = DateTime.Today;
+                Ekran.Alan<DateTimePicker>(kart, "dateTimePicker2").Value = DateTime.Today;
+                Ekran.Alan<CheckBox>(kart, "checkBox1").Checked = true;
+                Assert.Equal(1, ekstre.Rows.Count - ekstre.Rows.Fixed);
+                Assert.Equal(Zalsatia.dil.Get("Standart", "borcdekont"), Convert.ToString(ekstre[ekstre.Rows.Fixed, "islem"]));
+                Assert.Empty(ekran.Mesajlar);
+                kart.Close();
+            }
+            liste.Close();
+        }
+
+        // An account's statement of type 4 is printed from its card (FormCariKart): the
+        // statement-3 layout builds a document that the preview panel shows.
+        [Fact]
+        public void CariEkstresi4Yazdirilir()
+        {
+            CariTanimla("T8-C21", "T8 Cari Yirmi Bir", "30");
+            FormCariLis liste;
+            FormCariKart kart = KartAc("T8-C21", out liste);
+            using (var ekran = new Ekran())
+            {
+                Yaz(kart, "comboBox_ekstur", Zalsatia.dil.Get("Standart", "ekstre4"));
+                Ekran.Tikla(kart, "button_yazdir");
+                Assert.Empty(ekran.Mesajlar);
+                Assert.True(Ekran.Alan<Control>(kart, "groupBox_priview").Visible);
+                Assert.IsType<C1.C1Preview.C1PrintDocument>(Ekran.Alan<C1.Win.C1Preview.C1PrintPreviewControl>(kart, "c1PrintPreviewControl1").Document);
+                Ekran.Tikla(kart, "button_priview");
+                kart.Close();
+            }
+            liste.Close();
+        }
+
+        // Of a retail cash sale of 2 (FormPeraSatis), 1 is taken back without a refund from the
+        // product's retail sales list in FormUrunIsl: the stock goes up by 1 and the sale line
+        // keeps 1.
+        [Fact]
+        public void PerakendeSatistanIadeAlinir()
+        {
+            UrunTanimla("T8-U25", "T8 Urun Yirmi Bes", "5", "0", "T8-U25");
+            KasaTanimla("T8-K3", "T8 Kasa Uc");
+            var satis = Ac<FormPeraSatis>(ID.ID_PERA_SATIS);
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                Yaz(satis, "textBox_barkodno", "T8-U25");
+                Yaz(satis, "textBox_miktar", "2");
+                Ekran.Tikla(satis, "button_ekle");
+                Ekran.Tikla(satis, "button_nakitsatis");
+                if (Ekran.Alan<Control>(satis, "groupBox3").Visible)
+                {
+                    Yaz(satis, "comboBox_kasa_hesapkodu", "T8-K3");
+                    Ekran.Tikla(satis, "button_kasa_tamam");
+                }
+                Assert.Empty(ekran.Mesajlar);
+            }
+            satis.Close();
+            Assert.Equal(3m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-U25")));
+
+            var form = Ac<FormUrunIsl>(ID.ID_URUN_ISL);
+            using (var ekran = new Ekran())
+            {
+                Ara(form, "textBoxs1", "T8-U25");
+                Sec(form, "c1FlexGrids1", "kodno", "T8-U25");
+                Ekran.Tikla(form, "button_periade");
+                C1FlexGrid satirlar = Ekran.Alan<C1FlexGrid>(form, "c1FlexGridhars2");
+                Assert.Equal(1, satirlar.Rows.Count - satirlar.Rows.Fixed);
+                form.ActiveControl = satirlar;
+                satirlar.Row = satirlar.Rows.Fixed;
+                Ekran.Tikla(form, "button_iadeal");
+                Assert.Equal("2", Ekran.Alan<Control>(form, "textBox_iademiktar").Text);
+                Yaz(form, "textBox_iademiktar", "1");
+                Yaz(form, "comboBox_iadeparaver", Zalsatia.dil.Get("Standart", "hayır"));
+                Ekran.Tikla(form, "button_iadetamam");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormUrunIsl", "mesaj4") }, ekran.Mesajlar);
+                Assert.Equal(1m, Convert.ToDecimal(satirlar[satirlar.Rows.Fixed, "miktar"]));
+                Ekran.Tikla(form, "button_iade_menudencik");
+            }
+            form.Close();
+            Assert.Equal(4m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-U25")));
+        }
+
+        // In FormUrunIsl the product list (filtered to one product) and then that product's
+        // movement list are printed: each builds a document that the preview panel shows.
+        [Fact]
+        public void UrunListesiVeHareketleriYazdirilir()
+        {
+            UrunTanimla("T8-U26", "T8 Urun Yirmi Alti", "4");
+            var form = Ac<FormUrunIsl>(ID.ID_URUN_ISL);
+            using (var ekran = new Ekran())
+            {
+                var onizleme = Ekran.Alan<C1.Win.C1Preview.C1PrintPreviewControl>(form, "c1PrintPreviewControl1");
+                Ara(form, "textBoxs1", "T8-U26");
+                Ekran.Tikla(form, "button_yazdir");
+                Assert.True(Ekran.Alan<Control>(form, "groupBox_priview").Visible);
+                var liste = Assert.IsType<C1.C1Preview.C1PrintDocument>(onizleme.Document);
+                Ekran.Tikla(form, "button_priview");
+
+                Sec(form, "c1FlexGrids1", "kodno", "T8-U26");
+                Ekran.Tikla(form, "button_sechareketleri");
+                Ekran.Tikla(form, "button_hare_yazdir");
+                Assert.True(Ekran.Alan<Control>(form, "groupBox_priview").Visible);
+                Assert.NotSame(liste, Assert.IsType<C1.C1Preview.C1PrintDocument>(onizleme.Document));
+                Ekran.Tikla(form, "button_priview");
+                Assert.Empty(ekran.Mesajlar);
+            }
+            form.Close();
+        }
+
+        // In FormUretimTan a component's quantity panel is first cancelled (no line), then an
+        // empty quantity is refused with the code's message, then 2 is added; in the component
+        // grid the quantity is changed to 3, and a 0 typed after it is taken back. The saved
+        // bill of materials holds 3.
+        [Fact]
+        public void UretimBileseniMiktariDuzenlenir()
+        {
+            UrunTanimla("T8-U27", "T8 Urun Yirmi Yedi", "0");
+            var form = Ac<FormUretimTan>(ID.ID_URETIM_TAN);
+            using (var ekran = new Ekran())
+            {
+                Yaz(form, "textBox1", "T8-R5");
+                Yaz(form, "textBox2", "T8 Uretim Bes");
+                Yaz(form, "comboBox1", "Adet");
+                Yaz(form, "textBox3", "18");
+                foreach (string kutu in new[] { "textBox6", "textBox7", "textBox8", "textBox9" }) Yaz(form, kutu, "0");
+                Ekran.Tikla(form, "button_urunekle");
+                Ara(form, "textBoxs1", "T8-U27");
+                Sec(form, "c1FlexGridus1", "kodno", "T8-U27");
+                Ekran.Tikla(form, "button_seciliyisec");
+                Ekran.Alan<Button>(form, "button_miktarcik").PerformClick();
+                Assert.False(Ekran.Alan<Control>(form, "groupBoxus3").Visible);
+                C1FlexGrid bilesenler = Ekran.Alan<C1FlexGrid>(form, "c1FlexGridku1");
+                Assert.Equal(0, bilesenler.Rows.Count - bilesenler.Rows.Fixed);
+
+                Ekran.Tikla(form, "button_seciliyisec");
+                Yaz(form, "textBoxus1", "");
+                Ekran.Alan<Button>(form, "button_miktartamam").PerformClick();
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormUretimTan", "mesaj8") }, ekran.Mesajlar);
+                ekran.Mesajlar.Clear();
+                Yaz(form, "textBoxus1", "2");
+                Ekran.Alan<Button>(form, "button_miktartamam").PerformClick();
+                Assert.Equal(1, bilesenler.Rows.Count - bilesenler.Rows.Fixed);
+
+                // A quantity is typed into the grid's cell as a key starts its editor.
+                int satir = bilesenler.Rows.Fixed, sutun = bilesenler.Cols["miktar"].Index;
+                foreach (char tus in new[] { '3', '0' })
+                {
+                    bilesenler.Row = satir;
+                    Ekran.Cagir(bilesenler, "StartEditing", satir, sutun, (char?)tus);
+                    bilesenler.FinishEditing();
+                }
+                Assert.Equal(3m, Convert.ToDecimal(bilesenler[satir, "miktar"]));
+                Ekran.Tikla(form, "button_kaydet");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormUretimTan", "mesaj6") }, ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal(3m, Convert.ToDecimal(Oku("select r.miktar from uretimler r join urunler u on u.id=r.uretimid where u.kodno=@p0", "T8-R5")));
+        }
+
+        // In FormUretimDuz the first sale price of the listed production items (one, by the
+        // filter) is set to a fixed value: an empty value is refused with the code's message,
+        // 12 is written after the confirmation.
+        [Fact]
+        public void UretimFiyatlariDegistirilir()
+        {
+            UrunTanimla("T8-U28", "T8 Urun Yirmi Sekiz", "0");
+            UretimTanimla("T8-R6", "T8 Uretim Alti", "T8-U28", "1");
+            var form = Ac<FormUretimDuz>(ID.ID_URETIM_DUZ);
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                Ara(form, "textBoxs1", "T8-R6");
+                Ekran.Tikla(form, "button_fiyatdegistir");
+                Yaz(form, "comboBoxfd_fiyat", Zalsatia.dil.Get("Standart", "fiydeg_satfi1"));
+                Yaz(form, "comboBoxfd_tur", Zalsatia.dil.Get("Standart", "fiydeg_turesitle"));
+                Yaz(form, "textBoxfd_oran", "");
+                Ekran.Tikla(form, "buttonfd_tamam");
+                Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj55") }, ekran.Mesajlar);
+                ekran.Mesajlar.Clear();
+                Yaz(form, "textBoxfd_oran", "12");
+                Ekran.Tikla(form, "buttonfd_tamam");
+                Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj57"), Zalsatia.dil.Get("Standart", "mesaj59") }, ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal(12m, Convert.ToDecimal(Oku("select fiyat2 from urunler where kodno=@p0", "T8-R6")));
+        }
+
+        // A new transfer in FormDepoIsl whose target warehouse was renamed after the list was
+        // loaded (no screen renames one; the database is changed here) is refused with the
+        // form's own "choose the target warehouse" message and moves no stock.
+        [Fact]
+        public void DepoTransferiBulunamayanDepoyaYapilmaz()
+        {
+            UrunTanimla("T8-U29", "T8 Urun Yirmi Dokuz", "5");
+            var depoTan = Ac<FormDepoTan>(ID.ID_DEPO_TAN);
+            using (var ekran = new Ekran())
+            {
+                Yaz(depoTan, "textBox_depoadi", "T8 Depo Iki");
+                Ekran.Tikla(depoTan, "button_kaydet");
+            }
+            depoTan.Close();
+
+            var form = Ac<FormDepoIsl>(ID.ID_DEPO_ISL);
+            using (var ekran = new Ekran())
+            {
+                Ekran.Tikla(form, "button_sevkiyat_yap");
+                Ekran.Tikla(form, "button_urun_bul");
+                Ara(form, "textBoxs1", "T8-U29");
+                Sec(form, "c1FlexGridus1", "kodno", "T8-U29");
+                Ekran.Tikla(form, "button_seciliyisec");
+                Yaz(form, "textBoxmi", "2");
+                Ekran.Tikla(form, "button_ekle");
+                Yaz(form, "comboBox1", Zalsatia.dil.Get("Standart", "anadepo"));
+                Yaz(form, "comboBox2", "T8 Depo Iki");
+                Oku("update depolar set adi=@p0 where adi=@p1", "T8 Depo Iki eski", "T8 Depo Iki");
+                Ekran.Tikla(form, "button_kaydet");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormDepoIsl", "mesaj2") }, ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal(5m, Convert.ToDecimal(Oku("select anadepo from urunler where kodno=@p0", "T8-U29")));
+        }
+
+        // In FormExcelVeriAl a new-account profile is checked (dry run) against an .xls whose
+        // second row has no name: the check counts one good and one faulty row, lists the fault,
+        // saves nothing, and the fault report is saved to the text file named in the dialog.
+        [Fact]
+        public void ExcelCariAktarimiDenenirRaporKaydedilir()
+        {
+            string dosya = Path.Combine(Path.GetTempPath(), "T8-cariler-aktar.xls");
+            string rapor = Path.Combine(Path.GetTempPath(), "T8-rapor.txt");
+            File.Delete(rapor);
+            var kitap = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sayfa = kitap.CreateSheet("Cariler");
+            sayfa.CreateRow(0).CreateCell(0).SetCellValue("T8-C22");
+            sayfa.GetRow(0).CreateCell(1).SetCellValue("T8 Cari Yirmi Iki");
+            sayfa.CreateRow(1).CreateCell(0).SetCellValue("T8-C23");
+            using (var akis = File.Create(dosya)) kitap.Write(akis);
+
+            var form = Ac<FormExcelVeriAl>(ID.ID_ARAC_VERIAL);
+            using (var ekran = new Ekran())
+            {
+                Timer yukle = Ekran.Alan<Timer>(form, "timer2");
+                for (int i = 0; i < 100 && yukle.Enabled; i++) { System.Threading.Thread.Sleep(20); Application.DoEvents(); }
+                Ekran.Tikla(form, "button_yeni");
+                Yaz(form, "comboBox_tur", Zalsatia.dil.Get("FormExcelVeriAl", "tur_cari"));
+                Yaz(form, "textBox_ayaradi", "T8 cari aktarimi");
+                Yaz(form, "comboBoxc_kodnum", "A");
+                Yaz(form, "comboBoxc_caradi", "B");
+                Yaz(form, "comboBoxc_hestur", Zalsatia.dil.Get("Standart", "alıcı"));
+                Yaz(form, "comboBoxc_partur", "TRY");
+                Yaz(form, "comboBoxc_safigr", "1");
+                Ekran.Tikla(form, "button_kaydetcik");
+
+                Sec(form, "c1FlexGrid1", "adi", "T8 cari aktarimi");
+                Ekran.Tikla(form, "button_verial");
+                ekran.Dosya = dosya;
+                Ekran.Tikla(form, "buttonva_exceldosyabul");
+                Yaz(form, "textBoxva_satirarason", "2");
+                Ekran.Tikla(form, "buttonva_kontrol");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormExcelVeriAl", "rapor_dogrusatir") + "1" + Environment.NewLine + Zalsatia.dil.Get("FormExcelVeriAl", "rapor_hatalisatir") + "1" }, ekran.Mesajlar);
+                C1FlexGrid hatalar = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrid2");
+                Assert.Equal(1, hatalar.Rows.Count - hatalar.Rows.Fixed);
+
+                ekran.Dosya = rapor;
+                Ekran.Tikla(form, "buttonra_kaydet");
+                Ekran.Tikla(form, "buttonra_menudencik");
+            }
+            form.Close();
+            Assert.Equal(new[] { "2   -   " + Zalsatia.dil.Get("FormExcelVeriAl", "rapor_cariadiyok") }, File.ReadAllLines(rapor));
+            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from cariler where kodno=@p0", "T8-C22")));
+        }
+
+        // With "show products" on, an account's statement (FormCariKart) lists under its
+        // purchase a heading row and the purchased product's line (code, name); off again, only
+        // the movements are listed.
+        [Fact]
+        public void CariEkstresindeUrunlerGosterilir()
+        {
+            CariTanimla("T8-C24", "T8 Cari Yirmi Dort");
+            UrunTanimla("T8-U30", "T8 Urun Otuz", "0", "0");
+            BelgeKaydet<FormAlisYap>(ID.ID_ALIS_ISL, "T8-C24", "T8-U30", "2", "3", Zalsatia.dil.Get("FormAlisYap", "mesaj4"));
+            FormCariLis liste;
+            FormCariKart kart = KartAc("T8-C24", out liste);
+            using (var ekran = new Ekran())
+            {
+                C1FlexGrid ekstre = Ekran.Alan<C1FlexGrid>(kart, "c1FlexGrid1");
+                Assert.Equal(1, ekstre.Rows.Count - ekstre.Rows.Fixed);
+                Yaz(kart, "comboBox_urunlerigoster", Zalsatia.dil.Get("Standart", "evet"));
+                Assert.Equal(3, ekstre.Rows.Count - ekstre.Rows.Fixed);
+                int urun = Enumerable.Range(ekstre.Rows.Fixed, ekstre.Rows.Count - ekstre.Rows.Fixed).Single(i => Convert.ToString(ekstre[i, "tarih"]) == "T8-U30");
+                Assert.Equal("T8 Urun Otuz", Convert.ToString(ekstre[urun, "tutar"]));
+                Yaz(kart, "comboBox_urunlerigoster", Zalsatia.dil.Get("Standart", "hayır"));
+                Assert.Equal(1, ekstre.Rows.Count - ekstre.Rows.Fixed);
+                Assert.Empty(ekran.Mesajlar);
+                kart.Close();
+            }
+            liste.Close();
         }
     }
 }
