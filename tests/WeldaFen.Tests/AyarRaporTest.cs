@@ -21,9 +21,9 @@ namespace WeldaFen.Tests
         // Runs a menu command as a click does and returns the screen it opened. Once after the start
         // the main window opens the stock early-warning list by itself if some product is at or
         // below its warning level; when that is not the command run, it is closed.
-        static Form Ac(int komutId)
+        static Form Ac(int komutId, MdiForm ana = null)
         {
-            MdiForm ana = Oturum.Ac();
+            ana = ana ?? Oturum.Ac();
             AxCommandBars cubuk = Ekran.Alan<AxCommandBars>(ana, "CommandBars");
             var once = ana.MdiChildren.ToList();
             Ekran.Cagir(ana, "CommandBars_Execute", cubuk, new _DCommandBarsEvents_ExecuteEvent(cubuk.FindControl(XTPControlType.xtpControlButton, komutId, false, true)));
@@ -32,6 +32,36 @@ namespace WeldaFen.Tests
             if (komutId != ID.ID_RAPOR_STOKERKUYR)
                 foreach (Form f in acilan.Where(f => f is FormRaporStokErkUyr).ToList()) { f.Close(); acilan.Remove(f); }
             return acilan.Single();
+        }
+
+        // A new start of the program and a login on its Form1, as the next run does: the start reads
+        // the settings and the currencies anew (into an empty list, as in a new run), and the login
+        // loads the user's rights and opens a main window of its own, which is returned. The
+        // session's main window stays open.
+        static MdiForm Giris(string kadi, string sifre)
+        {
+            Oturum.Ac();
+            var once = Application.OpenForms.OfType<MdiForm>().ToList();
+            Zalsatia.paraBirimleriList.Clear();
+            using (var ekran = new Ekran())
+            {
+                var giris = new Form1();
+                giris.Show();
+                Ekran.Alan<TextBox>(giris, "textBox1").Text = kadi;
+                Ekran.Alan<TextBox>(giris, "textBox2").Text = sifre;
+                Ekran.Tikla(giris, "button_tamam");
+                giris.Close();
+                Assert.Empty(ekran.Mesajlar);
+            }
+            return Application.OpenForms.OfType<MdiForm>().Except(once).Single();
+        }
+
+        // Ends a main window that Giris opened, with its screens, as the end of its run does but
+        // without the closing question (whose Yes ends the program).
+        static void Bitir(MdiForm ana)
+        {
+            foreach (Form f in ana.MdiChildren) f.Close();
+            ana.Dispose();
         }
 
         // The grid row whose cell in the named column shows the text, or -1.
@@ -129,11 +159,14 @@ namespace WeldaFen.Tests
             }
         }
 
-        // Users: a new user is refused without a name (FormAyarKul/mesaj1), then added; a right is
-        // taken from it in the rights panel, and it is seen missing when the panel is opened again.
+        // Users: a new user is refused without a name (FormAyarKul/mesaj1), then added; the rights to
+        // the profit and loss report (49) and to delete a movement (43) are taken from it. After its
+        // login the new main window has the profit and loss command off, and the movement report
+        // opened there refuses to delete a slip (Standart/mesaj30); Admin then logs in again.
         [Fact]
         public void KullaniciEklenirYetkisiAzaltilir()
         {
+            CariGir("T12-CARI3", "T12 Yetki Carisi");
             Form kul = Ac(ID.ID_AYAR_KUL);
             try
             {
@@ -166,22 +199,50 @@ namespace WeldaFen.Tests
                 kullanicilar.Row = satir;
                 Ekran.Tikla(kul, "button_secyetki");
                 C1FlexGrid yetkiler = Ekran.Alan<C1FlexGrid>(kul, "c1FlexGrid2");
-                int alinan = -1;
-                for (int r = 1; r < yetkiler.Rows.Count; r++)
-                    if (Convert.ToBoolean(yetkiler[r, "izin"])) { alinan = Convert.ToInt32(yetkiler[r, "yetki"]); yetkiler[r, "izin"] = false; break; }
-                Assert.True(alinan >= 0);
+                foreach (string yetki in new[] { "49", "43" })
+                    yetkiler[Satir(yetkiler, "yetki", yetki), "izin"] = false;
                 using (new Ekran()) Ekran.Tikla(kul, "button_yetki_kaydetcik");
-
-                kullanicilar.Row = Satir(kullanicilar, "kullanici", "T12-Kul");
-                Ekran.Tikla(kul, "button_secyetki");
-                int yetkiSatiri = Satir(yetkiler, "yetki", alinan.ToString());
-                Assert.False(Convert.ToBoolean(yetkiler[yetkiSatiri, "izin"]));
-                Assert.Equal(1, Sorgu("tt_base0.mdf", "select yetki from yetkiler where kid=@kid and yetki=@yetki", "@kid", kid, "@yetki", alinan).Rows.Count);
-                Ekran.Tikla(kul, "button_yetki_menudencik");
+                Assert.Equal(2, Sorgu("tt_base0.mdf", "select yetki from yetkiler where kid=@kid and yetki in (43,49)", "@kid", kid).Rows.Count);
             }
             finally
             {
                 kul.Close();
+            }
+
+            MdiForm kisitli = Giris("t12kul", "t12sifre");
+            try
+            {
+                Assert.Equal("T12-Kul", Zalsatia.kullanici);
+                AxCommandBars cubuk = Ekran.Alan<AxCommandBars>(kisitli, "CommandBars");
+                Assert.False(cubuk.FindControl(XTPControlType.xtpControlButton, ID.ID_RAPOR_KARZAR, false, false).Enabled);
+                Assert.True(cubuk.FindControl(XTPControlType.xtpControlButton, ID.ID_RAPOR_HAR, false, false).Enabled);
+
+                Form rapor = Ac(ID.ID_RAPOR_HAR, kisitli);
+                try
+                {
+                    Ekran.Alan<CheckBox>(rapor, "checkBox1").Checked = false;
+                    Ekran.Alan<TextBox>(rapor, "textBox_yerkod").Text = "T12-CARI3";
+                    Ekran.Tikla(rapor, "button_rap_goster");
+                    C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
+                    using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+                    {
+                        liste.Row = 1;
+                        Ekran.Tikla(rapor, "button_sil");
+                        Application.DoEvents();
+                        Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj30") }, ekran.Mesajlar);
+                    }
+                    Ekran.Tikla(rapor, "button_rap_goster");
+                    Assert.Equal(3, liste.Rows.Count);
+                }
+                finally
+                {
+                    rapor.Close();
+                }
+            }
+            finally
+            {
+                Bitir(kisitli);
+                Bitir(Giris("Admin", "admin"));
             }
         }
 
@@ -267,8 +328,8 @@ namespace WeldaFen.Tests
         }
 
         // General settings: the six change-giving amounts (empty on a new install, which the save
-        // refuses) are saved, and read back both by the settings load that a login runs and by the
-        // settings screen opened again.
+        // refuses) are saved; after a new start of the program and a login they are read back, and
+        // the settings screen opened from the new main window shows them.
         [Fact]
         public void GenelAyarKaydedilirGeriOkunur()
         {
@@ -287,13 +348,19 @@ namespace WeldaFen.Tests
             foreach (Form f in ana.MdiChildren) f.Close();
 
             Ayar.para_ustu1 = Ayar.para_ustu6 = "";
-            Zalsatia.ayarlariOku();
-            Assert.Equal(tutarlar[0], Ayar.para_ustu1);
-            Assert.Equal(tutarlar[5], Ayar.para_ustu6);
-            gen = Ac(ID.ID_AYAR_GEN);
-            Assert.Equal(tutarlar[0], Ekran.Alan<TextBox>(gen, "textBox_paraustu1").Text);
-            Assert.Equal(tutarlar[5], Ekran.Alan<TextBox>(gen, "textBox_paraustu6").Text);
-            gen.Close();
+            MdiForm yeni = Giris("Admin", "admin");
+            try
+            {
+                Assert.Equal(tutarlar[0], Ayar.para_ustu1);
+                Assert.Equal(tutarlar[5], Ayar.para_ustu6);
+                gen = Ac(ID.ID_AYAR_GEN, yeni);
+                Assert.Equal(tutarlar[0], Ekran.Alan<TextBox>(gen, "textBox_paraustu1").Text);
+                Assert.Equal(tutarlar[5], Ekran.Alan<TextBox>(gen, "textBox_paraustu6").Text);
+            }
+            finally
+            {
+                Bitir(yeni);
+            }
         }
 
         // Product values report: a product entered for this test is listed with its stock, and the
