@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -62,6 +63,46 @@ namespace WeldaFen.Tests
         {
             foreach (Form f in ana.MdiChildren) f.Close();
             ana.Dispose();
+        }
+
+        // Presses the report's print button through the click it is wired to, which previews the
+        // shown report on the form, closes the preview again and returns the previewed texts.
+        static string Onizle(Form rapor, string dugme)
+        {
+            using (var ekran = new Ekran())
+            {
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Ekran.Alan<Control>(rapor, dugme), new object[] { EventArgs.Empty });
+                Application.DoEvents();
+                Assert.Empty(ekran.Mesajlar);
+            }
+            Assert.True(Ekran.Alan<GroupBox>(rapor, "groupBox_priview").Visible);
+            var belge = (C1PrintDocument)Ekran.Alan<C1PrintPreviewControl>(rapor, "c1PrintPreviewControl1").Document;
+            Ekran.Tikla(rapor, "button_priview");
+            Assert.False(Ekran.Alan<GroupBox>(rapor, "groupBox_priview").Visible);
+            return string.Join("|", Yazilar(belge.Body));
+        }
+
+        // The texts of a previewed object and of the objects and table cells it holds (which the
+        // preview keeps to itself, so they are reached by name).
+        static IEnumerable<string> Yazilar(RenderObject nesne)
+        {
+            var yazi = nesne as RenderTextBase;
+            if (yazi != null) return new[] { yazi.Text };
+            var tablo = nesne as RenderTable;
+            if (tablo != null)
+            {
+                int satir = (int)typeof(RenderTable).GetField("_rowCount", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tablo);
+                int sutun = (int)typeof(RenderTable).GetField("_colCount", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tablo);
+                return from r in Enumerable.Range(0, satir)
+                       from c in Enumerable.Range(0, sutun)
+                       where tablo.Cells[r, c].RenderObject != null
+                       from y in Yazilar(tablo.Cells[r, c].RenderObject)
+                       select y;
+            }
+            PropertyInfo cocuklar = nesne.GetType().GetProperty("Children");
+            if (cocuklar == null) return Enumerable.Empty<string>();
+            object liste = cocuklar.GetValue(nesne);
+            return ((IEnumerable<RenderObject>)liste.GetType().GetProperty("Items", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(liste)).SelectMany(Yazilar);
         }
 
         // The grid row whose cell in the named column shows the text, or -1.
@@ -463,6 +504,7 @@ namespace WeldaFen.Tests
                 int satir = Satir(liste, "kodno", "T12-CARI");
                 Assert.True(satir > 0);
                 Assert.Equal(new[] { 100m, 30m, 70m, 0m }, new[] { "borc", "alacak", "bakiyeborc", "bakiyealacak" }.Select(s => Convert.ToDecimal(liste[satir, s])));
+                Assert.Contains("T12-CARI", Onizle(rapor, "button_rap_yazdir"));
             }
             finally
             {
@@ -518,6 +560,7 @@ namespace WeldaFen.Tests
                 Assert.Equal(3, liste.Rows.Count);
                 int satir = Satir(liste, "islem", Zalsatia.dil.Get("Standart", "alacakdekont"));
                 Assert.Equal(30m, Convert.ToDecimal(liste[satir, "tutar"]));
+                Assert.Contains("T12-CARI2", Onizle(rapor, "button_yazdir"));
 
                 MdiForm ana = Oturum.Ac();
                 var once = ana.MdiChildren.ToList();
@@ -568,6 +611,7 @@ namespace WeldaFen.Tests
                 Assert.True(r > 0);
                 Assert.Equal(new[] { 10m, 4m, 6m, 32m, 20m, 12m },
                     new[] { "eklenen", "satilan", "kalan", "toplamsatisdegeri", "satmaltopalisdegeri", "brutkar" }.Select(s => Convert.ToDecimal(liste[r, s])));
+                Assert.Contains("T12-KZ", Onizle(rapor, "button_rap_yazdir"));
             }
             finally
             {
@@ -603,6 +647,7 @@ namespace WeldaFen.Tests
                 int r = Satir(liste, "kodno", "T12-BABS");
                 Assert.True(r > 0);
                 Assert.Equal(new[] { 60m, 1m, 125m, 2m }, new[] { "alfatmatrah", "alfatadet", "satfatmatrah", "satfatadet" }.Select(s => Convert.ToDecimal(liste[r, s])));
+                Assert.Contains("T12-BABS", Onizle(rapor, "button_rap_yazdir"));
             }
             finally
             {
@@ -842,6 +887,7 @@ namespace WeldaFen.Tests
                 Assert.Equal(Zalsatia.dil.Get("Standart", "satışyapıldı"), liste[r, "sonislem"]);
                 Assert.Equal(120m, Convert.ToDecimal(liste[r, "sonislemtutar"]));
                 Assert.Equal(0, Convert.ToInt32(liste[r, "gecengun"]));
+                Assert.Contains("T12-FAT", Onizle(rapor, "button_rap_yazdir"));
             }
             finally
             {
@@ -863,6 +909,7 @@ namespace WeldaFen.Tests
                 int r = Satir(liste, "kodno", "T12-URUN4");
                 Assert.True(r > 0);
                 Assert.Equal(new[] { 20m, 100m }, new[] { "kdvtutar", "toplam" }.Select(s => Convert.ToDecimal(liste[r, s])));
+                Assert.Contains("T12-URUN4", Onizle(rapor, "button_rap_yazdir"));
             }
             finally
             {
@@ -884,6 +931,7 @@ namespace WeldaFen.Tests
                 C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
                 Assert.Equal(2, liste.Rows.Count);
                 Assert.Equal(new[] { 100m, 20m }, new[] { "toplam", "vergi" }.Select(s => Convert.ToDecimal(liste[1, s])));
+                Assert.Contains("T12-FAT", Onizle(rapor, "button_yazdir"));
             }
             finally
             {
@@ -905,6 +953,7 @@ namespace WeldaFen.Tests
                 int r = Satir(liste, "kodno", "T12-AZ");
                 Assert.True(r > 0);
                 Assert.Equal(2m, Convert.ToDecimal(liste[r, "miktar"]));
+                Assert.Contains("T12-AZ", Onizle(rapor, "button_rap_yazdir"));
             }
             finally
             {
@@ -919,6 +968,7 @@ namespace WeldaFen.Tests
                 Assert.True(r > 0);
                 Assert.Equal(2m, Convert.ToDecimal(liste[r, "miktar"]));
                 Assert.Equal(-1, Satir(liste, "kodno", "T12-URUN1"));
+                Assert.Contains("T12-AZ", Onizle(uyari, "button_yazdir"));
             }
             finally
             {
@@ -946,6 +996,7 @@ namespace WeldaFen.Tests
                 C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGridhars1");
                 Assert.Equal(2, liste.Rows.Count);
                 Assert.Equal(Zalsatia.dil.Get("Standart", "devirgirdi"), liste[1, "islem"]);
+                Assert.Contains("T12-DEVIR", Onizle(rapor, "button_hare_yazdir"));
                 using (var ekran = new Ekran { Cevap = DialogResult.Yes })
                 {
                     liste.Row = 1;
@@ -1045,6 +1096,7 @@ namespace WeldaFen.Tests
                 Assert.Equal(Zalsatia.dil.Get("Standart", "alınacak"), liste[r, "cs_alver"]);
                 Assert.Equal(Zalsatia.dil.Get("Standart", "yerturu_cek"), liste[r, "tur"]);
                 Assert.Equal(250m, Convert.ToDecimal(liste[r, "tutar"]));
+                Assert.Contains("T12-CEK", Onizle(rapor, "button_rap_yazdir"));
             }
             finally
             {
@@ -1075,11 +1127,13 @@ namespace WeldaFen.Tests
                 C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
                 Assert.Equal(2, liste.Rows.Count);
                 liste.Row = 1;
+                Assert.Contains("T12-SEV", Onizle(rapor, "button_rap_yazdir"));
                 Ekran.Tikla(rapor, "button_incele");
                 C1FlexGrid kalemler = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid2");
                 int r = Satir(kalemler, "kodno", "T12-SEV");
                 Assert.True(r > 0);
                 Assert.Equal(3m, Convert.ToDecimal(kalemler[r, "miktar"]));
+                Assert.Contains("T12-SEV", Onizle(rapor, "button_isl_yazdir"));
             }
             finally
             {
@@ -1094,6 +1148,7 @@ namespace WeldaFen.Tests
                 C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGridhars1");
                 Assert.Equal(2, liste.Rows.Count);
                 Assert.Equal(3m, Convert.ToDecimal(liste[1, "miktar"]));
+                Assert.Contains("T12-SEV", Onizle(rapor, "button_hare_yazdir"));
             }
             finally
             {
