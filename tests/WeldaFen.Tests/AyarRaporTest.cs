@@ -543,6 +543,99 @@ namespace WeldaFen.Tests
             }
         }
 
+        // Exchange rates from the central bank's feed (the stand-in's sample): USD/TRY, set to 1,
+        // is fetched with buying 34.5000 and selling 34.6380, and the selling rates are saved
+        // (FormAyarDovKur/mesaj1); the rates as they were are then saved back.
+        [Fact]
+        public void DovizKurlariCekilirKaydedilir()
+        {
+            Form kur = Ac(ID.ID_AYAR_DOV);
+            try
+            {
+                C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(kur, "c1FlexGrid1");
+                var eski = Enumerable.Range(0, liste.Rows.Count).Select(r => liste[r, "deger"]).ToList();
+                liste[Enumerable.Range(1, liste.Rows.Count - 1).First(r => Convert.ToString(liste[r, "kod1"]) == "USD" && Convert.ToString(liste[r, "kod2"]) == "TRY"), "deger"] = 1m;
+                using (var ekran = new Ekran())
+                {
+                    Ekran.Tikla(kur, "button_guncelle");
+                    C1FlexGrid cekilen = Ekran.Alan<C1FlexGrid>(kur, "c1FlexGrid2");
+                    int r = Enumerable.Range(1, cekilen.Rows.Count - 1).First(i => Convert.ToString(cekilen[i, "kod1"]) == "USD" && Convert.ToString(cekilen[i, "kod2"]) == "TRY");
+                    Assert.Equal(new[] { 34.5m, 34.638m }, new[] { "alis", "satis" }.Select(s => Convert.ToDecimal(cekilen[r, s])));
+                    Ekran.Tikla(kur, "button_satiskaydet");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarDovKur", "mesaj1") }, ekran.Mesajlar);
+                }
+                Assert.Equal(34.638m, Convert.ToDecimal(Sorgu("tt_base0.mdf", "select deger from kur where kod1='USD' and kod2='TRY'").Rows[0][0]));
+                for (int r = 1; r < liste.Rows.Count; r++) liste[r, "deger"] = eski[r];
+                using (new Ekran()) Ekran.Tikla(kur, "button_kaydet");
+            }
+            finally
+            {
+                kur.Close();
+            }
+        }
+
+        // Receipt, barcode-label and document layouts: in each designer a new layout with one field
+        // is copied under its own name, which is refused (mesaj4), then under a new one, which
+        // copies its field; the copy is renamed through its edit (which saves it anew, with its
+        // field), and deleted with its field after the question (mesaj5) is answered Yes.
+        [Fact]
+        public void TasarimCogaltilirDuzenlenirSilinir()
+        {
+            foreach (var tasarim in new[] { new { Komut = ID.ID_AYAR_MAK, Sayfa = "FormAyarYazMak" }, new { Komut = ID.ID_AYAR_BAR, Sayfa = "FormAyarYazBar" }, new { Komut = ID.ID_AYAR_BEL, Sayfa = "FormAyarYazBel" } })
+            {
+                string adi = "T12-" + tasarim.Sayfa.Substring(11);
+                Form form = Ac(tasarim.Komut);
+                try
+                {
+                    C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrid1");
+                    int kopya;
+                    using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+                    {
+                        Ekran.Tikla(form, "button_yeni");
+                        Ekran.Alan<TextBox>(form, "textBox_ayaradi").Text = adi;
+                        Ekran.Tikla(form, "button_objeekle");
+                        Ekran.Alan<ComboBox>(form, "cbMakro").SelectedIndex = 0;
+                        Ekran.Tikla(form, "bEkle");
+                        Ekran.Tikla(form, "button_kaydetcik");
+                        Application.DoEvents();
+
+                        ekran.Mesajlar.Clear();
+                        liste.Row = Satir(liste, "adi", adi);
+                        Ekran.Tikla(form, "button_cogalt");
+                        Ekran.Tikla(form, "buttonac_kaydet");
+                        Application.DoEvents();
+                        Assert.Equal(new[] { Zalsatia.dil.Get(tasarim.Sayfa, "mesaj4") }, ekran.Mesajlar);
+                        Ekran.Alan<TextBox>(form, "textBoxac_ayaradi").Text = adi + "K";
+                        Ekran.Tikla(form, "buttonac_kaydet");
+                        kopya = Convert.ToInt32(liste[Satir(liste, "adi", adi + "K"), "id"]);
+                        Assert.Equal(1, Sorgu("tt_base0.mdf", "select obje from yazdirayar2det where anaid=@anaid", "@anaid", kopya).Rows.Count);
+
+                        liste.Row = Satir(liste, "adi", adi + "K");
+                        Ekran.Tikla(form, "button_duzenle");
+                        Ekran.Alan<TextBox>(form, "textBox_ayaradi").Text = adi + "D";
+                        Ekran.Tikla(form, "button_kaydetcik");
+                        Assert.Equal(-1, Satir(liste, "adi", adi + "K"));
+                        kopya = Convert.ToInt32(liste[Satir(liste, "adi", adi + "D"), "id"]);
+                        Assert.Equal(1, Sorgu("tt_base0.mdf", "select obje from yazdirayar2det where anaid=@anaid", "@anaid", kopya).Rows.Count);
+
+                        Application.DoEvents();
+                        ekran.Mesajlar.Clear();
+                        liste.Row = Satir(liste, "adi", adi + "D");
+                        Ekran.Tikla(form, "button_sil");
+                        Application.DoEvents();
+                        Assert.Equal(new[] { Zalsatia.dil.Get(tasarim.Sayfa, "mesaj5") }, ekran.Mesajlar);
+                    }
+                    Assert.Equal(-1, Satir(liste, "adi", adi + "D"));
+                    Assert.Equal(0, Sorgu("tt_base0.mdf", "select obje from yazdirayar2det where anaid=@anaid", "@anaid", kopya).Rows.Count);
+                }
+                finally
+                {
+                    form.Close();
+                }
+            }
+        }
+
         // Movement report: the account's two slips are listed; editing the credit slip opens the slip
         // editor with it; it is deleted after the question is answered Yes, which reverses it in
         // the account's balance.
