@@ -143,26 +143,92 @@ namespace WeldaFen.Tests
             }
         }
 
-        // An active product of the open company, all of its stock in the main warehouse.
+        // Types into a list's search box and presses Enter, then selects the row whose column holds
+        // the value, as a click on it does (the grid takes the focus first).
+        static void Sec(Form form, string kutu, string grid, string sutun, string deger)
+        {
+            Ekran.Alan<TextBox>(form, kutu).Text = deger;
+            Ekran.Cagir(form, kutu + "_KeyDown", Ekran.Alan<Control>(form, kutu), new KeyEventArgs(Keys.Enter));
+            C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(form, grid);
+            form.ActiveControl = liste;
+            liste.Row = Satir(liste, sutun, deger);
+            Assert.True(liste.Row > 0);
+        }
+
+        // A product defined on the product screen (FormUrunTan, unit price 5 before VAT), its
+        // opening stock in the main warehouse, with an early-warning level.
         static void UrunGir(string kodno, string adi, decimal miktar, decimal eumiktar = 0)
         {
             Oturum.Ac();
             if (Sorgu(Zalsatia.sirketdosyaadi, "select id from urunler where kodno=@kodno", "@kodno", kodno).Rows.Count > 0) return;
-            Sorgu(Zalsatia.sirketdosyaadi, "insert into urunler (kodno,adi,miktar,olcu,kdv,barkodno,grubu,eumiktar,fiyat1,fiyat2,fiyat3,fiyat4,fiyat1pt,fiyat2pt,fiyat3pt,fiyat4pt,fiyat1kd,fiyat2kd,fiyat3kd,fiyat4kd,ozellik1,ozellik2,ozellik3,ozellik4,ozellik5,uretim,aktif,anadepo) " +
-                "values (@kodno,@adi,@miktar,'ADET',20,'','',@eumiktar,100,0,0,0,'TRY','TRY','TRY','TRY','d','d','d','d','','','','','',0,1,@miktar)",
-                "@kodno", kodno, "@adi", adi, "@miktar", miktar, "@eumiktar", eumiktar);
+            Form form = Ac(ID.ID_URUN_TAN);
+            try
+            {
+                using (var ekran = new Ekran())
+                {
+                    Ekran.Alan<TextBox>(form, "textBox1").Text = kodno;
+                    Ekran.Alan<TextBox>(form, "textBox2").Text = adi;
+                    Ekran.Alan<ComboBox>(form, "comboBox1").Text = "ADET";
+                    Ekran.Alan<TextBox>(form, "textBox3").Text = "20";
+                    foreach (string kutu in new[] { "textBox5", "textBox6", "textBox7", "textBox8" }) Ekran.Alan<TextBox>(form, kutu).Text = "0";
+                    Ekran.Alan<TextBox>(form, "textBox9").Text = eumiktar.ToString();
+                    Ekran.Alan<TextBox>(form, "textBox_mevcutmiktar").Text = miktar == 0 ? "" : miktar.ToString();
+                    Ekran.Alan<TextBox>(form, "textBox_biralfiyat").Text = "5";
+                    Ekran.Tikla(form, "button_kaydet");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("FormUrunTan", "mesaj6") }, ekran.Mesajlar);
+                }
+            }
+            finally
+            {
+                form.Close();
+            }
         }
 
-        // An active customer account in TRY with a debit slip of 100 and a credit slip of 30 (balance 70).
+        // A customer account in TRY defined on the account screen (FormCariTan), with a debit slip
+        // of 100 and a credit slip of 30 entered on the account list (FormCariLis): balance 70.
         static void CariGir(string kodno, string adi)
         {
             Oturum.Ac();
             if (Sorgu(Zalsatia.sirketdosyaadi, "select id from cariler where kodno=@kodno", "@kodno", kodno).Rows.Count > 0) return;
-            Sorgu(Zalsatia.sirketdosyaadi, "insert into cariler (kodno,adi,ht,pt,bakiye,aktif) values (@kodno,@adi,'a','TRY',70,1)", "@kodno", kodno, "@adi", adi);
-            object id = Sorgu(Zalsatia.sirketdosyaadi, "select id from cariler where kodno=@kodno", "@kodno", kodno).Rows[0][0];
-            foreach (var hareket in new[] { new object[] { 6, 100m }, new object[] { 7, 30m } })
-                Sorgu(Zalsatia.sirketdosyaadi, "insert into hareket (islem,tarih,saat,yer,yerid,yerkod,yeradi,tutar,pt,kur,kurislem,aciklama,kadi) values (@islem,@tarih,'10:00','m',@yerid,@yerkod,@yeradi,@tutar,'TRY',1,'*','','Admin')",
-                    "@islem", hareket[0], "@tarih", DateTime.Today, "@yerid", id, "@yerkod", kodno, "@yeradi", adi, "@tutar", hareket[1]);
+            Form form = Ac(ID.ID_CARI_TAN);
+            try
+            {
+                using (var ekran = new Ekran())
+                {
+                    Ekran.Alan<TextBox>(form, "textBox1").Text = kodno;
+                    Ekran.Alan<TextBox>(form, "textBox2").Text = adi;
+                    Ekran.Alan<TextBox>(form, "textBox17").Text = "0";
+                    Ekran.Alan<TextBox>(form, "textBox_bakiyesi").Text = "0";
+                    Ekran.Alan<ComboBox>(form, "comboBox_borcalacak").Text = Zalsatia.dil.Get("Standart", "borc");
+                    Ekran.Tikla(form, "button_kaydet");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("FormCariTan", "mesaj6") }, ekran.Mesajlar);
+                }
+            }
+            finally
+            {
+                form.Close();
+            }
+            form = Ac(ID.ID_CARI_ISL);
+            try
+            {
+                foreach (var dekont in new[] { new { Islem = "borc", Tutar = "100" }, new { Islem = "alacak", Tutar = "30" } })
+                    using (var ekran = new Ekran())
+                    {
+                        Sec(form, "textBoxs1", "c1FlexGrids1", "kodno", kodno);
+                        Ekran.Tikla(form, "button_borcalacak");
+                        Ekran.Alan<TextBox>(form, "textBox_tutar").Text = dekont.Tutar;
+                        Ekran.Alan<ComboBox>(form, "comboBox_islem").Text = Zalsatia.dil.Get("Standart", dekont.Islem);
+                        Ekran.Tikla(form, "button_kaydet");
+                        Application.DoEvents();
+                        Assert.Equal(new[] { Zalsatia.dil.Get("FormCariLis", "mesaj1") }, ekran.Mesajlar);
+                    }
+            }
+            finally
+            {
+                form.Close();
+            }
         }
 
         // A customer T12-FAT with one sale invoice today: 1 of product T12-URUN4 at 100 plus 20% VAT.
@@ -687,7 +753,7 @@ namespace WeldaFen.Tests
         [Fact]
         public void KarZararRaporuHesaplar()
         {
-            UrunGir("T12-KZ", "T12 Kar Ürünü", 6);
+            UrunGir("T12-KZ", "T12 Kar Ürünü", 0);
             object urunid = Sorgu(Zalsatia.sirketdosyaadi, "select id from urunler where kodno='T12-KZ'").Rows[0][0];
             if (Sorgu(Zalsatia.sirketdosyaadi, "select id from hareketdetay where urunid=@urunid", "@urunid", urunid).Rows.Count == 0)
                 foreach (var satir in new[] { new object[] { 2, 10m, 5m, DateTime.Today.AddDays(-1) }, new object[] { 3, 4m, 8m, DateTime.Today } })
@@ -988,7 +1054,8 @@ namespace WeldaFen.Tests
             }
         }
 
-        // VAT report: the sale's line of 100 plus 20% shows a VAT amount of 20 on a net of 100.
+        // VAT report: beside the product's opening stock, the sale's line of 100 plus 20% shows a
+        // VAT amount of 20 on a net of 100.
         [Fact]
         public void KdvRaporuHesaplar()
         {
@@ -999,8 +1066,7 @@ namespace WeldaFen.Tests
                 Ekran.Alan<CheckBox>(rapor, "checkBox1").Checked = false;
                 Ekran.Tikla(rapor, "button_rap_goster");
                 C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
-                int r = Satir(liste, "kodno", "T12-URUN4");
-                Assert.True(r > 0);
+                int r = Enumerable.Range(1, liste.Rows.Count - 1).First(i => Convert.ToString(liste[i, "kodno"]) == "T12-URUN4" && Convert.ToString(liste[i, "islem"]) == Zalsatia.dil.Get("Standart", "satışyapıldı"));
                 Assert.Equal(new[] { 20m, 100m }, new[] { "kdvtutar", "toplam" }.Select(s => Convert.ToDecimal(liste[r, s])));
                 Assert.Contains("T12-URUN4", Onizle(rapor, "button_rap_yazdir"));
             }
