@@ -37,9 +37,9 @@ namespace WeldaFen.Tests
 
         // A new start of the program and a login on its Form1, as the next run does: the start reads
         // the settings and the currencies anew (into an empty list, as in a new run), and the login
-        // loads the user's rights and opens a main window of its own, which is returned. The
-        // session's main window stays open.
-        static MdiForm Giris(string kadi, string sifre)
+        // loads the user's rights and the chosen company (else the last one entered) and opens a
+        // main window of its own, which is returned. The session's main window stays open.
+        static MdiForm Giris(string kadi, string sifre, string sirket = null)
         {
             Oturum.Ac();
             var once = Application.OpenForms.OfType<MdiForm>().ToList();
@@ -48,6 +48,7 @@ namespace WeldaFen.Tests
             {
                 var giris = new Form1();
                 giris.Show();
+                if (sirket != null) Ekran.Alan<ComboBox>(giris, "comboBox1").Text = sirket;
                 Ekran.Alan<TextBox>(giris, "textBox1").Text = kadi;
                 Ekran.Alan<TextBox>(giris, "textBox2").Text = sifre;
                 Ekran.Tikla(giris, "button_tamam");
@@ -354,8 +355,9 @@ namespace WeldaFen.Tests
         }
 
         // Companies: a new company is created (its database made with one cash box per currency),
-        // gets the open company's products copied into it, is carried over into a further new
-        // company, is renamed, and both are deleted after the question is answered Yes.
+        // gets the open company's products copied into it, is logged into (its product values
+        // report lists the copied product), is carried over into a further new company, is
+        // renamed, and both are deleted after the question is answered Yes.
         [Fact]
         public void SirketOlusturulurKullanilirSilinir()
         {
@@ -390,6 +392,24 @@ namespace WeldaFen.Tests
                     Ekran.Tikla(sir, "buttonva_menudencik");
                 }
                 Assert.Equal("T12 Aktarılan Ürün", Sorgu("ttd_T12-SIR.mdf", "select adi from urunler where kodno='T12-URUN3'").Rows[0][0]);
+
+                string acik = Zalsatia.sirketklasorkodu;
+                MdiForm yeni = Giris("Admin", "admin", "T12-SIR");
+                try
+                {
+                    Assert.Equal("ttd_T12-SIR.mdf", Zalsatia.sirketdosyaadi);
+                    Form rapor = Ac(ID.ID_RAPOR_STOKTANDEG, yeni);
+                    Ekran.Alan<TextBox>(rapor, "textBox_kodno").Text = "T12-URUN3";
+                    Ekran.Tikla(rapor, "button_rap_goster");
+                    C1FlexGrid urunler = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
+                    Assert.Equal("T12 Aktarılan Ürün", urunler[Satir(urunler, "kodno", "T12-URUN3"), "adi"]);
+                    rapor.Close();
+                }
+                finally
+                {
+                    Bitir(yeni);
+                    Bitir(Giris("Admin", "admin", acik));
+                }
 
                 using (var ekran = new Ekran())
                 {
