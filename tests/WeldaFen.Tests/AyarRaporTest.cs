@@ -1335,6 +1335,63 @@ namespace WeldaFen.Tests
             }
         }
 
+        // Online backup account check: refused without the server user name (FormAyarGen/mesaj5)
+        // and without its password (mesaj6); an account that the backup server's list (empty at
+        // the stand-in) lacks is not verified (mesaj7).
+        [Fact]
+        public void InternetYedekHesabiDenetlenir()
+        {
+            Form gen = Ac(ID.ID_AYAR_GEN);
+            try
+            {
+                using (var ekran = new Ekran())
+                {
+                    TextBox ad = Ekran.Alan<TextBox>(gen, "textBox_yedekintsunadi");
+                    TextBox sifre = Ekran.Alan<TextBox>(gen, "textBox_yedekintsunsif");
+                    foreach (var giris in new[] { new[] { "", "" }, new[] { "t12yedek001", "" }, new[] { "t12yedek001", "t12" } })
+                    {
+                        ad.Text = giris[0];
+                        sifre.Text = giris[1];
+                        Ekran.Tikla(gen, "button__yedekintkontrolet");
+                        Application.DoEvents();
+                    }
+                    Assert.Equal(new[] { "mesaj5", "mesaj6", "mesaj7" }.Select(k => Zalsatia.dil.Get("FormAyarGen", k)), ekran.Mesajlar);
+                }
+            }
+            finally
+            {
+                gen.Close();
+            }
+        }
+
+        // List colours: a changed colour goes back to the built-in one after the question
+        // (FormAyarGen/mesaj14) is answered Yes, and stays when it is answered No.
+        [Fact]
+        public void RenklerVarsayilanaDoner()
+        {
+            Form gen = Ac(ID.ID_AYAR_GEN);
+            try
+            {
+                var renk = Ekran.Alan<C1.Win.C1Input.C1ColorPicker>(gen, "c1ColorPicker_renkcarialici");
+                using (var ekran = new Ekran { Cevap = DialogResult.No })
+                {
+                    renk.Color = System.Drawing.Color.Red;
+                    Ekran.Tikla(gen, "button_varsayilanrenkler");
+                    Application.DoEvents();
+                    Assert.Equal(System.Drawing.Color.Red.ToArgb(), renk.Color.ToArgb());
+                    ekran.Cevap = DialogResult.Yes;
+                    Ekran.Tikla(gen, "button_varsayilanrenkler");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { "mesaj14", "mesaj14" }.Select(k => Zalsatia.dil.Get("FormAyarGen", k)), ekran.Mesajlar);
+                }
+                Assert.Equal(-3342388, renk.Color.ToArgb());
+            }
+            finally
+            {
+                gen.Close();
+            }
+        }
+
         // Saves the general settings screen as it stands; a new install leaves the six change-giving
         // amounts empty, which the save refuses, so empty ones are given a number first.
         static void GenelAyarKaydet(Form gen, Ekran ekran)
