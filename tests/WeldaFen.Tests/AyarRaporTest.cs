@@ -598,20 +598,32 @@ namespace WeldaFen.Tests
             }
         }
 
-        // Exchange rates: a rate is changed and saved (FormAyarDovKur/mesaj1) and shown again when
-        // the screen is opened anew; the old rate is then saved back.
+        // Exchange rates: an edit of EUR/USD to 0 is put back to the old rate, one to 1.1234 is
+        // kept; the row is moved up and saved (FormAyarDovKur/mesaj1), and the screen opened anew
+        // shows it there with the new rate; the old rate and order are then saved back.
         [Fact]
         public void DovizKuruKaydedilir()
         {
             Form kur = Ac(ID.ID_AYAR_DOV);
             C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(kur, "c1FlexGrid1");
-            int satir = Enumerable.Range(1, liste.Rows.Count - 1).First(r => Convert.ToString(liste[r, "kod1"]) == "EUR" && Convert.ToString(liste[r, "kod2"]) == "USD");
+            Func<int> bul = () => Enumerable.Range(1, liste.Rows.Count - 1).First(r => Convert.ToString(liste[r, "kod1"]) == "EUR" && Convert.ToString(liste[r, "kod2"]) == "USD");
+            int satir = bul();
+            Assert.True(satir > 1);
             decimal eski = Convert.ToDecimal(liste[satir, "deger"]);
             try
             {
+                liste.Row = satir;
+                foreach (decimal deger in new[] { 0m, 1.1234m })
+                {
+                    var hucre = new RowColEventArgs(satir, liste.Cols["deger"].Index);
+                    Ekran.Cagir(kur, "c1FlexGrid1_BeforeEdit", liste, hucre);
+                    liste[satir, "deger"] = deger;
+                    Ekran.Cagir(kur, "c1FlexGrid1_AfterEdit", liste, hucre);
+                    Assert.Equal(deger == 0 ? eski : deger, Convert.ToDecimal(liste[satir, "deger"]));
+                }
+                Ekran.Tikla(kur, "button_yukari");
                 using (var ekran = new Ekran())
                 {
-                    liste[satir, "deger"] = 1.1234m;
                     Ekran.Tikla(kur, "button_kaydet");
                     Application.DoEvents();
                     Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarDovKur", "mesaj1") }, ekran.Mesajlar);
@@ -619,8 +631,11 @@ namespace WeldaFen.Tests
                 kur.Close();
                 kur = Ac(ID.ID_AYAR_DOV);
                 liste = Ekran.Alan<C1FlexGrid>(kur, "c1FlexGrid1");
-                Assert.Equal(1.1234m, Convert.ToDecimal(liste[satir, "deger"]));
-                liste[satir, "deger"] = eski;
+                Assert.Equal(satir - 1, bul());
+                Assert.Equal(1.1234m, Convert.ToDecimal(liste[satir - 1, "deger"]));
+                liste[satir - 1, "deger"] = eski;
+                liste.Row = satir - 1;
+                Ekran.Tikla(kur, "button_asagi");
                 using (new Ekran()) Ekran.Tikla(kur, "button_kaydet");
             }
             finally
