@@ -317,9 +317,10 @@ namespace WeldaFen.Tests
                 kul.Close();
             }
 
-            MdiForm kisitli = Giris("t12kul", "t12sifre");
+            MdiForm kisitli = null;
             try
             {
+                kisitli = Giris("t12kul", "t12sifre");
                 Assert.Equal("T12-Kul", Zalsatia.kullanici);
                 AxCommandBars cubuk = Ekran.Alan<AxCommandBars>(kisitli, "CommandBars");
                 Assert.False(cubuk.FindControl(XTPControlType.xtpControlButton, ID.ID_RAPOR_KARZAR, false, false).Enabled);
@@ -349,7 +350,7 @@ namespace WeldaFen.Tests
             }
             finally
             {
-                Bitir(kisitli);
+                if (kisitli != null) Bitir(kisitli);
                 Bitir(Giris("Admin", "admin"));
             }
         }
@@ -394,9 +395,10 @@ namespace WeldaFen.Tests
                 Assert.Equal("T12 Aktarılan Ürün", Sorgu("ttd_T12-SIR.mdf", "select adi from urunler where kodno='T12-URUN3'").Rows[0][0]);
 
                 string acik = Zalsatia.sirketklasorkodu;
-                MdiForm yeni = Giris("Admin", "admin", "T12-SIR");
+                MdiForm yeni = null;
                 try
                 {
+                    yeni = Giris("Admin", "admin", "T12-SIR");
                     Assert.Equal("ttd_T12-SIR.mdf", Zalsatia.sirketdosyaadi);
                     Form rapor = Ac(ID.ID_RAPOR_STOKTANDEG, yeni);
                     Ekran.Alan<TextBox>(rapor, "textBox_kodno").Text = "T12-URUN3";
@@ -407,7 +409,7 @@ namespace WeldaFen.Tests
                 }
                 finally
                 {
-                    Bitir(yeni);
+                    if (yeni != null) Bitir(yeni);
                     Bitir(Giris("Admin", "admin", acik));
                 }
 
