@@ -1067,6 +1067,98 @@ namespace WeldaFen.Tests
             }
         }
 
+        // Receipt layouts and the movement report's receipt print: a payment of 20 is taken from an
+        // account on its card into the default TRY cash box, and a new 80 mm wide receipt layout
+        // with one field is saved; the payment's receipt printed from the movement report without a
+        // layout is refused (Standart/mesaj33), then with it on a page of that width.
+        [Fact]
+        public void MakbuzDuzeniTahsilatYazdirmadaKullanilir()
+        {
+            CariGir("T12-MAK", "T12 Makbuz Carisi");
+            string kasa = Convert.ToString(Sorgu(Zalsatia.sirketdosyaadi, "select kodno from kasa where pt='TRY' and varsayilan=1").Rows[0][0]);
+            Form liste = Ac(ID.ID_CARI_ISL);
+            try
+            {
+                using (var ekran = new Ekran())
+                {
+                    Sec(liste, "textBoxs1", "c1FlexGrids1", "kodno", "T12-MAK");
+                    Ekran.Tikla(liste, "button_kartac");
+                    Application.DoEvents();
+                    FormCariKart kart = Oturum.Ac().MdiChildren.OfType<FormCariKart>().Single();
+                    try
+                    {
+                        Ekran.Tikla(kart, "button_paraalver");
+                        Ekran.Alan<TextBox>(kart, "textBoxp_heko").Text = kasa;
+                        Ekran.Cagir(kart, "textBoxp_heko_Leave", Ekran.Alan<Control>(kart, "textBoxp_heko"), EventArgs.Empty);
+                        Ekran.Alan<TextBox>(kart, "textBoxp_tutar").Text = "20";
+                        Ekran.Tikla(kart, "buttonp_kaydet");
+                        Application.DoEvents();
+                        Assert.Equal(new[] { Zalsatia.dil.Get("FormCariKart", "paraalındı") }, ekran.Mesajlar);
+                    }
+                    finally
+                    {
+                        kart.Close();
+                    }
+                }
+            }
+            finally
+            {
+                liste.Close();
+            }
+
+            Form mak = Ac(ID.ID_AYAR_MAK);
+            try
+            {
+                using (var ekran = new Ekran())
+                {
+                    Ekran.Tikla(mak, "button_yeni");
+                    Ekran.Alan<TextBox>(mak, "textBox_ayaradi").Text = "T12-Tahsilat";
+                    Ekran.Alan<TextBox>(mak, "textBox_genislik").Text = "80";
+                    Ekran.Tikla(mak, "button_objeekle");
+                    Ekran.Alan<ComboBox>(mak, "cbMakro").SelectedIndex = 0;
+                    Ekran.Tikla(mak, "bEkle");
+                    Ekran.Tikla(mak, "button_kaydetcik");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarYazMak", "mesaj3") }, ekran.Mesajlar);
+                }
+            }
+            finally
+            {
+                mak.Close();
+            }
+
+            Form rapor = Ac(ID.ID_RAPOR_HAR);
+            try
+            {
+                Ekran.Alan<CheckBox>(rapor, "checkBox1").Checked = false;
+                Ekran.Alan<TextBox>(rapor, "textBox_yerkod").Text = "T12-MAK";
+                Ekran.Tikla(rapor, "button_rap_goster");
+                C1FlexGrid hareketler = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
+                hareketler.Row = Satir(hareketler, "islem", Zalsatia.dil.Get("Standart", "ödemealındı"));
+                Assert.Equal(20m, Convert.ToDecimal(hareketler[hareketler.Row, "tutar"]));
+                using (var ekran = new Ekran())
+                {
+                    Ekran.Tikla(rapor, "button_secyazdir");
+                    Ekran.Alan<ComboBox>(rapor, "comboBoxm_yazdir_ayar").SelectedIndex = -1;
+                    Ekran.Tikla(rapor, "buttonm_yazdir");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj33") }, ekran.Mesajlar);
+                    ekran.Mesajlar.Clear();
+                    Ekran.Alan<ComboBox>(rapor, "comboBoxm_yazdir_ayar").Text = "T12-Tahsilat";
+                    Ekran.Tikla(rapor, "buttonm_yazdir");
+                    Application.DoEvents();
+                    Assert.Empty(ekran.Mesajlar);
+                }
+                Assert.True(Ekran.Alan<GroupBox>(rapor, "groupBox_priview").Visible);
+                var belge = (C1PrintDocument)Ekran.Alan<C1PrintPreviewControl>(rapor, "c1PrintPreviewControl1").Document;
+                Assert.Equal("80mm", belge.PageLayout.PageSettings.Width.ToString());
+            }
+            finally
+            {
+                rapor.Close();
+            }
+        }
+
         // Last-transaction report: the customer with one sale today shows that sale, its amount and
         // 0 days since it.
         [Fact]
