@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -21,9 +22,9 @@ namespace WeldaFen.Tests
         // Runs a menu command as a click does and returns the screen it opened. Once after the start
         // the main window opens the stock early-warning list by itself if some product is at or
         // below its warning level; when that is not the command run, it is closed.
-        static Form Ac(int komutId)
+        static Form Ac(int komutId, MdiForm ana = null)
         {
-            MdiForm ana = Oturum.Ac();
+            ana = ana ?? Oturum.Ac();
             AxCommandBars cubuk = Ekran.Alan<AxCommandBars>(ana, "CommandBars");
             var once = ana.MdiChildren.ToList();
             Ekran.Cagir(ana, "CommandBars_Execute", cubuk, new _DCommandBarsEvents_ExecuteEvent(cubuk.FindControl(XTPControlType.xtpControlButton, komutId, false, true)));
@@ -32,6 +33,77 @@ namespace WeldaFen.Tests
             if (komutId != ID.ID_RAPOR_STOKERKUYR)
                 foreach (Form f in acilan.Where(f => f is FormRaporStokErkUyr).ToList()) { f.Close(); acilan.Remove(f); }
             return acilan.Single();
+        }
+
+        // A new start of the program and a login on its Form1, as the next run does: the start reads
+        // the settings and the currencies anew (into an empty list, as in a new run), and the login
+        // loads the user's rights and the chosen company (else the last one entered) and opens a
+        // main window of its own, which is returned. The session's main window stays open.
+        static MdiForm Giris(string kadi, string sifre, string sirket = null)
+        {
+            Oturum.Ac();
+            var once = Application.OpenForms.OfType<MdiForm>().ToList();
+            Zalsatia.paraBirimleriList.Clear();
+            using (var ekran = new Ekran())
+            {
+                var giris = new Form1();
+                giris.Show();
+                if (sirket != null) Ekran.Alan<ComboBox>(giris, "comboBox1").Text = sirket;
+                Ekran.Alan<TextBox>(giris, "textBox1").Text = kadi;
+                Ekran.Alan<TextBox>(giris, "textBox2").Text = sifre;
+                Ekran.Tikla(giris, "button_tamam");
+                giris.Close();
+                Assert.Empty(ekran.Mesajlar);
+            }
+            return Application.OpenForms.OfType<MdiForm>().Except(once).Single();
+        }
+
+        // Ends a main window that Giris opened, with its screens, as the end of its run does but
+        // without the closing question (whose Yes ends the program).
+        static void Bitir(MdiForm ana)
+        {
+            foreach (Form f in ana.MdiChildren) f.Close();
+            ana.Dispose();
+        }
+
+        // Presses the report's print button through the click it is wired to, which previews the
+        // shown report on the form, closes the preview again and returns the previewed texts.
+        static string Onizle(Form rapor, string dugme)
+        {
+            using (var ekran = new Ekran())
+            {
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Ekran.Alan<Control>(rapor, dugme), new object[] { EventArgs.Empty });
+                Application.DoEvents();
+                Assert.Empty(ekran.Mesajlar);
+            }
+            Assert.True(Ekran.Alan<GroupBox>(rapor, "groupBox_priview").Visible);
+            var belge = (C1PrintDocument)Ekran.Alan<C1PrintPreviewControl>(rapor, "c1PrintPreviewControl1").Document;
+            Ekran.Tikla(rapor, "button_priview");
+            Assert.False(Ekran.Alan<GroupBox>(rapor, "groupBox_priview").Visible);
+            return string.Join("|", Yazilar(belge.Body));
+        }
+
+        // The texts of a previewed object and of the objects and table cells it holds (which the
+        // preview keeps to itself, so they are reached by name).
+        static IEnumerable<string> Yazilar(RenderObject nesne)
+        {
+            var yazi = nesne as RenderTextBase;
+            if (yazi != null) return new[] { yazi.Text };
+            var tablo = nesne as RenderTable;
+            if (tablo != null)
+            {
+                int satir = (int)typeof(RenderTable).GetField("_rowCount", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tablo);
+                int sutun = (int)typeof(RenderTable).GetField("_colCount", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tablo);
+                return from r in Enumerable.Range(0, satir)
+                       from c in Enumerable.Range(0, sutun)
+                       where tablo.Cells[r, c].RenderObject != null
+                       from y in Yazilar(tablo.Cells[r, c].RenderObject)
+                       select y;
+            }
+            PropertyInfo cocuklar = nesne.GetType().GetProperty("Children");
+            if (cocuklar == null) return Enumerable.Empty<string>();
+            object liste = cocuklar.GetValue(nesne);
+            return ((IEnumerable<RenderObject>)liste.GetType().GetProperty("Items", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(liste)).SelectMany(Yazilar);
         }
 
         // The grid row whose cell in the named column shows the text, or -1.
@@ -72,26 +144,92 @@ namespace WeldaFen.Tests
             }
         }
 
-        // An active product of the open company, all of its stock in the main warehouse.
+        // Types into a list's search box and presses Enter, then selects the row whose column holds
+        // the value, as a click on it does (the grid takes the focus first).
+        static void Sec(Form form, string kutu, string grid, string sutun, string deger)
+        {
+            Ekran.Alan<TextBox>(form, kutu).Text = deger;
+            Ekran.Cagir(form, kutu + "_KeyDown", Ekran.Alan<Control>(form, kutu), new KeyEventArgs(Keys.Enter));
+            C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(form, grid);
+            form.ActiveControl = liste;
+            liste.Row = Satir(liste, sutun, deger);
+            Assert.True(liste.Row > 0);
+        }
+
+        // A product defined on the product screen (FormUrunTan, unit price 5 before VAT), its
+        // opening stock in the main warehouse, with an early-warning level.
         static void UrunGir(string kodno, string adi, decimal miktar, decimal eumiktar = 0)
         {
             Oturum.Ac();
             if (Sorgu(Zalsatia.sirketdosyaadi, "select id from urunler where kodno=@kodno", "@kodno", kodno).Rows.Count > 0) return;
-            Sorgu(Zalsatia.sirketdosyaadi, "insert into urunler (kodno,adi,miktar,olcu,kdv,barkodno,grubu,eumiktar,fiyat1,fiyat2,fiyat3,fiyat4,fiyat1pt,fiyat2pt,fiyat3pt,fiyat4pt,fiyat1kd,fiyat2kd,fiyat3kd,fiyat4kd,ozellik1,ozellik2,ozellik3,ozellik4,ozellik5,uretim,aktif,anadepo) " +
-                "values (@kodno,@adi,@miktar,'ADET',20,'','',@eumiktar,100,0,0,0,'TRY','TRY','TRY','TRY','d','d','d','d','','','','','',0,1,@miktar)",
-                "@kodno", kodno, "@adi", adi, "@miktar", miktar, "@eumiktar", eumiktar);
+            Form form = Ac(ID.ID_URUN_TAN);
+            try
+            {
+                using (var ekran = new Ekran())
+                {
+                    Ekran.Alan<TextBox>(form, "textBox1").Text = kodno;
+                    Ekran.Alan<TextBox>(form, "textBox2").Text = adi;
+                    Ekran.Alan<ComboBox>(form, "comboBox1").Text = "ADET";
+                    Ekran.Alan<TextBox>(form, "textBox3").Text = "20";
+                    foreach (string kutu in new[] { "textBox5", "textBox6", "textBox7", "textBox8" }) Ekran.Alan<TextBox>(form, kutu).Text = "0";
+                    Ekran.Alan<TextBox>(form, "textBox9").Text = eumiktar.ToString();
+                    Ekran.Alan<TextBox>(form, "textBox_mevcutmiktar").Text = miktar == 0 ? "" : miktar.ToString();
+                    Ekran.Alan<TextBox>(form, "textBox_biralfiyat").Text = "5";
+                    Ekran.Tikla(form, "button_kaydet");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("FormUrunTan", "mesaj6") }, ekran.Mesajlar);
+                }
+            }
+            finally
+            {
+                form.Close();
+            }
         }
 
-        // An active customer account in TRY with a debit slip of 100 and a credit slip of 30 (balance 70).
+        // A customer account in TRY defined on the account screen (FormCariTan), with a debit slip
+        // of 100 and a credit slip of 30 entered on the account list (FormCariLis): balance 70.
         static void CariGir(string kodno, string adi)
         {
             Oturum.Ac();
             if (Sorgu(Zalsatia.sirketdosyaadi, "select id from cariler where kodno=@kodno", "@kodno", kodno).Rows.Count > 0) return;
-            Sorgu(Zalsatia.sirketdosyaadi, "insert into cariler (kodno,adi,ht,pt,bakiye,aktif) values (@kodno,@adi,'a','TRY',70,1)", "@kodno", kodno, "@adi", adi);
-            object id = Sorgu(Zalsatia.sirketdosyaadi, "select id from cariler where kodno=@kodno", "@kodno", kodno).Rows[0][0];
-            foreach (var hareket in new[] { new object[] { 6, 100m }, new object[] { 7, 30m } })
-                Sorgu(Zalsatia.sirketdosyaadi, "insert into hareket (islem,tarih,saat,yer,yerid,yerkod,yeradi,tutar,pt,kur,kurislem,aciklama,kadi) values (@islem,@tarih,'10:00','m',@yerid,@yerkod,@yeradi,@tutar,'TRY',1,'*','','Admin')",
-                    "@islem", hareket[0], "@tarih", DateTime.Today, "@yerid", id, "@yerkod", kodno, "@yeradi", adi, "@tutar", hareket[1]);
+            Form form = Ac(ID.ID_CARI_TAN);
+            try
+            {
+                using (var ekran = new Ekran())
+                {
+                    Ekran.Alan<TextBox>(form, "textBox1").Text = kodno;
+                    Ekran.Alan<TextBox>(form, "textBox2").Text = adi;
+                    Ekran.Alan<TextBox>(form, "textBox17").Text = "0";
+                    Ekran.Alan<TextBox>(form, "textBox_bakiyesi").Text = "0";
+                    Ekran.Alan<ComboBox>(form, "comboBox_borcalacak").Text = Zalsatia.dil.Get("Standart", "borc");
+                    Ekran.Tikla(form, "button_kaydet");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("FormCariTan", "mesaj6") }, ekran.Mesajlar);
+                }
+            }
+            finally
+            {
+                form.Close();
+            }
+            form = Ac(ID.ID_CARI_ISL);
+            try
+            {
+                foreach (var dekont in new[] { new { Islem = "borc", Tutar = "100" }, new { Islem = "alacak", Tutar = "30" } })
+                    using (var ekran = new Ekran())
+                    {
+                        Sec(form, "textBoxs1", "c1FlexGrids1", "kodno", kodno);
+                        Ekran.Tikla(form, "button_borcalacak");
+                        Ekran.Alan<TextBox>(form, "textBox_tutar").Text = dekont.Tutar;
+                        Ekran.Alan<ComboBox>(form, "comboBox_islem").Text = Zalsatia.dil.Get("Standart", dekont.Islem);
+                        Ekran.Tikla(form, "button_kaydet");
+                        Application.DoEvents();
+                        Assert.Equal(new[] { Zalsatia.dil.Get("FormCariLis", "mesaj1") }, ekran.Mesajlar);
+                    }
+            }
+            finally
+            {
+                form.Close();
+            }
         }
 
         // A customer T12-FAT with one sale invoice today: 1 of product T12-URUN4 at 100 plus 20% VAT.
@@ -129,11 +267,14 @@ namespace WeldaFen.Tests
             }
         }
 
-        // Users: a new user is refused without a name (FormAyarKul/mesaj1), then added; a right is
-        // taken from it in the rights panel, and it is seen missing when the panel is opened again.
+        // Users: a new user is refused without a name (FormAyarKul/mesaj1), then added; the rights to
+        // the profit and loss report (49) and to delete a movement (43) are taken from it. After its
+        // login the new main window has the profit and loss command off, and the movement report
+        // opened there refuses to delete a slip (Standart/mesaj30); Admin then logs in again.
         [Fact]
         public void KullaniciEklenirYetkisiAzaltilir()
         {
+            CariGir("T12-CARI3", "T12 Yetki Carisi");
             Form kul = Ac(ID.ID_AYAR_KUL);
             try
             {
@@ -166,28 +307,58 @@ namespace WeldaFen.Tests
                 kullanicilar.Row = satir;
                 Ekran.Tikla(kul, "button_secyetki");
                 C1FlexGrid yetkiler = Ekran.Alan<C1FlexGrid>(kul, "c1FlexGrid2");
-                int alinan = -1;
-                for (int r = 1; r < yetkiler.Rows.Count; r++)
-                    if (Convert.ToBoolean(yetkiler[r, "izin"])) { alinan = Convert.ToInt32(yetkiler[r, "yetki"]); yetkiler[r, "izin"] = false; break; }
-                Assert.True(alinan >= 0);
+                foreach (string yetki in new[] { "49", "43" })
+                    yetkiler[Satir(yetkiler, "yetki", yetki), "izin"] = false;
                 using (new Ekran()) Ekran.Tikla(kul, "button_yetki_kaydetcik");
-
-                kullanicilar.Row = Satir(kullanicilar, "kullanici", "T12-Kul");
-                Ekran.Tikla(kul, "button_secyetki");
-                int yetkiSatiri = Satir(yetkiler, "yetki", alinan.ToString());
-                Assert.False(Convert.ToBoolean(yetkiler[yetkiSatiri, "izin"]));
-                Assert.Equal(1, Sorgu("tt_base0.mdf", "select yetki from yetkiler where kid=@kid and yetki=@yetki", "@kid", kid, "@yetki", alinan).Rows.Count);
-                Ekran.Tikla(kul, "button_yetki_menudencik");
+                Assert.Equal(2, Sorgu("tt_base0.mdf", "select yetki from yetkiler where kid=@kid and yetki in (43,49)", "@kid", kid).Rows.Count);
             }
             finally
             {
                 kul.Close();
             }
+
+            MdiForm kisitli = null;
+            try
+            {
+                kisitli = Giris("t12kul", "t12sifre");
+                Assert.Equal("T12-Kul", Zalsatia.kullanici);
+                AxCommandBars cubuk = Ekran.Alan<AxCommandBars>(kisitli, "CommandBars");
+                Assert.False(cubuk.FindControl(XTPControlType.xtpControlButton, ID.ID_RAPOR_KARZAR, false, false).Enabled);
+                Assert.True(cubuk.FindControl(XTPControlType.xtpControlButton, ID.ID_RAPOR_HAR, false, false).Enabled);
+
+                Form rapor = Ac(ID.ID_RAPOR_HAR, kisitli);
+                try
+                {
+                    Ekran.Alan<CheckBox>(rapor, "checkBox1").Checked = false;
+                    Ekran.Alan<TextBox>(rapor, "textBox_yerkod").Text = "T12-CARI3";
+                    Ekran.Tikla(rapor, "button_rap_goster");
+                    C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
+                    using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+                    {
+                        liste.Row = 1;
+                        Ekran.Tikla(rapor, "button_sil");
+                        Application.DoEvents();
+                        Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj30") }, ekran.Mesajlar);
+                    }
+                    Ekran.Tikla(rapor, "button_rap_goster");
+                    Assert.Equal(3, liste.Rows.Count);
+                }
+                finally
+                {
+                    rapor.Close();
+                }
+            }
+            finally
+            {
+                if (kisitli != null) Bitir(kisitli);
+                Bitir(Giris("Admin", "admin"));
+            }
         }
 
         // Companies: a new company is created (its database made with one cash box per currency),
-        // gets the open company's products copied into it, is carried over into a further new
-        // company, is renamed, and both are deleted after the question is answered Yes.
+        // gets the open company's products copied into it, is logged into (its product values
+        // report lists the copied product), is carried over into a further new company, is
+        // renamed, and both are deleted after the question is answered Yes.
         [Fact]
         public void SirketOlusturulurKullanilirSilinir()
         {
@@ -222,6 +393,25 @@ namespace WeldaFen.Tests
                     Ekran.Tikla(sir, "buttonva_menudencik");
                 }
                 Assert.Equal("T12 Aktarılan Ürün", Sorgu("ttd_T12-SIR.mdf", "select adi from urunler where kodno='T12-URUN3'").Rows[0][0]);
+
+                string acik = Zalsatia.sirketklasorkodu;
+                MdiForm yeni = null;
+                try
+                {
+                    yeni = Giris("Admin", "admin", "T12-SIR");
+                    Assert.Equal("ttd_T12-SIR.mdf", Zalsatia.sirketdosyaadi);
+                    Form rapor = Ac(ID.ID_RAPOR_STOKTANDEG, yeni);
+                    Ekran.Alan<TextBox>(rapor, "textBox_kodno").Text = "T12-URUN3";
+                    Ekran.Tikla(rapor, "button_rap_goster");
+                    C1FlexGrid urunler = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
+                    Assert.Equal("T12 Aktarılan Ürün", urunler[Satir(urunler, "kodno", "T12-URUN3"), "adi"]);
+                    rapor.Close();
+                }
+                finally
+                {
+                    if (yeni != null) Bitir(yeni);
+                    Bitir(Giris("Admin", "admin", acik));
+                }
 
                 using (var ekran = new Ekran())
                 {
@@ -267,8 +457,8 @@ namespace WeldaFen.Tests
         }
 
         // General settings: the six change-giving amounts (empty on a new install, which the save
-        // refuses) are saved, and read back both by the settings load that a login runs and by the
-        // settings screen opened again.
+        // refuses) are saved; after a new start of the program and a login they are read back, and
+        // the settings screen opened from the new main window shows them.
         [Fact]
         public void GenelAyarKaydedilirGeriOkunur()
         {
@@ -287,13 +477,19 @@ namespace WeldaFen.Tests
             foreach (Form f in ana.MdiChildren) f.Close();
 
             Ayar.para_ustu1 = Ayar.para_ustu6 = "";
-            Zalsatia.ayarlariOku();
-            Assert.Equal(tutarlar[0], Ayar.para_ustu1);
-            Assert.Equal(tutarlar[5], Ayar.para_ustu6);
-            gen = Ac(ID.ID_AYAR_GEN);
-            Assert.Equal(tutarlar[0], Ekran.Alan<TextBox>(gen, "textBox_paraustu1").Text);
-            Assert.Equal(tutarlar[5], Ekran.Alan<TextBox>(gen, "textBox_paraustu6").Text);
-            gen.Close();
+            MdiForm yeni = Giris("Admin", "admin");
+            try
+            {
+                Assert.Equal(tutarlar[0], Ayar.para_ustu1);
+                Assert.Equal(tutarlar[5], Ayar.para_ustu6);
+                gen = Ac(ID.ID_AYAR_GEN, yeni);
+                Assert.Equal(tutarlar[0], Ekran.Alan<TextBox>(gen, "textBox_paraustu1").Text);
+                Assert.Equal(tutarlar[5], Ekran.Alan<TextBox>(gen, "textBox_paraustu6").Text);
+            }
+            finally
+            {
+                Bitir(yeni);
+            }
         }
 
         // Product values report: a product entered for this test is listed with its stock, and the
@@ -396,6 +592,7 @@ namespace WeldaFen.Tests
                 int satir = Satir(liste, "kodno", "T12-CARI");
                 Assert.True(satir > 0);
                 Assert.Equal(new[] { 100m, 30m, 70m, 0m }, new[] { "borc", "alacak", "bakiyeborc", "bakiyealacak" }.Select(s => Convert.ToDecimal(liste[satir, s])));
+                Assert.Contains("T12-CARI", Onizle(rapor, "button_rap_yazdir"));
             }
             finally
             {
@@ -403,20 +600,32 @@ namespace WeldaFen.Tests
             }
         }
 
-        // Exchange rates: a rate is changed and saved (FormAyarDovKur/mesaj1) and shown again when
-        // the screen is opened anew; the old rate is then saved back.
+        // Exchange rates: an edit of EUR/USD to 0 is put back to the old rate, one to 1.1234 is
+        // kept; the row is moved up and saved (FormAyarDovKur/mesaj1), and the screen opened anew
+        // shows it there with the new rate; the old rate and order are then saved back.
         [Fact]
         public void DovizKuruKaydedilir()
         {
             Form kur = Ac(ID.ID_AYAR_DOV);
             C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(kur, "c1FlexGrid1");
-            int satir = Enumerable.Range(1, liste.Rows.Count - 1).First(r => Convert.ToString(liste[r, "kod1"]) == "EUR" && Convert.ToString(liste[r, "kod2"]) == "USD");
+            Func<int> bul = () => Enumerable.Range(1, liste.Rows.Count - 1).First(r => Convert.ToString(liste[r, "kod1"]) == "EUR" && Convert.ToString(liste[r, "kod2"]) == "USD");
+            int satir = bul();
+            Assert.True(satir > 1);
             decimal eski = Convert.ToDecimal(liste[satir, "deger"]);
             try
             {
+                liste.Row = satir;
+                foreach (decimal deger in new[] { 0m, 1.1234m })
+                {
+                    var hucre = new RowColEventArgs(satir, liste.Cols["deger"].Index);
+                    Ekran.Cagir(kur, "c1FlexGrid1_BeforeEdit", liste, hucre);
+                    liste[satir, "deger"] = deger;
+                    Ekran.Cagir(kur, "c1FlexGrid1_AfterEdit", liste, hucre);
+                    Assert.Equal(deger == 0 ? eski : deger, Convert.ToDecimal(liste[satir, "deger"]));
+                }
+                Ekran.Tikla(kur, "button_yukari");
                 using (var ekran = new Ekran())
                 {
-                    liste[satir, "deger"] = 1.1234m;
                     Ekran.Tikla(kur, "button_kaydet");
                     Application.DoEvents();
                     Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarDovKur", "mesaj1") }, ekran.Mesajlar);
@@ -424,13 +633,109 @@ namespace WeldaFen.Tests
                 kur.Close();
                 kur = Ac(ID.ID_AYAR_DOV);
                 liste = Ekran.Alan<C1FlexGrid>(kur, "c1FlexGrid1");
-                Assert.Equal(1.1234m, Convert.ToDecimal(liste[satir, "deger"]));
-                liste[satir, "deger"] = eski;
+                Assert.Equal(satir - 1, bul());
+                Assert.Equal(1.1234m, Convert.ToDecimal(liste[satir - 1, "deger"]));
+                liste[satir - 1, "deger"] = eski;
+                liste.Row = satir - 1;
+                Ekran.Tikla(kur, "button_asagi");
                 using (new Ekran()) Ekran.Tikla(kur, "button_kaydet");
             }
             finally
             {
                 kur.Close();
+            }
+        }
+
+        // Exchange rates from the central bank's feed (the stand-in's sample): USD/TRY, set to 1,
+        // is fetched with buying 34.5000 and selling 34.6380, and the selling rates are saved
+        // (FormAyarDovKur/mesaj1); the rates as they were are then saved back.
+        [Fact]
+        public void DovizKurlariCekilirKaydedilir()
+        {
+            Form kur = Ac(ID.ID_AYAR_DOV);
+            try
+            {
+                C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(kur, "c1FlexGrid1");
+                var eski = Enumerable.Range(0, liste.Rows.Count).Select(r => liste[r, "deger"]).ToList();
+                liste[Enumerable.Range(1, liste.Rows.Count - 1).First(r => Convert.ToString(liste[r, "kod1"]) == "USD" && Convert.ToString(liste[r, "kod2"]) == "TRY"), "deger"] = 1m;
+                using (var ekran = new Ekran())
+                {
+                    Ekran.Tikla(kur, "button_guncelle");
+                    C1FlexGrid cekilen = Ekran.Alan<C1FlexGrid>(kur, "c1FlexGrid2");
+                    int r = Enumerable.Range(1, cekilen.Rows.Count - 1).First(i => Convert.ToString(cekilen[i, "kod1"]) == "USD" && Convert.ToString(cekilen[i, "kod2"]) == "TRY");
+                    Assert.Equal(new[] { 34.5m, 34.638m }, new[] { "alis", "satis" }.Select(s => Convert.ToDecimal(cekilen[r, s])));
+                    Ekran.Tikla(kur, "button_satiskaydet");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarDovKur", "mesaj1") }, ekran.Mesajlar);
+                }
+                Assert.Equal(34.638m, Convert.ToDecimal(Sorgu("tt_base0.mdf", "select deger from kur where kod1='USD' and kod2='TRY'").Rows[0][0]));
+                for (int r = 1; r < liste.Rows.Count; r++) liste[r, "deger"] = eski[r];
+                using (new Ekran()) Ekran.Tikla(kur, "button_kaydet");
+            }
+            finally
+            {
+                kur.Close();
+            }
+        }
+
+        // Receipt, barcode-label and document layouts: in each designer a new layout with one field
+        // is copied under its own name, which is refused (mesaj4), then under a new one, which
+        // copies its field; the copy is renamed through its edit (which saves it anew, with its
+        // field), and deleted with its field after the question (mesaj5) is answered Yes.
+        [Fact]
+        public void TasarimCogaltilirDuzenlenirSilinir()
+        {
+            foreach (var tasarim in new[] { new { Komut = ID.ID_AYAR_MAK, Sayfa = "FormAyarYazMak" }, new { Komut = ID.ID_AYAR_BAR, Sayfa = "FormAyarYazBar" }, new { Komut = ID.ID_AYAR_BEL, Sayfa = "FormAyarYazBel" } })
+            {
+                string adi = "T12-" + tasarim.Sayfa.Substring(11);
+                Form form = Ac(tasarim.Komut);
+                try
+                {
+                    C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrid1");
+                    int kopya;
+                    using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+                    {
+                        Ekran.Tikla(form, "button_yeni");
+                        Ekran.Alan<TextBox>(form, "textBox_ayaradi").Text = adi;
+                        Ekran.Tikla(form, "button_objeekle");
+                        Ekran.Alan<ComboBox>(form, "cbMakro").SelectedIndex = 0;
+                        Ekran.Tikla(form, "bEkle");
+                        Ekran.Tikla(form, "button_kaydetcik");
+                        Application.DoEvents();
+
+                        ekran.Mesajlar.Clear();
+                        liste.Row = Satir(liste, "adi", adi);
+                        Ekran.Tikla(form, "button_cogalt");
+                        Ekran.Tikla(form, "buttonac_kaydet");
+                        Application.DoEvents();
+                        Assert.Equal(new[] { Zalsatia.dil.Get(tasarim.Sayfa, "mesaj4") }, ekran.Mesajlar);
+                        Ekran.Alan<TextBox>(form, "textBoxac_ayaradi").Text = adi + "K";
+                        Ekran.Tikla(form, "buttonac_kaydet");
+                        kopya = Convert.ToInt32(liste[Satir(liste, "adi", adi + "K"), "id"]);
+                        Assert.Equal(1, Sorgu("tt_base0.mdf", "select obje from yazdirayar2det where anaid=@anaid", "@anaid", kopya).Rows.Count);
+
+                        liste.Row = Satir(liste, "adi", adi + "K");
+                        Ekran.Tikla(form, "button_duzenle");
+                        Ekran.Alan<TextBox>(form, "textBox_ayaradi").Text = adi + "D";
+                        Ekran.Tikla(form, "button_kaydetcik");
+                        Assert.Equal(-1, Satir(liste, "adi", adi + "K"));
+                        kopya = Convert.ToInt32(liste[Satir(liste, "adi", adi + "D"), "id"]);
+                        Assert.Equal(1, Sorgu("tt_base0.mdf", "select obje from yazdirayar2det where anaid=@anaid", "@anaid", kopya).Rows.Count);
+
+                        Application.DoEvents();
+                        ekran.Mesajlar.Clear();
+                        liste.Row = Satir(liste, "adi", adi + "D");
+                        Ekran.Tikla(form, "button_sil");
+                        Application.DoEvents();
+                        Assert.Equal(new[] { Zalsatia.dil.Get(tasarim.Sayfa, "mesaj5") }, ekran.Mesajlar);
+                    }
+                    Assert.Equal(-1, Satir(liste, "adi", adi + "D"));
+                    Assert.Equal(0, Sorgu("tt_base0.mdf", "select obje from yazdirayar2det where anaid=@anaid", "@anaid", kopya).Rows.Count);
+                }
+                finally
+                {
+                    form.Close();
+                }
             }
         }
 
@@ -451,6 +756,7 @@ namespace WeldaFen.Tests
                 Assert.Equal(3, liste.Rows.Count);
                 int satir = Satir(liste, "islem", Zalsatia.dil.Get("Standart", "alacakdekont"));
                 Assert.Equal(30m, Convert.ToDecimal(liste[satir, "tutar"]));
+                Assert.Contains("T12-CARI2", Onizle(rapor, "button_yazdir"));
 
                 MdiForm ana = Oturum.Ac();
                 var once = ana.MdiChildren.ToList();
@@ -484,7 +790,7 @@ namespace WeldaFen.Tests
         [Fact]
         public void KarZararRaporuHesaplar()
         {
-            UrunGir("T12-KZ", "T12 Kar Ürünü", 6);
+            UrunGir("T12-KZ", "T12 Kar Ürünü", 0);
             object urunid = Sorgu(Zalsatia.sirketdosyaadi, "select id from urunler where kodno='T12-KZ'").Rows[0][0];
             if (Sorgu(Zalsatia.sirketdosyaadi, "select id from hareketdetay where urunid=@urunid", "@urunid", urunid).Rows.Count == 0)
                 foreach (var satir in new[] { new object[] { 2, 10m, 5m, DateTime.Today.AddDays(-1) }, new object[] { 3, 4m, 8m, DateTime.Today } })
@@ -501,6 +807,7 @@ namespace WeldaFen.Tests
                 Assert.True(r > 0);
                 Assert.Equal(new[] { 10m, 4m, 6m, 32m, 20m, 12m },
                     new[] { "eklenen", "satilan", "kalan", "toplamsatisdegeri", "satmaltopalisdegeri", "brutkar" }.Select(s => Convert.ToDecimal(liste[r, s])));
+                Assert.Contains("T12-KZ", Onizle(rapor, "button_rap_yazdir"));
             }
             finally
             {
@@ -536,6 +843,7 @@ namespace WeldaFen.Tests
                 int r = Satir(liste, "kodno", "T12-BABS");
                 Assert.True(r > 0);
                 Assert.Equal(new[] { 60m, 1m, 125m, 2m }, new[] { "alfatmatrah", "alfatadet", "satfatmatrah", "satfatadet" }.Select(s => Convert.ToDecimal(liste[r, s])));
+                Assert.Contains("T12-BABS", Onizle(rapor, "button_rap_yazdir"));
             }
             finally
             {
@@ -759,6 +1067,98 @@ namespace WeldaFen.Tests
             }
         }
 
+        // Receipt layouts and the movement report's receipt print: a payment of 20 is taken from an
+        // account on its card into the default TRY cash box, and a new 80 mm wide receipt layout
+        // with one field is saved; the payment's receipt printed from the movement report without a
+        // layout is refused (Standart/mesaj33), then with it on a page of that width.
+        [Fact]
+        public void MakbuzDuzeniTahsilatYazdirmadaKullanilir()
+        {
+            CariGir("T12-MAK", "T12 Makbuz Carisi");
+            string kasa = Convert.ToString(Sorgu(Zalsatia.sirketdosyaadi, "select kodno from kasa where pt='TRY' and varsayilan=1").Rows[0][0]);
+            Form liste = Ac(ID.ID_CARI_ISL);
+            try
+            {
+                using (var ekran = new Ekran())
+                {
+                    Sec(liste, "textBoxs1", "c1FlexGrids1", "kodno", "T12-MAK");
+                    Ekran.Tikla(liste, "button_kartac");
+                    Application.DoEvents();
+                    FormCariKart kart = Oturum.Ac().MdiChildren.OfType<FormCariKart>().Single();
+                    try
+                    {
+                        Ekran.Tikla(kart, "button_paraalver");
+                        Ekran.Alan<TextBox>(kart, "textBoxp_heko").Text = kasa;
+                        Ekran.Cagir(kart, "textBoxp_heko_Leave", Ekran.Alan<Control>(kart, "textBoxp_heko"), EventArgs.Empty);
+                        Ekran.Alan<TextBox>(kart, "textBoxp_tutar").Text = "20";
+                        Ekran.Tikla(kart, "buttonp_kaydet");
+                        Application.DoEvents();
+                        Assert.Equal(new[] { Zalsatia.dil.Get("FormCariKart", "paraalındı") }, ekran.Mesajlar);
+                    }
+                    finally
+                    {
+                        kart.Close();
+                    }
+                }
+            }
+            finally
+            {
+                liste.Close();
+            }
+
+            Form mak = Ac(ID.ID_AYAR_MAK);
+            try
+            {
+                using (var ekran = new Ekran())
+                {
+                    Ekran.Tikla(mak, "button_yeni");
+                    Ekran.Alan<TextBox>(mak, "textBox_ayaradi").Text = "T12-Tahsilat";
+                    Ekran.Alan<TextBox>(mak, "textBox_genislik").Text = "80";
+                    Ekran.Tikla(mak, "button_objeekle");
+                    Ekran.Alan<ComboBox>(mak, "cbMakro").SelectedIndex = 0;
+                    Ekran.Tikla(mak, "bEkle");
+                    Ekran.Tikla(mak, "button_kaydetcik");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarYazMak", "mesaj3") }, ekran.Mesajlar);
+                }
+            }
+            finally
+            {
+                mak.Close();
+            }
+
+            Form rapor = Ac(ID.ID_RAPOR_HAR);
+            try
+            {
+                Ekran.Alan<CheckBox>(rapor, "checkBox1").Checked = false;
+                Ekran.Alan<TextBox>(rapor, "textBox_yerkod").Text = "T12-MAK";
+                Ekran.Tikla(rapor, "button_rap_goster");
+                C1FlexGrid hareketler = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
+                hareketler.Row = Satir(hareketler, "islem", Zalsatia.dil.Get("Standart", "ödemealındı"));
+                Assert.Equal(20m, Convert.ToDecimal(hareketler[hareketler.Row, "tutar"]));
+                using (var ekran = new Ekran())
+                {
+                    Ekran.Tikla(rapor, "button_secyazdir");
+                    Ekran.Alan<ComboBox>(rapor, "comboBoxm_yazdir_ayar").SelectedIndex = -1;
+                    Ekran.Tikla(rapor, "buttonm_yazdir");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj33") }, ekran.Mesajlar);
+                    ekran.Mesajlar.Clear();
+                    Ekran.Alan<ComboBox>(rapor, "comboBoxm_yazdir_ayar").Text = "T12-Tahsilat";
+                    Ekran.Tikla(rapor, "buttonm_yazdir");
+                    Application.DoEvents();
+                    Assert.Empty(ekran.Mesajlar);
+                }
+                Assert.True(Ekran.Alan<GroupBox>(rapor, "groupBox_priview").Visible);
+                var belge = (C1PrintDocument)Ekran.Alan<C1PrintPreviewControl>(rapor, "c1PrintPreviewControl1").Document;
+                Assert.Equal("80mm", belge.PageLayout.PageSettings.Width.ToString());
+            }
+            finally
+            {
+                rapor.Close();
+            }
+        }
+
         // Last-transaction report: the customer with one sale today shows that sale, its amount and
         // 0 days since it.
         [Fact]
@@ -775,6 +1175,7 @@ namespace WeldaFen.Tests
                 Assert.Equal(Zalsatia.dil.Get("Standart", "satışyapıldı"), liste[r, "sonislem"]);
                 Assert.Equal(120m, Convert.ToDecimal(liste[r, "sonislemtutar"]));
                 Assert.Equal(0, Convert.ToInt32(liste[r, "gecengun"]));
+                Assert.Contains("T12-FAT", Onizle(rapor, "button_rap_yazdir"));
             }
             finally
             {
@@ -782,7 +1183,8 @@ namespace WeldaFen.Tests
             }
         }
 
-        // VAT report: the sale's line of 100 plus 20% shows a VAT amount of 20 on a net of 100.
+        // VAT report: beside the product's opening stock, the sale's line of 100 plus 20% shows a
+        // VAT amount of 20 on a net of 100.
         [Fact]
         public void KdvRaporuHesaplar()
         {
@@ -793,9 +1195,9 @@ namespace WeldaFen.Tests
                 Ekran.Alan<CheckBox>(rapor, "checkBox1").Checked = false;
                 Ekran.Tikla(rapor, "button_rap_goster");
                 C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
-                int r = Satir(liste, "kodno", "T12-URUN4");
-                Assert.True(r > 0);
+                int r = Enumerable.Range(1, liste.Rows.Count - 1).First(i => Convert.ToString(liste[i, "kodno"]) == "T12-URUN4" && Convert.ToString(liste[i, "islem"]) == Zalsatia.dil.Get("Standart", "satışyapıldı"));
                 Assert.Equal(new[] { 20m, 100m }, new[] { "kdvtutar", "toplam" }.Select(s => Convert.ToDecimal(liste[r, s])));
+                Assert.Contains("T12-URUN4", Onizle(rapor, "button_rap_yazdir"));
             }
             finally
             {
@@ -817,6 +1219,7 @@ namespace WeldaFen.Tests
                 C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
                 Assert.Equal(2, liste.Rows.Count);
                 Assert.Equal(new[] { 100m, 20m }, new[] { "toplam", "vergi" }.Select(s => Convert.ToDecimal(liste[1, s])));
+                Assert.Contains("T12-FAT", Onizle(rapor, "button_yazdir"));
             }
             finally
             {
@@ -838,6 +1241,7 @@ namespace WeldaFen.Tests
                 int r = Satir(liste, "kodno", "T12-AZ");
                 Assert.True(r > 0);
                 Assert.Equal(2m, Convert.ToDecimal(liste[r, "miktar"]));
+                Assert.Contains("T12-AZ", Onizle(rapor, "button_rap_yazdir"));
             }
             finally
             {
@@ -852,6 +1256,7 @@ namespace WeldaFen.Tests
                 Assert.True(r > 0);
                 Assert.Equal(2m, Convert.ToDecimal(liste[r, "miktar"]));
                 Assert.Equal(-1, Satir(liste, "kodno", "T12-URUN1"));
+                Assert.Contains("T12-AZ", Onizle(uyari, "button_yazdir"));
             }
             finally
             {
@@ -879,6 +1284,7 @@ namespace WeldaFen.Tests
                 C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGridhars1");
                 Assert.Equal(2, liste.Rows.Count);
                 Assert.Equal(Zalsatia.dil.Get("Standart", "devirgirdi"), liste[1, "islem"]);
+                Assert.Contains("T12-DEVIR", Onizle(rapor, "button_hare_yazdir"));
                 using (var ekran = new Ekran { Cevap = DialogResult.Yes })
                 {
                     liste.Row = 1;
@@ -978,6 +1384,7 @@ namespace WeldaFen.Tests
                 Assert.Equal(Zalsatia.dil.Get("Standart", "alınacak"), liste[r, "cs_alver"]);
                 Assert.Equal(Zalsatia.dil.Get("Standart", "yerturu_cek"), liste[r, "tur"]);
                 Assert.Equal(250m, Convert.ToDecimal(liste[r, "tutar"]));
+                Assert.Contains("T12-CEK", Onizle(rapor, "button_rap_yazdir"));
             }
             finally
             {
@@ -1008,11 +1415,13 @@ namespace WeldaFen.Tests
                 C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
                 Assert.Equal(2, liste.Rows.Count);
                 liste.Row = 1;
+                Assert.Contains("T12-SEV", Onizle(rapor, "button_rap_yazdir"));
                 Ekran.Tikla(rapor, "button_incele");
                 C1FlexGrid kalemler = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid2");
                 int r = Satir(kalemler, "kodno", "T12-SEV");
                 Assert.True(r > 0);
                 Assert.Equal(3m, Convert.ToDecimal(kalemler[r, "miktar"]));
+                Assert.Contains("T12-SEV", Onizle(rapor, "button_isl_yazdir"));
             }
             finally
             {
@@ -1027,10 +1436,68 @@ namespace WeldaFen.Tests
                 C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGridhars1");
                 Assert.Equal(2, liste.Rows.Count);
                 Assert.Equal(3m, Convert.ToDecimal(liste[1, "miktar"]));
+                Assert.Contains("T12-SEV", Onizle(rapor, "button_hare_yazdir"));
             }
             finally
             {
                 rapor.Close();
+            }
+        }
+
+        // Online backup account check: refused without the server user name (FormAyarGen/mesaj5)
+        // and without its password (mesaj6); an account that the backup server's list (empty at
+        // the stand-in) lacks is not verified (mesaj7).
+        [Fact]
+        public void InternetYedekHesabiDenetlenir()
+        {
+            Form gen = Ac(ID.ID_AYAR_GEN);
+            try
+            {
+                using (var ekran = new Ekran())
+                {
+                    TextBox ad = Ekran.Alan<TextBox>(gen, "textBox_yedekintsunadi");
+                    TextBox sifre = Ekran.Alan<TextBox>(gen, "textBox_yedekintsunsif");
+                    foreach (var giris in new[] { new[] { "", "" }, new[] { "t12yedek001", "" }, new[] { "t12yedek001", "t12" } })
+                    {
+                        ad.Text = giris[0];
+                        sifre.Text = giris[1];
+                        Ekran.Tikla(gen, "button__yedekintkontrolet");
+                        Application.DoEvents();
+                    }
+                    Assert.Equal(new[] { "mesaj5", "mesaj6", "mesaj7" }.Select(k => Zalsatia.dil.Get("FormAyarGen", k)), ekran.Mesajlar);
+                }
+            }
+            finally
+            {
+                gen.Close();
+            }
+        }
+
+        // List colours: a changed colour goes back to the built-in one after the question
+        // (FormAyarGen/mesaj14) is answered Yes, and stays when it is answered No.
+        [Fact]
+        public void RenklerVarsayilanaDoner()
+        {
+            Form gen = Ac(ID.ID_AYAR_GEN);
+            try
+            {
+                var renk = Ekran.Alan<C1.Win.C1Input.C1ColorPicker>(gen, "c1ColorPicker_renkcarialici");
+                using (var ekran = new Ekran { Cevap = DialogResult.No })
+                {
+                    renk.Color = System.Drawing.Color.Red;
+                    Ekran.Tikla(gen, "button_varsayilanrenkler");
+                    Application.DoEvents();
+                    Assert.Equal(System.Drawing.Color.Red.ToArgb(), renk.Color.ToArgb());
+                    ekran.Cevap = DialogResult.Yes;
+                    Ekran.Tikla(gen, "button_varsayilanrenkler");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { "mesaj14", "mesaj14" }.Select(k => Zalsatia.dil.Get("FormAyarGen", k)), ekran.Mesajlar);
+                }
+                Assert.Equal(-3342388, renk.Color.ToArgb());
+            }
+            finally
+            {
+                gen.Close();
             }
         }
 
