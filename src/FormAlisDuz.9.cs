@@ -531,7 +531,7 @@ namespace WeldaFen
             label_depo.Name = "label_depo";
             label_depo.Size = new Size(160, 15);
             label_depo.TabIndex = 43;
-            label_depo.Text = "xÇıkış Yapılan Depo :";
+            label_depo.Text = "xGiriş Yapılan Depo :";
             label_depo.TextAlign = ContentAlignment.MiddleRight;
             comboBoxdep.DropDownStyle = ComboBoxStyle.DropDownList;
             comboBoxdep.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(162)));
@@ -802,7 +802,7 @@ namespace WeldaFen
             button_satisyap.Name = "button_satisyap";
             button_satisyap.Size = new Size(108, 25);
             button_satisyap.TabIndex = 19;
-            button_satisyap.Text = "xSatışı Yap";
+            button_satisyap.Text = "xAlışı Yap";
             button_satisyap.UseVisualStyleBackColor = true;
             button_satisyap.Click += new EventHandler(button_satisyap_Click);
             button_tumunusil.AutoEllipsis = true;
@@ -1865,7 +1865,7 @@ namespace WeldaFen
             button_satisyapson.Name = "button_satisyapson";
             button_satisyapson.Size = new Size(108, 25);
             button_satisyapson.TabIndex = 11;
-            button_satisyapson.Text = "xSatışı Yap";
+            button_satisyapson.Text = "xAlışı Yap";
             button_satisyapson.UseVisualStyleBackColor = true;
             button_satisyapson.Click += new EventHandler(button_satisyapson_Click);
             button_geri.AutoEllipsis = true;

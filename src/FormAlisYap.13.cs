@@ -591,7 +591,7 @@ namespace WeldaFen
             label_depo.Name = "label_depo";
             label_depo.Size = new Size(160, 15);
             label_depo.TabIndex = 43;
-            label_depo.Text = "xÇıkış Yapılan Depo :";
+            label_depo.Text = "xGiriş Yapılan Depo :";
             label_depo.TextAlign = ContentAlignment.MiddleRight;
             comboBoxdep.DropDownStyle = ComboBoxStyle.DropDownList;
             comboBoxdep.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(162)));
@@ -862,7 +862,7 @@ namespace WeldaFen
             button_satisyap.Name = "button_satisyap";
             button_satisyap.Size = new Size(108, 25);
             button_satisyap.TabIndex = 19;
-            button_satisyap.Text = "xSatışı Yap";
+            button_satisyap.Text = "xAlışı Yap";
             button_satisyap.UseVisualStyleBackColor = true;
             button_satisyap.Click += new EventHandler(button_satisyap_Click);
             button_tumunusil.AutoEllipsis = true;
@@ -1925,7 +1925,7 @@ namespace WeldaFen
             button_satisyapson.Name = "button_satisyapson";
             button_satisyapson.Size = new Size(108, 25);
             button_satisyapson.TabIndex = 11;
-            button_satisyapson.Text = "xSatışı Yap";
+            button_satisyapson.Text = "xAlışı Yap";
             button_satisyapson.UseVisualStyleBackColor = true;
             button_satisyapson.Click += new EventHandler(button_satisyapson_Click);
             button_geri.AutoEllipsis = true;
@@ -2520,6 +2520,7 @@ namespace WeldaFen
             textBox_alode_tutar.Size = new Size(95, 21);
             textBox_alode_tutar.Name = "textBox_alode_tutar";
             textBox_alode_tutar.TabIndex = 41;
+            textBox_alode_tutar.TextChanged += new EventHandler(textBox_alode_tutar_TextChanged);
             groupBox3.Controls.Add(textBox_alode_tutar);
             comboBoxaotpt.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(162)));
             comboBoxaotpt.Location = new Point(852, 40);

@@ -350,13 +350,22 @@ namespace WeldaFen
         }
 
         /// <summary>
-        /// Final total = grand total + rounding, shown in textBox_sogeto.
+        /// Final total = grand total + rounding, shown in textBox_sogeto. The rest after the
+        /// payment (textBox_katu) is shown only when the payment is in the document currency.
         /// </summary>
         private void sonGenelToplamHesapla()
         {
             decimal geto = Zalsatia.decimalZorla(Zalsatia.gruplandirmayiKaldir(textBox_geto.Text));
             decimal yu = Zalsatia.decimalZorla(Zalsatia.gruplandirmayiKaldir(textBox_yu.Text));
             textBox_sogeto.Text = Zalsatia.paraformatliGosterim2(geto + yu);
+            decimal odenen = Zalsatia.decimalZorla(Zalsatia.gruplandirmayiKaldir(textBox_alode_tutar.Text));
+            textBox_katu.Text = comboBoxaotpt.Text == comboBoxtpt.Text ? Zalsatia.paraformatliGosterim2(geto + yu - odenen) : "";
+            label_katu_pt.Text = comboBoxaotpt.Text == comboBoxtpt.Text ? comboBoxtpt.Text : "";
+        }
+
+        private void textBox_alode_tutar_TextChanged(object sender, EventArgs e)
+        {
+            if (textBox_alode_tutar.Text == "" || Zalsatia.numaraKontrol(textBox_alode_tutar.Text) == 1) sonGenelToplamHesapla();
         }
 
         private void textBox_geto_Enter(object sender, EventArgs e)

@@ -16,9 +16,15 @@ namespace WeldaFen.Tests
         static object Sorgu(string sql, params object[] degerler)
         {
             Oturum.Ac();
+            return Calistir(Zalsatia.sirketdosyaadi, sql, degerler);
+        }
+
+        static object Calistir(string dosya, string sql, params object[] degerler)
+        {
+            Oturum.Ac();
             Type baglantiTuru = typeof(Zalsatia).Assembly.GetType("System.Data.SqlClient.SqlConnection");
             Type komutTuru = typeof(Zalsatia).Assembly.GetType("System.Data.SqlClient.SqlCommand");
-            var baglanti = (IDisposable)Activator.CreateInstance(baglantiTuru, "Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + "\\data\\" + Zalsatia.sirketdosyaadi + "'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
+            var baglanti = (IDisposable)Activator.CreateInstance(baglantiTuru, "Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + "\\data\\" + dosya + "'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
             using (baglanti)
             {
                 object komut = Activator.CreateInstance(komutTuru, sql, baglanti);
@@ -112,6 +118,24 @@ namespace WeldaFen.Tests
             Assert.Equal(2, grid.Rows.Count);
             grid.Row = 1;
             return liste;
+        }
+
+        // The supplier's statement (FormCariKart, opened from the account list) with its only
+        // row of the given kind (a Standart key) selected.
+        static Form EkstredeSec(string cari, string islem, out Form liste)
+        {
+            liste = MenudenAc(ID.ID_CARI_ISL, "FormCariLis");
+            TextBox kod = Ekran.Alan<TextBox>(liste, "textBoxs1");
+            kod.Text = cari;
+            Ekran.Cagir(liste, "textBoxs1_KeyDown", kod, new KeyEventArgs(Keys.Enter));
+            var cariler = Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(liste, "c1FlexGrids1");
+            Assert.Equal(2, cariler.Rows.Count);
+            cariler.Row = 1;
+            Ekran.Tikla(liste, "button_kartac");
+            Form kart = Application.OpenForms.OfType<FormCariKart>().Last();
+            var ekstre = Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(kart, "c1FlexGrid1");
+            ekstre.Row = Enumerable.Range(1, ekstre.Rows.Count - 1).Single(i => ekstre[i, "islem"].ToString() == Zalsatia.dil.Get("Standart", islem));
+            return kart;
         }
 
         // A purchase of two products from a supplier: the lines are added to the grid, the
@@ -255,18 +279,8 @@ namespace WeldaFen.Tests
                 Kaydet(alis, "T10-F-C");
                 alis.Close();
 
-                Form liste = MenudenAc(ID.ID_CARI_ISL, "FormCariLis");
-                TextBox kod = Ekran.Alan<TextBox>(liste, "textBoxs1");
-                kod.Text = "T10-F-C";
-                Ekran.Cagir(liste, "textBoxs1_KeyDown", kod, new KeyEventArgs(Keys.Enter));
-                var cariler = Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(liste, "c1FlexGrids1");
-                Assert.Equal(2, cariler.Rows.Count);
-                cariler.Row = 1;
-                Ekran.Tikla(liste, "button_kartac");
-                Form kart = Application.OpenForms.OfType<FormCariKart>().Last();
-                var ekstre = Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(kart, "c1FlexGrid1");
-                int satir = Enumerable.Range(1, ekstre.Rows.Count - 1).Single(i => ekstre[i, "islem"].ToString() == Zalsatia.dil.Get("Standart", "alışyapıldı"));
-                ekstre.Row = satir;
+                Form liste;
+                Form kart = EkstredeSec("T10-F-C", "alışyapıldı", out liste);
                 Ekran.Tikla(kart, "button_duzenle");
 
                 Form duzen = Application.OpenForms["FormAlisDuz"];
@@ -342,6 +356,384 @@ namespace WeldaFen.Tests
             Assert.Equal(-5m, Sayi("select bakiye from cariler where kodno=@p0", "T10-H-C"));
             Assert.Equal(-15m, Sayi("select bakiye from kasa where kodno=@p0", "T10-H-K"));
             Assert.Equal(1m, Sayi("select count(*) from hareket h, cariler c where h.islem=4 and h.yerid=c.id and c.kodno=@p0", "T10-H-C"));
+        }
+
+        // A saved purchase is deleted from its supplier's statement after the question is
+        // answered: its stock and its debt to the supplier go back, and the purchase is gone.
+        [Fact]
+        public void AlisCariEkstresindenSilinir()
+        {
+            CariEkle("T10-I-C");
+            UrunEkle("T10-I-U1", 4);
+            using (var ekran = new Ekran())
+            {
+                Form alis = MenudenAc(ID.ID_ALIS_ISL, "FormAlisYap");
+                SatirEkle(alis, "T10-I-U1", "2");
+                Kaydet(alis, "T10-I-C");
+                alis.Close();
+                ekran.Mesajlar.Clear();
+
+                Form liste;
+                Form kart = EkstredeSec("T10-I-C", "alışyapıldı", out liste);
+                ekran.Cevap = DialogResult.Yes;
+                Ekran.Tikla(kart, "button_sil");
+                Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj19") }, ekran.Mesajlar);
+                kart.Close();
+                liste.Close();
+            }
+            Assert.Equal(0m, Sayi("select miktar from urunler where kodno=@p0", "T10-I-U1"));
+            Assert.Equal(0m, Sayi("select bakiye from cariler where kodno=@p0", "T10-I-C"));
+            Assert.Equal(0m, Sayi("select count(*) from hareket h, cariler c where h.islem=2 and h.yerid=c.id and c.kodno=@p0", "T10-I-C"));
+        }
+
+        // A sale is returned from the customer's statement: FormAlisYap opens with the sale's
+        // line and customer, and its save books the goods back into stock and the amount back
+        // off the customer's balance, then closes.
+        [Fact]
+        public void SatisIadesiAlisOlarakKaydedilir()
+        {
+            CariEkle("T10-J-C");
+            UrunEkle("T10-J-U1", 5);
+            Sorgu("update urunler set miktar=3 where kodno=@p0", "T10-J-U1");
+            using (var ekran = new Ekran())
+            {
+                Form satis = MenudenAc(ID.ID_SATIS_ISL, "FormSatisYap");
+                SatirEkle(satis, "T10-J-U1", "2");
+                Kaydet(satis, "T10-J-C");
+                satis.Close();
+                Assert.Equal(10m, Sayi("select bakiye from cariler where kodno=@p0", "T10-J-C"));
+                ekran.Mesajlar.Clear();
+
+                Form liste;
+                Form kart = EkstredeSec("T10-J-C", "satışyapıldı", out liste);
+                Ekran.Tikla(kart, "button_iade");
+                Form alis = Application.OpenForms["FormAlisYap"];
+                Assert.Equal(2, Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(alis, "c1FlexGrid1").Rows.Count);
+                Ekran.Tikla(alis, "button_satisyap");
+                Assert.Equal("T10-J-C", Ekran.Alan<TextBox>(alis, "textBox_caheko").Text);
+                Ekran.Tikla(alis, "button_satisyapson");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormAlisYap", "mesaj4") }, ekran.Mesajlar);
+                Assert.Null(Application.OpenForms["FormAlisYap"]);
+                kart.Close();
+                liste.Close();
+            }
+            Assert.Equal(3m, Sayi("select miktar from urunler where kodno=@p0", "T10-J-U1"));
+            Assert.Equal(0m, Sayi("select bakiye from cariler where kodno=@p0", "T10-J-C"));
+        }
+
+        // The supplier is picked at the start from the account list (filtered by its code); the
+        // totals panel takes it over and the purchase is booked on it.
+        [Fact]
+        public void AlisCariListedenSecilir()
+        {
+            CariEkle("T10-P-C");
+            UrunEkle("T10-P-U1", 9);
+            using (var ekran = new Ekran())
+            {
+                Form alis = MenudenAc(ID.ID_ALIS_ISL, "FormAlisYap");
+                Ekran.Tikla(alis, "button_carihesabisec");
+                Ekran.Alan<TextBox>(alis, "textBoxcs1").Text = "T10-P-C";
+                Ekran.Cagir(alis, "sorgucs1");
+                var cariler = Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(alis, "c1FlexGridcs1");
+                Assert.Equal(2, cariler.Rows.Count);
+                cariler.Row = 1;
+                Ekran.Tikla(alis, "button_cari_seciliyisec");
+                Assert.True(Ekran.Alan<Control>(alis, "groupBox1").Visible);
+                SatirEkle(alis, "T10-P-U1", "1");
+                Ekran.Tikla(alis, "button_satisyap");
+                Assert.Equal("T10-P-C", Ekran.Alan<TextBox>(alis, "textBox_caheko").Text);
+                Ekran.Tikla(alis, "button_satisyapson");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormAlisYap", "mesaj4") }, ekran.Mesajlar);
+                alis.Close();
+            }
+            Assert.Equal(-9m, Sayi("select bakiye from cariler where kodno=@p0", "T10-P-C"));
+        }
+
+        // A line's quantity typed into the grid recomputes the line and the totals, and the save
+        // books the new quantity (4 x 6).
+        [Fact]
+        public void AlisSatirMiktariGriddeDegisir()
+        {
+            CariEkle("T10-Q-C");
+            UrunEkle("T10-Q-U1", 6);
+            using (var ekran = new Ekran())
+            {
+                Form alis = MenudenAc(ID.ID_ALIS_ISL, "FormAlisYap");
+                SatirEkle(alis, "T10-Q-U1", "1");
+                var grid = Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(alis, "c1FlexGrid1");
+                Ekran.Cagir(grid, "SelectCell", 1, grid.Cols["miktar"].Index, false, true);
+                grid[1, "miktar"] = "4";
+                Ekran.Cagir(alis, "c1FlexGrid1_AfterEdit", grid, new C1.Win.C1FlexGrid.RowColEventArgs(1, grid.Cols["miktar"].Index));
+                Assert.Equal(24m, Convert.ToDecimal(Ekran.Alan<Label>(alis, "label_toplam_geneltoplam_de").Text));
+                Kaydet(alis, "T10-Q-C");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormAlisYap", "mesaj4") }, ekran.Mesajlar);
+                alis.Close();
+            }
+            Assert.Equal(4m, Sayi("select miktar from urunler where kodno=@p0", "T10-Q-U1"));
+            Assert.Equal(-24m, Sayi("select bakiye from cariler where kodno=@p0", "T10-Q-C"));
+        }
+
+        // A rounding of -1 on a 20 purchase gives a final total of 19; a payment typed in the
+        // purchase's currency leaves the rest shown with that currency; the purchase is booked
+        // at the rounded total.
+        [Fact]
+        public void AlistaYuvarlamaVeKalanTutar()
+        {
+            CariEkle("T10-R-C");
+            UrunEkle("T10-R-U1", 20);
+            using (var ekran = new Ekran())
+            {
+                Form alis = MenudenAc(ID.ID_ALIS_ISL, "FormAlisYap");
+                SatirEkle(alis, "T10-R-U1", "1");
+                ToplamaGec(alis, "T10-R-C");
+                TextBox yu = Ekran.Alan<TextBox>(alis, "textBox_yu");
+                yu.Text = "-1";
+                Ekran.Cagir(alis, "textBox_yu_Leave", yu, EventArgs.Empty);
+                Assert.Equal(19m, Convert.ToDecimal(Ekran.Alan<TextBox>(alis, "textBox_sogeto").Text));
+                Ekran.Alan<TextBox>(alis, "textBox_alode_tutar").Text = "15";
+                Assert.Equal(4m, Convert.ToDecimal(Ekran.Alan<TextBox>(alis, "textBox_katu").Text));
+                Assert.Equal(AnaParaBirimi(), Ekran.Alan<Label>(alis, "label_katu_pt").Text);
+                Ekran.Alan<TextBox>(alis, "textBox_alode_tutar").Text = "";
+                Ekran.Tikla(alis, "button_satisyapson");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormAlisYap", "mesaj4") }, ekran.Mesajlar);
+                alis.Close();
+            }
+            Assert.Equal(-19m, Sayi("select bakiye from cariler where kodno=@p0", "T10-R-C"));
+        }
+
+        // A second purchase from the same supplier under an invoice number already booked is
+        // refused with the code's own message; only the first one raises the stock.
+        [Fact]
+        public void AyniFaturaNoluAlisReddedilir()
+        {
+            CariEkle("T10-S-C");
+            UrunEkle("T10-S-U1", 3);
+            using (var ekran = new Ekran())
+            {
+                Form alis = MenudenAc(ID.ID_ALIS_ISL, "FormAlisYap");
+                SatirEkle(alis, "T10-S-U1", "1");
+                Ekran.Alan<TextBox>(alis, "textBox_fano").Text = "T10-S-F1";
+                Kaydet(alis, "T10-S-C");
+                ekran.Mesajlar.Clear();
+                SatirEkle(alis, "T10-S-U1", "5");
+                Ekran.Alan<TextBox>(alis, "textBox_fano").Text = "T10-S-F1";
+                Kaydet(alis, "T10-S-C");
+                Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj65") }, ekran.Mesajlar);
+                alis.Close();
+            }
+            Assert.Equal(1m, Sayi("select miktar from urunler where kodno=@p0", "T10-S-U1"));
+        }
+
+        // An order chosen in the list is deleted after the question is answered: the order and
+        // its lines are gone and the list is emptied.
+        [Fact]
+        public void SiparisListedenSilinir()
+        {
+            CariEkle("T10-K-C");
+            UrunEkle("T10-K-U1", 2);
+            using (var ekran = new Ekran())
+            {
+                SiparisHazirla("T10-K-C", "T10-K-U1", "1");
+                object id = Sorgu("select id from siptek where yerkod=@p0", "T10-K-C");
+                Form liste = ListedeSec("T10-K-C");
+                ekran.Cevap = DialogResult.Yes;
+                Ekran.Tikla(liste, "button_sil");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormSipTekIsl", "mesaj1") }, ekran.Mesajlar);
+                Assert.Equal(1, Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(liste, "c1FlexGrids1").Rows.Count);
+                liste.Close();
+                Assert.Equal(0m, Sayi("select count(*) from siptek where yerkod=@p0", "T10-K-C"));
+                Assert.Equal(0m, Sayi("select count(*) from siptekdetay where anaislemid=@p0", id));
+            }
+        }
+
+        // A saved order opened in FormSiparisDuz is saved as a new order: the old one stays and
+        // a second one with the same line is added, not yet received.
+        [Fact]
+        public void SiparisFarkliKaydedilir()
+        {
+            CariEkle("T10-L-C");
+            UrunEkle("T10-L-U1", 5);
+            using (var ekran = new Ekran())
+            {
+                SiparisHazirla("T10-L-C", "T10-L-U1", "2");
+                Form liste = ListedeSec("T10-L-C");
+                Ekran.Tikla(liste, "button_duzenle");
+                Form duzen = Application.OpenForms["FormSiparisDuz"];
+                Ekran.Tikla(duzen, "button_satisyap");
+                Ekran.Tikla(duzen, "button_satisyapsonfarklikaydet");
+                Assert.Empty(ekran.Mesajlar);
+                if (Application.OpenForms["FormSiparisDuz"] != null) duzen.Close();
+                liste.Close();
+            }
+            Assert.Equal(2m, Sayi("select count(*) from siptek where yerkod=@p0 and durum=3 and tutar=10", "T10-L-C"));
+            Assert.Equal(2m, Sayi("select count(*) from siptekdetay d, siptek s where d.anaislemid=s.id and s.yerkod=@p0", "T10-L-C"));
+        }
+
+        // With "show products" on, the order list shows each order's lines under it (a caption
+        // row and the product row with its code and quantity).
+        [Fact]
+        public void SiparisListesiUrunleriGosterir()
+        {
+            CariEkle("T10-M-C");
+            UrunEkle("T10-M-U1", 5);
+            using (var ekran = new Ekran())
+            {
+                SiparisHazirla("T10-M-C", "T10-M-U1", "3");
+                Form liste = ListedeSec("T10-M-C");
+                ComboBox goster = Ekran.Alan<ComboBox>(liste, "comboBox_urunlerigoster");
+                goster.Text = Zalsatia.dil.Get("Standart", "evet");
+                Ekran.Cagir(liste, "comboBox_urunlerigoster_SelectedValueChanged", goster, EventArgs.Empty);
+                var grid = Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(liste, "c1FlexGrids1");
+                Assert.Equal(4, grid.Rows.Count);
+                Assert.Equal("T10-M-U1", grid[3, "durum"].ToString());
+                Assert.Equal(3m, Convert.ToDecimal(grid[3, "yerkod"]));
+                Assert.Empty(ekran.Mesajlar);
+                liste.Close();
+            }
+        }
+
+        // The filtered order list is printed to the preview and the preview is closed again.
+        [Fact]
+        public void SiparisListesiYazdirilir()
+        {
+            CariEkle("T10-N-C");
+            UrunEkle("T10-N-U1", 5);
+            using (var ekran = new Ekran())
+            {
+                SiparisHazirla("T10-N-C", "T10-N-U1", "1");
+                Form liste = ListedeSec("T10-N-C");
+                Ekran.Tikla(liste, "button_yazdir");
+                Assert.True(Ekran.Alan<Control>(liste, "groupBox_priview").Visible);
+                Assert.NotNull(Ekran.Alan<C1.Win.C1Preview.C1PrintPreviewControl>(liste, "c1PrintPreviewControl1").Document);
+                Ekran.Tikla(liste, "button_priview");
+                Assert.False(Ekran.Alan<Control>(liste, "groupBox_priview").Visible);
+                Assert.Empty(ekran.Mesajlar);
+                liste.Close();
+            }
+        }
+
+        // One order is printed with a document layout (tt_base0's yazdirayar2, tur 'b'): the
+        // layout panel takes the order's note, and the print goes to the preview.
+        [Fact]
+        public void SiparisBelgesiYazdirilir()
+        {
+            CariEkle("T10-O-C");
+            UrunEkle("T10-O-U1", 5);
+            Calistir("tt_base0.mdf", "insert into yazdirayar2 (tur,adi,sayfagen,sayfaboy,solgir,ustgir,fontadi,yon,satirara,satiraltara,nyekun,nyekuntoplam,altardisik,cizgi) values ('b','T10-O-Y',210,297,0,0,'Arial','d',5,0,'h','h','h','h')");
+            object ayar = Calistir("tt_base0.mdf", "select id from yazdirayar2 where adi='T10-O-Y'");
+            foreach (string obje in new[] { "ust_cariadi/20/20/300/20/10/l/n/-16777216/-1/", "ust_aciklama1/40/20/300/20/10/l/n/-16777216/-1/", "urun_adi/100/20/300/20/10/l/n/-16777216/-1/", "alt_geneltoplam/900/20/300/20/10/r/k/-16777216/-1/" })
+                Calistir("tt_base0.mdf", "insert into yazdirayar2det (obje,anaid) values (@p0,@p1)", obje, ayar);
+            using (var ekran = new Ekran())
+            {
+                SiparisHazirla("T10-O-C", "T10-O-U1", "1");
+                Form liste = ListedeSec("T10-O-C");
+                Ekran.Tikla(liste, "button_secyazdir");
+                Assert.Equal("T10-O-C siparişi", Ekran.Alan<ComboBox>(liste, "comboBoxy_acik1").Text);
+                ComboBox ayarlar = Ekran.Alan<ComboBox>(liste, "comboBoxy_yazdir_ayar");
+                ayarlar.Text = "T10-O-Y";
+                Ekran.Cagir(liste, "comboBoxy_yazdir_ayar_SelectedValueChanged", ayarlar, EventArgs.Empty);
+                Assert.True(Ekran.Alan<ComboBox>(liste, "comboBoxy_acik1").Enabled);
+                Ekran.Tikla(liste, "buttony_yazdir");
+                Assert.True(Ekran.Alan<Control>(liste, "groupBox_priview").Visible);
+                Assert.NotNull(Ekran.Alan<C1.Win.C1Preview.C1PrintPreviewControl>(liste, "c1PrintPreviewControl1").Document);
+                Assert.Empty(ekran.Mesajlar);
+                liste.Close();
+            }
+        }
+
+        // The list's status filter "received" hides an order not yet received.
+        [Fact]
+        public void SiparisListesiDurumaGoreSuzulur()
+        {
+            CariEkle("T10-U-C");
+            UrunEkle("T10-U-U1", 5);
+            using (var ekran = new Ekran())
+            {
+                SiparisHazirla("T10-U-C", "T10-U-U1", "1");
+                Form liste = ListedeSec("T10-U-C");
+                ComboBox durum = Ekran.Alan<ComboBox>(liste, "comboBoxf_durum");
+                durum.Text = Zalsatia.dil.Get("Standart", "alındısatıldı");
+                Ekran.Cagir(liste, "comboBoxf_durum_SelectedValueChanged", durum, EventArgs.Empty);
+                Assert.Equal(1, Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(liste, "c1FlexGrids1").Rows.Count);
+                liste.Close();
+            }
+        }
+
+        // An order with a validity date keeps that date.
+        [Fact]
+        public void SiparisGecerlilikTarihiKaydedilir()
+        {
+            CariEkle("T10-T-C");
+            UrunEkle("T10-T-U1", 5);
+            DateTime gecerli = DateTime.Today.AddDays(7);
+            using (var ekran = new Ekran())
+            {
+                Form siparis = MenudenAc(ID.ID_SIPARIS_HAZ, "FormSiparisHaz");
+                SatirEkle(siparis, "T10-T-U1", "1");
+                ToplamaGec(siparis, "T10-T-C");
+                CheckBox gecerlilik = Ekran.Alan<CheckBox>(siparis, "checkBox1");
+                gecerlilik.Checked = true;
+                Assert.True(Ekran.Alan<DateTimePicker>(siparis, "dateTimePicker2").Enabled);
+                Ekran.Alan<DateTimePicker>(siparis, "dateTimePicker2").Value = gecerli;
+                Ekran.Tikla(siparis, "button_satisyapson");
+                Assert.Empty(ekran.Mesajlar);
+                siparis.Close();
+            }
+            Assert.Equal(gecerli, Convert.ToDateTime(Sorgu("select gectarih from siptek where yerkod=@p0", "T10-T-C")).Date);
+        }
+
+        // A product is searched in the list with the products shown: typed into the search
+        // box, its code and its name (both matching) are counted and the first hit is marked.
+        [Fact]
+        public void SiparisListesindeUrunAranir()
+        {
+            CariEkle("T10-W-C");
+            UrunEkle("T10-W-U1", 5);
+            using (var ekran = new Ekran())
+            {
+                SiparisHazirla("T10-W-C", "T10-W-U1", "1");
+                Form liste = ListedeSec("T10-W-C");
+                ComboBox goster = Ekran.Alan<ComboBox>(liste, "comboBox_urunlerigoster");
+                goster.Text = Zalsatia.dil.Get("Standart", "evet");
+                Ekran.Cagir(liste, "comboBox_urunlerigoster_SelectedValueChanged", goster, EventArgs.Empty);
+                Ekran.Tikla(liste, "button_urunara");
+                Assert.True(Ekran.Alan<Control>(liste, "groupBox_urunara").Visible);
+                Ekran.Alan<TextBox>(liste, "textBox_urunara").Text = "t10-w-u1";
+                Assert.Equal(Zalsatia.dil.Get("FormCariKart", "urunara_bulunan") + " 2", Ekran.Alan<Label>(liste, "label_urunara_bulunan").Text);
+                Assert.Equal("1", Ekran.Alan<Label>(liste, "label_urunara_sayi").Text);
+                Ekran.Tikla(liste, "button_urunara_kapat");
+                Assert.False(Ekran.Alan<Control>(liste, "groupBox_urunara").Visible);
+                liste.Close();
+            }
+        }
+
+        // An order in the main currency is turned into a purchase in another currency chosen in
+        // the list (Zalsatia.siparisAlPt): the purchase takes that currency and the line keeps
+        // its order price as the foreign price.
+        [Fact]
+        public void SiparisBaskaParaBirimindeAlisaDonusur()
+        {
+            CariEkle("T10-V-C");
+            UrunEkle("T10-V-U1", 6);
+            object ikinci = ((IList)typeof(Zalsatia).GetField("paraBirimleriList").GetValue(null))[1];
+            string doviz = (string)ikinci.GetType().GetProperty("kod").GetValue(ikinci);
+            using (var ekran = new Ekran())
+            {
+                SiparisHazirla("T10-V-C", "T10-V-U1", "1");
+                Form liste = ListedeSec("T10-V-C");
+                Ekran.Tikla(liste, "button_alsat");
+                Ekran.Alan<ComboBox>(liste, "comboBoxptd_toptut").Text = doviz;
+                Ekran.Tikla(liste, "buttonptd_tamam");
+                Form alis = Application.OpenForms["FormAlisYap"];
+                Assert.Equal(doviz, Ekran.Alan<ComboBox>(alis, "comboBoxtpt").Text);
+                var grid = Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(alis, "c1FlexGrid1");
+                Assert.Equal(doviz, grid[1, "pt"].ToString());
+                Assert.Equal(AnaParaBirimi(), grid[1, "kurpt"].ToString());
+                Assert.Equal(6m, Convert.ToDecimal(grid[1, "kurfiyat"]));
+                Assert.Empty(ekran.Mesajlar);
+                alis.Close();
+                liste.Close();
+            }
         }
     }
 }
