@@ -735,5 +735,143 @@ namespace WeldaFen.Tests
                 liste.Close();
             }
         }
+
+        // A grand total typed over the computed one (15 → 12) spreads over the lines, and the
+        // purchase is booked at the typed total.
+        [Fact]
+        public void AlistaGenelToplamDegistirilir()
+        {
+            CariEkle("T10-X-C");
+            UrunEkle("T10-X-U1", 10);
+            UrunEkle("T10-X-U2", 5);
+            using (var ekran = new Ekran())
+            {
+                Form alis = MenudenAc(ID.ID_ALIS_ISL, "FormAlisYap");
+                SatirEkle(alis, "T10-X-U1", "1");
+                SatirEkle(alis, "T10-X-U2", "1");
+                ToplamaGec(alis, "T10-X-C");
+                TextBox geto = Ekran.Alan<TextBox>(alis, "textBox_geto");
+                geto.Text = "12";
+                Ekran.Cagir(alis, "textBox_geto_Leave", geto, EventArgs.Empty);
+                Assert.Equal(12m, Convert.ToDecimal(Ekran.Alan<TextBox>(alis, "textBox_sogeto").Text));
+                Ekran.Tikla(alis, "button_satisyapson");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormAlisYap", "mesaj4") }, ekran.Mesajlar);
+                alis.Close();
+            }
+            Assert.Equal(-12m, Sayi("select bakiye from cariler where kodno=@p0", "T10-X-C"));
+        }
+
+        // With "update purchase prices" on (Ayar.alfiyguncelle), a price typed on the purchase
+        // line becomes the product's purchase price.
+        [Fact]
+        public void AlisFiyatiUrunKartinaIsler()
+        {
+            CariEkle("T10-Y-C");
+            UrunEkle("T10-Y-U1", 5);
+            bool ayar = Ayar.alfiyguncelle;
+            Ayar.alfiyguncelle = true;
+            try
+            {
+                using (var ekran = new Ekran())
+                {
+                    Form alis = MenudenAc(ID.ID_ALIS_ISL, "FormAlisYap");
+                    TextBox kod = Ekran.Alan<TextBox>(alis, "textBoxkb");
+                    kod.Text = "T10-Y-U1";
+                    Ekran.Cagir(alis, "textBoxkb_Leave", kod, EventArgs.Empty);
+                    Ekran.Alan<TextBox>(alis, "textBoxbf").Text = "8";
+                    Ekran.Tikla(alis, "button_ekle");
+                    Kaydet(alis, "T10-Y-C");
+                    Assert.Equal(new[] { Zalsatia.dil.Get("FormAlisYap", "mesaj4") }, ekran.Mesajlar);
+                    alis.Close();
+                }
+            }
+            finally
+            {
+                Ayar.alfiyguncelle = ayar;
+            }
+            Assert.Equal(8m, Sayi("select fiyat1 from urunler where kodno=@p0", "T10-Y-U1"));
+        }
+
+        // A purchase line priced in another currency whose rate has changed since is repriced
+        // at today's rate when FormAlisDuz asks (the code's question answered yes).
+        [Fact]
+        public void AlisDuzKurlariGunceller()
+        {
+            CariEkle("T10-Z-C");
+            UrunEkle("T10-Z-U1", 5);
+            object ikinci = ((IList)typeof(Zalsatia).GetField("paraBirimleriList").GetValue(null))[1];
+            string doviz = (string)ikinci.GetType().GetProperty("kod").GetValue(ikinci);
+            using (var ekran = new Ekran())
+            {
+                Form alis = MenudenAc(ID.ID_ALIS_ISL, "FormAlisYap");
+                TextBox kod = Ekran.Alan<TextBox>(alis, "textBoxkb");
+                kod.Text = "T10-Z-U1";
+                Ekran.Cagir(alis, "textBoxkb_Leave", kod, EventArgs.Empty);
+                Ekran.Alan<ComboBox>(alis, "comboBoxpt").Text = doviz;
+                Ekran.Alan<TextBox>(alis, "textBoxbf").Text = "2";
+                Ekran.Tikla(alis, "button_ekle");
+                Kaydet(alis, "T10-Z-C");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormAlisYap", "mesaj4") }, ekran.Mesajlar);
+                alis.Close();
+                ekran.Mesajlar.Clear();
+                decimal kur = Sayi("select d.kur from hareketdetay d, hareket h where d.anaislemid=h.id and h.islem=2 and h.yerkod=@p0", "T10-Z-C");
+                decimal fiyat = Sayi("select d.birimfiyat1 from hareketdetay d, hareket h where d.anaislemid=h.id and h.islem=2 and h.yerkod=@p0", "T10-Z-C");
+                Sorgu("update hareketdetay set kur=@p1 where anaislemid=(select id from hareket where islem=2 and yerkod=@p0)", "T10-Z-C", kur + 1);
+
+                Form liste;
+                Form kart = EkstredeSec("T10-Z-C", "alışyapıldı", out liste);
+                ekran.Cevap = DialogResult.Yes;
+                Ekran.Tikla(kart, "button_duzenle");
+                Form duzen = Application.OpenForms["FormAlisDuz"];
+                var grid = Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(duzen, "c1FlexGrid1");
+                Assert.Equal(kur + 1, Convert.ToDecimal(grid[1, "kur"]));
+                Ekran.Cagir(duzen, "timer1_Tick", duzen, EventArgs.Empty);
+                Assert.Contains(Zalsatia.dil.Get("Standart", "mesaj75"), ekran.Mesajlar);
+                Assert.Equal(kur, Convert.ToDecimal(grid[1, "kur"]));
+                Assert.Equal(fiyat, Convert.ToDecimal(grid[1, "birimfiyat"]));
+                duzen.Close();
+                kart.Close();
+                liste.Close();
+            }
+        }
+
+        // Printing one order without a layout chosen is refused with the code's own message.
+        [Fact]
+        public void SiparisBelgesiAyarsizYazdirilmaz()
+        {
+            CariEkle("T10-AA-C");
+            UrunEkle("T10-AA-U1", 5);
+            using (var ekran = new Ekran())
+            {
+                SiparisHazirla("T10-AA-C", "T10-AA-U1", "1");
+                Form liste = ListedeSec("T10-AA-C");
+                Ekran.Tikla(liste, "button_secyazdir");
+                Ekran.Alan<ComboBox>(liste, "comboBoxy_yazdir_ayar").SelectedIndex = -1;
+                Ekran.Tikla(liste, "buttony_yazdir");
+                Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj33") }, ekran.Mesajlar);
+                Assert.False(Ekran.Alan<Control>(liste, "groupBox_priview").Visible);
+                liste.Close();
+            }
+        }
+
+        // From the purchase screen the account and product definition screens are opened.
+        [Fact]
+        public void AlistanCariVeUrunTanimlanir()
+        {
+            using (var ekran = new Ekran())
+            {
+                Form alis = MenudenAc(ID.ID_ALIS_ISL, "FormAlisYap");
+                Ekran.Tikla(alis, "button_cari_tanimla");
+                Ekran.Tikla(alis, "button_urun_tanimla");
+                Form cari = Application.OpenForms["FormCariTan"];
+                Form urun = Application.OpenForms["FormUrunTan"];
+                Assert.NotNull(cari);
+                Assert.NotNull(urun);
+                cari.Close();
+                urun.Close();
+                alis.Close();
+                Assert.Empty(ekran.Mesajlar);
+            }
+        }
     }
 }
