@@ -14,10 +14,11 @@ using Xunit;
 namespace WeldaFen.Tests
 {
     // The e-document screens and the remote services, against the stand-in servers that tests/run
-    // starts on 127.0.0.1:18090 with their data folder in the install folder's "servers".
+    // starts on 127.0.0.1 (at the port the settings name) with their data folder in the install
+    // folder's "servers".
     public class EbelgeTest
     {
-        const string Sunucu = "http://127.0.0.1:18090/";
+        static readonly string Sunucu = new Uri(System.Configuration.ConfigurationManager.AppSettings["MessageServiceUrl"]).GetLeftPart(UriPartial.Authority) + "/";
 
         public EbelgeTest()
         {
