@@ -873,5 +873,21 @@ namespace WeldaFen.Tests
                 Assert.Empty(ekran.Mesajlar);
             }
         }
+
+        // Scaled to Mono's font, the payment column of the totals panel sits right of the save
+        // and back buttons, and each total's name ends before its amount, the amount before the
+        // currency box.
+        [Fact]
+        public void AlisEkraniOlceklenincePanellerCakismaz()
+        {
+            using (new Ekran())
+            {
+                Form alis = MenudenAc(ID.ID_ALIS_ISL, "FormAlisYap");
+                Assert.True(Ekran.Alan<Control>(alis, "label_alode_tutar").Left >= Ekran.Alan<Control>(alis, "button_satisyapson").Right);
+                Assert.True(Ekran.Alan<Control>(alis, "label_toplam_tutar").Right <= Ekran.Alan<Control>(alis, "label_toplam_tutar_de").Left);
+                Assert.True(Ekran.Alan<Control>(alis, "label_toplam_tutar_de").Right <= Ekran.Alan<Control>(alis, "comboBoxtpt").Left);
+                alis.Close();
+            }
+        }
     }
 }
