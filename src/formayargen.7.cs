@@ -696,10 +696,15 @@ namespace WeldaFen
                     catch { }
                     Directory.CreateDirectory(Application.StartupPath + "\\temp");
                     // The folder is opened to everyone with full control so the database engine's
-                    // process can create the .bak files in it, whatever account it runs under.
-                    System.Security.AccessControl.DirectorySecurity securityRules = System.IO.Directory.GetAccessControl(Application.StartupPath + "\\temp");
-                    securityRules.AddAccessRule(new System.Security.AccessControl.FileSystemAccessRule(new System.Security.Principal.SecurityIdentifier(System.Security.Principal.WellKnownSidType.WorldSid, null), System.Security.AccessControl.FileSystemRights.FullControl, System.Security.AccessControl.AccessControlType.Allow));
-                    System.IO.Directory.SetAccessControl(Application.StartupPath + "\\temp", securityRules);
+                    // process can create the .bak files in it, whatever account it runs under. A
+                    // system without such access lists (Mono on Linux) leaves the folder as it is.
+                    try
+                    {
+                        System.Security.AccessControl.DirectorySecurity securityRules = System.IO.Directory.GetAccessControl(Application.StartupPath + "\\temp");
+                        securityRules.AddAccessRule(new System.Security.AccessControl.FileSystemAccessRule(new System.Security.Principal.SecurityIdentifier(System.Security.Principal.WellKnownSidType.WorldSid, null), System.Security.AccessControl.FileSystemRights.FullControl, System.Security.AccessControl.AccessControlType.Allow));
+                        System.IO.Directory.SetAccessControl(Application.StartupPath + "\\temp", securityRules);
+                    }
+                    catch (PlatformNotSupportedException) { }
 
                     SqlCommand komut = new SqlCommand();
                     komut.Connection = conn0;

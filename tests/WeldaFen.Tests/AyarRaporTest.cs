@@ -1556,5 +1556,241 @@ namespace WeldaFen.Tests
             Assert.DoesNotContain(Zalsatia.paraBirimleriList, p => p.kod == "GBP");
             Assert.Equal(0, Sorgu("tt_base0.mdf", "select id from kur where kod1='GBP' or kod2='GBP'").Rows.Count);
         }
+
+        // A small picture file for the open dialogs of the logo and layout pictures.
+        static string Resim(string ad)
+        {
+            string resim = System.IO.Path.Combine(System.IO.Path.GetTempPath(), ad);
+            using (var bitmap = new System.Drawing.Bitmap(8, 8)) bitmap.Save(resim, System.Drawing.Imaging.ImageFormat.Png);
+            return resim;
+        }
+
+        // General settings: "back up now" writes the zip chosen in the save dialog (Standart/mesaj73).
+        // It holds the base database's backup, and the open company's backup, put back as a
+        // database file, holds the company's products.
+        [Fact]
+        public void SimdiYedekAlinirGeriYuklenir()
+        {
+            UrunGir("T12-YEDEK", "T12 Yedek Ürünü", 1);
+            string zip = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "T12-yedek.zip");
+            System.IO.File.Delete(zip);
+            Form gen = Ac(ID.ID_AYAR_GEN);
+            try
+            {
+                using (var ekran = new Ekran { Dosya = zip })
+                {
+                    Ekran.Tikla(gen, "button_simdiyedekal");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj73") }, ekran.Mesajlar);
+                }
+            }
+            finally
+            {
+                gen.Close();
+            }
+            var yedek = new C1.C1Zip.C1ZipFile();
+            yedek.Open(zip);
+            var girdiler = yedek.Entries.ToDictionary(g => g.FileName);
+            Assert.Contains("tt_base0.bak", girdiler.Keys);
+            string geri = System.IO.Path.Combine(Application.StartupPath, "data", "T12-geri.mdf");
+            System.IO.File.Delete(geri);
+            girdiler[Zalsatia.sirketdosyaadi.Replace(".mdf", ".bak")].Extract(geri);
+            Assert.Equal("T12 Yedek Ürünü", Sorgu("T12-geri.mdf", "select adi from urunler where kodno='T12-YEDEK'").Rows[0][0]);
+        }
+
+        // Companies: a logo chosen in the open dialog is set on the open company and saved, which
+        // the program then uses; it is removed again after the question (FormAyarSir/mesaj1).
+        [Fact]
+        public void SirketLogosuEklenirKaldirilir()
+        {
+            string logo = Resim("T12-logo.png");
+            Form sir = Ac(ID.ID_AYAR_SIR);
+            try
+            {
+                C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(sir, "c1FlexGrid1");
+                using (var ekran = new Ekran { Dosya = logo, Cevap = DialogResult.Yes })
+                {
+                    liste.Row = Satir(liste, "kod", Zalsatia.sirketklasorkodu);
+                    Ekran.Tikla(sir, "button_secduzenle");
+                    Ekran.Tikla(sir, "button_fotoyuk");
+                    Assert.Equal(logo, Ekran.Alan<PictureBox>(sir, "pictureBox1").ImageLocation);
+                    Ekran.Tikla(sir, "button_kaydetcik");
+                    Application.DoEvents();
+                    Assert.Equal(logo, Sorgu("tt_base0.mdf", "select resim from klasorler where kod=@kod", "@kod", Zalsatia.sirketklasorkodu).Rows[0][0]);
+                    Assert.Equal(logo, Zalsatia.antet_resim);
+
+                    liste.Row = Satir(liste, "kod", Zalsatia.sirketklasorkodu);
+                    Ekran.Tikla(sir, "button_secduzenle");
+                    Ekran.Tikla(sir, "button_fotokal");
+                    Ekran.Tikla(sir, "button_kaydetcik");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarSir", "mesaj1") }, ekran.Mesajlar);
+                }
+                Assert.Equal("", Sorgu("tt_base0.mdf", "select resim from klasorler where kod=@kod", "@kod", Zalsatia.sirketklasorkodu).Rows[0][0]);
+                Assert.Equal("", Zalsatia.antet_resim);
+            }
+            finally
+            {
+                sir.Close();
+            }
+        }
+
+        // General settings: an e-invoice XSLT design chosen in the open dialog is stored (etasarim,
+        // kind f) and shown as loaded; it is deleted after the question (FormAyarGen/mesaj17).
+        [Fact]
+        public void EfaturaTasarimiYuklenirSilinir()
+        {
+            string xslt = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "T12-tasarim.xslt");
+            System.IO.File.WriteAllText(xslt, "<xsl:stylesheet version=\"1.0\" xmlns:xsl=\"http://www.w3.org/1999/XSL/Transform\"/>");
+            Form gen = Ac(ID.ID_AYAR_GEN);
+            try
+            {
+                using (var ekran = new Ekran { Dosya = xslt, Cevap = DialogResult.Yes })
+                {
+                    Ekran.Tikla(gen, "button_efefaturatasarim_yukle");
+                    Assert.Equal(Zalsatia.dil.Get("FormAyarGen", "ef_tasarimyuklu"), Ekran.Alan<TextBox>(gen, "textBox_efefaturatasarim").Text);
+                    Assert.Equal(System.IO.File.ReadAllText(xslt), Sorgu("tt_base0.mdf", "select tasarim from etasarim where tur='f'").Rows[0][0]);
+                    Ekran.Tikla(gen, "button_efefaturatasarim_sil");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarGen", "mesaj17") }, ekran.Mesajlar);
+                }
+                Assert.Equal(0, Sorgu("tt_base0.mdf", "select tasarim from etasarim where tur='f'").Rows.Count);
+            }
+            finally
+            {
+                gen.Close();
+            }
+        }
+
+        // Document layouts: a new layout with one field and a picture chosen in the open dialog is
+        // saved, exported to a settings file chosen in the save dialog and imported from it under
+        // another name, which stores the same field and picture.
+        [Fact]
+        public void BelgeDuzeniDisaVeIceAktarilir()
+        {
+            string resim = Resim("T12-duzen.png");
+            string psf = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "T12-duzen.psf");
+            System.IO.File.Delete(psf);
+            Form form = Ac(ID.ID_AYAR_BEL);
+            try
+            {
+                C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrid1");
+                using (var ekran = new Ekran { Dosya = resim })
+                {
+                    Ekran.Tikla(form, "button_yeni");
+                    Ekran.Alan<TextBox>(form, "textBox_ayaradi").Text = "T12-Psf";
+                    Ekran.Tikla(form, "button_resimyukle");
+                    Ekran.Tikla(form, "button_objeekle");
+                    Ekran.Alan<ComboBox>(form, "cbMakro").SelectedIndex = 0;
+                    Ekran.Tikla(form, "bEkle");
+                    Ekran.Tikla(form, "button_kaydetcik");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarYazBel", "mesaj3") }, ekran.Mesajlar);
+
+                    liste.Row = Satir(liste, "adi", "T12-Psf");
+                    ekran.Dosya = psf;
+                    Ekran.Tikla(form, "button_disaaktar");
+                    ekran.Dosya = psf;
+                    Ekran.Tikla(form, "button_iceaktar");
+                    Assert.Equal("T12-Psf", Ekran.Alan<TextBox>(form, "textBoxac_ayaradi").Text);
+                    Ekran.Alan<TextBox>(form, "textBoxac_ayaradi").Text = "T12-PsfAl";
+                    Ekran.Tikla(form, "buttonac_kaydet");
+                    Application.DoEvents();
+                    Assert.Single(ekran.Mesajlar);
+                }
+                int alinan = Convert.ToInt32(liste[Satir(liste, "adi", "T12-PsfAl"), "id"]);
+                Assert.Equal(resim, Sorgu("tt_base0.mdf", "select resim from yazdirayar2 where id=@id", "@id", alinan).Rows[0][0]);
+                Assert.Equal(1, Sorgu("tt_base0.mdf", "select obje from yazdirayar2det where anaid=@anaid", "@anaid", alinan).Rows.Count);
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        // Presses a button through the click it is wired to, with the given file typed into the
+        // save dialog it opens; no message is shown, and the texts of all cells of the Excel file
+        // written are returned.
+        static string[] ExceleAktar(Form form, string dugme, string ad)
+        {
+            string dosya = System.IO.Path.Combine(System.IO.Path.GetTempPath(), ad + ".xls");
+            System.IO.File.Delete(dosya);
+            using (var ekran = new Ekran { Dosya = dosya })
+            {
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Ekran.Alan<Control>(form, dugme), new object[] { EventArgs.Empty });
+                Application.DoEvents();
+                Assert.Empty(ekran.Mesajlar);
+            }
+            using (var akis = System.IO.File.OpenRead(dosya))
+            {
+                NPOI.SS.UserModel.ISheet sayfa = NPOI.SS.UserModel.WorkbookFactory.Create(akis).GetSheetAt(0);
+                return Enumerable.Range(0, sayfa.LastRowNum + 1).Select(sayfa.GetRow).Where(r => r != null).SelectMany(r => r.Cells).Select(c => c.ToString()).ToArray();
+            }
+        }
+
+        // A warehouse transfer of 3 of product T12-SEV (note "T12-SEV") and a cheque of 250 to
+        // collect from T12-CEK in 30 days, as the transfer and cheque report tests enter them.
+        static void SevkiyatVeCekGir()
+        {
+            UrunGir("T12-SEV", "T12 Sevk Ürünü", 3);
+            if (Sorgu(Zalsatia.sirketdosyaadi, "select id from sevkiyat where aciklama='T12-SEV'").Rows.Count == 0)
+            {
+                Sorgu(Zalsatia.sirketdosyaadi, "insert into sevkiyat (cikisdepoid,girisdepoid,tarih,aciklama,kadi) values (0,0,@tarih,'T12-SEV','Admin')", "@tarih", DateTime.Today);
+                object id = Sorgu(Zalsatia.sirketdosyaadi, "select id from sevkiyat where aciklama='T12-SEV'").Rows[0][0];
+                object urunid = Sorgu(Zalsatia.sirketdosyaadi, "select id from urunler where kodno='T12-SEV'").Rows[0][0];
+                Sorgu(Zalsatia.sirketdosyaadi, "insert into hareketdetay (islem,tarih,urunid,depoid,miktar,anaislemid,aciklama) values (1,@tarih,@urunid,0,3,@anaislemid,'')",
+                    "@tarih", DateTime.Today, "@urunid", urunid, "@anaislemid", id);
+            }
+            if (Sorgu(Zalsatia.sirketdosyaadi, "select id from hareket where yerkod='T12-CEK'").Rows.Count == 0)
+                Sorgu(Zalsatia.sirketdosyaadi, "insert into hareket (islem,tarih,yer,yerid,yerkod,yeradi,yer2,cs_alver,cs_tah,cs_tarih,cs_no,tutar,pt,kur,kurislem,aciklama) values (5,@tarih,'m',0,'T12-CEK','T12 Çek Carisi','c','a','n',@vade,'T12-0001',250,'TRY',1,'*','')",
+                    "@tarih", DateTime.Today, "@vade", DateTime.Today.AddDays(30));
+        }
+
+        // Reports: each report is shown for the entries above (a sale to T12-FAT of T12-URUN4, a
+        // product at its warning level, a transfer, a cheque) with all dates, and exported to Excel
+        // through its Excel button; each file holds the report's row of them. The transfer report
+        // also exports the items of its selected transfer.
+        [Fact]
+        public void RaporlarExceleAktarilir()
+        {
+            SatisGir();
+            UrunGir("T12-AZ", "T12 Azalan Ürün", 2, 5);
+            SevkiyatVeCekGir();
+            foreach (var r in new[] {
+                new { Komut = ID.ID_RAPOR_HAR, Dugme = "button_excel", Kutu = "", Deger = "T12-FAT" },
+                new { Komut = ID.ID_RAPOR_ALIMSATIM, Dugme = "button_excel", Kutu = "textBox_yerkod", Deger = "T12-FAT" },
+                new { Komut = ID.ID_RAPOR_URUHAR, Dugme = "button_hare_excel", Kutu = "textBox_urunkod", Deger = "T12-URUN4" },
+                new { Komut = ID.ID_RAPOR_URUSEVHAR, Dugme = "button_hare_excel", Kutu = "textBox_urunkod", Deger = "T12-SEV" },
+                new { Komut = ID.ID_RAPOR_KARZAR, Dugme = "button_rap_excel", Kutu = "textBoxfrap_urunkod", Deger = "T12-URUN4" },
+                new { Komut = ID.ID_RAPOR_BAKIYE, Dugme = "button_rap_excel", Kutu = "", Deger = "T12-FAT" },
+                new { Komut = ID.ID_RAPOR_BABS, Dugme = "button_rap_excel", Kutu = "", Deger = "T12-FAT" },
+                new { Komut = ID.ID_RAPOR_ALVER, Dugme = "button_rap_excel", Kutu = "", Deger = "T12-CEK" },
+                new { Komut = ID.ID_RAPOR_DEPO, Dugme = "button_rap_excel", Kutu = "", Deger = "T12-URUN4" },
+                new { Komut = ID.ID_RAPOR_DEPOSEV, Dugme = "button_rap_excel", Kutu = "textBoxs_aciklama", Deger = "T12-SEV" },
+                new { Komut = ID.ID_RAPOR_KDV, Dugme = "button_rap_excel", Kutu = "", Deger = "T12-URUN4" },
+                new { Komut = ID.ID_RAPOR_SONISL, Dugme = "button_rap_excel", Kutu = "", Deger = "T12-FAT" },
+                new { Komut = ID.ID_RAPOR_STOKERKUYR, Dugme = "button_excel", Kutu = "", Deger = "T12-AZ" },
+                new { Komut = ID.ID_RAPOR_STOKTANDEG, Dugme = "button_excel", Kutu = "textBox_kodno", Deger = "T12-URUN4" } })
+            {
+                foreach (Form f in Oturum.Ac().MdiChildren.OfType<FormRaporStokErkUyr>().ToList()) f.Close();
+                Form rapor = Ac(r.Komut);
+                try
+                {
+                    var tarih = rapor.GetType().GetField("checkBox1", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(rapor) as CheckBox;
+                    if (tarih != null) tarih.Checked = false;
+                    if (r.Kutu != "") Ekran.Alan<TextBox>(rapor, r.Kutu).Text = r.Deger;
+                    if (r.Komut != ID.ID_RAPOR_STOKERKUYR) Ekran.Tikla(rapor, "button_rap_goster");
+                    Assert.Contains(r.Deger, ExceleAktar(rapor, r.Dugme, "T12-rapor" + r.Komut));
+                    if (r.Komut != ID.ID_RAPOR_DEPOSEV) continue;
+                    Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1").Row = 1;
+                    Ekran.Tikla(rapor, "button_incele");
+                    Assert.Contains(r.Deger, ExceleAktar(rapor, "button_isl_excel", "T12-rapor-kalemler"));
+                }
+                finally
+                {
+                    rapor.Close();
+                }
+            }
+        }
     }
 }

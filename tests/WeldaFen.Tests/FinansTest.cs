@@ -686,5 +686,75 @@ namespace WeldaFen.Tests
             }
             Assert.Equal(20m, Bakiye("kasa", kasa));
         }
+
+        // Presses a button through the click it is wired to, with the given file typed into the
+        // save dialog it opens; no message is shown, and the texts of all cells of the Excel file
+        // written are returned.
+        static string[] ExceleAktar(Form form, string dugme, string ad)
+        {
+            string dosya = System.IO.Path.Combine(System.IO.Path.GetTempPath(), ad + ".xls");
+            System.IO.File.Delete(dosya);
+            using (var ekran = new Ekran { Dosya = dosya })
+            {
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Ekran.Alan<Control>(form, dugme), new object[] { EventArgs.Empty });
+                Application.DoEvents();
+                Assert.Empty(ekran.Mesajlar);
+            }
+            using (var akis = System.IO.File.OpenRead(dosya))
+            {
+                NPOI.SS.UserModel.ISheet sayfa = NPOI.SS.UserModel.WorkbookFactory.Create(akis).GetSheetAt(0);
+                return Enumerable.Range(0, sayfa.LastRowNum + 1).Select(sayfa.GetRow).Where(r => r != null).SelectMany(r => r.Cells).Select(c => c.ToString()).ToArray();
+            }
+        }
+
+        // Cash box, bank and credit card screens: for each, a new account with a collection from a
+        // customer; its list and then its movement list are exported to Excel, and the files hold
+        // the account and the customer's movement.
+        [Fact]
+        public void KasaBankaKkartiListeleriExceleAktarilir()
+        {
+            foreach (var hesap in new[] { new { Kod = On + "K11", Komut = ID.ID_KASA_ISL }, new { Kod = On + "B5", Komut = ID.ID_BANKA_ISL }, new { Kod = On + "R3", Komut = ID.ID_KKARTI_ISL } })
+            {
+                string musteri = hesap.Kod + "C";
+                if (hesap.Komut == ID.ID_KASA_ISL) KasaTanimla(hesap.Kod);
+                else if (hesap.Komut == ID.ID_BANKA_ISL) BankaTanimla(hesap.Kod);
+                else KkartiTanimla(hesap.Kod);
+                CariTanimla(musteri);
+                Form form;
+                using (new Ekran())
+                {
+                    form = Ac<Form>(hesap.Komut);
+                    HareketGir(form, "button_paragir", hesap.Kod, "yerturu_cari", musteri, "35");
+                    Ekran.Tikla(form, "button_menuden_cik");
+                }
+                Assert.Contains(hesap.Kod, ExceleAktar(form, "button_excel", hesap.Kod));
+                Ekran.Tikla(form, "button_harincele");
+                string[] hareketler = ExceleAktar(form, "button_hare_excel", hesap.Kod + "-hareket");
+                Assert.Contains(musteri, hareketler);
+                Assert.Contains(35m.ToString("N2"), hareketler);
+                form.Close();
+            }
+        }
+
+        // Cheque and note portfolios: a cheque and a note taken from a customer are listed, and
+        // each list is exported to Excel; the files hold them with their amounts.
+        [Fact]
+        public void CekVeSenetListeleriExceleAktarilir()
+        {
+            string musteri = On + "C22", cek = On + "CEK8", senet = On + "SNT5";
+            CariTanimla(musteri);
+            SenetAl<FormCekAl>(ID.ID_CEK_AL, musteri, cek, "45");
+            SenetAl<FormSenetAl>(ID.ID_SENET_AL, musteri, senet, "55");
+            var form = Ac<FormCekIsl>(ID.ID_CEK_ISL);
+            string[] cekler = ExceleAktar(form, "button_excel", cek);
+            Assert.Contains(cek, cekler);
+            Assert.Contains(45m.ToString("N2"), cekler);
+            form.Close();
+            var senetForm = Ac<FormSenetIsl>(ID.ID_SENET_ISL);
+            string[] senetler = ExceleAktar(senetForm, "button_excel", senet);
+            Assert.Contains(senet, senetler);
+            Assert.Contains(55m.ToString("N2"), senetler);
+            senetForm.Close();
+        }
     }
 }

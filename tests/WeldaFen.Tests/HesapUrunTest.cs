@@ -1630,5 +1630,142 @@ namespace WeldaFen.Tests
             }
             liste.Close();
         }
+
+        // Presses a button through the click it is wired to, with the given file typed into the
+        // save dialog it opens; no message is shown, and the cells of the Excel file written are
+        // returned.
+        static List<string> ExceleAktar(Form form, string dugme, string ad)
+        {
+            string dosya = Path.Combine(Path.GetTempPath(), ad + ".xls");
+            File.Delete(dosya);
+            using (var ekran = new Ekran { Dosya = dosya })
+            {
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Ekran.Alan<Control>(form, dugme), new object[] { EventArgs.Empty });
+                Application.DoEvents();
+                Assert.Empty(ekran.Mesajlar);
+            }
+            return ExcelMetinleri(dosya);
+        }
+
+        // A small picture file for the photo dialogs.
+        static string Resim(string ad)
+        {
+            string resim = Path.Combine(Path.GetTempPath(), ad);
+            using (var bitmap = new System.Drawing.Bitmap(8, 8)) bitmap.Save(resim, System.Drawing.Imaging.ImageFormat.Png);
+            return resim;
+        }
+
+        // An account's card (FormCariKart) with one purchase: its statement and then its product
+        // totals are exported to Excel; the files hold the account and the purchased product.
+        [Fact]
+        public void CariEkstresiVeUrunToplamlariExceleAktarilir()
+        {
+            CariTanimla("T8-C26", "T8 Cari Yirmi Alti");
+            UrunTanimla("T8-U31", "T8 Urun Otuz Bir", "0", "0");
+            BelgeKaydet<FormAlisYap>(ID.ID_ALIS_ISL, "T8-C26", "T8-U31", "2", "3", Zalsatia.dil.Get("FormAlisYap", "mesaj4"));
+            FormCariLis liste;
+            FormCariKart kart = KartAc("T8-C26", out liste);
+            List<string> ekstre = ExceleAktar(kart, "button_excel", "T8-ekstre");
+            Assert.Contains("T8 Cari Yirmi Alti", ekstre);
+            Assert.Contains(6m.ToString("N2"), ekstre);
+            Ekran.Tikla(kart, "button_uruntoplam");
+            List<string> urunler = ExceleAktar(kart, "buttonut_excel", "T8-ekstre-urunler");
+            Assert.Contains("T8-U31", urunler);
+            Assert.Contains("T8 Urun Otuz Bir", urunler);
+            kart.Close();
+            liste.Close();
+        }
+
+        // In FormUrunIsl the product list, filtered to one product, and then that product's
+        // movements are exported to Excel: the files hold the product and its opening line.
+        [Fact]
+        public void UrunListesiVeHareketleriExceleAktarilir()
+        {
+            UrunTanimla("T8-U32", "T8 Urun Otuz Iki", "7");
+            var form = Ac<FormUrunIsl>(ID.ID_URUN_ISL);
+            Ara(form, "textBoxs1", "T8-U32");
+            List<string> urunler = ExceleAktar(form, "button_excel", "T8-urunlistesi");
+            Assert.Contains("T8-U32", urunler);
+            Assert.Contains("T8 Urun Otuz Iki", urunler);
+            Sec(form, "c1FlexGrids1", "kodno", "T8-U32");
+            Ekran.Tikla(form, "button_sechareketleri");
+            List<string> hareketler = ExceleAktar(form, "button_hare_excel", "T8-urunhareketleri");
+            Assert.Contains("7", hareketler);
+            form.Close();
+        }
+
+        // With logging on, a new account's log row is listed in FormLogKayit and exported to
+        // Excel: the file holds the row.
+        [Fact]
+        public void LogKayitlariExceleAktarilir()
+        {
+            bool logkaydet = Ayar.logkaydet;
+            Ayar.logkaydet = true;
+            try
+            {
+                CariTanimla("T8-C27", "T8 Cari Yirmi Yedi");
+            }
+            finally
+            {
+                Ayar.logkaydet = logkaydet;
+            }
+            var form = Ac<FormLogKayit>(ID.ID_ARAC_LOGKAY);
+            Yaz(form, "textBox_acik", "T8-C27");
+            Ekran.Tikla(form, "button_goster");
+            Assert.Contains("T8-C27 - T8 Cari Yirmi Yedi", ExceleAktar(form, "button_excel", "T8-loglar"));
+            form.Close();
+        }
+
+        // In FormCariTan a photo chosen in the open dialog is shown and saved with the new
+        // account.
+        [Fact]
+        public void CariTanimindaResimEklenir()
+        {
+            string resim = Resim("T8-cari.png");
+            var form = Ac<FormCariTan>(ID.ID_CARI_TAN);
+            using (var ekran = new Ekran { Dosya = resim })
+            {
+                Yaz(form, "textBox1", "T8-C25");
+                Yaz(form, "textBox2", "T8 Cari Yirmi Bes");
+                Yaz(form, "textBox17", "0");
+                Yaz(form, "textBox_bakiyesi", "0");
+                Ekran.Tikla(form, "button_fotoyuk");
+                Assert.Equal(resim, Ekran.Alan<PictureBox>(form, "pictureBox1").ImageLocation);
+                Ekran.Tikla(form, "button_kaydet");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormCariTan", "mesaj6") }, ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal(resim, Oku("select resim1 from cariler where kodno=@p0", "T8-C25"));
+        }
+
+        // In FormUretimTan a photo chosen in the open dialog is shown and saved with the new
+        // production item.
+        [Fact]
+        public void UretimTanimindaResimEklenir()
+        {
+            UrunTanimla("T8-U33", "T8 Urun Otuz Uc", "0");
+            string resim = Resim("T8-uretim.png");
+            var form = Ac<FormUretimTan>(ID.ID_URETIM_TAN);
+            using (var ekran = new Ekran { Dosya = resim })
+            {
+                Yaz(form, "textBox1", "T8-R7");
+                Yaz(form, "textBox2", "T8 Uretim Yedi");
+                Yaz(form, "comboBox1", "Adet");
+                Yaz(form, "textBox3", "18");
+                foreach (string kutu in new[] { "textBox6", "textBox7", "textBox8", "textBox9" }) Yaz(form, kutu, "0");
+                Ekran.Tikla(form, "button_fotoyuk");
+                Assert.Equal(resim, Ekran.Alan<PictureBox>(form, "pictureBox1").ImageLocation);
+                Ekran.Tikla(form, "button_urunekle");
+                Ara(form, "textBoxs1", "T8-U33");
+                Sec(form, "c1FlexGridus1", "kodno", "T8-U33");
+                Ekran.Tikla(form, "button_seciliyisec");
+                Yaz(form, "textBoxus1", "1");
+                Ekran.Cagir(form, "button2_Click", Ekran.Alan<Control>(form, "button_miktartamam"), EventArgs.Empty);
+                Ekran.Tikla(form, "button_kaydet");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormUretimTan", "mesaj6") }, ekran.Mesajlar);
+            }
+            form.Close();
+            Assert.Equal(resim, Oku("select resim1 from urunler where kodno=@p0", "T8-R7"));
+        }
     }
 }
