@@ -471,10 +471,11 @@ namespace WeldaFen
                                 {
                                     // An image label's tag must hold enough '/'-separated parts
                                     // that the split yields at least twelve entries. Entries 9 and
-                                    // 10 are kept in the record, entry 11 is stored separately as
-                                    // the path, and the label text is appended last. Fewer parts
-                                    // throws, and the whole save rolls back.
-                                    string[] pathSecilenResim = objekayitadi.Split('/');
+                                    // 10 are kept in the record, entry 11 (the rest, as a path may
+                                    // hold '/' itself) is stored separately as the path, and the
+                                    // label text is appended last. Fewer parts throws, and the whole
+                                    // save rolls back.
+                                    string[] pathSecilenResim = objekayitadi.Split(new[] { '/' }, 12);
                                     objekayitadi = pathSecilenResim[0] + "/" + pathSecilenResim[1] + "/" + pathSecilenResim[2] + "/" + pathSecilenResim[3] +
                                         "/" + pathSecilenResim[4] + "/" + pathSecilenResim[5] + "/" + pathSecilenResim[6] + "/" + pathSecilenResim[7] +
                                         "/" + pathSecilenResim[8] + "/" + pathSecilenResim[9] + "/" + pathSecilenResim[10] + "/" + label.Text;

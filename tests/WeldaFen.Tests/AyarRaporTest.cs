@@ -1635,26 +1635,31 @@ namespace WeldaFen.Tests
             }
         }
 
-        // General settings: an e-invoice XSLT design chosen in the open dialog is stored (etasarim,
-        // kind f) and shown as loaded; it is deleted after the question (FormAyarGen/mesaj17).
+        // General settings: for the e-invoice, e-export and e-dispatch kinds (etasarim f, h, i), an
+        // XSLT design chosen in the open dialog is stored and shown as loaded; it is deleted after
+        // the question (FormAyarGen/mesaj17).
         [Fact]
-        public void EfaturaTasarimiYuklenirSilinir()
+        public void EbelgeTasarimlariYuklenirSilinir()
         {
             string xslt = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "T12-tasarim.xslt");
             System.IO.File.WriteAllText(xslt, "<xsl:stylesheet version=\"1.0\" xmlns:xsl=\"http://www.w3.org/1999/XSL/Transform\"/>");
             Form gen = Ac(ID.ID_AYAR_GEN);
             try
             {
-                using (var ekran = new Ekran { Dosya = xslt, Cevap = DialogResult.Yes })
+                foreach (var tasarim in new[] { new { Ad = "efefatura", Tur = "f" }, new { Ad = "efeihracat", Tur = "h" }, new { Ad = "efeirsaliye", Tur = "i" } })
                 {
-                    Ekran.Tikla(gen, "button_efefaturatasarim_yukle");
-                    Assert.Equal(Zalsatia.dil.Get("FormAyarGen", "ef_tasarimyuklu"), Ekran.Alan<TextBox>(gen, "textBox_efefaturatasarim").Text);
-                    Assert.Equal(System.IO.File.ReadAllText(xslt), Sorgu("tt_base0.mdf", "select tasarim from etasarim where tur='f'").Rows[0][0]);
-                    Ekran.Tikla(gen, "button_efefaturatasarim_sil");
-                    Application.DoEvents();
-                    Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarGen", "mesaj17") }, ekran.Mesajlar);
+                    using (var ekran = new Ekran { Dosya = xslt, Cevap = DialogResult.Yes })
+                    {
+                        Ekran.Tikla(gen, "button_" + tasarim.Ad + "tasarim_yukle");
+                        Assert.Equal(Zalsatia.dil.Get("FormAyarGen", "ef_tasarimyuklu"), Ekran.Alan<TextBox>(gen, "textBox_" + tasarim.Ad + "tasarim").Text);
+                        Assert.Equal(System.IO.File.ReadAllText(xslt), Sorgu("tt_base0.mdf", "select tasarim from etasarim where tur=@tur", "@tur", tasarim.Tur).Rows[0][0]);
+                        Ekran.Tikla(gen, "button_" + tasarim.Ad + "tasarim_sil");
+                        Application.DoEvents();
+                        Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarGen", "mesaj17") }, ekran.Mesajlar);
+                    }
+                    Assert.Equal("", Ekran.Alan<TextBox>(gen, "textBox_" + tasarim.Ad + "tasarim").Text);
+                    Assert.Equal(0, Sorgu("tt_base0.mdf", "select tasarim from etasarim where tur=@tur", "@tur", tasarim.Tur).Rows.Count);
                 }
-                Assert.Equal(0, Sorgu("tt_base0.mdf", "select tasarim from etasarim where tur='f'").Rows.Count);
             }
             finally
             {
@@ -1662,49 +1667,54 @@ namespace WeldaFen.Tests
             }
         }
 
-        // Document layouts: a new layout with one field and a picture chosen in the open dialog is
-        // saved, exported to a settings file chosen in the save dialog and imported from it under
-        // another name, which stores the same field and picture.
+        // Document, receipt and barcode-label layouts: in each designer a new layout with one field
+        // and a picture chosen in the open dialog (the layout's background, or a picture placed on
+        // the label) is saved, exported to a settings file chosen in the save dialog and imported
+        // from it under another name, which stores the same field and picture.
         [Fact]
-        public void BelgeDuzeniDisaVeIceAktarilir()
+        public void BaskiDuzenleriDisaVeIceAktarilir()
         {
             string resim = Resim("T12-duzen.png");
             string psf = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "T12-duzen.psf");
-            System.IO.File.Delete(psf);
-            Form form = Ac(ID.ID_AYAR_BEL);
-            try
+            foreach (var tasarim in new[] { new { Komut = ID.ID_AYAR_BEL, Sayfa = "FormAyarYazBel", Resim = "button_resimyukle" }, new { Komut = ID.ID_AYAR_MAK, Sayfa = "FormAyarYazMak", Resim = "button_resimyukle" }, new { Komut = ID.ID_AYAR_BAR, Sayfa = "FormAyarYazBar", Resim = "button_resimekle" } })
             {
-                C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrid1");
-                using (var ekran = new Ekran { Dosya = resim })
+                string adi = "T12-Psf" + tasarim.Sayfa.Substring(11);
+                System.IO.File.Delete(psf);
+                Form form = Ac(tasarim.Komut);
+                try
                 {
-                    Ekran.Tikla(form, "button_yeni");
-                    Ekran.Alan<TextBox>(form, "textBox_ayaradi").Text = "T12-Psf";
-                    Ekran.Tikla(form, "button_resimyukle");
-                    Ekran.Tikla(form, "button_objeekle");
-                    Ekran.Alan<ComboBox>(form, "cbMakro").SelectedIndex = 0;
-                    Ekran.Tikla(form, "bEkle");
-                    Ekran.Tikla(form, "button_kaydetcik");
-                    Application.DoEvents();
-                    Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarYazBel", "mesaj3") }, ekran.Mesajlar);
+                    C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrid1");
+                    using (var ekran = new Ekran { Dosya = resim })
+                    {
+                        Ekran.Tikla(form, "button_yeni");
+                        Ekran.Alan<TextBox>(form, "textBox_ayaradi").Text = adi;
+                        Ekran.Tikla(form, tasarim.Resim);
+                        Ekran.Tikla(form, "button_objeekle");
+                        Ekran.Alan<ComboBox>(form, "cbMakro").SelectedIndex = 0;
+                        Ekran.Tikla(form, "bEkle");
+                        Ekran.Tikla(form, "button_kaydetcik");
+                        Application.DoEvents();
 
-                    liste.Row = Satir(liste, "adi", "T12-Psf");
-                    ekran.Dosya = psf;
-                    Ekran.Tikla(form, "button_disaaktar");
-                    ekran.Dosya = psf;
-                    Ekran.Tikla(form, "button_iceaktar");
-                    Assert.Equal("T12-Psf", Ekran.Alan<TextBox>(form, "textBoxac_ayaradi").Text);
-                    Ekran.Alan<TextBox>(form, "textBoxac_ayaradi").Text = "T12-PsfAl";
-                    Ekran.Tikla(form, "buttonac_kaydet");
-                    Application.DoEvents();
-                    Assert.Single(ekran.Mesajlar);
+                        liste.Row = Satir(liste, "adi", adi);
+                        ekran.Dosya = psf;
+                        Ekran.Tikla(form, "button_disaaktar");
+                        ekran.Dosya = psf;
+                        Ekran.Tikla(form, "button_iceaktar");
+                        Assert.Equal(adi, Ekran.Alan<TextBox>(form, "textBoxac_ayaradi").Text);
+                        Ekran.Alan<TextBox>(form, "textBoxac_ayaradi").Text = adi + "Al";
+                        Ekran.Tikla(form, "buttonac_kaydet");
+                        Application.DoEvents();
+                        Assert.Equal(new[] { Zalsatia.dil.Get(tasarim.Sayfa, "mesaj3") }, ekran.Mesajlar);
+                    }
+                    int alinan = Convert.ToInt32(liste[Satir(liste, "adi", adi + "Al"), "id"]);
+                    Assert.Equal(1, Sorgu("tt_base0.mdf", "select obje from yazdirayar2det where anaid=@anaid", "@anaid", alinan).Rows.Count);
+                    DataTable resimler = Sorgu("tt_base0.mdf", "select yol from yazdirayar2det3 where anaid=@anaid", "@anaid", alinan);
+                    Assert.Contains(resim, Sorgu("tt_base0.mdf", "select resim from yazdirayar2 where id=@id", "@id", alinan).Rows[0][0] + "|" + string.Join("|", resimler.Rows.Cast<DataRow>().Select(d => d[0])));
                 }
-                int alinan = Convert.ToInt32(liste[Satir(liste, "adi", "T12-PsfAl"), "id"]);
-                Assert.Equal(resim, Sorgu("tt_base0.mdf", "select resim from yazdirayar2 where id=@id", "@id", alinan).Rows[0][0]);
-                Assert.Equal(1, Sorgu("tt_base0.mdf", "select obje from yazdirayar2det where anaid=@anaid", "@anaid", alinan).Rows.Count);
-            }
-            finally
-            {
-                form.Close();
+                finally
+                {
+                    form.Close();
+                }
             }
         }
 
