@@ -23,10 +23,10 @@ namespace WeldaFen.Tests
         public EbelgeTest()
         {
             Oturum.Ac();
-            // All stand-ins answer on one address, where the program's unclosed responses (the
-            // licence server's refusals) use up the two connections an address gets, and Mono's
-            // WCF clients then time out on later calls: the address gets the connections of
-            // separate hosts, not kept idle, without 100-continue.
+            // The program leaves the licence server's refusals open, and Mono's connection
+            // scheduler then now and then leaves a later request to the same stand-ins queued: the
+            // address gets more connections, not kept idle, without 100-continue (fewer such waits,
+            // not none: see the skipped tests).
             ServicePointManager.DefaultConnectionLimit = 100;
             ServicePointManager.Expect100Continue = false;
             ServicePointManager.MaxServicePointIdleTime = 2000;
@@ -130,7 +130,7 @@ namespace WeldaFen.Tests
         // FormEbelgeGel lists the incoming invoices of each of the three integrators ("VBT" REST,
         // "EDM" SOAP, "GYazılım" postbox), each set as the settings screen would: the new invoice
         // is in the grid with its amount.
-        [Fact(Skip = "In the whole suite the SOAP calls to the EDM stand-in time out (alone it passes): open")]
+        [Fact(Skip = "In the whole suite, the EDM SOAP call that follows the licence server's refusals (left open by the program) waits now and then for the one-minute timeout: a thread dump shows it queued in Mono's HttpWebRequest with no socket open: open")]
         public void UcEntegratordenGelenFaturalarListelenir()
         {
             string no = GelenFaturaKoy("1313000001", "T13L-");
@@ -172,7 +172,7 @@ namespace WeldaFen.Tests
         }
 
         // An incoming invoice's PDF is saved to the file the user picks in the save dialog.
-        [Fact(Skip = "In the whole suite its SOAP call to the EDM stand-in times out now and then (alone it passes): open")]
+        [Fact(Skip = "In the whole suite, the EDM SOAP call that follows the licence server's refusals (left open by the program) waits now and then for the one-minute timeout: a thread dump shows it queued in Mono's HttpWebRequest with no socket open: open")]
         public void GelenFaturaninPdfiKaydedilir()
         {
             string no = GelenFaturaKoy("1313000002", "T13P-");
@@ -220,7 +220,7 @@ namespace WeldaFen.Tests
 
         // An incoming invoice is booked as a purchase: its seller is found by tax number, its
         // lines by the seller's item codes, FormAlisYap opens with them and saves the purchase.
-        [Fact(Skip = "In the whole suite the save times out on its SOAP call to the EDM stand-in (alone it passes): open")]
+        [Fact(Skip = "In the whole suite, the EDM SOAP call that follows the licence server's refusals (left open by the program) waits now and then for the one-minute timeout: a thread dump shows it queued in Mono's HttpWebRequest with no socket open: open")]
         public void GelenFaturaAlisOlarakIslenir()
         {
             const string vkn = "1313000003";
