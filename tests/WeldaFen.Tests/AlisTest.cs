@@ -21,18 +21,7 @@ namespace WeldaFen.Tests
 
         static object Calistir(string dosya, string sql, params object[] degerler)
         {
-            Oturum.Ac();
-            Type baglantiTuru = typeof(Zalsatia).Assembly.GetType("System.Data.SqlClient.SqlConnection");
-            Type komutTuru = typeof(Zalsatia).Assembly.GetType("System.Data.SqlClient.SqlCommand");
-            var baglanti = (IDisposable)Activator.CreateInstance(baglantiTuru, "Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + "\\data\\" + dosya + "'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
-            using (baglanti)
-            {
-                object komut = Activator.CreateInstance(komutTuru, sql, baglanti);
-                object parametreler = komutTuru.GetProperty("Parameters").GetValue(komut);
-                for (int i = 0; i < degerler.Length; i++) parametreler.GetType().GetMethod("AddWithValue").Invoke(parametreler, new[] { "@p" + i, degerler[i] });
-                baglantiTuru.GetMethod("Open").Invoke(baglanti, null);
-                return komutTuru.GetMethod("ExecuteScalar").Invoke(komut, null);
-            }
+            return Oturum.Deger(dosya, sql, degerler);
         }
 
         static string AnaParaBirimi()

@@ -1718,25 +1718,6 @@ namespace WeldaFen.Tests
             }
         }
 
-        // Presses a button through the click it is wired to, with the given file typed into the
-        // save dialog it opens; no message is shown, and the texts of all cells of the Excel file
-        // written are returned.
-        static string[] ExceleAktar(Form form, string dugme, string ad)
-        {
-            string dosya = System.IO.Path.Combine(System.IO.Path.GetTempPath(), ad + ".xls");
-            System.IO.File.Delete(dosya);
-            using (var ekran = new Ekran { Dosya = dosya })
-            {
-                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Ekran.Alan<Control>(form, dugme), new object[] { EventArgs.Empty });
-                Application.DoEvents();
-                Assert.Empty(ekran.Mesajlar);
-            }
-            using (var akis = System.IO.File.OpenRead(dosya))
-            {
-                NPOI.SS.UserModel.ISheet sayfa = NPOI.SS.UserModel.WorkbookFactory.Create(akis).GetSheetAt(0);
-                return Enumerable.Range(0, sayfa.LastRowNum + 1).Select(sayfa.GetRow).Where(r => r != null).SelectMany(r => r.Cells).Select(c => c.ToString()).ToArray();
-            }
-        }
 
         // A warehouse transfer of 3 of product T12-SEV (note "T12-SEV") and a cheque of 250 to
         // collect from T12-CEK in 30 days, as the transfer and cheque report tests enter them.
@@ -1790,11 +1771,11 @@ namespace WeldaFen.Tests
                     if (tarih != null) tarih.Checked = false;
                     if (r.Kutu != "") Ekran.Alan<TextBox>(rapor, r.Kutu).Text = r.Deger;
                     if (r.Komut != ID.ID_RAPOR_STOKERKUYR) Ekran.Tikla(rapor, "button_rap_goster");
-                    Assert.Contains(r.Deger, ExceleAktar(rapor, r.Dugme, "T12-rapor" + r.Komut));
+                    Assert.Contains(r.Deger, Ekran.ExceleAktar(rapor, r.Dugme, "T12-rapor" + r.Komut));
                     if (r.Komut != ID.ID_RAPOR_DEPOSEV) continue;
                     Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1").Row = 1;
                     Ekran.Tikla(rapor, "button_incele");
-                    Assert.Contains(r.Deger, ExceleAktar(rapor, "button_isl_excel", "T12-rapor-kalemler"));
+                    Assert.Contains(r.Deger, Ekran.ExceleAktar(rapor, "button_isl_excel", "T12-rapor-kalemler"));
                 }
                 finally
                 {

@@ -40,21 +40,7 @@ namespace WeldaFen.Tests
         // one in its assembly, reached by name: System.Data has a type of the same name).
         static object Deger(string dosya, string sql, params object[] degerler)
         {
-            Assembly program = typeof(Zalsatia).Assembly;
-            object bag = Activator.CreateInstance(program.GetType("System.Data.SqlClient.SqlConnection"), "Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + "\\data\\" + dosya + "'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
-            bag.GetType().GetMethod("Open", Type.EmptyTypes).Invoke(bag, null);
-            try
-            {
-                object komut = Activator.CreateInstance(program.GetType("System.Data.SqlClient.SqlCommand"), sql, bag);
-                object parametreler = komut.GetType().GetProperty("Parameters").GetValue(komut);
-                for (int i = 0; i < degerler.Length; i++)
-                    parametreler.GetType().GetMethod("AddWithValue").Invoke(parametreler, new[] { "@p" + i, degerler[i] });
-                return komut.GetType().GetMethod("ExecuteScalar", Type.EmptyTypes).Invoke(komut, null);
-            }
-            finally
-            {
-                bag.GetType().GetMethod("Close", Type.EmptyTypes).Invoke(bag, null);
-            }
+            return Oturum.Deger(dosya, sql, degerler);
         }
 
         // The integrator settings as FormAyarGen saves them, then read back as at start-up.

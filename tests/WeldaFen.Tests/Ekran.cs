@@ -64,6 +64,36 @@ namespace WeldaFen.Tests
             Cagir(form, dugme + "_Click", Alan<Control>(form, dugme), EventArgs.Empty);
         }
 
+        // Presses a button through the click it is wired to, with the given file typed into the
+        // save dialog it opens; no message is shown, and the cells of the Excel file written are
+        // returned.
+        public static List<string> ExceleAktar(Form form, string dugme, string ad)
+        {
+            string dosya = System.IO.Path.Combine(System.IO.Path.GetTempPath(), ad + ".xls");
+            System.IO.File.Delete(dosya);
+            using (var ekran = new Ekran { Dosya = dosya })
+            {
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Alan<Control>(form, dugme), new object[] { EventArgs.Empty });
+                Application.DoEvents();
+                Xunit.Assert.Empty(ekran.Mesajlar);
+            }
+            return ExcelMetinleri(dosya);
+        }
+
+        // The texts of all cells of an Excel file's first sheet.
+        public static List<string> ExcelMetinleri(string dosya)
+        {
+            using (var akis = System.IO.File.OpenRead(dosya))
+            {
+                NPOI.SS.UserModel.IWorkbook kitap = NPOI.SS.UserModel.WorkbookFactory.Create(akis);
+                var metinler = new List<string>();
+                System.Collections.IEnumerator satirlar = kitap.GetSheetAt(0).GetRowEnumerator();
+                while (satirlar.MoveNext())
+                    foreach (NPOI.SS.UserModel.ICell hucre in ((NPOI.SS.UserModel.IRow)satirlar.Current).Cells) metinler.Add(hucre.ToString());
+                return metinler;
+            }
+        }
+
         public void Dispose()
         {
             timer.Stop();

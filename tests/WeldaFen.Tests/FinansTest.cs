@@ -687,25 +687,6 @@ namespace WeldaFen.Tests
             Assert.Equal(20m, Bakiye("kasa", kasa));
         }
 
-        // Presses a button through the click it is wired to, with the given file typed into the
-        // save dialog it opens; no message is shown, and the texts of all cells of the Excel file
-        // written are returned.
-        static string[] ExceleAktar(Form form, string dugme, string ad)
-        {
-            string dosya = System.IO.Path.Combine(System.IO.Path.GetTempPath(), ad + ".xls");
-            System.IO.File.Delete(dosya);
-            using (var ekran = new Ekran { Dosya = dosya })
-            {
-                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Ekran.Alan<Control>(form, dugme), new object[] { EventArgs.Empty });
-                Application.DoEvents();
-                Assert.Empty(ekran.Mesajlar);
-            }
-            using (var akis = System.IO.File.OpenRead(dosya))
-            {
-                NPOI.SS.UserModel.ISheet sayfa = NPOI.SS.UserModel.WorkbookFactory.Create(akis).GetSheetAt(0);
-                return Enumerable.Range(0, sayfa.LastRowNum + 1).Select(sayfa.GetRow).Where(r => r != null).SelectMany(r => r.Cells).Select(c => c.ToString()).ToArray();
-            }
-        }
 
         // Cash box, bank and credit card screens: for each, a new account with a collection from a
         // customer; its list and then its movement list are exported to Excel, and the files hold
@@ -727,9 +708,9 @@ namespace WeldaFen.Tests
                     HareketGir(form, "button_paragir", hesap.Kod, "yerturu_cari", musteri, "35");
                     Ekran.Tikla(form, "button_menuden_cik");
                 }
-                Assert.Contains(hesap.Kod, ExceleAktar(form, "button_excel", hesap.Kod));
+                Assert.Contains(hesap.Kod, Ekran.ExceleAktar(form, "button_excel", hesap.Kod));
                 Ekran.Tikla(form, "button_harincele");
-                string[] hareketler = ExceleAktar(form, "button_hare_excel", hesap.Kod + "-hareket");
+                var hareketler = Ekran.ExceleAktar(form, "button_hare_excel", hesap.Kod + "-hareket");
                 Assert.Contains(musteri, hareketler);
                 Assert.Contains(35m.ToString("N2"), hareketler);
                 form.Close();
@@ -746,12 +727,12 @@ namespace WeldaFen.Tests
             SenetAl<FormCekAl>(ID.ID_CEK_AL, musteri, cek, "45");
             SenetAl<FormSenetAl>(ID.ID_SENET_AL, musteri, senet, "55");
             var form = Ac<FormCekIsl>(ID.ID_CEK_ISL);
-            string[] cekler = ExceleAktar(form, "button_excel", cek);
+            var cekler = Ekran.ExceleAktar(form, "button_excel", cek);
             Assert.Contains(cek, cekler);
             Assert.Contains(45m.ToString("N2"), cekler);
             form.Close();
             var senetForm = Ac<FormSenetIsl>(ID.ID_SENET_ISL);
-            string[] senetler = ExceleAktar(senetForm, "button_excel", senet);
+            var senetler = Ekran.ExceleAktar(senetForm, "button_excel", senet);
             Assert.Contains(senet, senetler);
             Assert.Contains(55m.ToString("N2"), senetler);
             senetForm.Close();

@@ -32,17 +32,7 @@ namespace WeldaFen.Tests
         // its type, since this project sees both under one name.
         static object VeritabanindanOku(string dosya, string sql, params object[] degerler)
         {
-            Type baglantiTuru = typeof(Zalsatia).Assembly.GetType("System.Data.SqlClient.SqlConnection");
-            Type komutTuru = typeof(Zalsatia).Assembly.GetType("System.Data.SqlClient.SqlCommand");
-            var baglanti = (IDisposable)Activator.CreateInstance(baglantiTuru, @"Data Source=(LocalDB)\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + @"\data\" + dosya + "'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
-            using (baglanti)
-            {
-                object komut = Activator.CreateInstance(komutTuru, sql, baglanti);
-                object parametreler = komutTuru.GetProperty("Parameters").GetValue(komut);
-                for (int i = 0; i < degerler.Length; i++) parametreler.GetType().GetMethod("AddWithValue").Invoke(parametreler, new[] { "@p" + i, degerler[i] });
-                baglantiTuru.GetMethod("Open").Invoke(baglanti, null);
-                return komutTuru.GetMethod("ExecuteScalar").Invoke(komut, null);
-            }
+            return Oturum.Deger(dosya, sql, degerler);
         }
 
         static void Yaz(Form form, string alan, string metin)
@@ -67,20 +57,6 @@ namespace WeldaFen.Tests
             for (int i = tablo.Rows.Fixed; i < tablo.Rows.Count; i++)
                 if (Convert.ToString(tablo[i, kolon]) == deger) { tablo.Row = i; return; }
             throw new InvalidOperationException(deger + " listede yok");
-        }
-
-        // The texts of all cells of an Excel file's first sheet.
-        static List<string> ExcelMetinleri(string dosya)
-        {
-            using (var akis = File.OpenRead(dosya))
-            {
-                NPOI.SS.UserModel.IWorkbook kitap = NPOI.SS.UserModel.WorkbookFactory.Create(akis);
-                var metinler = new List<string>();
-                System.Collections.IEnumerator satirlar = kitap.GetSheetAt(0).GetRowEnumerator();
-                while (satirlar.MoveNext())
-                    foreach (NPOI.SS.UserModel.ICell hucre in ((NPOI.SS.UserModel.IRow)satirlar.Current).Cells) metinler.Add(hucre.ToString());
-                return metinler;
-            }
         }
 
         // A purchase (FormAlisYap) or a sale (FormSatisYap) of one product line at the given unit
@@ -1092,7 +1068,7 @@ namespace WeldaFen.Tests
                 Assert.Empty(ekran.Mesajlar);
             }
             form.Close();
-            List<string> hucreler = ExcelMetinleri(dosya);
+            List<string> hucreler = Ekran.ExcelMetinleri(dosya);
             Assert.Contains("T8-C16", hucreler);
             Assert.Contains("T8 Cari On Alti", hucreler);
         }
@@ -1631,22 +1607,6 @@ namespace WeldaFen.Tests
             liste.Close();
         }
 
-        // Presses a button through the click it is wired to, with the given file typed into the
-        // save dialog it opens; no message is shown, and the cells of the Excel file written are
-        // returned.
-        static List<string> ExceleAktar(Form form, string dugme, string ad)
-        {
-            string dosya = Path.Combine(Path.GetTempPath(), ad + ".xls");
-            File.Delete(dosya);
-            using (var ekran = new Ekran { Dosya = dosya })
-            {
-                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Ekran.Alan<Control>(form, dugme), new object[] { EventArgs.Empty });
-                Application.DoEvents();
-                Assert.Empty(ekran.Mesajlar);
-            }
-            return ExcelMetinleri(dosya);
-        }
-
         // A small picture file for the photo dialogs.
         static string Resim(string ad)
         {
@@ -1665,11 +1625,11 @@ namespace WeldaFen.Tests
             BelgeKaydet<FormAlisYap>(ID.ID_ALIS_ISL, "T8-C26", "T8-U31", "2", "3", Zalsatia.dil.Get("FormAlisYap", "mesaj4"));
             FormCariLis liste;
             FormCariKart kart = KartAc("T8-C26", out liste);
-            List<string> ekstre = ExceleAktar(kart, "button_excel", "T8-ekstre");
+            List<string> ekstre = Ekran.ExceleAktar(kart, "button_excel", "T8-ekstre");
             Assert.Contains("T8 Cari Yirmi Alti", ekstre);
             Assert.Contains(6m.ToString("N2"), ekstre);
             Ekran.Tikla(kart, "button_uruntoplam");
-            List<string> urunler = ExceleAktar(kart, "buttonut_excel", "T8-ekstre-urunler");
+            List<string> urunler = Ekran.ExceleAktar(kart, "buttonut_excel", "T8-ekstre-urunler");
             Assert.Contains("T8-U31", urunler);
             Assert.Contains("T8 Urun Otuz Bir", urunler);
             kart.Close();
@@ -1684,12 +1644,12 @@ namespace WeldaFen.Tests
             UrunTanimla("T8-U32", "T8 Urun Otuz Iki", "7");
             var form = Ac<FormUrunIsl>(ID.ID_URUN_ISL);
             Ara(form, "textBoxs1", "T8-U32");
-            List<string> urunler = ExceleAktar(form, "button_excel", "T8-urunlistesi");
+            List<string> urunler = Ekran.ExceleAktar(form, "button_excel", "T8-urunlistesi");
             Assert.Contains("T8-U32", urunler);
             Assert.Contains("T8 Urun Otuz Iki", urunler);
             Sec(form, "c1FlexGrids1", "kodno", "T8-U32");
             Ekran.Tikla(form, "button_sechareketleri");
-            List<string> hareketler = ExceleAktar(form, "button_hare_excel", "T8-urunhareketleri");
+            List<string> hareketler = Ekran.ExceleAktar(form, "button_hare_excel", "T8-urunhareketleri");
             Assert.Contains("7", hareketler);
             form.Close();
         }
@@ -1712,7 +1672,7 @@ namespace WeldaFen.Tests
             var form = Ac<FormLogKayit>(ID.ID_ARAC_LOGKAY);
             Yaz(form, "textBox_acik", "T8-C27");
             Ekran.Tikla(form, "button_goster");
-            Assert.Contains("T8-C27 - T8 Cari Yirmi Yedi", ExceleAktar(form, "button_excel", "T8-loglar"));
+            Assert.Contains("T8-C27 - T8 Cari Yirmi Yedi", Ekran.ExceleAktar(form, "button_excel", "T8-loglar"));
             form.Close();
         }
 

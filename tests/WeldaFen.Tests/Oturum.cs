@@ -37,5 +37,25 @@ namespace WeldaFen.Tests
             }
             return Ana;
         }
+
+        // One value from one of the program's databases (its file name under data\), once logged
+        // in, through the program's own SqlConnection and SqlCommand, opened as the program opens
+        // them: they are compiled into it beside System.Data's, so they are reached by their type.
+        public static object Deger(string dosya, string sql, params object[] degerler)
+        {
+            Ac();
+            Type baglantiTuru = typeof(Zalsatia).Assembly.GetType("System.Data.SqlClient.SqlConnection");
+            Type komutTuru = typeof(Zalsatia).Assembly.GetType("System.Data.SqlClient.SqlCommand");
+            var baglanti = (IDisposable)Activator.CreateInstance(baglantiTuru, "Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + "\\data\\" + dosya + "'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
+            using (baglanti)
+            {
+                baglantiTuru.GetMethod("Open").Invoke(baglanti, null);
+                object komut = Activator.CreateInstance(komutTuru, sql, baglanti);
+                object parametreler = komutTuru.GetProperty("Parameters").GetValue(komut);
+                for (int i = 0; i < degerler.Length; i++)
+                    parametreler.GetType().GetMethod("AddWithValue").Invoke(parametreler, new[] { "@p" + i, degerler[i] });
+                return komutTuru.GetMethod("ExecuteScalar").Invoke(komut, null);
+            }
+        }
     }
 }

@@ -12,24 +12,9 @@ namespace WeldaFen.Tests
 {
     public class SatisTest
     {
-        // The program's own SqlConnection and SqlCommand (compiled into it, beside System.Data's),
-        // opened on the company's file exactly as the program opens it.
-        static readonly Type baglantiTuru = typeof(Zalsatia).Assembly.GetType("System.Data.SqlClient.SqlConnection");
-        static readonly Type komutTuru = typeof(Zalsatia).Assembly.GetType("System.Data.SqlClient.SqlCommand");
-
         static object Calistir(string dosya, string sql, params object[] degerler)
         {
-            Oturum.Ac();
-            var baglanti = (IDisposable)Activator.CreateInstance(baglantiTuru, "Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + "\\data\\" + dosya + "'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
-            using (baglanti)
-            {
-                baglantiTuru.GetMethod("Open").Invoke(baglanti, null);
-                object komut = Activator.CreateInstance(komutTuru, sql, baglanti);
-                object parametreler = komutTuru.GetProperty("Parameters").GetValue(komut);
-                for (int i = 0; i < degerler.Length; i++)
-                    parametreler.GetType().GetMethod("AddWithValue").Invoke(parametreler, new[] { "@p" + i, degerler[i] });
-                return komutTuru.GetMethod("ExecuteScalar").Invoke(komut, null);
-            }
+            return Oturum.Deger(dosya, sql, degerler);
         }
 
         static object Deger(string sql, params object[] degerler)

@@ -10,24 +10,9 @@ namespace WeldaFen.Tests
 {
     public class TevkifatTest
     {
-        // The program's own SqlConnection and SqlCommand (compiled into it, beside System.Data's),
-        // opened on the company's file exactly as the program opens it.
-        static readonly Type baglantiTuru = typeof(Zalsatia).Assembly.GetType("System.Data.SqlClient.SqlConnection");
-        static readonly Type komutTuru = typeof(Zalsatia).Assembly.GetType("System.Data.SqlClient.SqlCommand");
-
         static object Deger(string sql, params object[] degerler)
         {
-            Oturum.Ac(); // the company's file is known once logged in
-            var baglanti = (IDisposable)Activator.CreateInstance(baglantiTuru, "Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + "\\data\\" + Zalsatia.sirketdosyaadi + "'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
-            using (baglanti)
-            {
-                baglantiTuru.GetMethod("Open").Invoke(baglanti, null);
-                object komut = Activator.CreateInstance(komutTuru, sql, baglanti);
-                object parametreler = komutTuru.GetProperty("Parameters").GetValue(komut);
-                for (int i = 0; i < degerler.Length; i++)
-                    parametreler.GetType().GetMethod("AddWithValue").Invoke(parametreler, new[] { "@p" + i, degerler[i] });
-                return komutTuru.GetMethod("ExecuteScalar").Invoke(komut, null);
-            }
+            return Oturum.Deger(Zalsatia.sirketdosyaadi, sql, degerler);
         }
 
         static T Ac<T>(int komutId) where T : Form
