@@ -727,7 +727,7 @@ namespace WeldaFen
             this.label_toplam_geneltoplam_de.ForeColor = System.Drawing.Color.Black;
             this.label_toplam_geneltoplam_de.Location = new System.Drawing.Point(692, 596);
             this.label_toplam_geneltoplam_de.Name = "label_toplam_geneltoplam_de";
-            this.label_toplam_geneltoplam_de.Size = new System.Drawing.Size(94, 15);
+            this.label_toplam_geneltoplam_de.Size = new System.Drawing.Size(80, 15);
             this.label_toplam_geneltoplam_de.TabIndex = 121;
             this.label_toplam_geneltoplam_de.Text = "0,00";
             this.label_toplam_geneltoplam_de.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -736,7 +736,7 @@ namespace WeldaFen
             this.label_toplam_tevkifat_de.ForeColor = System.Drawing.Color.Black;
             this.label_toplam_tevkifat_de.Location = new System.Drawing.Point(692, 573);
             this.label_toplam_tevkifat_de.Name = "label_toplam_tevkifat_de";
-            this.label_toplam_tevkifat_de.Size = new System.Drawing.Size(94, 15);
+            this.label_toplam_tevkifat_de.Size = new System.Drawing.Size(80, 15);
             this.label_toplam_tevkifat_de.TabIndex = 120;
             this.label_toplam_tevkifat_de.Text = "0,00";
             this.label_toplam_tevkifat_de.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -745,7 +745,7 @@ namespace WeldaFen
             this.label_toplam_kdv_de.ForeColor = System.Drawing.Color.Black;
             this.label_toplam_kdv_de.Location = new System.Drawing.Point(692, 550);
             this.label_toplam_kdv_de.Name = "label_toplam_kdv_de";
-            this.label_toplam_kdv_de.Size = new System.Drawing.Size(94, 15);
+            this.label_toplam_kdv_de.Size = new System.Drawing.Size(80, 15);
             this.label_toplam_kdv_de.TabIndex = 119;
             this.label_toplam_kdv_de.Text = "0,00";
             this.label_toplam_kdv_de.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -754,7 +754,7 @@ namespace WeldaFen
             this.label_toplam_aratoplam_de.ForeColor = System.Drawing.Color.Black;
             this.label_toplam_aratoplam_de.Location = new System.Drawing.Point(692, 527);
             this.label_toplam_aratoplam_de.Name = "label_toplam_aratoplam_de";
-            this.label_toplam_aratoplam_de.Size = new System.Drawing.Size(94, 15);
+            this.label_toplam_aratoplam_de.Size = new System.Drawing.Size(80, 15);
             this.label_toplam_aratoplam_de.TabIndex = 118;
             this.label_toplam_aratoplam_de.Text = "0,00";
             this.label_toplam_aratoplam_de.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -763,7 +763,7 @@ namespace WeldaFen
             this.label_toplam_iskonto_de.ForeColor = System.Drawing.Color.Black;
             this.label_toplam_iskonto_de.Location = new System.Drawing.Point(692, 504);
             this.label_toplam_iskonto_de.Name = "label_toplam_iskonto_de";
-            this.label_toplam_iskonto_de.Size = new System.Drawing.Size(94, 15);
+            this.label_toplam_iskonto_de.Size = new System.Drawing.Size(80, 15);
             this.label_toplam_iskonto_de.TabIndex = 117;
             this.label_toplam_iskonto_de.Text = "0,00";
             this.label_toplam_iskonto_de.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -780,7 +780,7 @@ namespace WeldaFen
             this.label_toplam_tutar_de.ForeColor = System.Drawing.Color.Black;
             this.label_toplam_tutar_de.Location = new System.Drawing.Point(692, 481);
             this.label_toplam_tutar_de.Name = "label_toplam_tutar_de";
-            this.label_toplam_tutar_de.Size = new System.Drawing.Size(94, 15);
+            this.label_toplam_tutar_de.Size = new System.Drawing.Size(80, 15);
             this.label_toplam_tutar_de.TabIndex = 115;
             this.label_toplam_tutar_de.Text = "0,00";
             this.label_toplam_tutar_de.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -789,7 +789,7 @@ namespace WeldaFen
             this.label_toplam_geneltoplam.ForeColor = System.Drawing.Color.FromArgb(80, 0, 0);
             this.label_toplam_geneltoplam.Location = new System.Drawing.Point(476, 596);
             this.label_toplam_geneltoplam.Name = "label_toplam_geneltoplam";
-            this.label_toplam_geneltoplam.Size = new System.Drawing.Size(220, 15);
+            this.label_toplam_geneltoplam.Size = new System.Drawing.Size(184, 15);
             this.label_toplam_geneltoplam.TabIndex = 114;
             this.label_toplam_geneltoplam.Text = "xGenel Toplam :";
             this.label_toplam_geneltoplam.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -798,7 +798,7 @@ namespace WeldaFen
             this.label_toplam_tevkifat.ForeColor = System.Drawing.Color.FromArgb(80, 0, 0);
             this.label_toplam_tevkifat.Location = new System.Drawing.Point(476, 573);
             this.label_toplam_tevkifat.Name = "label_toplam_tevkifat";
-            this.label_toplam_tevkifat.Size = new System.Drawing.Size(220, 15);
+            this.label_toplam_tevkifat.Size = new System.Drawing.Size(184, 15);
             this.label_toplam_tevkifat.TabIndex = 113;
             this.label_toplam_tevkifat.Text = "xToplam Tevkifat :";
             this.label_toplam_tevkifat.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -807,7 +807,7 @@ namespace WeldaFen
             this.label_toplam_kdv.ForeColor = System.Drawing.Color.FromArgb(80, 0, 0);
             this.label_toplam_kdv.Location = new System.Drawing.Point(476, 550);
             this.label_toplam_kdv.Name = "label_toplam_kdv";
-            this.label_toplam_kdv.Size = new System.Drawing.Size(220, 15);
+            this.label_toplam_kdv.Size = new System.Drawing.Size(184, 15);
             this.label_toplam_kdv.TabIndex = 112;
             this.label_toplam_kdv.Text = "xToplam Kdv :";
             this.label_toplam_kdv.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -816,7 +816,7 @@ namespace WeldaFen
             this.label_toplam_aratoplam.ForeColor = System.Drawing.Color.FromArgb(80, 0, 0);
             this.label_toplam_aratoplam.Location = new System.Drawing.Point(476, 527);
             this.label_toplam_aratoplam.Name = "label_toplam_aratoplam";
-            this.label_toplam_aratoplam.Size = new System.Drawing.Size(220, 15);
+            this.label_toplam_aratoplam.Size = new System.Drawing.Size(184, 15);
             this.label_toplam_aratoplam.TabIndex = 111;
             this.label_toplam_aratoplam.Text = "xAra Toplam :";
             this.label_toplam_aratoplam.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -825,7 +825,7 @@ namespace WeldaFen
             this.label_toplam_iskonto.ForeColor = System.Drawing.Color.FromArgb(80, 0, 0);
             this.label_toplam_iskonto.Location = new System.Drawing.Point(476, 504);
             this.label_toplam_iskonto.Name = "label_toplam_iskonto";
-            this.label_toplam_iskonto.Size = new System.Drawing.Size(220, 15);
+            this.label_toplam_iskonto.Size = new System.Drawing.Size(184, 15);
             this.label_toplam_iskonto.TabIndex = 110;
             this.label_toplam_iskonto.Text = "xİskonto :";
             this.label_toplam_iskonto.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -834,7 +834,7 @@ namespace WeldaFen
             this.label_toplam_tutar.ForeColor = System.Drawing.Color.FromArgb(80, 0, 0);
             this.label_toplam_tutar.Location = new System.Drawing.Point(476, 481);
             this.label_toplam_tutar.Name = "label_toplam_tutar";
-            this.label_toplam_tutar.Size = new System.Drawing.Size(220, 15);
+            this.label_toplam_tutar.Size = new System.Drawing.Size(184, 15);
             this.label_toplam_tutar.TabIndex = 109;
             this.label_toplam_tutar.Text = "xToplam Tutar :";
             this.label_toplam_tutar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;

@@ -881,7 +881,7 @@ public partial class FormSatisDuz : Form {
       label_toplam_geneltoplam_de.ForeColor = Color.Black;
       label_toplam_geneltoplam_de.Location = new Point(692, 596);
       label_toplam_geneltoplam_de.Name = "label_toplam_geneltoplam_de";
-      label_toplam_geneltoplam_de.Size = new Size(94, 15);
+      label_toplam_geneltoplam_de.Size = new Size(80, 15);
       label_toplam_geneltoplam_de.TabIndex = 121;
       label_toplam_geneltoplam_de.Text = "0,00";
       label_toplam_geneltoplam_de.TextAlign = ContentAlignment.MiddleRight;
@@ -893,7 +893,7 @@ public partial class FormSatisDuz : Form {
       label_toplam_tevkifat_de.ForeColor = Color.Black;
       label_toplam_tevkifat_de.Location = new Point(692, 573);
       label_toplam_tevkifat_de.Name = "label_toplam_tevkifat_de";
-      label_toplam_tevkifat_de.Size = new Size(94, 15);
+      label_toplam_tevkifat_de.Size = new Size(80, 15);
       label_toplam_tevkifat_de.TabIndex = 120;
       label_toplam_tevkifat_de.Text = "0,00";
       label_toplam_tevkifat_de.TextAlign = ContentAlignment.MiddleRight;
@@ -905,7 +905,7 @@ public partial class FormSatisDuz : Form {
       label_toplam_kdv_de.ForeColor = Color.Black;
       label_toplam_kdv_de.Location = new Point(692, 550);
       label_toplam_kdv_de.Name = "label_toplam_kdv_de";
-      label_toplam_kdv_de.Size = new Size(94, 15);
+      label_toplam_kdv_de.Size = new Size(80, 15);
       label_toplam_kdv_de.TabIndex = 119;
       label_toplam_kdv_de.Text = "0,00";
       label_toplam_kdv_de.TextAlign = ContentAlignment.MiddleRight;
@@ -917,7 +917,7 @@ public partial class FormSatisDuz : Form {
       label_toplam_aratoplam_de.ForeColor = Color.Black;
       label_toplam_aratoplam_de.Location = new Point(692, 527);
       label_toplam_aratoplam_de.Name = "label_toplam_aratoplam_de";
-      label_toplam_aratoplam_de.Size = new Size(94, 15);
+      label_toplam_aratoplam_de.Size = new Size(80, 15);
       label_toplam_aratoplam_de.TabIndex = 118;
       label_toplam_aratoplam_de.Text = "0,00";
       label_toplam_aratoplam_de.TextAlign = ContentAlignment.MiddleRight;
@@ -929,7 +929,7 @@ public partial class FormSatisDuz : Form {
       label_toplam_iskonto_de.ForeColor = Color.Black;
       label_toplam_iskonto_de.Location = new Point(692, 504);
       label_toplam_iskonto_de.Name = "label_toplam_iskonto_de";
-      label_toplam_iskonto_de.Size = new Size(94, 15);
+      label_toplam_iskonto_de.Size = new Size(80, 15);
       label_toplam_iskonto_de.TabIndex = 117;
       label_toplam_iskonto_de.Text = "0,00";
       label_toplam_iskonto_de.TextAlign = ContentAlignment.MiddleRight;
@@ -952,7 +952,7 @@ public partial class FormSatisDuz : Form {
       label_toplam_tutar_de.ForeColor = Color.Black;
       label_toplam_tutar_de.Location = new Point(692, 481);
       label_toplam_tutar_de.Name = "label_toplam_tutar_de";
-      label_toplam_tutar_de.Size = new Size(94, 15);
+      label_toplam_tutar_de.Size = new Size(80, 15);
       label_toplam_tutar_de.TabIndex = 115;
       label_toplam_tutar_de.Text = "0,00";
       label_toplam_tutar_de.TextAlign = ContentAlignment.MiddleRight;
@@ -964,7 +964,7 @@ public partial class FormSatisDuz : Form {
       label_toplam_geneltoplam.ForeColor = Color.FromArgb(80, 0, 0);
       label_toplam_geneltoplam.Location = new Point(476, 596);
       label_toplam_geneltoplam.Name = "label_toplam_geneltoplam";
-      label_toplam_geneltoplam.Size = new Size(220, 15);
+      label_toplam_geneltoplam.Size = new Size(184, 15);
       label_toplam_geneltoplam.TabIndex = 114;
       label_toplam_geneltoplam.Text = "xGenel Toplam :";
       label_toplam_geneltoplam.TextAlign = ContentAlignment.MiddleRight;
@@ -976,7 +976,7 @@ public partial class FormSatisDuz : Form {
       label_toplam_tevkifat.ForeColor = Color.FromArgb(80, 0, 0);
       label_toplam_tevkifat.Location = new Point(476, 573);
       label_toplam_tevkifat.Name = "label_toplam_tevkifat";
-      label_toplam_tevkifat.Size = new Size(220, 15);
+      label_toplam_tevkifat.Size = new Size(184, 15);
       label_toplam_tevkifat.TabIndex = 113;
       label_toplam_tevkifat.Text = "xToplam Tevkifat :";
       label_toplam_tevkifat.TextAlign = ContentAlignment.MiddleRight;
@@ -988,7 +988,7 @@ public partial class FormSatisDuz : Form {
       label_toplam_kdv.ForeColor = Color.FromArgb(80, 0, 0);
       label_toplam_kdv.Location = new Point(476, 550);
       label_toplam_kdv.Name = "label_toplam_kdv";
-      label_toplam_kdv.Size = new Size(220, 15);
+      label_toplam_kdv.Size = new Size(184, 15);
       label_toplam_kdv.TabIndex = 112;
       label_toplam_kdv.Text = "xToplam Kdv :";
       label_toplam_kdv.TextAlign = ContentAlignment.MiddleRight;
@@ -1000,7 +1000,7 @@ public partial class FormSatisDuz : Form {
       label_toplam_aratoplam.ForeColor = Color.FromArgb(80, 0, 0);
       label_toplam_aratoplam.Location = new Point(476, 527);
       label_toplam_aratoplam.Name = "label_toplam_aratoplam";
-      label_toplam_aratoplam.Size = new Size(220, 15);
+      label_toplam_aratoplam.Size = new Size(184, 15);
       label_toplam_aratoplam.TabIndex = 111;
       label_toplam_aratoplam.Text = "xAra Toplam :";
       label_toplam_aratoplam.TextAlign = ContentAlignment.MiddleRight;
@@ -1012,7 +1012,7 @@ public partial class FormSatisDuz : Form {
       label_toplam_iskonto.ForeColor = Color.FromArgb(80, 0, 0);
       label_toplam_iskonto.Location = new Point(476, 504);
       label_toplam_iskonto.Name = "label_toplam_iskonto";
-      label_toplam_iskonto.Size = new Size(220, 15);
+      label_toplam_iskonto.Size = new Size(184, 15);
       label_toplam_iskonto.TabIndex = 110;
       label_toplam_iskonto.Text = "xİskonto :";
       label_toplam_iskonto.TextAlign = ContentAlignment.MiddleRight;
@@ -1024,7 +1024,7 @@ public partial class FormSatisDuz : Form {
       label_toplam_tutar.ForeColor = Color.FromArgb(80, 0, 0);
       label_toplam_tutar.Location = new Point(476, 481);
       label_toplam_tutar.Name = "label_toplam_tutar";
-      label_toplam_tutar.Size = new Size(220, 15);
+      label_toplam_tutar.Size = new Size(184, 15);
       label_toplam_tutar.TabIndex = 109;
       label_toplam_tutar.Text = "xToplam Tutar :";
       label_toplam_tutar.TextAlign = ContentAlignment.MiddleRight;

@@ -932,7 +932,7 @@ namespace WeldaFen
             label_toplam_geneltoplam_de.ForeColor = System.Drawing.Color.Black;
             label_toplam_geneltoplam_de.Location = new System.Drawing.Point(692, 596);
             label_toplam_geneltoplam_de.Name = "label_toplam_geneltoplam_de";
-            label_toplam_geneltoplam_de.Size = new System.Drawing.Size(94, 15);
+            label_toplam_geneltoplam_de.Size = new System.Drawing.Size(80, 15);
             label_toplam_geneltoplam_de.TabIndex = 121;
             label_toplam_geneltoplam_de.Text = "0,00";
             label_toplam_geneltoplam_de.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -944,7 +944,7 @@ namespace WeldaFen
             label_toplam_tevkifat_de.ForeColor = System.Drawing.Color.Black;
             label_toplam_tevkifat_de.Location = new System.Drawing.Point(692, 573);
             label_toplam_tevkifat_de.Name = "label_toplam_tevkifat_de";
-            label_toplam_tevkifat_de.Size = new System.Drawing.Size(94, 15);
+            label_toplam_tevkifat_de.Size = new System.Drawing.Size(80, 15);
             label_toplam_tevkifat_de.TabIndex = 120;
             label_toplam_tevkifat_de.Text = "0,00";
             label_toplam_tevkifat_de.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -956,7 +956,7 @@ namespace WeldaFen
             label_toplam_kdv_de.ForeColor = System.Drawing.Color.Black;
             label_toplam_kdv_de.Location = new System.Drawing.Point(692, 550);
             label_toplam_kdv_de.Name = "label_toplam_kdv_de";
-            label_toplam_kdv_de.Size = new System.Drawing.Size(94, 15);
+            label_toplam_kdv_de.Size = new System.Drawing.Size(80, 15);
             label_toplam_kdv_de.TabIndex = 119;
             label_toplam_kdv_de.Text = "0,00";
             label_toplam_kdv_de.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -968,7 +968,7 @@ namespace WeldaFen
             label_toplam_aratoplam_de.ForeColor = System.Drawing.Color.Black;
             label_toplam_aratoplam_de.Location = new System.Drawing.Point(692, 527);
             label_toplam_aratoplam_de.Name = "label_toplam_aratoplam_de";
-            label_toplam_aratoplam_de.Size = new System.Drawing.Size(94, 15);
+            label_toplam_aratoplam_de.Size = new System.Drawing.Size(80, 15);
             label_toplam_aratoplam_de.TabIndex = 118;
             label_toplam_aratoplam_de.Text = "0,00";
             label_toplam_aratoplam_de.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -980,7 +980,7 @@ namespace WeldaFen
             label_toplam_iskonto_de.ForeColor = System.Drawing.Color.Black;
             label_toplam_iskonto_de.Location = new System.Drawing.Point(692, 504);
             label_toplam_iskonto_de.Name = "label_toplam_iskonto_de";
-            label_toplam_iskonto_de.Size = new System.Drawing.Size(94, 15);
+            label_toplam_iskonto_de.Size = new System.Drawing.Size(80, 15);
             label_toplam_iskonto_de.TabIndex = 117;
             label_toplam_iskonto_de.Text = "0,00";
             label_toplam_iskonto_de.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1003,7 +1003,7 @@ namespace WeldaFen
             label_toplam_tutar_de.ForeColor = System.Drawing.Color.Black;
             label_toplam_tutar_de.Location = new System.Drawing.Point(692, 481);
             label_toplam_tutar_de.Name = "label_toplam_tutar_de";
-            label_toplam_tutar_de.Size = new System.Drawing.Size(94, 15);
+            label_toplam_tutar_de.Size = new System.Drawing.Size(80, 15);
             label_toplam_tutar_de.TabIndex = 115;
             label_toplam_tutar_de.Text = "0,00";
             label_toplam_tutar_de.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1015,7 +1015,7 @@ namespace WeldaFen
             label_toplam_geneltoplam.ForeColor = System.Drawing.Color.FromArgb(80, 0, 0);
             label_toplam_geneltoplam.Location = new System.Drawing.Point(476, 596);
             label_toplam_geneltoplam.Name = "label_toplam_geneltoplam";
-            label_toplam_geneltoplam.Size = new System.Drawing.Size(220, 15);
+            label_toplam_geneltoplam.Size = new System.Drawing.Size(184, 15);
             label_toplam_geneltoplam.TabIndex = 114;
             label_toplam_geneltoplam.Text = "xGenel Toplam :";
             label_toplam_geneltoplam.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1027,7 +1027,7 @@ namespace WeldaFen
             label_toplam_tevkifat.ForeColor = System.Drawing.Color.FromArgb(80, 0, 0);
             label_toplam_tevkifat.Location = new System.Drawing.Point(476, 573);
             label_toplam_tevkifat.Name = "label_toplam_tevkifat";
-            label_toplam_tevkifat.Size = new System.Drawing.Size(220, 15);
+            label_toplam_tevkifat.Size = new System.Drawing.Size(184, 15);
             label_toplam_tevkifat.TabIndex = 113;
             label_toplam_tevkifat.Text = "xToplam Tevkifat :";
             label_toplam_tevkifat.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1039,7 +1039,7 @@ namespace WeldaFen
             label_toplam_kdv.ForeColor = System.Drawing.Color.FromArgb(80, 0, 0);
             label_toplam_kdv.Location = new System.Drawing.Point(476, 550);
             label_toplam_kdv.Name = "label_toplam_kdv";
-            label_toplam_kdv.Size = new System.Drawing.Size(220, 15);
+            label_toplam_kdv.Size = new System.Drawing.Size(184, 15);
             label_toplam_kdv.TabIndex = 112;
             label_toplam_kdv.Text = "xToplam Kdv :";
             label_toplam_kdv.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1051,7 +1051,7 @@ namespace WeldaFen
             label_toplam_aratoplam.ForeColor = System.Drawing.Color.FromArgb(80, 0, 0);
             label_toplam_aratoplam.Location = new System.Drawing.Point(476, 527);
             label_toplam_aratoplam.Name = "label_toplam_aratoplam";
-            label_toplam_aratoplam.Size = new System.Drawing.Size(220, 15);
+            label_toplam_aratoplam.Size = new System.Drawing.Size(184, 15);
             label_toplam_aratoplam.TabIndex = 111;
             label_toplam_aratoplam.Text = "xAra Toplam :";
             label_toplam_aratoplam.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1063,7 +1063,7 @@ namespace WeldaFen
             label_toplam_iskonto.ForeColor = System.Drawing.Color.FromArgb(80, 0, 0);
             label_toplam_iskonto.Location = new System.Drawing.Point(476, 504);
             label_toplam_iskonto.Name = "label_toplam_iskonto";
-            label_toplam_iskonto.Size = new System.Drawing.Size(220, 15);
+            label_toplam_iskonto.Size = new System.Drawing.Size(184, 15);
             label_toplam_iskonto.TabIndex = 110;
             label_toplam_iskonto.Text = "xİskonto :";
             label_toplam_iskonto.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1075,7 +1075,7 @@ namespace WeldaFen
             label_toplam_tutar.ForeColor = System.Drawing.Color.FromArgb(80, 0, 0);
             label_toplam_tutar.Location = new System.Drawing.Point(476, 481);
             label_toplam_tutar.Name = "label_toplam_tutar";
-            label_toplam_tutar.Size = new System.Drawing.Size(220, 15);
+            label_toplam_tutar.Size = new System.Drawing.Size(184, 15);
             label_toplam_tutar.TabIndex = 109;
             label_toplam_tutar.Text = "xToplam Tutar :";
             label_toplam_tutar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
