@@ -666,5 +666,27 @@ namespace WeldaFen.Tests
             Assert.Equal(0m, Convert.ToDecimal(Deger("select bakiye from kasa where kodno = @p0", "T9-K4")));
             Assert.Equal(10m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U19")));
         }
+
+        // Scaled to Mono's font, each total's name on the order, quote, sale-edit and merge
+        // screens ends before its amount and the amount before the currency box; the VAT name
+        // takes one colon. The edit screens are built as their lists' edit buttons build them.
+        [Fact]
+        public void SatirPanelininToplamlariCakismaz()
+        {
+            using (new Ekran())
+            {
+                MdiForm ana = Oturum.Ac();
+                foreach (Form form in new Form[] { Ac<FormSiparisHaz>(ID.ID_SIPARIS_HAZ), Ac<FormTeklifHaz>(ID.ID_TEKLIF_HAZ), new FormSatisDuz(), new FormSiparisDuz(), new FormTeklifDuz(), new FormSatisBir() })
+                {
+                    form.MdiParent = ana;
+                    form.Show();
+                    Application.DoEvents();
+                    Assert.True(Ekran.Alan<Control>(form, "label_toplam_tutar").Right <= Ekran.Alan<Control>(form, "label_toplam_tutar_de").Left, form.Name);
+                    Assert.True(Ekran.Alan<Control>(form, "label_toplam_tutar_de").Right <= Ekran.Alan<Control>(form, "comboBoxtpt").Left, form.Name);
+                    Assert.DoesNotContain(": :", Ekran.Alan<Control>(form, "label_toplam_kdv").Text);
+                    form.Close();
+                }
+            }
+        }
     }
 }
