@@ -12,6 +12,7 @@ namespace WeldaFen.Tests
     {
         static object Deger(string sql, params object[] degerler)
         {
+            Oturum.Ac(); // the company's file is known once logged in
             return Oturum.Deger(Zalsatia.sirketdosyaadi, sql, degerler);
         }
 
