@@ -821,13 +821,13 @@ namespace WeldaFen
             // button_disaaktar
             this.button_disaaktar.Name = "button_disaaktar";
             this.button_disaaktar.Text = "xdisaaktar";
-            this.button_disaaktar.Location = new System.Drawing.Point(12, 20);
-            this.button_disaaktar.Size = new System.Drawing.Size(140, 23);
+            this.button_disaaktar.Location = new System.Drawing.Point(300, 197);
+            this.button_disaaktar.Size = new System.Drawing.Size(108, 25);
             // button_iceaktar
             this.button_iceaktar.Name = "button_iceaktar";
             this.button_iceaktar.Text = "xiceaktar";
-            this.button_iceaktar.Location = new System.Drawing.Point(162, 20);
-            this.button_iceaktar.Size = new System.Drawing.Size(140, 23);
+            this.button_iceaktar.Location = new System.Drawing.Point(300, 230);
+            this.button_iceaktar.Size = new System.Drawing.Size(108, 25);
             // labelda_cizgi
             this.labelda_cizgi.Name = "labelda_cizgi";
             this.labelda_cizgi.Location = new System.Drawing.Point(462, 76);
@@ -970,8 +970,8 @@ namespace WeldaFen
             this.groupBox9.Controls.Add(this.labelda_nakliyekun);
             this.groupBox9.Controls.Add(this.labelda_cizgi);
             this.groupBox9.Controls.Add(this.comboBoxda_cizgi);
-            this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.groupBox2);
+            this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.groupBox3);
             this.Controls.Add(this.groupBox6);
             this.Controls.Add(this.groupBox7);

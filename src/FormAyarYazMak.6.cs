@@ -732,13 +732,13 @@ namespace WeldaFen
             // button_disaaktar
             this.button_disaaktar.Name = "button_disaaktar";
             this.button_disaaktar.Text = "xdisaaktar";
-            this.button_disaaktar.Location = new System.Drawing.Point(12, 20);
-            this.button_disaaktar.Size = new System.Drawing.Size(140, 23);
+            this.button_disaaktar.Location = new System.Drawing.Point(300, 197);
+            this.button_disaaktar.Size = new System.Drawing.Size(108, 25);
             // button_iceaktar
             this.button_iceaktar.Name = "button_iceaktar";
             this.button_iceaktar.Text = "xiceaktar";
-            this.button_iceaktar.Location = new System.Drawing.Point(162, 20);
-            this.button_iceaktar.Size = new System.Drawing.Size(140, 23);
+            this.button_iceaktar.Location = new System.Drawing.Point(300, 230);
+            this.button_iceaktar.Size = new System.Drawing.Size(108, 25);
             this.groupBox1.Controls.Add(this.button_sil);
             this.groupBox1.Controls.Add(this.button_duzenle);
             this.groupBox1.Controls.Add(this.button_yeni);
@@ -855,8 +855,8 @@ namespace WeldaFen
             this.groupBox7.Controls.Add(this.buttonbe_kaydetcik);
             this.groupBox8.Controls.Add(this.buttonob_degistir);
             this.groupBox8.Controls.Add(this.textBoxob_deger);
-            this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.groupBox2);
+            this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.groupBox3);
             this.Controls.Add(this.groupBox6);
             this.Controls.Add(this.groupBox7);
