@@ -217,19 +217,20 @@ namespace WeldaFen
             this.panel1.Location = new System.Drawing.Point(12, 20);
             // comboBox_yazifont
             this.comboBox_yazifont.Name = "comboBox_yazifont";
-            this.comboBox_yazifont.Location = new System.Drawing.Point(162, 20);
+            this.comboBox_yazifont.Location = new System.Drawing.Point(156, 20);
             this.comboBox_yazifont.Size = new System.Drawing.Size(140, 23);
             // label_yazifont
             this.label_yazifont.Name = "label_yazifont";
             this.label_yazifont.Text = "xyazifont";
             this.label_yazifont.Location = new System.Drawing.Point(12, 20);
+            this.label_yazifont.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label_yazifont.Size = new System.Drawing.Size(140, 23);
             // textBox_ayaradi
             this.textBox_ayaradi.Name = "textBox_ayaradi";
             this.textBox_ayaradi.BackColor = System.Drawing.Color.White;
             this.textBox_ayaradi.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.textBox_ayaradi.MaxLength = 100;
-            this.textBox_ayaradi.Location = new System.Drawing.Point(462, 20);
+            this.textBox_ayaradi.Location = new System.Drawing.Point(606, 20);
             this.textBox_ayaradi.Size = new System.Drawing.Size(140, 23);
             // label_ayaradi
             this.label_ayaradi.Name = "label_ayaradi";
@@ -237,72 +238,81 @@ namespace WeldaFen
             this.label_ayaradi.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.label_ayaradi.Text = "xAyar Adı :";
             this.label_ayaradi.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.label_ayaradi.Location = new System.Drawing.Point(312, 20);
+            this.label_ayaradi.Location = new System.Drawing.Point(462, 20);
             this.label_ayaradi.Size = new System.Drawing.Size(140, 23);
             // label_usttengirinti_mm
             this.label_usttengirinti_mm.Name = "label_usttengirinti_mm";
             this.label_usttengirinti_mm.Text = "xusttengirinti_mm";
-            this.label_usttengirinti_mm.Location = new System.Drawing.Point(12, 48);
-            this.label_usttengirinti_mm.Size = new System.Drawing.Size(140, 23);
+            this.label_usttengirinti_mm.Location = new System.Drawing.Point(260, 48);
+            this.label_usttengirinti_mm.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label_usttengirinti_mm.Size = new System.Drawing.Size(150, 23);
             // textBox_usttengirinti
             this.textBox_usttengirinti.Name = "textBox_usttengirinti";
-            this.textBox_usttengirinti.Location = new System.Drawing.Point(762, 20);
-            this.textBox_usttengirinti.Size = new System.Drawing.Size(140, 23);
+            this.textBox_usttengirinti.Location = new System.Drawing.Point(156, 48);
+            this.textBox_usttengirinti.Size = new System.Drawing.Size(100, 23);
             // label_usttengirinti
             this.label_usttengirinti.Name = "label_usttengirinti";
             this.label_usttengirinti.Text = "xusttengirinti";
-            this.label_usttengirinti.Location = new System.Drawing.Point(612, 20);
+            this.label_usttengirinti.Location = new System.Drawing.Point(12, 48);
+            this.label_usttengirinti.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label_usttengirinti.Size = new System.Drawing.Size(140, 23);
             // label_soldangirinti_mm
             this.label_soldangirinti_mm.Name = "label_soldangirinti_mm";
             this.label_soldangirinti_mm.Text = "xsoldangirinti_mm";
-            this.label_soldangirinti_mm.Location = new System.Drawing.Point(462, 48);
-            this.label_soldangirinti_mm.Size = new System.Drawing.Size(140, 23);
+            this.label_soldangirinti_mm.Location = new System.Drawing.Point(710, 48);
+            this.label_soldangirinti_mm.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label_soldangirinti_mm.Size = new System.Drawing.Size(150, 23);
             // textBox_soldangirinti
             this.textBox_soldangirinti.Name = "textBox_soldangirinti";
-            this.textBox_soldangirinti.Location = new System.Drawing.Point(312, 48);
-            this.textBox_soldangirinti.Size = new System.Drawing.Size(140, 23);
+            this.textBox_soldangirinti.Location = new System.Drawing.Point(606, 48);
+            this.textBox_soldangirinti.Size = new System.Drawing.Size(100, 23);
             // label_soldangirinti
             this.label_soldangirinti.Name = "label_soldangirinti";
             this.label_soldangirinti.Text = "xsoldangirinti";
-            this.label_soldangirinti.Location = new System.Drawing.Point(162, 48);
+            this.label_soldangirinti.Location = new System.Drawing.Point(462, 48);
+            this.label_soldangirinti.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label_soldangirinti.Size = new System.Drawing.Size(140, 23);
             // label_yukseklik_mm
             this.label_yukseklik_mm.Name = "label_yukseklik_mm";
             this.label_yukseklik_mm.Text = "xyukseklik_mm";
-            this.label_yukseklik_mm.Location = new System.Drawing.Point(12, 76);
-            this.label_yukseklik_mm.Size = new System.Drawing.Size(140, 23);
+            this.label_yukseklik_mm.Location = new System.Drawing.Point(260, 76);
+            this.label_yukseklik_mm.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label_yukseklik_mm.Size = new System.Drawing.Size(150, 23);
             // textBox_yukseklik
             this.textBox_yukseklik.Name = "textBox_yukseklik";
-            this.textBox_yukseklik.Location = new System.Drawing.Point(762, 48);
-            this.textBox_yukseklik.Size = new System.Drawing.Size(140, 23);
+            this.textBox_yukseklik.Location = new System.Drawing.Point(156, 76);
+            this.textBox_yukseklik.Size = new System.Drawing.Size(100, 23);
             // label_yukseklik
             this.label_yukseklik.Name = "label_yukseklik";
             this.label_yukseklik.Text = "xyukseklik";
-            this.label_yukseklik.Location = new System.Drawing.Point(612, 48);
+            this.label_yukseklik.Location = new System.Drawing.Point(12, 76);
+            this.label_yukseklik.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label_yukseklik.Size = new System.Drawing.Size(140, 23);
             // label_genislik_mm
             this.label_genislik_mm.Name = "label_genislik_mm";
             this.label_genislik_mm.Text = "xgenislik_mm";
-            this.label_genislik_mm.Location = new System.Drawing.Point(462, 76);
-            this.label_genislik_mm.Size = new System.Drawing.Size(140, 23);
+            this.label_genislik_mm.Location = new System.Drawing.Point(710, 76);
+            this.label_genislik_mm.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label_genislik_mm.Size = new System.Drawing.Size(150, 23);
             // textBox_genislik
             this.textBox_genislik.Name = "textBox_genislik";
-            this.textBox_genislik.Location = new System.Drawing.Point(312, 76);
-            this.textBox_genislik.Size = new System.Drawing.Size(140, 23);
+            this.textBox_genislik.Location = new System.Drawing.Point(606, 76);
+            this.textBox_genislik.Size = new System.Drawing.Size(100, 23);
             // label_genislik
             this.label_genislik.Name = "label_genislik";
             this.label_genislik.Text = "xgenislik";
-            this.label_genislik.Location = new System.Drawing.Point(162, 76);
+            this.label_genislik.Location = new System.Drawing.Point(462, 76);
+            this.label_genislik.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label_genislik.Size = new System.Drawing.Size(140, 23);
             // comboBox_yon
             this.comboBox_yon.Name = "comboBox_yon";
-            this.comboBox_yon.Location = new System.Drawing.Point(762, 76);
+            this.comboBox_yon.Location = new System.Drawing.Point(156, 104);
             this.comboBox_yon.Size = new System.Drawing.Size(140, 23);
             // label_yon
             this.label_yon.Name = "label_yon";
             this.label_yon.Text = "xyon";
-            this.label_yon.Location = new System.Drawing.Point(612, 76);
+            this.label_yon.Location = new System.Drawing.Point(12, 104);
+            this.label_yon.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label_yon.Size = new System.Drawing.Size(140, 23);
             // panel2
             this.panel2.Name = "panel2";
@@ -409,115 +419,123 @@ namespace WeldaFen
             // groupBox4
             this.groupBox4.Name = "groupBox4";
             this.groupBox4.Text = "";
-            this.groupBox4.Size = new System.Drawing.Size(324, 312);
+            this.groupBox4.Size = new System.Drawing.Size(204, 312);
             this.groupBox4.Location = new System.Drawing.Point(12, 52);
             // cbTopluHizala
             this.cbTopluHizala.Name = "cbTopluHizala";
-            this.cbTopluHizala.Location = new System.Drawing.Point(12, 20);
-            this.cbTopluHizala.Size = new System.Drawing.Size(140, 23);
+            this.cbTopluHizala.Location = new System.Drawing.Point(90, 20);
+            this.cbTopluHizala.Size = new System.Drawing.Size(108, 23);
             // labelo_tophiza
             this.labelo_tophiza.Name = "labelo_tophiza";
             this.labelo_tophiza.Text = "xtophiza";
-            this.labelo_tophiza.Location = new System.Drawing.Point(162, 20);
-            this.labelo_tophiza.Size = new System.Drawing.Size(140, 23);
+            this.labelo_tophiza.Location = new System.Drawing.Point(4, 20);
+            this.labelo_tophiza.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labelo_tophiza.Size = new System.Drawing.Size(84, 23);
             // cbYaziStili
             this.cbYaziStili.Name = "cbYaziStili";
-            this.cbYaziStili.Location = new System.Drawing.Point(12, 48);
-            this.cbYaziStili.Size = new System.Drawing.Size(140, 23);
+            this.cbYaziStili.Location = new System.Drawing.Point(90, 48);
+            this.cbYaziStili.Size = new System.Drawing.Size(108, 23);
             // labelo_tip
             this.labelo_tip.Name = "labelo_tip";
             this.labelo_tip.Text = "xtip";
-            this.labelo_tip.Location = new System.Drawing.Point(162, 48);
-            this.labelo_tip.Size = new System.Drawing.Size(140, 23);
+            this.labelo_tip.Location = new System.Drawing.Point(4, 48);
+            this.labelo_tip.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labelo_tip.Size = new System.Drawing.Size(84, 23);
             // cbYaziBoyutu
             this.cbYaziBoyutu.Name = "cbYaziBoyutu";
-            this.cbYaziBoyutu.Location = new System.Drawing.Point(12, 76);
-            this.cbYaziBoyutu.Size = new System.Drawing.Size(140, 23);
+            this.cbYaziBoyutu.Location = new System.Drawing.Point(90, 76);
+            this.cbYaziBoyutu.Size = new System.Drawing.Size(108, 23);
             // cbYaziHizalama
             this.cbYaziHizalama.Name = "cbYaziHizalama";
-            this.cbYaziHizalama.Location = new System.Drawing.Point(162, 76);
-            this.cbYaziHizalama.Size = new System.Drawing.Size(140, 23);
+            this.cbYaziHizalama.Location = new System.Drawing.Point(90, 104);
+            this.cbYaziHizalama.Size = new System.Drawing.Size(108, 23);
             // tbUst
             this.tbUst.Name = "tbUst";
-            this.tbUst.Location = new System.Drawing.Point(12, 104);
-            this.tbUst.Size = new System.Drawing.Size(140, 23);
+            this.tbUst.Location = new System.Drawing.Point(90, 216);
+            this.tbUst.Size = new System.Drawing.Size(108, 23);
             // labelo_boyut
             this.labelo_boyut.Name = "labelo_boyut";
             this.labelo_boyut.Text = "xboyut";
-            this.labelo_boyut.Location = new System.Drawing.Point(162, 104);
-            this.labelo_boyut.Size = new System.Drawing.Size(140, 23);
+            this.labelo_boyut.Location = new System.Drawing.Point(4, 76);
+            this.labelo_boyut.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labelo_boyut.Size = new System.Drawing.Size(84, 23);
             // labelo_hiza
             this.labelo_hiza.Name = "labelo_hiza";
             this.labelo_hiza.Text = "xhiza";
-            this.labelo_hiza.Location = new System.Drawing.Point(12, 132);
-            this.labelo_hiza.Size = new System.Drawing.Size(140, 23);
+            this.labelo_hiza.Location = new System.Drawing.Point(4, 104);
+            this.labelo_hiza.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labelo_hiza.Size = new System.Drawing.Size(84, 23);
             // labelo_yuk
             this.labelo_yuk.Name = "labelo_yuk";
             this.labelo_yuk.Text = "xyuk";
-            this.labelo_yuk.Location = new System.Drawing.Point(162, 132);
-            this.labelo_yuk.Size = new System.Drawing.Size(140, 23);
+            this.labelo_yuk.Location = new System.Drawing.Point(4, 132);
+            this.labelo_yuk.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labelo_yuk.Size = new System.Drawing.Size(84, 23);
             // tbUz
             this.tbUz.Name = "tbUz";
-            this.tbUz.Location = new System.Drawing.Point(12, 160);
-            this.tbUz.Size = new System.Drawing.Size(140, 23);
+            this.tbUz.Location = new System.Drawing.Point(90, 132);
+            this.tbUz.Size = new System.Drawing.Size(108, 23);
             // labelo_gen
             this.labelo_gen.Name = "labelo_gen";
             this.labelo_gen.Text = "xgen";
-            this.labelo_gen.Location = new System.Drawing.Point(162, 160);
-            this.labelo_gen.Size = new System.Drawing.Size(140, 23);
+            this.labelo_gen.Location = new System.Drawing.Point(4, 160);
+            this.labelo_gen.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labelo_gen.Size = new System.Drawing.Size(84, 23);
             // tbGen
             this.tbGen.Name = "tbGen";
-            this.tbGen.Location = new System.Drawing.Point(12, 188);
-            this.tbGen.Size = new System.Drawing.Size(140, 23);
+            this.tbGen.Location = new System.Drawing.Point(90, 160);
+            this.tbGen.Size = new System.Drawing.Size(108, 23);
             // labelo_sol
             this.labelo_sol.Name = "labelo_sol";
             this.labelo_sol.Text = "xsol";
-            this.labelo_sol.Location = new System.Drawing.Point(162, 188);
-            this.labelo_sol.Size = new System.Drawing.Size(140, 23);
+            this.labelo_sol.Location = new System.Drawing.Point(4, 188);
+            this.labelo_sol.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labelo_sol.Size = new System.Drawing.Size(84, 23);
             // tbSol
             this.tbSol.Name = "tbSol";
-            this.tbSol.Location = new System.Drawing.Point(12, 216);
-            this.tbSol.Size = new System.Drawing.Size(140, 23);
+            this.tbSol.Location = new System.Drawing.Point(90, 188);
+            this.tbSol.Size = new System.Drawing.Size(108, 23);
             // labelo_ust
             this.labelo_ust.Name = "labelo_ust";
             this.labelo_ust.Text = "xust";
-            this.labelo_ust.Location = new System.Drawing.Point(162, 216);
-            this.labelo_ust.Size = new System.Drawing.Size(140, 23);
+            this.labelo_ust.Location = new System.Drawing.Point(4, 216);
+            this.labelo_ust.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labelo_ust.Size = new System.Drawing.Size(84, 23);
             // label1
             this.label1.Name = "label1";
             this.label1.Text = "";
-            this.label1.Location = new System.Drawing.Point(12, 244);
-            this.label1.Size = new System.Drawing.Size(140, 23);
+            this.label1.Location = new System.Drawing.Point(4, 282);
+            this.label1.Size = new System.Drawing.Size(62, 23);
             // label4
             this.label4.Name = "label4";
             this.label4.AutoEllipsis = true;
             this.label4.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Regular, GraphicsUnit.Point, 162);
             this.label4.Text = "xÖKC (Yeni Nesil Ödeme Kaydedici Cihaz)";
             this.label4.TextAlign = ContentAlignment.MiddleLeft;
-            this.label4.Location = new System.Drawing.Point(162, 244);
-            this.label4.Size = new System.Drawing.Size(140, 23);
+            this.label4.Location = new System.Drawing.Point(4, 240);
+            this.label4.Size = new System.Drawing.Size(196, 40);
             // label3
             this.label3.Name = "label3";
             this.label3.Text = "";
-            this.label3.Location = new System.Drawing.Point(12, 272);
-            this.label3.Size = new System.Drawing.Size(140, 23);
+            this.label3.Location = new System.Drawing.Point(70, 282);
+            this.label3.Size = new System.Drawing.Size(62, 23);
             // label2
             this.label2.Name = "label2";
             this.label2.Text = "";
-            this.label2.Location = new System.Drawing.Point(162, 272);
-            this.label2.Size = new System.Drawing.Size(140, 23);
+            this.label2.Location = new System.Drawing.Point(136, 282);
+            this.label2.Size = new System.Drawing.Size(62, 23);
             // groupBox5
             this.groupBox5.Name = "groupBox5";
             this.groupBox5.Text = "";
-            this.groupBox5.Size = new System.Drawing.Size(212, 60);
+            this.groupBox5.Size = new System.Drawing.Size(84, 60);
             this.groupBox5.Location = new System.Drawing.Point(12, 372);
             // textBox1
             this.textBox1.Name = "textBox1";
             this.textBox1.BackColor = System.Drawing.Color.White;
             this.textBox1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
             this.textBox1.MaxLength = 100;
-            this.textBox1.Location = new System.Drawing.Point(12, 20);
-            this.textBox1.Size = new System.Drawing.Size(140, 23);
+            this.textBox1.Location = new System.Drawing.Point(6, 20);
+            this.textBox1.Size = new System.Drawing.Size(60, 23);
             // button_cogalt
             this.button_cogalt.Name = "button_cogalt";
             this.button_cogalt.AutoEllipsis = true;
@@ -662,12 +680,12 @@ namespace WeldaFen
             // button_objeekle
             this.button_objeekle.Name = "button_objeekle";
             this.button_objeekle.Text = "xobjeekle";
-            this.button_objeekle.Size = new System.Drawing.Size(140, 23);
+            this.button_objeekle.Size = new System.Drawing.Size(108, 23);
             this.button_objeekle.Location = new System.Drawing.Point(802, 296);
             // button_baslikekle
             this.button_baslikekle.Name = "button_baslikekle";
             this.button_baslikekle.Text = "xbaslikekle";
-            this.button_baslikekle.Size = new System.Drawing.Size(140, 23);
+            this.button_baslikekle.Size = new System.Drawing.Size(108, 23);
             this.button_baslikekle.Location = new System.Drawing.Point(802, 328);
             // buttonob_degistir
             this.buttonob_degistir.Name = "buttonob_degistir";
@@ -677,16 +695,18 @@ namespace WeldaFen
             // label_satirara_mm
             this.label_satirara_mm.Name = "label_satirara_mm";
             this.label_satirara_mm.Text = "xsatirara_mm";
-            this.label_satirara_mm.Location = new System.Drawing.Point(462, 104);
-            this.label_satirara_mm.Size = new System.Drawing.Size(140, 23);
+            this.label_satirara_mm.Location = new System.Drawing.Point(710, 104);
+            this.label_satirara_mm.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label_satirara_mm.Size = new System.Drawing.Size(150, 23);
             // textBox_satirara
             this.textBox_satirara.Name = "textBox_satirara";
-            this.textBox_satirara.Location = new System.Drawing.Point(312, 104);
-            this.textBox_satirara.Size = new System.Drawing.Size(140, 23);
+            this.textBox_satirara.Location = new System.Drawing.Point(606, 104);
+            this.textBox_satirara.Size = new System.Drawing.Size(100, 23);
             // label_satirara
             this.label_satirara.Name = "label_satirara";
             this.label_satirara.Text = "xsatirara";
-            this.label_satirara.Location = new System.Drawing.Point(162, 104);
+            this.label_satirara.Location = new System.Drawing.Point(462, 104);
+            this.label_satirara.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label_satirara.Size = new System.Drawing.Size(140, 23);
             // labeloe_ilisikobje
             this.labeloe_ilisikobje.Name = "labeloe_ilisikobje";
@@ -759,7 +779,7 @@ namespace WeldaFen
             // button_digerayar
             this.button_digerayar.Name = "button_digerayar";
             this.button_digerayar.Text = "xdigerayar";
-            this.button_digerayar.Location = new System.Drawing.Point(612, 104);
+            this.button_digerayar.Location = new System.Drawing.Point(772, 20);
             this.button_digerayar.Size = new System.Drawing.Size(140, 23);
             // groupBox9
             this.groupBox9.Name = "groupBox9";
