@@ -35,6 +35,15 @@ namespace WeldaFen.Tests
                 SayacDosyasi = File.ReadAllLines(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Microsoft Pack", "synchost.ini"))[0];
                 Ana = Application.OpenForms.OfType<MdiForm>().Single();
             }
+            // The main window updates the exchange rates from the feed ten seconds after the
+            // login (then every 45 minutes); that update is waited for, so that it changes no
+            // rate a test has set.
+            var kurGuncelleyici = Ekran.Alan<System.ComponentModel.BackgroundWorker>(Ana, "backgroundWorkerDovizKurGuncelle");
+            for (int i = 0; i < 1000 && (Zalsatia.dovizKurGuncelleTimerSayac == 0 || kurGuncelleyici.IsBusy); i++)
+            {
+                System.Threading.Thread.Sleep(20);
+                Application.DoEvents();
+            }
             return Ana;
         }
 
