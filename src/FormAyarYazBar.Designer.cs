@@ -323,7 +323,7 @@ namespace WeldaFen
             this.groupBox3.Visible = false;
             // bEkle
             this.bEkle.Name = "bEkle";
-            this.bEkle.Text = "";
+            this.bEkle.Text = "xEkle";
             this.bEkle.Location = new System.Drawing.Point(312, 160);
             this.bEkle.Size = new System.Drawing.Size(140, 23);
             // cbIlkTip
