@@ -340,82 +340,90 @@ namespace WeldaFen
             // bEkle
             this.bEkle.Name = "bEkle";
             this.bEkle.Text = "xEkle";
-            this.bEkle.Location = new System.Drawing.Point(12, 20);
+            this.bEkle.Location = new System.Drawing.Point(312, 160);
             this.bEkle.Size = new System.Drawing.Size(140, 23);
             // cbIlkTip
             this.cbIlkTip.Name = "cbIlkTip";
-            this.cbIlkTip.Location = new System.Drawing.Point(162, 20);
-            this.cbIlkTip.Size = new System.Drawing.Size(140, 23);
+            this.cbIlkTip.Location = new System.Drawing.Point(126, 48);
+            this.cbIlkTip.Size = new System.Drawing.Size(150, 23);
             // cbIlkBoyut
             this.cbIlkBoyut.Name = "cbIlkBoyut";
-            this.cbIlkBoyut.Location = new System.Drawing.Point(312, 20);
-            this.cbIlkBoyut.Size = new System.Drawing.Size(140, 23);
+            this.cbIlkBoyut.Location = new System.Drawing.Point(456, 48);
+            this.cbIlkBoyut.Size = new System.Drawing.Size(150, 23);
             // cbIlkHiza
             this.cbIlkHiza.Name = "cbIlkHiza";
-            this.cbIlkHiza.Location = new System.Drawing.Point(462, 20);
-            this.cbIlkHiza.Size = new System.Drawing.Size(140, 23);
+            this.cbIlkHiza.Location = new System.Drawing.Point(126, 76);
+            this.cbIlkHiza.Size = new System.Drawing.Size(150, 23);
             // tbIlkYukseklik
             this.tbIlkYukseklik.Name = "tbIlkYukseklik";
-            this.tbIlkYukseklik.Location = new System.Drawing.Point(12, 48);
-            this.tbIlkYukseklik.Size = new System.Drawing.Size(140, 23);
+            this.tbIlkYukseklik.Location = new System.Drawing.Point(126, 104);
+            this.tbIlkYukseklik.Size = new System.Drawing.Size(60, 23);
             // tbIlkGenislik
             this.tbIlkGenislik.Name = "tbIlkGenislik";
-            this.tbIlkGenislik.Location = new System.Drawing.Point(162, 48);
-            this.tbIlkGenislik.Size = new System.Drawing.Size(140, 23);
+            this.tbIlkGenislik.Location = new System.Drawing.Point(126, 132);
+            this.tbIlkGenislik.Size = new System.Drawing.Size(60, 23);
             // cbMakro
             this.cbMakro.Name = "cbMakro";
-            this.cbMakro.Location = new System.Drawing.Point(312, 48);
-            this.cbMakro.Size = new System.Drawing.Size(140, 23);
+            this.cbMakro.Location = new System.Drawing.Point(126, 20);
+            this.cbMakro.Size = new System.Drawing.Size(150, 23);
             // button_ekle_menudencik
             this.button_ekle_menudencik.Name = "button_ekle_menudencik";
             this.button_ekle_menudencik.Text = "xekle_menudencik";
-            this.button_ekle_menudencik.Location = new System.Drawing.Point(462, 48);
+            this.button_ekle_menudencik.Location = new System.Drawing.Point(466, 160);
             this.button_ekle_menudencik.Size = new System.Drawing.Size(140, 23);
             // labeloe_adi
             this.labeloe_adi.Name = "labeloe_adi";
             this.labeloe_adi.Text = "xadi";
-            this.labeloe_adi.Location = new System.Drawing.Point(12, 76);
-            this.labeloe_adi.Size = new System.Drawing.Size(140, 23);
+            this.labeloe_adi.Location = new System.Drawing.Point(12, 20);
+            this.labeloe_adi.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labeloe_adi.Size = new System.Drawing.Size(110, 23);
             // labeloe_stil
             this.labeloe_stil.Name = "labeloe_stil";
             this.labeloe_stil.Text = "xstil";
-            this.labeloe_stil.Location = new System.Drawing.Point(162, 76);
-            this.labeloe_stil.Size = new System.Drawing.Size(140, 23);
+            this.labeloe_stil.Location = new System.Drawing.Point(12, 48);
+            this.labeloe_stil.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labeloe_stil.Size = new System.Drawing.Size(110, 23);
             // labeloe_punto
             this.labeloe_punto.Name = "labeloe_punto";
             this.labeloe_punto.Text = "xpunto";
-            this.labeloe_punto.Location = new System.Drawing.Point(312, 76);
+            this.labeloe_punto.Location = new System.Drawing.Point(312, 48);
+            this.labeloe_punto.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labeloe_punto.Size = new System.Drawing.Size(140, 23);
             // labeloe_hizalama
             this.labeloe_hizalama.Name = "labeloe_hizalama";
             this.labeloe_hizalama.Text = "xhizalama";
-            this.labeloe_hizalama.Location = new System.Drawing.Point(462, 76);
-            this.labeloe_hizalama.Size = new System.Drawing.Size(140, 23);
+            this.labeloe_hizalama.Location = new System.Drawing.Point(12, 76);
+            this.labeloe_hizalama.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labeloe_hizalama.Size = new System.Drawing.Size(110, 23);
             // labeloe_yukseklik
             this.labeloe_yukseklik.Name = "labeloe_yukseklik";
             this.labeloe_yukseklik.Text = "xyukseklik";
             this.labeloe_yukseklik.Location = new System.Drawing.Point(12, 104);
-            this.labeloe_yukseklik.Size = new System.Drawing.Size(140, 23);
+            this.labeloe_yukseklik.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labeloe_yukseklik.Size = new System.Drawing.Size(110, 23);
             // labeloe_genislik
             this.labeloe_genislik.Name = "labeloe_genislik";
             this.labeloe_genislik.Text = "xgenislik";
-            this.labeloe_genislik.Location = new System.Drawing.Point(312, 104);
-            this.labeloe_genislik.Size = new System.Drawing.Size(140, 23);
+            this.labeloe_genislik.Location = new System.Drawing.Point(12, 132);
+            this.labeloe_genislik.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labeloe_genislik.Size = new System.Drawing.Size(110, 23);
             // label_keypadcizgi
             this.label_keypadcizgi.Name = "label_keypadcizgi";
             this.label_keypadcizgi.Text = "xkeypadcizgi";
-            this.label_keypadcizgi.Location = new System.Drawing.Point(12, 132);
-            this.label_keypadcizgi.Size = new System.Drawing.Size(140, 23);
+            this.label_keypadcizgi.Location = new System.Drawing.Point(12, 160);
+            this.label_keypadcizgi.Size = new System.Drawing.Size(280, 23);
             // labeloe_yukseklik_mm
             this.labeloe_yukseklik_mm.Name = "labeloe_yukseklik_mm";
             this.labeloe_yukseklik_mm.Text = "xyukseklik_mm";
-            this.labeloe_yukseklik_mm.Location = new System.Drawing.Point(162, 104);
-            this.labeloe_yukseklik_mm.Size = new System.Drawing.Size(140, 23);
+            this.labeloe_yukseklik_mm.Location = new System.Drawing.Point(190, 104);
+            this.labeloe_yukseklik_mm.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labeloe_yukseklik_mm.Size = new System.Drawing.Size(110, 23);
             // labeloe_genislik_mm
             this.labeloe_genislik_mm.Name = "labeloe_genislik_mm";
             this.labeloe_genislik_mm.Text = "xgenislik_mm";
-            this.labeloe_genislik_mm.Location = new System.Drawing.Point(462, 104);
-            this.labeloe_genislik_mm.Size = new System.Drawing.Size(140, 23);
+            this.labeloe_genislik_mm.Location = new System.Drawing.Point(190, 132);
+            this.labeloe_genislik_mm.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labeloe_genislik_mm.Size = new System.Drawing.Size(110, 23);
             // groupBox4
             this.groupBox4.Name = "groupBox4";
             this.groupBox4.Text = "";
@@ -559,6 +567,7 @@ namespace WeldaFen
             this.labelac_ayaradi.Name = "labelac_ayaradi";
             this.labelac_ayaradi.Text = "xayaradi";
             this.labelac_ayaradi.Location = new System.Drawing.Point(162, 20);
+            this.labelac_ayaradi.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labelac_ayaradi.Size = new System.Drawing.Size(140, 23);
             // buttonac_menudencik
             this.buttonac_menudencik.Name = "buttonac_menudencik";
@@ -583,91 +592,100 @@ namespace WeldaFen
             // labelbe_yukseklik_mm
             this.labelbe_yukseklik_mm.Name = "labelbe_yukseklik_mm";
             this.labelbe_yukseklik_mm.Text = "xyukseklik_mm";
-            this.labelbe_yukseklik_mm.Location = new System.Drawing.Point(312, 20);
-            this.labelbe_yukseklik_mm.Size = new System.Drawing.Size(140, 23);
+            this.labelbe_yukseklik_mm.Location = new System.Drawing.Point(190, 114);
+            this.labelbe_yukseklik_mm.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelbe_yukseklik_mm.Size = new System.Drawing.Size(110, 23);
             // labelbe_genislik_mm
             this.labelbe_genislik_mm.Name = "labelbe_genislik_mm";
             this.labelbe_genislik_mm.Text = "xgenislik_mm";
-            this.labelbe_genislik_mm.Location = new System.Drawing.Point(162, 48);
-            this.labelbe_genislik_mm.Size = new System.Drawing.Size(140, 23);
+            this.labelbe_genislik_mm.Location = new System.Drawing.Point(190, 142);
+            this.labelbe_genislik_mm.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelbe_genislik_mm.Size = new System.Drawing.Size(110, 23);
             // label8
             this.label8.Name = "label8";
             this.label8.Text = "";
-            this.label8.Location = new System.Drawing.Point(312, 48);
-            this.label8.Size = new System.Drawing.Size(140, 23);
+            this.label8.Location = new System.Drawing.Point(12, 198);
+            this.label8.Size = new System.Drawing.Size(280, 23);
             // labelbe_stil
             this.labelbe_stil.Name = "labelbe_stil";
             this.labelbe_stil.Text = "xstil";
-            this.labelbe_stil.Location = new System.Drawing.Point(462, 48);
-            this.labelbe_stil.Size = new System.Drawing.Size(140, 23);
+            this.labelbe_stil.Location = new System.Drawing.Point(12, 58);
+            this.labelbe_stil.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labelbe_stil.Size = new System.Drawing.Size(110, 23);
             // labelbe_punto
             this.labelbe_punto.Name = "labelbe_punto";
             this.labelbe_punto.Text = "xpunto";
-            this.labelbe_punto.Location = new System.Drawing.Point(162, 76);
+            this.labelbe_punto.Location = new System.Drawing.Point(312, 58);
+            this.labelbe_punto.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labelbe_punto.Size = new System.Drawing.Size(140, 23);
             // labelbe_hizalama
             this.labelbe_hizalama.Name = "labelbe_hizalama";
             this.labelbe_hizalama.Text = "xhizalama";
-            this.labelbe_hizalama.Location = new System.Drawing.Point(462, 76);
-            this.labelbe_hizalama.Size = new System.Drawing.Size(140, 23);
+            this.labelbe_hizalama.Location = new System.Drawing.Point(12, 86);
+            this.labelbe_hizalama.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labelbe_hizalama.Size = new System.Drawing.Size(110, 23);
             // labelbe_yukseklik
             this.labelbe_yukseklik.Name = "labelbe_yukseklik";
             this.labelbe_yukseklik.Text = "xyukseklik";
-            this.labelbe_yukseklik.Location = new System.Drawing.Point(12, 20);
-            this.labelbe_yukseklik.Size = new System.Drawing.Size(140, 23);
+            this.labelbe_yukseklik.Location = new System.Drawing.Point(12, 114);
+            this.labelbe_yukseklik.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labelbe_yukseklik.Size = new System.Drawing.Size(110, 23);
             // labelbe_genislik
             this.labelbe_genislik.Name = "labelbe_genislik";
             this.labelbe_genislik.Text = "xgenislik";
-            this.labelbe_genislik.Location = new System.Drawing.Point(462, 20);
-            this.labelbe_genislik.Size = new System.Drawing.Size(140, 23);
+            this.labelbe_genislik.Location = new System.Drawing.Point(12, 142);
+            this.labelbe_genislik.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labelbe_genislik.Size = new System.Drawing.Size(110, 23);
             // labelbe_baslik
             this.labelbe_baslik.Name = "labelbe_baslik";
             this.labelbe_baslik.Text = "xbaslik";
-            this.labelbe_baslik.Location = new System.Drawing.Point(162, 104);
-            this.labelbe_baslik.Size = new System.Drawing.Size(140, 23);
+            this.labelbe_baslik.Location = new System.Drawing.Point(12, 16);
+            this.labelbe_baslik.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labelbe_baslik.Size = new System.Drawing.Size(110, 23);
             // buttonbe_menudencik
             this.buttonbe_menudencik.Name = "buttonbe_menudencik";
             this.buttonbe_menudencik.Text = "xmenudencik";
-            this.buttonbe_menudencik.Location = new System.Drawing.Point(462, 104);
+            this.buttonbe_menudencik.Location = new System.Drawing.Point(466, 198);
             this.buttonbe_menudencik.Size = new System.Drawing.Size(140, 23);
             // buttonbe_ekle
             this.buttonbe_ekle.Name = "buttonbe_ekle";
             this.buttonbe_ekle.Text = "xekle";
-            this.buttonbe_ekle.Location = new System.Drawing.Point(12, 132);
+            this.buttonbe_ekle.Location = new System.Drawing.Point(312, 198);
             this.buttonbe_ekle.Size = new System.Drawing.Size(140, 23);
             // comboBoxbe_stil
             this.comboBoxbe_stil.Name = "comboBoxbe_stil";
-            this.comboBoxbe_stil.Location = new System.Drawing.Point(12, 76);
-            this.comboBoxbe_stil.Size = new System.Drawing.Size(140, 23);
+            this.comboBoxbe_stil.Location = new System.Drawing.Point(126, 58);
+            this.comboBoxbe_stil.Size = new System.Drawing.Size(150, 23);
             // comboBoxbe_punto
             this.comboBoxbe_punto.Name = "comboBoxbe_punto";
-            this.comboBoxbe_punto.Location = new System.Drawing.Point(312, 76);
-            this.comboBoxbe_punto.Size = new System.Drawing.Size(140, 23);
+            this.comboBoxbe_punto.Location = new System.Drawing.Point(456, 58);
+            this.comboBoxbe_punto.Size = new System.Drawing.Size(150, 23);
             // comboBoxbe_hizalama
             this.comboBoxbe_hizalama.Name = "comboBoxbe_hizalama";
-            this.comboBoxbe_hizalama.Location = new System.Drawing.Point(12, 104);
-            this.comboBoxbe_hizalama.Size = new System.Drawing.Size(140, 23);
+            this.comboBoxbe_hizalama.Location = new System.Drawing.Point(126, 86);
+            this.comboBoxbe_hizalama.Size = new System.Drawing.Size(150, 23);
             // textBoxbe_yukseklik
             this.textBoxbe_yukseklik.Name = "textBoxbe_yukseklik";
-            this.textBoxbe_yukseklik.Location = new System.Drawing.Point(162, 20);
-            this.textBoxbe_yukseklik.Size = new System.Drawing.Size(140, 23);
+            this.textBoxbe_yukseklik.Location = new System.Drawing.Point(126, 114);
+            this.textBoxbe_yukseklik.Size = new System.Drawing.Size(60, 23);
             // textBoxbe_genislik
             this.textBoxbe_genislik.Name = "textBoxbe_genislik";
-            this.textBoxbe_genislik.Location = new System.Drawing.Point(12, 48);
-            this.textBoxbe_genislik.Size = new System.Drawing.Size(140, 23);
+            this.textBoxbe_genislik.Location = new System.Drawing.Point(126, 142);
+            this.textBoxbe_genislik.Size = new System.Drawing.Size(60, 23);
             // textBoxbe_baslik
             this.textBoxbe_baslik.Name = "textBoxbe_baslik";
-            this.textBoxbe_baslik.Location = new System.Drawing.Point(312, 104);
-            this.textBoxbe_baslik.Size = new System.Drawing.Size(140, 23);
+            this.textBoxbe_baslik.Location = new System.Drawing.Point(126, 16);
+            this.textBoxbe_baslik.Size = new System.Drawing.Size(480, 23);
             // labelbe_yer
             this.labelbe_yer.Name = "labelbe_yer";
             this.labelbe_yer.Text = "xyer";
-            this.labelbe_yer.Location = new System.Drawing.Point(162, 132);
+            this.labelbe_yer.Location = new System.Drawing.Point(312, 86);
+            this.labelbe_yer.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labelbe_yer.Size = new System.Drawing.Size(140, 23);
             // comboBoxbe_yer
             this.comboBoxbe_yer.Name = "comboBoxbe_yer";
-            this.comboBoxbe_yer.Location = new System.Drawing.Point(312, 132);
-            this.comboBoxbe_yer.Size = new System.Drawing.Size(140, 23);
+            this.comboBoxbe_yer.Location = new System.Drawing.Point(456, 86);
+            this.comboBoxbe_yer.Size = new System.Drawing.Size(150, 23);
             // shapeContainer1
             this.shapeContainer1.Name = "shapeContainer1";
             this.shapeContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -711,66 +729,72 @@ namespace WeldaFen
             // labeloe_ilisikobje
             this.labeloe_ilisikobje.Name = "labeloe_ilisikobje";
             this.labeloe_ilisikobje.Text = "xilisikobje";
-            this.labeloe_ilisikobje.Location = new System.Drawing.Point(162, 132);
+            this.labeloe_ilisikobje.Location = new System.Drawing.Point(312, 20);
+            this.labeloe_ilisikobje.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labeloe_ilisikobje.Size = new System.Drawing.Size(140, 23);
             // comboBoxoe_ilisikobje
             this.comboBoxoe_ilisikobje.Name = "comboBoxoe_ilisikobje";
-            this.comboBoxoe_ilisikobje.Location = new System.Drawing.Point(312, 132);
-            this.comboBoxoe_ilisikobje.Size = new System.Drawing.Size(140, 23);
+            this.comboBoxoe_ilisikobje.Location = new System.Drawing.Point(456, 20);
+            this.comboBoxoe_ilisikobje.Size = new System.Drawing.Size(150, 23);
             // labelbe_ilisikobje
             this.labelbe_ilisikobje.Name = "labelbe_ilisikobje";
             this.labelbe_ilisikobje.Text = "xilisikobje";
-            this.labelbe_ilisikobje.Location = new System.Drawing.Point(462, 132);
-            this.labelbe_ilisikobje.Size = new System.Drawing.Size(140, 23);
+            this.labelbe_ilisikobje.Location = new System.Drawing.Point(12, 170);
+            this.labelbe_ilisikobje.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labelbe_ilisikobje.Size = new System.Drawing.Size(110, 23);
             // comboBoxbe_ilisikobje
             this.comboBoxbe_ilisikobje.Name = "comboBoxbe_ilisikobje";
-            this.comboBoxbe_ilisikobje.Location = new System.Drawing.Point(12, 160);
-            this.comboBoxbe_ilisikobje.Size = new System.Drawing.Size(140, 23);
+            this.comboBoxbe_ilisikobje.Location = new System.Drawing.Point(126, 170);
+            this.comboBoxbe_ilisikobje.Size = new System.Drawing.Size(150, 23);
             // c1ColorPickerbe_yazirenk
             this.c1ColorPickerbe_yazirenk.Name = "c1ColorPickerbe_yazirenk";
-            this.c1ColorPickerbe_yazirenk.Location = new System.Drawing.Point(312, 160);
-            this.c1ColorPickerbe_yazirenk.Size = new System.Drawing.Size(140, 23);
+            this.c1ColorPickerbe_yazirenk.Location = new System.Drawing.Point(456, 114);
+            this.c1ColorPickerbe_yazirenk.Size = new System.Drawing.Size(150, 23);
             // labelbe_yazirenk
             this.labelbe_yazirenk.Name = "labelbe_yazirenk";
             this.labelbe_yazirenk.Text = "xyazirenk";
-            this.labelbe_yazirenk.Location = new System.Drawing.Point(162, 160);
+            this.labelbe_yazirenk.Location = new System.Drawing.Point(312, 114);
+            this.labelbe_yazirenk.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labelbe_yazirenk.Size = new System.Drawing.Size(140, 23);
             // labelbe_arkarenk
             this.labelbe_arkarenk.Name = "labelbe_arkarenk";
             this.labelbe_arkarenk.Text = "xarkarenk";
-            this.labelbe_arkarenk.Location = new System.Drawing.Point(462, 160);
+            this.labelbe_arkarenk.Location = new System.Drawing.Point(312, 142);
+            this.labelbe_arkarenk.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labelbe_arkarenk.Size = new System.Drawing.Size(140, 23);
             // c1ColorPickerbe_arkarenk
             this.c1ColorPickerbe_arkarenk.Name = "c1ColorPickerbe_arkarenk";
-            this.c1ColorPickerbe_arkarenk.Location = new System.Drawing.Point(12, 188);
-            this.c1ColorPickerbe_arkarenk.Size = new System.Drawing.Size(140, 23);
+            this.c1ColorPickerbe_arkarenk.Location = new System.Drawing.Point(456, 142);
+            this.c1ColorPickerbe_arkarenk.Size = new System.Drawing.Size(150, 23);
             // labeloe_arkarenk
             this.labeloe_arkarenk.Name = "labeloe_arkarenk";
             this.labeloe_arkarenk.Text = "xarkarenk";
-            this.labeloe_arkarenk.Location = new System.Drawing.Point(462, 132);
+            this.labeloe_arkarenk.Location = new System.Drawing.Point(312, 104);
+            this.labeloe_arkarenk.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labeloe_arkarenk.Size = new System.Drawing.Size(140, 23);
             // c1ColorPickeroe_arkarenk
             this.c1ColorPickeroe_arkarenk.Name = "c1ColorPickeroe_arkarenk";
-            this.c1ColorPickeroe_arkarenk.Location = new System.Drawing.Point(12, 160);
-            this.c1ColorPickeroe_arkarenk.Size = new System.Drawing.Size(140, 23);
+            this.c1ColorPickeroe_arkarenk.Location = new System.Drawing.Point(456, 104);
+            this.c1ColorPickeroe_arkarenk.Size = new System.Drawing.Size(150, 23);
             // labeloe_yazirenk
             this.labeloe_yazirenk.Name = "labeloe_yazirenk";
             this.labeloe_yazirenk.Text = "xyazirenk";
-            this.labeloe_yazirenk.Location = new System.Drawing.Point(162, 160);
+            this.labeloe_yazirenk.Location = new System.Drawing.Point(312, 76);
+            this.labeloe_yazirenk.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labeloe_yazirenk.Size = new System.Drawing.Size(140, 23);
             // c1ColorPickeroe_yazirenk
             this.c1ColorPickeroe_yazirenk.Name = "c1ColorPickeroe_yazirenk";
-            this.c1ColorPickeroe_yazirenk.Location = new System.Drawing.Point(312, 160);
-            this.c1ColorPickeroe_yazirenk.Size = new System.Drawing.Size(140, 23);
+            this.c1ColorPickeroe_yazirenk.Location = new System.Drawing.Point(456, 76);
+            this.c1ColorPickeroe_yazirenk.Size = new System.Drawing.Size(150, 23);
             // buttonoe_kaydetcik
             this.buttonoe_kaydetcik.Name = "buttonoe_kaydetcik";
             this.buttonoe_kaydetcik.Text = "xkaydetcik";
-            this.buttonoe_kaydetcik.Location = new System.Drawing.Point(462, 160);
+            this.buttonoe_kaydetcik.Location = new System.Drawing.Point(312, 160);
             this.buttonoe_kaydetcik.Size = new System.Drawing.Size(140, 23);
             // buttonbe_kaydetcik
             this.buttonbe_kaydetcik.Name = "buttonbe_kaydetcik";
             this.buttonbe_kaydetcik.Text = "xkaydetcik";
-            this.buttonbe_kaydetcik.Location = new System.Drawing.Point(162, 188);
+            this.buttonbe_kaydetcik.Location = new System.Drawing.Point(312, 198);
             this.buttonbe_kaydetcik.Size = new System.Drawing.Size(140, 23);
             // textBoxob_deger
             this.textBoxob_deger.Name = "textBoxob_deger";
