@@ -96,16 +96,6 @@ namespace WeldaFen.Tests
             }
         }
 
-        static void Bekle(Func<bool> kosul)
-        {
-            DateTime son = DateTime.Now.AddSeconds(30);
-            while (!kosul() && DateTime.Now < son)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
-
         static int Satir(C1FlexGrid grid, string kolon, string deger)
         {
             for (int i = grid.Rows.Fixed; i < grid.Rows.Count; i++)
@@ -134,7 +124,7 @@ namespace WeldaFen.Tests
                 using (var ekran = new Ekran())
                 {
                     if (e[0] == "VBT") Tikla(form, "button_goster"); else Ekran.Tikla(form, "button_goster");
-                    Bekle(() => Satir(grid, "InvoiceNumber", no) > 0);
+                    Ekran.Bekle(() => Satir(grid, "InvoiceNumber", no) > 0);
                     Assert.True(Satir(grid, "InvoiceNumber", no) > 0, e[0] + " " + string.Join(" | ", ekran.Mesajlar));
                     Assert.Equal(360m, Convert.ToDecimal(grid[Satir(grid, "InvoiceNumber", no), "PayableAmount"]));
                     Assert.Empty(ekran.Mesajlar);
@@ -168,7 +158,7 @@ namespace WeldaFen.Tests
             using (var ekran = new Ekran())
             {
                 Ekran.Tikla(form, "button_goster");
-                Bekle(() => Satir(grid, "InvoiceNumber", no) > 0);
+                Ekran.Bekle(() => Satir(grid, "InvoiceNumber", no) > 0);
                 Assert.Empty(ekran.Mesajlar);
             }
             grid.Row = Satir(grid, "InvoiceNumber", no);
@@ -220,7 +210,7 @@ namespace WeldaFen.Tests
             using (var ekran = new Ekran())
             {
                 Ekran.Tikla(form, "button_goster");
-                Bekle(() => Satir(grid, "InvoiceNumber", no) > 0);
+                Ekran.Bekle(() => Satir(grid, "InvoiceNumber", no) > 0);
                 Assert.Empty(ekran.Mesajlar);
                 grid.Row = Satir(grid, "InvoiceNumber", no);
                 Ekran.Tikla(form, "button_faturaisle");

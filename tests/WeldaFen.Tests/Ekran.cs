@@ -59,6 +59,18 @@ namespace WeldaFen.Tests
             return nesne.GetType().GetMethod(ad, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(nesne, degerler);
         }
 
+        // Lets the window thread run (timers, background workers' completions) until the condition
+        // holds, for at most 30 seconds.
+        public static void Bekle(Func<bool> kosul)
+        {
+            DateTime son = DateTime.Now.AddSeconds(30);
+            while (!kosul() && DateTime.Now < son)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
         public static void Tikla(Form form, string dugme)
         {
             Cagir(form, dugme + "_Click", Alan<Control>(form, dugme), EventArgs.Empty);

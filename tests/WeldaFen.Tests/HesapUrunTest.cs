@@ -889,7 +889,7 @@ namespace WeldaFen.Tests
             {
                 // The column lists are filled by timer2 shortly after the screen opens.
                 Timer yukle = Ekran.Alan<Timer>(form, "timer2");
-                for (int i = 0; i < 100 && yukle.Enabled; i++) { System.Threading.Thread.Sleep(20); Application.DoEvents(); }
+                Ekran.Bekle(() => !yukle.Enabled);
                 Ekran.Tikla(form, "button_yeni");
                 Yaz(form, "comboBox_tur", Zalsatia.dil.Get("FormExcelVeriAl", "tur_urun"));
                 Yaz(form, "textBox_ayaradi", "T8 profil");
@@ -1094,7 +1094,7 @@ namespace WeldaFen.Tests
             using (var ekran = new Ekran())
             {
                 Timer yukle = Ekran.Alan<Timer>(form, "timer2");
-                for (int i = 0; i < 100 && yukle.Enabled; i++) { System.Threading.Thread.Sleep(20); Application.DoEvents(); }
+                Ekran.Bekle(() => !yukle.Enabled);
                 Ekran.Tikla(form, "button_yeni");
                 Yaz(form, "comboBox_tur", Zalsatia.dil.Get("FormExcelVeriAl", "tur_urun"));
                 Yaz(form, "textBox_ayaradi", "T8 urun aktarimi");
@@ -1550,7 +1550,7 @@ namespace WeldaFen.Tests
             using (var ekran = new Ekran())
             {
                 Timer yukle = Ekran.Alan<Timer>(form, "timer2");
-                for (int i = 0; i < 100 && yukle.Enabled; i++) { System.Threading.Thread.Sleep(20); Application.DoEvents(); }
+                Ekran.Bekle(() => !yukle.Enabled);
                 Ekran.Tikla(form, "button_yeni");
                 Yaz(form, "comboBox_tur", Zalsatia.dil.Get("FormExcelVeriAl", "tur_cari"));
                 Yaz(form, "textBox_ayaradi", "T8 cari aktarimi");

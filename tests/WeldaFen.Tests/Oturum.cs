@@ -39,11 +39,7 @@ namespace WeldaFen.Tests
             // login (then every 45 minutes); that update is waited for, so that it changes no
             // rate a test has set.
             var kurGuncelleyici = Ekran.Alan<System.ComponentModel.BackgroundWorker>(Ana, "backgroundWorkerDovizKurGuncelle");
-            for (int i = 0; i < 1000 && (Zalsatia.dovizKurGuncelleTimerSayac == 0 || kurGuncelleyici.IsBusy); i++)
-            {
-                System.Threading.Thread.Sleep(20);
-                Application.DoEvents();
-            }
+            Ekran.Bekle(() => Zalsatia.dovizKurGuncelleTimerSayac > 0 && !kurGuncelleyici.IsBusy);
             return Ana;
         }
 
