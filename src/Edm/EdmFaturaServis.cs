@@ -553,33 +553,33 @@ namespace WeldaFen.EdmFaturaServis {
         }
         
         public LoginResponse Login(LoginRequest LoginRequest) {
-            return base.Channel.Login(new LoginRequestMessage(LoginRequest)).LoginResponse;
+            return WeldaFen.Edm.ServiceCall.Run(() => Channel.Login(new LoginRequestMessage(LoginRequest))).LoginResponse;
         }
         
         public LogoutResponse Logout(LogoutRequest LogoutRequest) {
-            return base.Channel.Logout(new LogoutRequestMessage(LogoutRequest)).LogoutResponse;
+            return WeldaFen.Edm.ServiceCall.Run(() => Channel.Logout(new LogoutRequestMessage(LogoutRequest))).LogoutResponse;
         }
         
         public GIBUSER[] CheckUser(CheckUserRequest CheckUserRequest) {
             // No element in the reply gives null; callers get an empty array instead.
-            return base.Channel.CheckUser(new CheckUserRequestMessage(CheckUserRequest)).CheckUserResponse.USER ?? new GIBUSER[0];
+            return WeldaFen.Edm.ServiceCall.Run(() => Channel.CheckUser(new CheckUserRequestMessage(CheckUserRequest))).CheckUserResponse.USER ?? new GIBUSER[0];
         }
         
         public CheckCounterResponse CheckCounter(CheckCounterRequest CheckCounterRequest) {
-            return base.Channel.CheckCounter(new CheckCounterRequestMessage(CheckCounterRequest)).CheckCounterResponse;
+            return WeldaFen.Edm.ServiceCall.Run(() => Channel.CheckCounter(new CheckCounterRequestMessage(CheckCounterRequest))).CheckCounterResponse;
         }
         
         public INVOICE[] GetInvoice(GetInvoiceRequest GetInvoiceRequest) {
             // No element in the reply gives null; callers get an empty array instead.
-            return base.Channel.GetInvoice(new GetInvoiceRequestMessage(GetInvoiceRequest)).GetInvoiceResponse.INVOICE ?? new INVOICE[0];
+            return WeldaFen.Edm.ServiceCall.Run(() => Channel.GetInvoice(new GetInvoiceRequestMessage(GetInvoiceRequest))).GetInvoiceResponse.INVOICE ?? new INVOICE[0];
         }
         
         public LoadInvoiceResponse LoadInvoice(LoadInvoiceRequest LoadInvoiceRequest) {
-            return base.Channel.LoadInvoice(new LoadInvoiceRequestMessage(LoadInvoiceRequest)).LoadInvoiceResponse;
+            return WeldaFen.Edm.ServiceCall.Run(() => Channel.LoadInvoice(new LoadInvoiceRequestMessage(LoadInvoiceRequest))).LoadInvoiceResponse;
         }
         
         public SendInvoiceResponse SendInvoice(SendInvoiceRequest SendInvoiceRequest) {
-            return base.Channel.SendInvoice(new SendInvoiceRequestMessage(SendInvoiceRequest)).SendInvoiceResponse;
+            return WeldaFen.Edm.ServiceCall.Run(() => Channel.SendInvoice(new SendInvoiceRequestMessage(SendInvoiceRequest))).SendInvoiceResponse;
         }
     }
 }

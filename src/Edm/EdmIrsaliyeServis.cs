@@ -549,33 +549,33 @@ namespace WeldaFen.EdmIrsaliyeServis {
         }
         
         public LoginResponse Login(LoginRequest LoginRequest) {
-            return base.Channel.Login(new LoginRequestMessage(LoginRequest)).LoginResponse;
+            return WeldaFen.Edm.ServiceCall.Run(() => Channel.Login(new LoginRequestMessage(LoginRequest))).LoginResponse;
         }
         
         public LogoutResponse Logout(LogoutRequest LogoutRequest) {
-            return base.Channel.Logout(new LogoutRequestMessage(LogoutRequest)).LogoutResponse;
+            return WeldaFen.Edm.ServiceCall.Run(() => Channel.Logout(new LogoutRequestMessage(LogoutRequest))).LogoutResponse;
         }
         
         public GIBUSER[] CheckUser(CheckUserRequest CheckUserRequest) {
             // No element in the reply gives null; callers get an empty array instead.
-            return base.Channel.CheckUser(new CheckUserRequestMessage(CheckUserRequest)).CheckUserResponse.USER ?? new GIBUSER[0];
+            return WeldaFen.Edm.ServiceCall.Run(() => Channel.CheckUser(new CheckUserRequestMessage(CheckUserRequest))).CheckUserResponse.USER ?? new GIBUSER[0];
         }
         
         public CheckCounterResponse CheckCounter(CheckCounterRequest CheckCounterRequest) {
-            return base.Channel.CheckCounter(new CheckCounterRequestMessage(CheckCounterRequest)).CheckCounterResponse;
+            return WeldaFen.Edm.ServiceCall.Run(() => Channel.CheckCounter(new CheckCounterRequestMessage(CheckCounterRequest))).CheckCounterResponse;
         }
         
         public DESPATCH[] GetDespatch(GetDespatchRequest GetDespatchRequest) {
             // No element in the reply gives null; callers get an empty array instead.
-            return base.Channel.GetDespatch(new GetDespatchRequestMessage(GetDespatchRequest)).GetDespatchResponse.DESPATCH ?? new DESPATCH[0];
+            return WeldaFen.Edm.ServiceCall.Run(() => Channel.GetDespatch(new GetDespatchRequestMessage(GetDespatchRequest))).GetDespatchResponse.DESPATCH ?? new DESPATCH[0];
         }
         
         public LoadDespatchResponse LoadDespatch(LoadDespatchRequest LoadDespatchRequest) {
-            return base.Channel.LoadDespatch(new LoadDespatchRequestMessage(LoadDespatchRequest)).LoadDespatchResponse;
+            return WeldaFen.Edm.ServiceCall.Run(() => Channel.LoadDespatch(new LoadDespatchRequestMessage(LoadDespatchRequest))).LoadDespatchResponse;
         }
         
         public SendDespatchResponse SendDespatch(SendDespatchRequest SendDespatchRequest) {
-            return base.Channel.SendDespatch(new SendDespatchRequestMessage(SendDespatchRequest)).SendDespatchResponse;
+            return WeldaFen.Edm.ServiceCall.Run(() => Channel.SendDespatch(new SendDespatchRequestMessage(SendDespatchRequest))).SendDespatchResponse;
         }
     }
 }

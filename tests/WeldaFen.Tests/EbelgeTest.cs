@@ -23,17 +23,6 @@ namespace WeldaFen.Tests
         public EbelgeTest()
         {
             Oturum.Ac();
-            // The program leaves the licence server's refusals open, and Mono's connection
-            // scheduler then now and then leaves a later request to the same stand-ins queued: the
-            // address gets more connections, not kept idle, without 100-continue (fewer such waits,
-            // not none: see the skipped tests).
-            ServicePointManager.DefaultConnectionLimit = 100;
-            ServicePointManager.Expect100Continue = false;
-            ServicePointManager.MaxServicePointIdleTime = 2000;
-            ServicePoint nokta = ServicePointManager.FindServicePoint(new Uri(Sunucu));
-            nokta.ConnectionLimit = 100;
-            nokta.Expect100Continue = false;
-            nokta.MaxIdleTime = 2000;
         }
 
         // A query on one of the program's databases through the program's own SqlConnection (the
@@ -106,7 +95,7 @@ namespace WeldaFen.Tests
         // FormEbelgeGel lists the incoming invoices of each of the three integrators ("VBT" REST,
         // "EDM" SOAP, "GYazılım" postbox), each set as the settings screen would: the new invoice
         // is in the grid with its amount.
-        [Fact(Skip = "In the whole suite, the EDM SOAP call that follows the licence server's refusals (left open by the program) waits now and then for the one-minute timeout: a thread dump shows it queued in Mono's HttpWebRequest with no socket open: open")]
+        [Fact]
         public void UcEntegratordenGelenFaturalarListelenir()
         {
             string no = GelenFaturaKoy("1313000001", "T13L-");
@@ -148,7 +137,7 @@ namespace WeldaFen.Tests
         }
 
         // An incoming invoice's PDF is saved to the file the user picks in the save dialog.
-        [Fact(Skip = "In the whole suite, the EDM SOAP call that follows the licence server's refusals (left open by the program) waits now and then for the one-minute timeout: a thread dump shows it queued in Mono's HttpWebRequest with no socket open: open")]
+        [Fact]
         public void GelenFaturaninPdfiKaydedilir()
         {
             string no = GelenFaturaKoy("1313000002", "T13P-");
@@ -196,7 +185,7 @@ namespace WeldaFen.Tests
 
         // An incoming invoice is booked as a purchase: its seller is found by tax number, its
         // lines by the seller's item codes, FormAlisYap opens with them and saves the purchase.
-        [Fact(Skip = "In the whole suite, the EDM SOAP call that follows the licence server's refusals (left open by the program) waits now and then for the one-minute timeout: a thread dump shows it queued in Mono's HttpWebRequest with no socket open: open")]
+        [Fact]
         public void GelenFaturaAlisOlarakIslenir()
         {
             const string vkn = "1313000003";
