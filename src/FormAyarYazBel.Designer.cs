@@ -329,7 +329,7 @@ namespace WeldaFen
             // button_resimyukle
             this.button_resimyukle.Name = "button_resimyukle";
             this.button_resimyukle.Text = "xresimyukle";
-            this.button_resimyukle.Size = new System.Drawing.Size(140, 23);
+            this.button_resimyukle.Size = new System.Drawing.Size(108, 23);
             this.button_resimyukle.Location = new System.Drawing.Point(802, 264);
             // groupBox3
             this.groupBox3.Name = "groupBox3";
@@ -916,7 +916,7 @@ namespace WeldaFen
             this.panel1.Controls.Add(this.label_genislik);
             this.panel1.Controls.Add(this.comboBox_yon);
             this.panel1.Controls.Add(this.label_yon);
-            this.panel1.Controls.Add(this.button_resimyukle);
+            this.groupBox2.Controls.Add(this.button_resimyukle);
             this.panel1.Controls.Add(this.label_satirara_mm);
             this.panel1.Controls.Add(this.textBox_satirara);
             this.panel1.Controls.Add(this.label_satirara);

@@ -1669,8 +1669,9 @@ namespace WeldaFen.Tests
 
         // Document, receipt and barcode-label layouts: in each designer a new layout with one field
         // and a picture chosen in the open dialog (the layout's background, or a picture placed on
-        // the label) is saved, exported to a settings file chosen in the save dialog and imported
-        // from it under another name, which stores the same field and picture.
+        // the label; its button is in sight) is saved, exported to a settings file chosen in the
+        // save dialog and imported from it under another name, which stores the same field and
+        // picture.
         [Fact]
         public void BaskiDuzenleriDisaVeIceAktarilir()
         {
@@ -1688,6 +1689,8 @@ namespace WeldaFen.Tests
                     {
                         Ekran.Tikla(form, "button_yeni");
                         Ekran.Alan<TextBox>(form, "textBox_ayaradi").Text = adi;
+                        Control dugme = Ekran.Alan<Control>(form, tasarim.Resim);
+                        Assert.True(dugme.Visible && dugme.Parent.ClientRectangle.Contains(dugme.Bounds), tasarim.Resim + " " + dugme.Bounds);
                         Ekran.Tikla(form, tasarim.Resim);
                         Ekran.Tikla(form, "button_objeekle");
                         Ekran.Alan<ComboBox>(form, "cbMakro").SelectedIndex = 0;
