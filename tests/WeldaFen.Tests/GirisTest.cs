@@ -1,3 +1,4 @@
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -22,6 +23,18 @@ namespace WeldaFen.Tests
             Assert.Equal("Admin", Zalsatia.kullanici);
             Assert.Equal(1, Oturum.DenemeSayisi);
             Assert.Equal("1", Oturum.SayacDosyasi);
+        }
+
+        // The program started on its own (the README's start) reads its settings from
+        // WeldaFen.exe.config: the build writes the program's App.config there, so that every remote
+        // service points at the stand-in servers as in these tests.
+        [Fact]
+        public void ProgramAyarlariSunucularaYonelir()
+        {
+            var program = ConfigurationManager.OpenExeConfiguration(typeof(MdiForm).Assembly.Location).AppSettings.Settings;
+            Assert.NotEmpty(ConfigurationManager.AppSettings.AllKeys);
+            foreach (string anahtar in ConfigurationManager.AppSettings.AllKeys)
+                Assert.Equal(ConfigurationManager.AppSettings[anahtar], program[anahtar]?.Value);
         }
     }
 }
