@@ -299,9 +299,12 @@ namespace WeldaFen
             // 
             // labelf_bilgi1
             // 
-            this.labelf_bilgi1.Location = new System.Drawing.Point(424, 70);
-            this.labelf_bilgi1.Size = new System.Drawing.Size(195, 18);
+            this.labelf_bilgi1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.labelf_bilgi1.ForeColor = System.Drawing.Color.FromArgb(0, 64, 10);
+            this.labelf_bilgi1.Location = new System.Drawing.Point(261, 37);
+            this.labelf_bilgi1.Size = new System.Drawing.Size(120, 15);
             this.labelf_bilgi1.Text = "xBilgi 1 :";
+            this.labelf_bilgi1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labelf_bilgi1.Name = "labelf_bilgi1";
             // 
             // labelf_kasaadi
@@ -346,9 +349,12 @@ namespace WeldaFen
             // 
             // labelf_bilgi2
             // 
-            this.labelf_bilgi2.Location = new System.Drawing.Point(629, 70);
-            this.labelf_bilgi2.Size = new System.Drawing.Size(195, 18);
+            this.labelf_bilgi2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.labelf_bilgi2.ForeColor = System.Drawing.Color.FromArgb(0, 64, 10);
+            this.labelf_bilgi2.Location = new System.Drawing.Point(261, 64);
+            this.labelf_bilgi2.Size = new System.Drawing.Size(120, 15);
             this.labelf_bilgi2.Text = "xBilgi 2 :";
+            this.labelf_bilgi2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labelf_bilgi2.Name = "labelf_bilgi2";
             // 
             // timer1

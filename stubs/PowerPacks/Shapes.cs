@@ -28,6 +28,8 @@ namespace Microsoft.VisualBasic.PowerPacks
         }
 
         internal abstract void Draw(Graphics graphics);
+
+        internal abstract void Scale(SizeF factor);
     }
 
     /// <summary>A straight line from (X1, Y1) to (X2, Y2) in its container's coordinates.</summary>
@@ -65,6 +67,15 @@ namespace Microsoft.VisualBasic.PowerPacks
             {
                 graphics.DrawLine(pen, x1, y1, x2, y2);
             }
+        }
+
+        internal override void Scale(SizeF factor)
+        {
+            x1 = (int)Math.Round(x1 * factor.Width);
+            x2 = (int)Math.Round(x2 * factor.Width);
+            y1 = (int)Math.Round(y1 * factor.Height);
+            y2 = (int)Math.Round(y2 * factor.Height);
+            Redraw();
         }
     }
 
@@ -133,6 +144,13 @@ namespace Microsoft.VisualBasic.PowerPacks
         private void HostControlAdded(object sender, ControlEventArgs e)
         {
             if (e.Control != this) SendToBack();
+        }
+
+        // The form's automatic scaling to its font scales the shapes with the controls.
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            base.ScaleControl(factor, specified);
+            foreach (Shape shape in shapes.Items) shape.Scale(factor);
         }
 
         protected override void OnPaint(PaintEventArgs e)
