@@ -1384,6 +1384,7 @@ namespace WeldaFen
             this.button_secyazdir.Size = new System.Drawing.Size(108, 25);
             this.button_secyazdir.Text = "xSeçiliyi Yazdır";
             this.button_secyazdir.Name = "button_secyazdir";
+            this.button_secyazdir.Click += new System.EventHandler(this.button_secyazdir_Click);
             // 
             // button_paraalver
             // 

@@ -1598,6 +1598,7 @@ namespace WeldaFen
       this.Resize += new System.EventHandler(this.FormUretimTan_Resize);
       this.Activated += new System.EventHandler(this.FormUretimTan_Activated);
       this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormUretimTan_FormClosed);
+      this.c1FlexGridus1.AfterDragColumn += new C1.Win.C1FlexGrid.DragRowColEventHandler(this.c1FlexGridus1_AfterDragColumn);
       ((System.ComponentModel.ISupportInitialize)(this.pictureBoxs1)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.pictureBoxs5)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.pictureBoxs2)).EndInit();
