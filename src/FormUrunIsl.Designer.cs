@@ -715,6 +715,7 @@ namespace WeldaFen
             this.button_menuden_cik.Size = new System.Drawing.Size(108, 25);
             this.button_menuden_cik.Text = "xMenüden Çık";
             this.button_menuden_cik.Name = "button_menuden_cik";
+            this.button_menuden_cik.Click += new System.EventHandler(this.button_menuden_cik_Click);
             // 
             // comboBox_birimfiyat_kd
             // 

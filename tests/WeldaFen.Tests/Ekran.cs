@@ -54,8 +54,21 @@ namespace WeldaFen.Tests
             return (T)nesne.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(nesne);
         }
 
+        // Calls a method; a handler named after a control and one of its events (button_x_Click,
+        // textBox_y_Leave) only once that event of the control is seen to be wired to it, as a
+        // handler that nothing wires does nothing for a user.
         public static object Cagir(object nesne, string ad, params object[] degerler)
         {
+            int ayrac = ad.LastIndexOf('_');
+            FieldInfo olay = ayrac > 0 ? typeof(Control).GetField(ad.Substring(ayrac + 1) + "Event", BindingFlags.NonPublic | BindingFlags.Static) : null;
+            FieldInfo alan = ayrac > 0 ? nesne.GetType().GetField(ad.Substring(0, ayrac), BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance) : null;
+            if (olay != null && alan != null && alan.GetValue(nesne) is Control kontrol)
+            {
+                var olaylar = (System.ComponentModel.EventHandlerList)typeof(System.ComponentModel.Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(kontrol);
+                Delegate bagli = olaylar[olay.GetValue(null)];
+                if (bagli == null || !bagli.GetInvocationList().Any(d => d.Method.Name == ad))
+                    throw new InvalidOperationException(nesne.GetType().Name + "." + alan.Name + " is not wired to " + ad);
+            }
             return nesne.GetType().GetMethod(ad, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(nesne, degerler);
         }
 
