@@ -2753,6 +2753,13 @@ namespace WeldaFen
             this.pictureBoxps1.DoubleClick += new System.EventHandler(this.pictureBoxps1_DoubleClick);
             this.pictureBoxps3.DoubleClick += new System.EventHandler(this.pictureBoxps3_DoubleClick);
             this.pictureBoxps4.DoubleClick += new System.EventHandler(this.pictureBoxps4_DoubleClick);
+            this.button_cari_menudencik.Click += new System.EventHandler(this.button_cari_menudencik_Click);
+            this.button_cari_seciliyisec.Click += new System.EventHandler(this.button_cari_seciliyisec_Click);
+            this.button_pers_menudencik.Click += new System.EventHandler(this.button_pers_menudencik_Click);
+            this.button_pers_seciliyisec.Click += new System.EventHandler(this.button_pers_seciliyisec_Click);
+            this.button_bank_menudencik.Click += new System.EventHandler(this.button_bank_menudencik_Click);
+            this.button_kkar_menudencik.Click += new System.EventHandler(this.button_kkar_menudencik_Click);
+            this.button_kasa_menudencik.Click += new System.EventHandler(this.button_kasa_menudencik_Click);
             this.groupBoxs1.ResumeLayout(false);
             this.groupBoxs1.PerformLayout();
             this.groupBox1.ResumeLayout(false);

@@ -1718,6 +1718,8 @@ namespace WeldaFen
             this.comboBox_aciklama.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBox_aciklama_KeyDown);
             this.textBox_miktar.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_miktar_KeyPress);
             this.textBox_birimfiyat.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_birimfiyat_KeyPress);
+            this.button_buyres_mencik.Click += new System.EventHandler(this.button_buyres_mencik_Click);
+            this.c1FlexGrids1.SelChange += new System.EventHandler(this.c1FlexGrids1_SelChange);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxs1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxs5)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxs2)).EndInit();
