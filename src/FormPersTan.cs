@@ -428,12 +428,6 @@ namespace WeldaFen
                 // The picture is loaded from the path; the path box holds what gets saved.
                 pictureBox1.ImageLocation = textBoxp1.Text;
             }
-            //1
-            if (axTabControl1.SelectedItem == 0)
-            {
-                textBoxp1.Text = yukleFoto.FileName;
-                pictureBox1.ImageLocation = textBoxp1.Text;
-            }
             //2
             if (axTabControl1.SelectedItem == 1)
             {
