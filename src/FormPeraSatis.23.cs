@@ -364,6 +364,8 @@ namespace WeldaFen
             hsayarcikarkensorguyap = false;
             sorguay1();
             groupBox1.Visible = false;
+            // The quick-sale panel sits in front of the list and would cover its buttons.
+            groupBox_hizlisatis.Visible = false;
             groupBoxa1.Visible = true;
         }
 
@@ -374,6 +376,8 @@ namespace WeldaFen
         {
             groupBoxa1.Visible = false;
             groupBox1.Visible = true;
+            groupBox_hizlisatis.Visible = true;
+            konumlandir();
             if (hsayarcikarkensorguyap)
             {
                 hizliSatisHazirla();
