@@ -45,10 +45,28 @@ namespace WeldaFen
 
         /// <summary>
         /// Change due: the cash received in textBox_pausba7 minus the grand total, rounded to 2
-        /// places. A zero or negative result shows nothing.
+        /// places. A zero or negative result shows nothing. Each note amount set in Genel Ayarlar
+        /// (Ayar.para_ustu1 to 6) shows in label_pausba1 to 6 with its change below, while it
+        /// covers the total. All are shown while the sale has lines; an empty sale also clears
+        /// the cash received.
         /// </summary>
         private void paraUstu()
         {
+            bool satirVar = c1FlexGrid1.Rows.Count > 1;
+            string[] notlar = { Ayar.para_ustu1, Ayar.para_ustu2, Ayar.para_ustu3, Ayar.para_ustu4, Ayar.para_ustu5, Ayar.para_ustu6 };
+            Label[] notEtiketleri = { label_pausba1, label_pausba2, label_pausba3, label_pausba4, label_pausba5, label_pausba6 };
+            Label[] ustEtiketleri = { label_paus1, label_paus2, label_paus3, label_paus4, label_paus5, label_paus6 };
+            for (int i = 0; i < notlar.Length; i++)
+            {
+                decimal ust = Math.Round(Zalsatia.decimalZorla(notlar[i]) - geneltoplam_public, 2, MidpointRounding.AwayFromZero);
+                notEtiketleri[i].Text = notlar[i];
+                ustEtiketleri[i].Text = Zalsatia.paraformatliGosterim2(ust);
+                notEtiketleri[i].Visible = satirVar && notlar[i] != "" && ust > 0m;
+                ustEtiketleri[i].Visible = notEtiketleri[i].Visible;
+            }
+            if (!satirVar) textBox_pausba7.Text = "";
+            textBox_pausba7.Visible = satirVar;
+            label_paus7.Visible = satirVar;
             decimal d = Zalsatia.decimalZorla(Zalsatia.gruplandirmayiKaldir(textBox_pausba7.Text)) - geneltoplam_public;
             d = Math.Round(d, 2, MidpointRounding.AwayFromZero);
             if (d > 0m)

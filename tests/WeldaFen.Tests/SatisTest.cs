@@ -673,5 +673,39 @@ namespace WeldaFen.Tests
                 }
             }
         }
+
+        // The retail screen's change due: with the note amounts 100 and 200 set in the general
+        // settings and a 120 sale, the 200 note shows with 80 change and the 100 note, which does
+        // not cover the total, shows not at all; 150 typed as received shows 30.
+        [Fact]
+        public void PerakendeParaUstuGosterilir()
+        {
+            UrunEkle("T9-PU1", 100);
+            string ustu1 = Ayar.para_ustu1, ustu2 = Ayar.para_ustu2;
+            Ayar.para_ustu1 = "100";
+            Ayar.para_ustu2 = "200";
+            try
+            {
+                using (new Ekran { Cevap = DialogResult.Yes })
+                {
+                    FormPeraSatis form = PerakendeAc("T9-PU1", "1");
+                    Ekran.Bekle(() => Ekran.Alan<GroupBox>(form, "groupBox1").Visible);
+                    Assert.False(Ekran.Alan<Label>(form, "label_pausba1").Visible);
+                    Assert.True(Ekran.Alan<Label>(form, "label_pausba2").Visible);
+                    Assert.Equal("200", Ekran.Alan<Label>(form, "label_pausba2").Text);
+                    Assert.Equal(Zalsatia.paraformatliGosterim2(80m), Ekran.Alan<Label>(form, "label_paus2").Text);
+                    TextBox alinan = Ekran.Alan<TextBox>(form, "textBox_pausba7");
+                    Assert.True(alinan.Visible);
+                    alinan.Text = "150";
+                    Assert.Equal(Zalsatia.paraformatliGosterim2(30m), Ekran.Alan<Label>(form, "label_paus7").Text);
+                    form.Close();
+                }
+            }
+            finally
+            {
+                Ayar.para_ustu1 = ustu1;
+                Ayar.para_ustu2 = ustu2;
+            }
+        }
     }
 }
