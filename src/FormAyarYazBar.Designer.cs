@@ -718,6 +718,9 @@ namespace WeldaFen
             this.c1ColorPickerbe_yazirenk.Name = "c1ColorPickerbe_yazirenk";
             this.c1ColorPickerbe_yazirenk.Location = new System.Drawing.Point(456, 114);
             this.c1ColorPickerbe_yazirenk.Size = new System.Drawing.Size(150, 23);
+            this.c1ColorPickerbe_yazirenk.AllowEmpty = false;
+            this.c1ColorPickerbe_yazirenk.AllowTransparent = false;
+            this.c1ColorPickerbe_yazirenk.Color = System.Drawing.Color.Black;
             // labelbe_yazirenk
             this.labelbe_yazirenk.Name = "labelbe_yazirenk";
             this.labelbe_yazirenk.Text = "xyazirenk";
@@ -734,6 +737,9 @@ namespace WeldaFen
             this.c1ColorPickerbe_arkarenk.Name = "c1ColorPickerbe_arkarenk";
             this.c1ColorPickerbe_arkarenk.Location = new System.Drawing.Point(456, 142);
             this.c1ColorPickerbe_arkarenk.Size = new System.Drawing.Size(150, 23);
+            this.c1ColorPickerbe_arkarenk.AllowEmpty = false;
+            this.c1ColorPickerbe_arkarenk.AllowTransparent = false;
+            this.c1ColorPickerbe_arkarenk.Color = System.Drawing.Color.White;
             // labeloe_arkarenk
             this.labeloe_arkarenk.Name = "labeloe_arkarenk";
             this.labeloe_arkarenk.Text = "xarkarenk";
@@ -744,6 +750,9 @@ namespace WeldaFen
             this.c1ColorPickeroe_arkarenk.Name = "c1ColorPickeroe_arkarenk";
             this.c1ColorPickeroe_arkarenk.Location = new System.Drawing.Point(456, 104);
             this.c1ColorPickeroe_arkarenk.Size = new System.Drawing.Size(150, 23);
+            this.c1ColorPickeroe_arkarenk.AllowEmpty = false;
+            this.c1ColorPickeroe_arkarenk.AllowTransparent = false;
+            this.c1ColorPickeroe_arkarenk.Color = System.Drawing.Color.White;
             // labeloe_yazirenk
             this.labeloe_yazirenk.Name = "labeloe_yazirenk";
             this.labeloe_yazirenk.Text = "xyazirenk";
@@ -754,6 +763,9 @@ namespace WeldaFen
             this.c1ColorPickeroe_yazirenk.Name = "c1ColorPickeroe_yazirenk";
             this.c1ColorPickeroe_yazirenk.Location = new System.Drawing.Point(456, 76);
             this.c1ColorPickeroe_yazirenk.Size = new System.Drawing.Size(150, 23);
+            this.c1ColorPickeroe_yazirenk.AllowEmpty = false;
+            this.c1ColorPickeroe_yazirenk.AllowTransparent = false;
+            this.c1ColorPickeroe_yazirenk.Color = System.Drawing.Color.Black;
             // buttonoe_kaydetcik
             this.buttonoe_kaydetcik.Name = "buttonoe_kaydetcik";
             this.buttonoe_kaydetcik.Text = "xkaydetcik";

@@ -1786,5 +1786,35 @@ namespace WeldaFen.Tests
                 }
             }
         }
+
+        // Document, receipt and barcode-label designers: a field added with the colour pickers as
+        // the designer leaves them is black on white (not ARGB 0, which prints nothing), and
+        // clicking it in the design area selects it.
+        [Fact]
+        public void EklenenAlanSiyahBeyazSecilir()
+        {
+            foreach (int komut in new[] { ID.ID_AYAR_BEL, ID.ID_AYAR_MAK, ID.ID_AYAR_BAR })
+            {
+                Form form = Ac(komut);
+                try
+                {
+                    using (new Ekran())
+                    {
+                        Ekran.Tikla(form, "button_yeni");
+                        Ekran.Tikla(form, "button_objeekle");
+                        Ekran.Alan<ComboBox>(form, "cbMakro").SelectedIndex = 0;
+                        Ekran.Tikla(form, "bEkle");
+                    }
+                    Label alan = Ekran.Alan<PictureBox>(form, "pictureBox1").Controls.OfType<Label>().Single();
+                    Assert.StartsWith(System.Drawing.Color.Black.ToArgb() + "/" + System.Drawing.Color.White.ToArgb() + "/", alan.Tag.ToString());
+                    Ekran.Cagir(form, "lbl_MouseDown", alan, new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0));
+                    Assert.Equal(System.Drawing.Color.White.ToArgb(), Ekran.Alan<TextBox>(form, "textBoxob_deger").BackColor.ToArgb());
+                }
+                finally
+                {
+                    form.Close();
+                }
+            }
+        }
     }
 }
