@@ -149,87 +149,95 @@ namespace WeldaFen
             this.c1FlexGrid2.Size = new System.Drawing.Size(400, 200);
             // textBox_sayfagenis
             this.textBox_sayfagenis.Name = "textBox_sayfagenis";
-            this.textBox_sayfagenis.Location = new System.Drawing.Point(162, 20);
+            this.textBox_sayfagenis.Location = new System.Drawing.Point(156, 64);
             this.textBox_sayfagenis.Size = new System.Drawing.Size(140, 23);
             // label_sayfagenis
             this.label_sayfagenis.Name = "label_sayfagenis";
             this.label_sayfagenis.Text = "xsayfagenis";
-            this.label_sayfagenis.Location = new System.Drawing.Point(12, 20);
+            this.label_sayfagenis.Location = new System.Drawing.Point(12, 64);
+            this.label_sayfagenis.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label_sayfagenis.Size = new System.Drawing.Size(140, 23);
             // label_yaziboy
             this.label_yaziboy.Name = "label_yaziboy";
             this.label_yaziboy.Text = "xyaziboy";
-            this.label_yaziboy.Location = new System.Drawing.Point(462, 20);
+            this.label_yaziboy.Location = new System.Drawing.Point(462, 64);
+            this.label_yaziboy.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label_yaziboy.Size = new System.Drawing.Size(140, 23);
             // label_yazifont
             this.label_yazifont.Name = "label_yazifont";
             this.label_yazifont.Text = "xyazifont";
-            this.label_yazifont.Location = new System.Drawing.Point(162, 48);
+            this.label_yazifont.Location = new System.Drawing.Point(462, 20);
+            this.label_yazifont.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label_yazifont.Size = new System.Drawing.Size(140, 23);
             // textBox_kenarsol
             this.textBox_kenarsol.Name = "textBox_kenarsol";
-            this.textBox_kenarsol.Location = new System.Drawing.Point(12, 76);
+            this.textBox_kenarsol.Location = new System.Drawing.Point(156, 92);
             this.textBox_kenarsol.Size = new System.Drawing.Size(140, 23);
             // label_kenarsol
             this.label_kenarsol.Name = "label_kenarsol";
             this.label_kenarsol.Text = "xkenarsol";
-            this.label_kenarsol.Location = new System.Drawing.Point(462, 48);
+            this.label_kenarsol.Location = new System.Drawing.Point(12, 92);
+            this.label_kenarsol.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label_kenarsol.Size = new System.Drawing.Size(140, 23);
             // label_ayaradi
             this.label_ayaradi.Name = "label_ayaradi";
             this.label_ayaradi.AutoEllipsis = true;
             this.label_ayaradi.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.label_ayaradi.Location = new System.Drawing.Point(25, 86);
-            this.label_ayaradi.Size = new System.Drawing.Size(155, 15);
+            this.label_ayaradi.Location = new System.Drawing.Point(12, 20);
+            this.label_ayaradi.Size = new System.Drawing.Size(140, 23);
             this.label_ayaradi.Text = "xAyar Adı :";
             this.label_ayaradi.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // textBox_ayaradi
             this.textBox_ayaradi.Name = "textBox_ayaradi";
             this.textBox_ayaradi.BackColor = System.Drawing.Color.White;
             this.textBox_ayaradi.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.textBox_ayaradi.Location = new System.Drawing.Point(186, 83);
+            this.textBox_ayaradi.Location = new System.Drawing.Point(156, 20);
             this.textBox_ayaradi.MaxLength = 100;
-            this.textBox_ayaradi.Size = new System.Drawing.Size(150, 21);
+            this.textBox_ayaradi.Size = new System.Drawing.Size(140, 23);
             // label_kenarbosluk_mm
             this.label_kenarbosluk_mm.Name = "label_kenarbosluk_mm";
             this.label_kenarbosluk_mm.Text = "xkenarbosluk_mm";
-            this.label_kenarbosluk_mm.Location = new System.Drawing.Point(162, 76);
+            this.label_kenarbosluk_mm.Location = new System.Drawing.Point(300, 92);
+            this.label_kenarbosluk_mm.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.label_kenarbosluk_mm.Size = new System.Drawing.Size(140, 23);
             // label_sayfagenis_mm
             this.label_sayfagenis_mm.Name = "label_sayfagenis_mm";
             this.label_sayfagenis_mm.Text = "xsayfagenis_mm";
-            this.label_sayfagenis_mm.Location = new System.Drawing.Point(312, 20);
+            this.label_sayfagenis_mm.Location = new System.Drawing.Point(300, 64);
+            this.label_sayfagenis_mm.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.label_sayfagenis_mm.Size = new System.Drawing.Size(140, 23);
             // comboBox_yazifont
             this.comboBox_yazifont.Name = "comboBox_yazifont";
-            this.comboBox_yazifont.Location = new System.Drawing.Point(312, 48);
+            this.comboBox_yazifont.Location = new System.Drawing.Point(606, 20);
             this.comboBox_yazifont.Size = new System.Drawing.Size(140, 23);
             // comboBox_yaziboy
             this.comboBox_yaziboy.Name = "comboBox_yaziboy";
-            this.comboBox_yaziboy.Location = new System.Drawing.Point(12, 48);
+            this.comboBox_yaziboy.Location = new System.Drawing.Point(606, 64);
             this.comboBox_yaziboy.Size = new System.Drawing.Size(140, 23);
             // comboBox_antetyaz
             this.comboBox_antetyaz.Name = "comboBox_antetyaz";
-            this.comboBox_antetyaz.Location = new System.Drawing.Point(462, 76);
+            this.comboBox_antetyaz.Location = new System.Drawing.Point(156, 148);
             this.comboBox_antetyaz.Size = new System.Drawing.Size(140, 23);
             // label_antetyaz
             this.label_antetyaz.Name = "label_antetyaz";
             this.label_antetyaz.Text = "xantetyaz";
-            this.label_antetyaz.Location = new System.Drawing.Point(312, 76);
+            this.label_antetyaz.Location = new System.Drawing.Point(12, 148);
+            this.label_antetyaz.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label_antetyaz.Size = new System.Drawing.Size(140, 23);
             // label5
             this.label5.Name = "label5";
             this.label5.Text = "";
-            this.label5.Location = new System.Drawing.Point(12, 104);
+            this.label5.Location = new System.Drawing.Point(300, 120);
             this.label5.Size = new System.Drawing.Size(140, 23);
             // textBox_kenaralt
             this.textBox_kenaralt.Name = "textBox_kenaralt";
-            this.textBox_kenaralt.Location = new System.Drawing.Point(312, 104);
+            this.textBox_kenaralt.Location = new System.Drawing.Point(606, 120);
             this.textBox_kenaralt.Size = new System.Drawing.Size(140, 23);
             // label_kenaralt
             this.label_kenaralt.Name = "label_kenaralt";
             this.label_kenaralt.Text = "xkenaralt";
-            this.label_kenaralt.Location = new System.Drawing.Point(162, 104);
+            this.label_kenaralt.Location = new System.Drawing.Point(462, 120);
+            this.label_kenaralt.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label_kenaralt.Size = new System.Drawing.Size(140, 23);
             // label3
             this.label3.Name = "label3";
@@ -238,44 +246,48 @@ namespace WeldaFen
             this.label3.Text = "";
             // textBox_kenarust
             this.textBox_kenarust.Name = "textBox_kenarust";
-            this.textBox_kenarust.Location = new System.Drawing.Point(12, 132);
+            this.textBox_kenarust.Location = new System.Drawing.Point(156, 120);
             this.textBox_kenarust.Size = new System.Drawing.Size(140, 23);
             // label_kenarust
             this.label_kenarust.Name = "label_kenarust";
             this.label_kenarust.Text = "xkenarust";
-            this.label_kenarust.Location = new System.Drawing.Point(462, 104);
+            this.label_kenarust.Location = new System.Drawing.Point(12, 120);
+            this.label_kenarust.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label_kenarust.Size = new System.Drawing.Size(140, 23);
             // label1
             this.label1.Name = "label1";
             this.label1.Text = "";
-            this.label1.Location = new System.Drawing.Point(162, 132);
+            this.label1.Location = new System.Drawing.Point(300, 176);
             this.label1.Size = new System.Drawing.Size(140, 23);
             // textBox_kenarsag
             this.textBox_kenarsag.Name = "textBox_kenarsag";
-            this.textBox_kenarsag.Location = new System.Drawing.Point(462, 132);
+            this.textBox_kenarsag.Location = new System.Drawing.Point(606, 92);
             this.textBox_kenarsag.Size = new System.Drawing.Size(140, 23);
             // label_kenarsag
             this.label_kenarsag.Name = "label_kenarsag";
             this.label_kenarsag.Text = "xkenarsag";
-            this.label_kenarsag.Location = new System.Drawing.Point(312, 132);
+            this.label_kenarsag.Location = new System.Drawing.Point(462, 92);
+            this.label_kenarsag.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label_kenarsag.Size = new System.Drawing.Size(140, 23);
             // comboBox_antetyaz_sayfa
             this.comboBox_antetyaz_sayfa.Name = "comboBox_antetyaz_sayfa";
-            this.comboBox_antetyaz_sayfa.Location = new System.Drawing.Point(162, 160);
+            this.comboBox_antetyaz_sayfa.Location = new System.Drawing.Point(606, 148);
             this.comboBox_antetyaz_sayfa.Size = new System.Drawing.Size(140, 23);
             // label_antetyaz_sayfa
             this.label_antetyaz_sayfa.Name = "label_antetyaz_sayfa";
             this.label_antetyaz_sayfa.Text = "xantetyaz_sayfa";
-            this.label_antetyaz_sayfa.Location = new System.Drawing.Point(12, 160);
+            this.label_antetyaz_sayfa.Location = new System.Drawing.Point(462, 148);
+            this.label_antetyaz_sayfa.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label_antetyaz_sayfa.Size = new System.Drawing.Size(140, 23);
             // comboBox_sayfano
             this.comboBox_sayfano.Name = "comboBox_sayfano";
-            this.comboBox_sayfano.Location = new System.Drawing.Point(462, 160);
+            this.comboBox_sayfano.Location = new System.Drawing.Point(156, 176);
             this.comboBox_sayfano.Size = new System.Drawing.Size(140, 23);
             // label_sayfano
             this.label_sayfano.Name = "label_sayfano";
             this.label_sayfano.Text = "xsayfano";
-            this.label_sayfano.Location = new System.Drawing.Point(312, 160);
+            this.label_sayfano.Location = new System.Drawing.Point(12, 176);
+            this.label_sayfano.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label_sayfano.Size = new System.Drawing.Size(140, 23);
             // shapeContainer1
             this.shapeContainer1.Name = "shapeContainer1";
@@ -284,39 +296,43 @@ namespace WeldaFen
             // label_yazbilgi
             this.label_yazbilgi.Name = "label_yazbilgi";
             this.label_yazbilgi.Text = "xyazbilgi";
-            this.label_yazbilgi.Location = new System.Drawing.Point(12, 188);
+            this.label_yazbilgi.Location = new System.Drawing.Point(300, 148);
+            this.label_yazbilgi.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.label_yazbilgi.Size = new System.Drawing.Size(140, 23);
             // comboBox_toplam
             this.comboBox_toplam.Name = "comboBox_toplam";
-            this.comboBox_toplam.Location = new System.Drawing.Point(312, 188);
+            this.comboBox_toplam.Location = new System.Drawing.Point(606, 176);
             this.comboBox_toplam.Size = new System.Drawing.Size(140, 23);
             // label_toplam
             this.label_toplam.Name = "label_toplam";
             this.label_toplam.Text = "xtoplam";
-            this.label_toplam.Location = new System.Drawing.Point(162, 188);
+            this.label_toplam.Location = new System.Drawing.Point(462, 176);
+            this.label_toplam.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label_toplam.Size = new System.Drawing.Size(140, 23);
             // comboBox_baslik
             this.comboBox_baslik.Name = "comboBox_baslik";
-            this.comboBox_baslik.Location = new System.Drawing.Point(12, 216);
+            this.comboBox_baslik.Location = new System.Drawing.Point(156, 204);
             this.comboBox_baslik.Size = new System.Drawing.Size(140, 23);
             // label_baslik
             this.label_baslik.Name = "label_baslik";
             this.label_baslik.Text = "xbaslik";
-            this.label_baslik.Location = new System.Drawing.Point(462, 188);
+            this.label_baslik.Location = new System.Drawing.Point(12, 204);
+            this.label_baslik.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label_baslik.Size = new System.Drawing.Size(140, 23);
             // button_varsayilanayar
             this.button_varsayilanayar.Name = "button_varsayilanayar";
             this.button_varsayilanayar.Text = "xvarsayilanayar";
-            this.button_varsayilanayar.Location = new System.Drawing.Point(162, 216);
-            this.button_varsayilanayar.Size = new System.Drawing.Size(140, 23);
+            this.button_varsayilanayar.Location = new System.Drawing.Point(762, 103);
+            this.button_varsayilanayar.Size = new System.Drawing.Size(108, 25);
             // comboBox_cizgi
             this.comboBox_cizgi.Name = "comboBox_cizgi";
-            this.comboBox_cizgi.Location = new System.Drawing.Point(462, 216);
+            this.comboBox_cizgi.Location = new System.Drawing.Point(606, 204);
             this.comboBox_cizgi.Size = new System.Drawing.Size(140, 23);
             // label_cizgi
             this.label_cizgi.Name = "label_cizgi";
             this.label_cizgi.Text = "xcizgi";
-            this.label_cizgi.Location = new System.Drawing.Point(312, 216);
+            this.label_cizgi.Location = new System.Drawing.Point(462, 204);
+            this.label_cizgi.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label_cizgi.Size = new System.Drawing.Size(140, 23);
             this.groupBox1.Controls.Add(this.c1FlexGrid1);
             this.groupBox1.Controls.Add(this.button_ayarla);
@@ -371,7 +387,7 @@ namespace WeldaFen
             this.lineShape1.Name = "lineShape1";
             this.lineShape1.X1 = 12;
             this.lineShape1.Y1 = 44;
-            this.lineShape1.X2 = 600;
+            this.lineShape1.X2 = 743;
             this.lineShape1.Y2 = 44;
             this.shapeContainer1.Shapes.AddRange(new Microsoft.VisualBasic.PowerPacks.Shape[] { this.lineShape1 });
             this.timer1.Interval = 300;
