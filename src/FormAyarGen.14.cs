@@ -45,6 +45,7 @@ namespace WeldaFen
             // comboBox_kurbassay
             this.comboBox_kurbassay.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.comboBox_kurbassay.FormattingEnabled = true;
+            this.comboBox_kurbassay.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8", "9"});
             this.comboBox_kurbassay.Location = new System.Drawing.Point(260, 290);
             this.comboBox_kurbassay.Name = "comboBox_kurbassay";
             this.comboBox_kurbassay.Size = new System.Drawing.Size(81, 23);

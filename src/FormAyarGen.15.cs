@@ -322,6 +322,7 @@ namespace WeldaFen
             this.comboBox_efkurhas.Name = "comboBox_efkurhas";
             this.comboBox_efkurhas.Location = new System.Drawing.Point(12, 1256);
             this.comboBox_efkurhas.Size = new System.Drawing.Size(140, 23);
+            this.comboBox_efkurhas.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8", "9"});
             // labelbilgi_efmailgon
             this.labelbilgi_efmailgon.Name = "labelbilgi_efmailgon";
             this.labelbilgi_efmailgon.Text = "xefmailgon";
@@ -373,6 +374,7 @@ namespace WeldaFen
             this.comboBox_acikpenbartema.Name = "comboBox_acikpenbartema";
             this.comboBox_acikpenbartema.Location = new System.Drawing.Point(162, 1311);
             this.comboBox_acikpenbartema.Size = new System.Drawing.Size(140, 23);
+            this.comboBox_acikpenbartema.Items.AddRange(new object[] {"1", "2"});
             // label_efsonbak
             this.label_efsonbak.Name = "label_efsonbak";
             this.label_efsonbak.Text = "xefsonbak";

@@ -779,6 +779,13 @@ namespace WeldaFen
             Cursor.Current = Cursors.WaitCursor;
             Text = Zalsatia.dil.Get("Menu", "ebelgegiden");
             Zalsatia.dil.loadFormObjects(this, "FormEbelgeGid_Obje");
+            comboBox_tip.Items.Add(Zalsatia.dil.Get("Standart", "ebelge_tip_istisna"));
+            comboBox_tip.Items.Add(Zalsatia.dil.Get("Standart", "ebelge_tip_istisnaiade"));
+            comboBox_tip.Items.Add(Zalsatia.dil.Get("Standart", "ebelge_tip_ihrackayit"));
+            comboBox_tip.Items.Add(Zalsatia.dil.Get("Standart", "ebelge_tip_ozelmatrah"));
+            comboBox_sgk_grup.Items.Add(Zalsatia.dil.Get("Standart", "ebelge_sgkgrup_abonelik"));
+            comboBox_sgk_grup.Items.Add(Zalsatia.dil.Get("Standart", "ebelge_sgkgrup_malhizmet"));
+            comboBox_sgk_grup.Items.Add(Zalsatia.dil.Get("Standart", "ebelge_sgkgrup_diger"));
             groupBox2.Visible = false;
             groupBox_bilgi_panel.Visible = true;
             sorgu();
