@@ -39,323 +39,357 @@ namespace WeldaFen
             this.comboBox_label_acikpenbaryer.Size = new System.Drawing.Size(140, 23);
             // textBox_efurnmaipk
             this.textBox_efurnmaipk.Name = "textBox_efurnmaipk";
-            this.textBox_efurnmaipk.Location = new System.Drawing.Point(162, 808);
-            this.textBox_efurnmaipk.Size = new System.Drawing.Size(140, 23);
+            this.textBox_efurnmaipk.Location = new System.Drawing.Point(198, 595);
+            this.textBox_efurnmaipk.Size = new System.Drawing.Size(196, 21);
             // label_efurnmaipk
             this.label_efurnmaipk.Name = "label_efurnmaipk";
             this.label_efurnmaipk.Text = "xefurnmaipk";
-            this.label_efurnmaipk.Location = new System.Drawing.Point(12, 808);
-            this.label_efurnmaipk.Size = new System.Drawing.Size(140, 23);
+            this.label_efurnmaipk.Location = new System.Drawing.Point(27, 596);
+            this.label_efurnmaipk.Size = new System.Drawing.Size(165, 19);
+            this.label_efurnmaipk.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // textBox_efurnmaigb
             this.textBox_efurnmaigb.Name = "textBox_efurnmaigb";
-            this.textBox_efurnmaigb.Location = new System.Drawing.Point(462, 808);
-            this.textBox_efurnmaigb.Size = new System.Drawing.Size(140, 23);
+            this.textBox_efurnmaigb.Location = new System.Drawing.Point(198, 624);
+            this.textBox_efurnmaigb.Size = new System.Drawing.Size(196, 21);
             // label_efurnmaigb
             this.label_efurnmaigb.Name = "label_efurnmaigb";
             this.label_efurnmaigb.Text = "xefurnmaigb";
-            this.label_efurnmaigb.Location = new System.Drawing.Point(312, 808);
-            this.label_efurnmaigb.Size = new System.Drawing.Size(140, 23);
+            this.label_efurnmaigb.Location = new System.Drawing.Point(27, 625);
+            this.label_efurnmaigb.Size = new System.Drawing.Size(165, 19);
+            this.label_efurnmaigb.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // label_efearser
             this.label_efearser.Name = "label_efearser";
             this.label_efearser.Text = "xefearser";
-            this.label_efearser.Location = new System.Drawing.Point(12, 836);
-            this.label_efearser.Size = new System.Drawing.Size(140, 23);
+            this.label_efearser.Location = new System.Drawing.Point(27, 509);
+            this.label_efearser.Size = new System.Drawing.Size(165, 19);
+            this.label_efearser.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // label_efefaser
             this.label_efefaser.Name = "label_efefaser";
             this.label_efefaser.Text = "xefefaser";
-            this.label_efefaser.Location = new System.Drawing.Point(462, 836);
-            this.label_efefaser.Size = new System.Drawing.Size(140, 23);
+            this.label_efefaser.Location = new System.Drawing.Point(27, 480);
+            this.label_efefaser.Size = new System.Drawing.Size(165, 19);
+            this.label_efefaser.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // textBox_efverdai
             this.textBox_efverdai.Name = "textBox_efverdai";
-            this.textBox_efverdai.Location = new System.Drawing.Point(462, 864);
-            this.textBox_efverdai.Size = new System.Drawing.Size(140, 23);
+            this.textBox_efverdai.Location = new System.Drawing.Point(198, 305);
+            this.textBox_efverdai.Size = new System.Drawing.Size(196, 21);
             // label_efverdai
             this.label_efverdai.Name = "label_efverdai";
             this.label_efverdai.Text = "xefverdai";
-            this.label_efverdai.Location = new System.Drawing.Point(312, 864);
-            this.label_efverdai.Size = new System.Drawing.Size(140, 23);
+            this.label_efverdai.Location = new System.Drawing.Point(27, 306);
+            this.label_efverdai.Size = new System.Drawing.Size(165, 19);
+            this.label_efverdai.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // textBox_eftcknvkn
             this.textBox_eftcknvkn.Name = "textBox_eftcknvkn";
-            this.textBox_eftcknvkn.Location = new System.Drawing.Point(162, 892);
-            this.textBox_eftcknvkn.Size = new System.Drawing.Size(140, 23);
+            this.textBox_eftcknvkn.Location = new System.Drawing.Point(198, 276);
+            this.textBox_eftcknvkn.Size = new System.Drawing.Size(196, 21);
             // label_eftcknvkn
             this.label_eftcknvkn.Name = "label_eftcknvkn";
             this.label_eftcknvkn.Text = "xeftcknvkn";
-            this.label_eftcknvkn.Location = new System.Drawing.Point(12, 892);
-            this.label_eftcknvkn.Size = new System.Drawing.Size(140, 23);
+            this.label_eftcknvkn.Location = new System.Drawing.Point(27, 277);
+            this.label_eftcknvkn.Size = new System.Drawing.Size(165, 19);
+            this.label_eftcknvkn.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // textBox_efilce
             this.textBox_efilce.Name = "textBox_efilce";
-            this.textBox_efilce.Location = new System.Drawing.Point(462, 892);
-            this.textBox_efilce.Size = new System.Drawing.Size(140, 23);
+            this.textBox_efilce.Location = new System.Drawing.Point(198, 247);
+            this.textBox_efilce.Size = new System.Drawing.Size(196, 21);
             // label_efilce
             this.label_efilce.Name = "label_efilce";
             this.label_efilce.Text = "xefilce";
-            this.label_efilce.Location = new System.Drawing.Point(312, 892);
-            this.label_efilce.Size = new System.Drawing.Size(140, 23);
+            this.label_efilce.Location = new System.Drawing.Point(27, 248);
+            this.label_efilce.Size = new System.Drawing.Size(165, 19);
+            this.label_efilce.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // textBox_efil
             this.textBox_efil.Name = "textBox_efil";
-            this.textBox_efil.Location = new System.Drawing.Point(162, 920);
-            this.textBox_efil.Size = new System.Drawing.Size(140, 23);
+            this.textBox_efil.Location = new System.Drawing.Point(198, 218);
+            this.textBox_efil.Size = new System.Drawing.Size(196, 21);
             // label_efil
             this.label_efil.Name = "label_efil";
             this.label_efil.Text = "xefil";
-            this.label_efil.Location = new System.Drawing.Point(12, 920);
-            this.label_efil.Size = new System.Drawing.Size(140, 23);
+            this.label_efil.Location = new System.Drawing.Point(27, 219);
+            this.label_efil.Size = new System.Drawing.Size(165, 19);
+            this.label_efil.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // textBox_efadres
             this.textBox_efadres.Name = "textBox_efadres";
-            this.textBox_efadres.Location = new System.Drawing.Point(462, 920);
-            this.textBox_efadres.Size = new System.Drawing.Size(140, 23);
+            this.textBox_efadres.Location = new System.Drawing.Point(198, 189);
+            this.textBox_efadres.Size = new System.Drawing.Size(196, 21);
             // label_efadres
             this.label_efadres.Name = "label_efadres";
             this.label_efadres.Text = "xefadres";
-            this.label_efadres.Location = new System.Drawing.Point(312, 920);
-            this.label_efadres.Size = new System.Drawing.Size(140, 23);
+            this.label_efadres.Location = new System.Drawing.Point(27, 190);
+            this.label_efadres.Size = new System.Drawing.Size(165, 19);
+            this.label_efadres.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // textBox_efunvan
             this.textBox_efunvan.Name = "textBox_efunvan";
-            this.textBox_efunvan.Location = new System.Drawing.Point(162, 948);
-            this.textBox_efunvan.Size = new System.Drawing.Size(140, 23);
+            this.textBox_efunvan.Location = new System.Drawing.Point(198, 160);
+            this.textBox_efunvan.Size = new System.Drawing.Size(196, 21);
             // label_efunvan
             this.label_efunvan.Name = "label_efunvan";
             this.label_efunvan.Text = "xefunvan";
-            this.label_efunvan.Location = new System.Drawing.Point(12, 948);
-            this.label_efunvan.Size = new System.Drawing.Size(140, 23);
+            this.label_efunvan.Location = new System.Drawing.Point(27, 161);
+            this.label_efunvan.Size = new System.Drawing.Size(165, 19);
+            this.label_efunvan.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // textBox_efnot7
             this.textBox_efnot7.Name = "textBox_efnot7";
-            this.textBox_efnot7.Location = new System.Drawing.Point(462, 948);
-            this.textBox_efnot7.Size = new System.Drawing.Size(140, 23);
+            this.textBox_efnot7.Location = new System.Drawing.Point(570, 392);
+            this.textBox_efnot7.Size = new System.Drawing.Size(196, 21);
             // label_efnot7
             this.label_efnot7.Name = "label_efnot7";
             this.label_efnot7.Text = "xefnot7";
-            this.label_efnot7.Location = new System.Drawing.Point(312, 948);
-            this.label_efnot7.Size = new System.Drawing.Size(140, 23);
+            this.label_efnot7.Location = new System.Drawing.Point(399, 393);
+            this.label_efnot7.Size = new System.Drawing.Size(165, 19);
+            this.label_efnot7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // textBox_efnot6
             this.textBox_efnot6.Name = "textBox_efnot6";
-            this.textBox_efnot6.Location = new System.Drawing.Point(162, 976);
-            this.textBox_efnot6.Size = new System.Drawing.Size(140, 23);
+            this.textBox_efnot6.Location = new System.Drawing.Point(570, 363);
+            this.textBox_efnot6.Size = new System.Drawing.Size(196, 21);
             // label_efnot6
             this.label_efnot6.Name = "label_efnot6";
             this.label_efnot6.Text = "xefnot6";
-            this.label_efnot6.Location = new System.Drawing.Point(12, 976);
-            this.label_efnot6.Size = new System.Drawing.Size(140, 23);
+            this.label_efnot6.Location = new System.Drawing.Point(399, 364);
+            this.label_efnot6.Size = new System.Drawing.Size(165, 19);
+            this.label_efnot6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // textBox_efnot5
             this.textBox_efnot5.Name = "textBox_efnot5";
-            this.textBox_efnot5.Location = new System.Drawing.Point(462, 976);
-            this.textBox_efnot5.Size = new System.Drawing.Size(140, 23);
+            this.textBox_efnot5.Location = new System.Drawing.Point(570, 334);
+            this.textBox_efnot5.Size = new System.Drawing.Size(196, 21);
             // label_efnot5
             this.label_efnot5.Name = "label_efnot5";
             this.label_efnot5.Text = "xefnot5";
-            this.label_efnot5.Location = new System.Drawing.Point(312, 976);
-            this.label_efnot5.Size = new System.Drawing.Size(140, 23);
+            this.label_efnot5.Location = new System.Drawing.Point(399, 335);
+            this.label_efnot5.Size = new System.Drawing.Size(165, 19);
+            this.label_efnot5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // textBox_efnot4
             this.textBox_efnot4.Name = "textBox_efnot4";
-            this.textBox_efnot4.Location = new System.Drawing.Point(162, 1004);
-            this.textBox_efnot4.Size = new System.Drawing.Size(140, 23);
+            this.textBox_efnot4.Location = new System.Drawing.Point(570, 305);
+            this.textBox_efnot4.Size = new System.Drawing.Size(196, 21);
             // label_efnot4
             this.label_efnot4.Name = "label_efnot4";
             this.label_efnot4.Text = "xefnot4";
-            this.label_efnot4.Location = new System.Drawing.Point(12, 1004);
-            this.label_efnot4.Size = new System.Drawing.Size(140, 23);
+            this.label_efnot4.Location = new System.Drawing.Point(399, 306);
+            this.label_efnot4.Size = new System.Drawing.Size(165, 19);
+            this.label_efnot4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // textBox_efnot3
             this.textBox_efnot3.Name = "textBox_efnot3";
-            this.textBox_efnot3.Location = new System.Drawing.Point(462, 1004);
-            this.textBox_efnot3.Size = new System.Drawing.Size(140, 23);
+            this.textBox_efnot3.Location = new System.Drawing.Point(570, 276);
+            this.textBox_efnot3.Size = new System.Drawing.Size(196, 21);
             // label_efnot3
             this.label_efnot3.Name = "label_efnot3";
             this.label_efnot3.Text = "xefnot3";
-            this.label_efnot3.Location = new System.Drawing.Point(312, 1004);
-            this.label_efnot3.Size = new System.Drawing.Size(140, 23);
+            this.label_efnot3.Location = new System.Drawing.Point(399, 277);
+            this.label_efnot3.Size = new System.Drawing.Size(165, 19);
+            this.label_efnot3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // textBox_efnot2
             this.textBox_efnot2.Name = "textBox_efnot2";
-            this.textBox_efnot2.Location = new System.Drawing.Point(162, 1032);
-            this.textBox_efnot2.Size = new System.Drawing.Size(140, 23);
+            this.textBox_efnot2.Location = new System.Drawing.Point(570, 247);
+            this.textBox_efnot2.Size = new System.Drawing.Size(196, 21);
             // label_efnot2
             this.label_efnot2.Name = "label_efnot2";
             this.label_efnot2.Text = "xefnot2";
-            this.label_efnot2.Location = new System.Drawing.Point(12, 1032);
-            this.label_efnot2.Size = new System.Drawing.Size(140, 23);
+            this.label_efnot2.Location = new System.Drawing.Point(399, 248);
+            this.label_efnot2.Size = new System.Drawing.Size(165, 19);
+            this.label_efnot2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // textBox_efnot1
             this.textBox_efnot1.Name = "textBox_efnot1";
-            this.textBox_efnot1.Location = new System.Drawing.Point(462, 1032);
-            this.textBox_efnot1.Size = new System.Drawing.Size(140, 23);
+            this.textBox_efnot1.Location = new System.Drawing.Point(570, 218);
+            this.textBox_efnot1.Size = new System.Drawing.Size(196, 21);
             // label_efnot1
             this.label_efnot1.Name = "label_efnot1";
             this.label_efnot1.Text = "xefnot1";
-            this.label_efnot1.Location = new System.Drawing.Point(312, 1032);
-            this.label_efnot1.Size = new System.Drawing.Size(140, 23);
+            this.label_efnot1.Location = new System.Drawing.Point(399, 219);
+            this.label_efnot1.Size = new System.Drawing.Size(165, 19);
+            this.label_efnot1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // label_efgentoptryyaz
             this.label_efgentoptryyaz.Name = "label_efgentoptryyaz";
             this.label_efgentoptryyaz.Text = "xefgentoptryyaz";
-            this.label_efgentoptryyaz.Location = new System.Drawing.Point(12, 1060);
-            this.label_efgentoptryyaz.Size = new System.Drawing.Size(140, 23);
+            this.label_efgentoptryyaz.Location = new System.Drawing.Point(399, 422);
+            this.label_efgentoptryyaz.Size = new System.Drawing.Size(165, 19);
+            this.label_efgentoptryyaz.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // comboBox_efgentoptryyaz
             this.comboBox_efgentoptryyaz.Name = "comboBox_efgentoptryyaz";
-            this.comboBox_efgentoptryyaz.Location = new System.Drawing.Point(162, 1060);
-            this.comboBox_efgentoptryyaz.Size = new System.Drawing.Size(140, 23);
+            this.comboBox_efgentoptryyaz.Location = new System.Drawing.Point(570, 420);
+            this.comboBox_efgentoptryyaz.Size = new System.Drawing.Size(81, 23);
             // label_efurukodekl
             this.label_efurukodekl.Name = "label_efurukodekl";
             this.label_efurukodekl.Text = "xefurukodekl";
-            this.label_efurukodekl.Location = new System.Drawing.Point(312, 1060);
-            this.label_efurukodekl.Size = new System.Drawing.Size(140, 23);
+            this.label_efurukodekl.Location = new System.Drawing.Point(399, 451);
+            this.label_efurukodekl.Size = new System.Drawing.Size(165, 19);
+            this.label_efurukodekl.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // comboBox_efurukodekl
             this.comboBox_efurukodekl.Name = "comboBox_efurukodekl";
-            this.comboBox_efurukodekl.Location = new System.Drawing.Point(462, 1060);
-            this.comboBox_efurukodekl.Size = new System.Drawing.Size(140, 23);
+            this.comboBox_efurukodekl.Location = new System.Drawing.Point(570, 449);
+            this.comboBox_efurukodekl.Size = new System.Drawing.Size(196, 23);
             // label_efirsnotyaz
             this.label_efirsnotyaz.Name = "label_efirsnotyaz";
             this.label_efirsnotyaz.Text = "xefirsnotyaz";
-            this.label_efirsnotyaz.Location = new System.Drawing.Point(12, 1088);
-            this.label_efirsnotyaz.Size = new System.Drawing.Size(140, 23);
+            this.label_efirsnotyaz.Location = new System.Drawing.Point(399, 509);
+            this.label_efirsnotyaz.Size = new System.Drawing.Size(165, 19);
+            this.label_efirsnotyaz.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // comboBox_efirsnotyaz
             this.comboBox_efirsnotyaz.Name = "comboBox_efirsnotyaz";
-            this.comboBox_efirsnotyaz.Location = new System.Drawing.Point(162, 1088);
-            this.comboBox_efirsnotyaz.Size = new System.Drawing.Size(140, 23);
+            this.comboBox_efirsnotyaz.Location = new System.Drawing.Point(570, 507);
+            this.comboBox_efirsnotyaz.Size = new System.Drawing.Size(81, 23);
             // textBox_eftevaci
             this.textBox_eftevaci.Name = "textBox_eftevaci";
-            this.textBox_eftevaci.Location = new System.Drawing.Point(312, 1088);
-            this.textBox_eftevaci.Size = new System.Drawing.Size(140, 23);
+            this.textBox_eftevaci.Location = new System.Drawing.Point(570, 189);
+            this.textBox_eftevaci.Size = new System.Drawing.Size(196, 21);
             // button_efearser
             this.button_efearser.Name = "button_efearser";
             this.button_efearser.Text = "xefearser";
-            this.button_efearser.Location = new System.Drawing.Point(162, 836);
-            this.button_efearser.Size = new System.Drawing.Size(140, 23);
+            this.button_efearser.Location = new System.Drawing.Point(299, 506);
+            this.button_efearser.Size = new System.Drawing.Size(95, 25);
             // button_efefaser
             this.button_efefaser.Name = "button_efefaser";
             this.button_efefaser.Text = "xefefaser";
-            this.button_efefaser.Location = new System.Drawing.Point(12, 864);
-            this.button_efefaser.Size = new System.Drawing.Size(140, 23);
+            this.button_efefaser.Location = new System.Drawing.Point(299, 477);
+            this.button_efefaser.Size = new System.Drawing.Size(95, 25);
             // comboBox_efearser
             this.comboBox_efearser.Name = "comboBox_efearser";
-            this.comboBox_efearser.Location = new System.Drawing.Point(312, 836);
-            this.comboBox_efearser.Size = new System.Drawing.Size(140, 23);
+            this.comboBox_efearser.Location = new System.Drawing.Point(198, 507);
+            this.comboBox_efearser.Size = new System.Drawing.Size(95, 23);
             // comboBox_efefaser
             this.comboBox_efefaser.Name = "comboBox_efefaser";
-            this.comboBox_efefaser.Location = new System.Drawing.Point(162, 864);
-            this.comboBox_efefaser.Size = new System.Drawing.Size(140, 23);
+            this.comboBox_efefaser.Location = new System.Drawing.Point(198, 478);
+            this.comboBox_efefaser.Size = new System.Drawing.Size(95, 23);
             // button_efeirser
             this.button_efeirser.Name = "button_efeirser";
             this.button_efeirser.Text = "xefeirser";
-            this.button_efeirser.Location = new System.Drawing.Point(12, 1116);
-            this.button_efeirser.Size = new System.Drawing.Size(140, 23);
+            this.button_efeirser.Location = new System.Drawing.Point(299, 535);
+            this.button_efeirser.Size = new System.Drawing.Size(95, 25);
             // comboBox_efeirser
             this.comboBox_efeirser.Name = "comboBox_efeirser";
-            this.comboBox_efeirser.Location = new System.Drawing.Point(162, 1116);
-            this.comboBox_efeirser.Size = new System.Drawing.Size(140, 23);
+            this.comboBox_efeirser.Location = new System.Drawing.Point(198, 536);
+            this.comboBox_efeirser.Size = new System.Drawing.Size(95, 23);
             // label_efeirser
             this.label_efeirser.Name = "label_efeirser";
             this.label_efeirser.Text = "xefeirser";
-            this.label_efeirser.Location = new System.Drawing.Point(462, 1088);
-            this.label_efeirser.Size = new System.Drawing.Size(140, 23);
+            this.label_efeirser.Location = new System.Drawing.Point(27, 538);
+            this.label_efeirser.Size = new System.Drawing.Size(165, 19);
+            this.label_efeirser.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // button_efeihser
             this.button_efeihser.Name = "button_efeihser";
             this.button_efeihser.Text = "xefeihser";
-            this.button_efeihser.Location = new System.Drawing.Point(462, 1116);
-            this.button_efeihser.Size = new System.Drawing.Size(140, 23);
+            this.button_efeihser.Location = new System.Drawing.Point(299, 564);
+            this.button_efeihser.Size = new System.Drawing.Size(95, 25);
             // comboBox_efeihser
             this.comboBox_efeihser.Name = "comboBox_efeihser";
-            this.comboBox_efeihser.Location = new System.Drawing.Point(12, 1144);
-            this.comboBox_efeihser.Size = new System.Drawing.Size(140, 23);
+            this.comboBox_efeihser.Location = new System.Drawing.Point(198, 565);
+            this.comboBox_efeihser.Size = new System.Drawing.Size(95, 23);
             // label_efeihser
             this.label_efeihser.Name = "label_efeihser";
             this.label_efeihser.Text = "xefeihser";
-            this.label_efeihser.Location = new System.Drawing.Point(312, 1116);
-            this.label_efeihser.Size = new System.Drawing.Size(140, 23);
+            this.label_efeihser.Location = new System.Drawing.Point(27, 567);
+            this.label_efeihser.Size = new System.Drawing.Size(165, 19);
+            this.label_efeihser.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // textBox_efwebadr
             this.textBox_efwebadr.Name = "textBox_efwebadr";
-            this.textBox_efwebadr.Location = new System.Drawing.Point(312, 1144);
-            this.textBox_efwebadr.Size = new System.Drawing.Size(140, 23);
+            this.textBox_efwebadr.Location = new System.Drawing.Point(198, 450);
+            this.textBox_efwebadr.Size = new System.Drawing.Size(196, 21);
             // label_efwebadr
             this.label_efwebadr.Name = "label_efwebadr";
             this.label_efwebadr.Text = "xefwebadr";
-            this.label_efwebadr.Location = new System.Drawing.Point(162, 1144);
-            this.label_efwebadr.Size = new System.Drawing.Size(140, 23);
+            this.label_efwebadr.Location = new System.Drawing.Point(27, 451);
+            this.label_efwebadr.Size = new System.Drawing.Size(165, 19);
+            this.label_efwebadr.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // textBox_efeposta
             this.textBox_efeposta.Name = "textBox_efeposta";
-            this.textBox_efeposta.Location = new System.Drawing.Point(12, 1172);
-            this.textBox_efeposta.Size = new System.Drawing.Size(140, 23);
+            this.textBox_efeposta.Location = new System.Drawing.Point(198, 421);
+            this.textBox_efeposta.Size = new System.Drawing.Size(196, 21);
             // label_efeposta
             this.label_efeposta.Name = "label_efeposta";
             this.label_efeposta.Text = "xefeposta";
-            this.label_efeposta.Location = new System.Drawing.Point(462, 1144);
-            this.label_efeposta.Size = new System.Drawing.Size(140, 23);
+            this.label_efeposta.Location = new System.Drawing.Point(27, 422);
+            this.label_efeposta.Size = new System.Drawing.Size(165, 19);
+            this.label_efeposta.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // textBox_eftelefon
             this.textBox_eftelefon.Name = "textBox_eftelefon";
-            this.textBox_eftelefon.Location = new System.Drawing.Point(312, 1172);
-            this.textBox_eftelefon.Size = new System.Drawing.Size(140, 23);
+            this.textBox_eftelefon.Location = new System.Drawing.Point(198, 392);
+            this.textBox_eftelefon.Size = new System.Drawing.Size(196, 21);
             // label_eftelefon
             this.label_eftelefon.Name = "label_eftelefon";
             this.label_eftelefon.Text = "xeftelefon";
-            this.label_eftelefon.Location = new System.Drawing.Point(162, 1172);
-            this.label_eftelefon.Size = new System.Drawing.Size(140, 23);
+            this.label_eftelefon.Location = new System.Drawing.Point(27, 393);
+            this.label_eftelefon.Size = new System.Drawing.Size(165, 19);
+            this.label_eftelefon.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // textBox_efmerno
             this.textBox_efmerno.Name = "textBox_efmerno";
-            this.textBox_efmerno.Location = new System.Drawing.Point(12, 1200);
-            this.textBox_efmerno.Size = new System.Drawing.Size(140, 23);
+            this.textBox_efmerno.Location = new System.Drawing.Point(198, 363);
+            this.textBox_efmerno.Size = new System.Drawing.Size(196, 21);
             // label_efmerno
             this.label_efmerno.Name = "label_efmerno";
             this.label_efmerno.Text = "xefmerno";
-            this.label_efmerno.Location = new System.Drawing.Point(462, 1172);
-            this.label_efmerno.Size = new System.Drawing.Size(140, 23);
+            this.label_efmerno.Location = new System.Drawing.Point(27, 364);
+            this.label_efmerno.Size = new System.Drawing.Size(165, 19);
+            this.label_efmerno.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // textBox_efticsicno
             this.textBox_efticsicno.Name = "textBox_efticsicno";
-            this.textBox_efticsicno.Location = new System.Drawing.Point(312, 1200);
-            this.textBox_efticsicno.Size = new System.Drawing.Size(140, 23);
+            this.textBox_efticsicno.Location = new System.Drawing.Point(198, 334);
+            this.textBox_efticsicno.Size = new System.Drawing.Size(196, 21);
             // label_efticsicno
             this.label_efticsicno.Name = "label_efticsicno";
             this.label_efticsicno.Text = "xefticsicno";
-            this.label_efticsicno.Location = new System.Drawing.Point(162, 1200);
-            this.label_efticsicno.Size = new System.Drawing.Size(140, 23);
+            this.label_efticsicno.Location = new System.Drawing.Point(27, 335);
+            this.label_efticsicno.Size = new System.Drawing.Size(165, 19);
+            this.label_efticsicno.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // label_efmailgon
             this.label_efmailgon.Name = "label_efmailgon";
             this.label_efmailgon.Text = "xefmailgon";
-            this.label_efmailgon.Location = new System.Drawing.Point(462, 1200);
-            this.label_efmailgon.Size = new System.Drawing.Size(140, 23);
+            this.label_efmailgon.Location = new System.Drawing.Point(399, 654);
+            this.label_efmailgon.Size = new System.Drawing.Size(165, 19);
+            this.label_efmailgon.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // comboBox_efmailgon
             this.comboBox_efmailgon.Name = "comboBox_efmailgon";
-            this.comboBox_efmailgon.Location = new System.Drawing.Point(162, 1228);
-            this.comboBox_efmailgon.Size = new System.Drawing.Size(140, 23);
+            this.comboBox_efmailgon.Location = new System.Drawing.Point(570, 652);
+            this.comboBox_efmailgon.Size = new System.Drawing.Size(81, 23);
             // label_efkurhas
             this.label_efkurhas.Name = "label_efkurhas";
             this.label_efkurhas.Text = "xefkurhas";
-            this.label_efkurhas.Location = new System.Drawing.Point(312, 1228);
-            this.label_efkurhas.Size = new System.Drawing.Size(140, 23);
+            this.label_efkurhas.Location = new System.Drawing.Point(399, 625);
+            this.label_efkurhas.Size = new System.Drawing.Size(165, 19);
+            this.label_efkurhas.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // comboBox_efkurhas
             this.comboBox_efkurhas.Name = "comboBox_efkurhas";
-            this.comboBox_efkurhas.Location = new System.Drawing.Point(12, 1256);
-            this.comboBox_efkurhas.Size = new System.Drawing.Size(140, 23);
+            this.comboBox_efkurhas.Location = new System.Drawing.Point(570, 623);
+            this.comboBox_efkurhas.Size = new System.Drawing.Size(81, 23);
             this.comboBox_efkurhas.Items.AddRange(new object[] {"0", "1", "2", "3", "4", "5", "6", "7", "8", "9"});
             // labelbilgi_efmailgon
             this.labelbilgi_efmailgon.Name = "labelbilgi_efmailgon";
             this.labelbilgi_efmailgon.Text = "xefmailgon";
-            this.labelbilgi_efmailgon.Location = new System.Drawing.Point(12, 1228);
-            this.labelbilgi_efmailgon.Size = new System.Drawing.Size(140, 23);
+            this.labelbilgi_efmailgon.Location = new System.Drawing.Point(657, 654);
+            this.labelbilgi_efmailgon.Size = new System.Drawing.Size(150, 19);
+            this.labelbilgi_efmailgon.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // labelbilgi_efkurhas
             this.labelbilgi_efkurhas.Name = "labelbilgi_efkurhas";
             this.labelbilgi_efkurhas.Text = "xefkurhas";
-            this.labelbilgi_efkurhas.Location = new System.Drawing.Point(462, 1228);
-            this.labelbilgi_efkurhas.Size = new System.Drawing.Size(140, 23);
+            this.labelbilgi_efkurhas.Location = new System.Drawing.Point(657, 625);
+            this.labelbilgi_efkurhas.Size = new System.Drawing.Size(150, 19);
+            this.labelbilgi_efkurhas.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // labelbilgi__efgentoptryyaz
             this.labelbilgi__efgentoptryyaz.Name = "labelbilgi__efgentoptryyaz";
             this.labelbilgi__efgentoptryyaz.Text = "x_efgentoptryyaz";
-            this.labelbilgi__efgentoptryyaz.Location = new System.Drawing.Point(162, 1256);
-            this.labelbilgi__efgentoptryyaz.Size = new System.Drawing.Size(140, 23);
+            this.labelbilgi__efgentoptryyaz.Location = new System.Drawing.Point(657, 422);
+            this.labelbilgi__efgentoptryyaz.Size = new System.Drawing.Size(150, 19);
+            this.labelbilgi__efgentoptryyaz.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // textBox_eiurnmaipk
             this.textBox_eiurnmaipk.Name = "textBox_eiurnmaipk";
-            this.textBox_eiurnmaipk.Location = new System.Drawing.Point(462, 1256);
-            this.textBox_eiurnmaipk.Size = new System.Drawing.Size(140, 23);
+            this.textBox_eiurnmaipk.Location = new System.Drawing.Point(198, 653);
+            this.textBox_eiurnmaipk.Size = new System.Drawing.Size(196, 21);
             // label_eiurnmaipk
             this.label_eiurnmaipk.Name = "label_eiurnmaipk";
             this.label_eiurnmaipk.Text = "xeiurnmaipk";
-            this.label_eiurnmaipk.Location = new System.Drawing.Point(312, 1256);
-            this.label_eiurnmaipk.Size = new System.Drawing.Size(140, 23);
+            this.label_eiurnmaipk.Location = new System.Drawing.Point(27, 654);
+            this.label_eiurnmaipk.Size = new System.Drawing.Size(165, 19);
+            this.label_eiurnmaipk.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // textBox_eiurnmaigb
             this.textBox_eiurnmaigb.Name = "textBox_eiurnmaigb";
-            this.textBox_eiurnmaigb.Location = new System.Drawing.Point(162, 1284);
-            this.textBox_eiurnmaigb.Size = new System.Drawing.Size(140, 23);
+            this.textBox_eiurnmaigb.Location = new System.Drawing.Point(198, 682);
+            this.textBox_eiurnmaigb.Size = new System.Drawing.Size(196, 21);
             // label_eiurnmaigb
             this.label_eiurnmaigb.Name = "label_eiurnmaigb";
             this.label_eiurnmaigb.Text = "xeiurnmaigb";
-            this.label_eiurnmaigb.Location = new System.Drawing.Point(12, 1284);
-            this.label_eiurnmaigb.Size = new System.Drawing.Size(140, 23);
+            this.label_eiurnmaigb.Location = new System.Drawing.Point(27, 683);
+            this.label_eiurnmaigb.Size = new System.Drawing.Size(165, 19);
+            this.label_eiurnmaigb.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // label_menutipi
             this.label_menutipi.Name = "label_menutipi";
             this.label_menutipi.Text = "xmenutipi";
@@ -378,47 +412,51 @@ namespace WeldaFen
             // label_efsonbak
             this.label_efsonbak.Name = "label_efsonbak";
             this.label_efsonbak.Text = "xefsonbak";
-            this.label_efsonbak.Location = new System.Drawing.Point(312, 1284);
-            this.label_efsonbak.Size = new System.Drawing.Size(140, 23);
+            this.label_efsonbak.Location = new System.Drawing.Point(399, 538);
+            this.label_efsonbak.Size = new System.Drawing.Size(165, 19);
+            this.label_efsonbak.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // comboBox_efsonbak
             this.comboBox_efsonbak.Name = "comboBox_efsonbak";
-            this.comboBox_efsonbak.Location = new System.Drawing.Point(462, 1284);
-            this.comboBox_efsonbak.Size = new System.Drawing.Size(140, 23);
+            this.comboBox_efsonbak.Location = new System.Drawing.Point(570, 536);
+            this.comboBox_efsonbak.Size = new System.Drawing.Size(81, 23);
             // label_efkurbil
             this.label_efkurbil.Name = "label_efkurbil";
             this.label_efkurbil.Text = "xefkurbil";
-            this.label_efkurbil.Location = new System.Drawing.Point(12, 1312);
-            this.label_efkurbil.Size = new System.Drawing.Size(140, 23);
+            this.label_efkurbil.Location = new System.Drawing.Point(399, 567);
+            this.label_efkurbil.Size = new System.Drawing.Size(165, 19);
+            this.label_efkurbil.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // comboBox_efkurbil
             this.comboBox_efkurbil.Name = "comboBox_efkurbil";
-            this.comboBox_efkurbil.Location = new System.Drawing.Point(162, 1312);
-            this.comboBox_efkurbil.Size = new System.Drawing.Size(140, 23);
+            this.comboBox_efkurbil.Location = new System.Drawing.Point(570, 565);
+            this.comboBox_efkurbil.Size = new System.Drawing.Size(81, 23);
             // label_efkur2bil
             this.label_efkur2bil.Name = "label_efkur2bil";
             this.label_efkur2bil.Text = "xefkur2bil";
-            this.label_efkur2bil.Location = new System.Drawing.Point(312, 1312);
-            this.label_efkur2bil.Size = new System.Drawing.Size(140, 23);
+            this.label_efkur2bil.Location = new System.Drawing.Point(399, 596);
+            this.label_efkur2bil.Size = new System.Drawing.Size(165, 19);
+            this.label_efkur2bil.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // comboBox_efkur2bil
             this.comboBox_efkur2bil.Name = "comboBox_efkur2bil";
-            this.comboBox_efkur2bil.Location = new System.Drawing.Point(462, 1312);
-            this.comboBox_efkur2bil.Size = new System.Drawing.Size(140, 23);
+            this.comboBox_efkur2bil.Location = new System.Drawing.Point(570, 594);
+            this.comboBox_efkur2bil.Size = new System.Drawing.Size(81, 23);
             // comboBox_eftevkod
             this.comboBox_eftevkod.Name = "comboBox_eftevkod";
-            this.comboBox_eftevkod.Location = new System.Drawing.Point(12, 1340);
-            this.comboBox_eftevkod.Size = new System.Drawing.Size(140, 23);
+            this.comboBox_eftevkod.Location = new System.Drawing.Point(570, 159);
+            this.comboBox_eftevkod.Size = new System.Drawing.Size(196, 23);
             // comboBox_efvermuakod
             this.comboBox_efvermuakod.Name = "comboBox_efvermuakod";
-            this.comboBox_efvermuakod.Location = new System.Drawing.Point(162, 1340);
-            this.comboBox_efvermuakod.Size = new System.Drawing.Size(140, 23);
+            this.comboBox_efvermuakod.Location = new System.Drawing.Point(570, 101);
+            this.comboBox_efvermuakod.Size = new System.Drawing.Size(196, 23);
             // label_efuruadyer
             this.label_efuruadyer.Name = "label_efuruadyer";
             this.label_efuruadyer.Text = "xefuruadyer";
-            this.label_efuruadyer.Location = new System.Drawing.Point(312, 1340);
-            this.label_efuruadyer.Size = new System.Drawing.Size(140, 23);
+            this.label_efuruadyer.Location = new System.Drawing.Point(399, 480);
+            this.label_efuruadyer.Size = new System.Drawing.Size(165, 19);
+            this.label_efuruadyer.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // comboBox_efuruadyer
             this.comboBox_efuruadyer.Name = "comboBox_efuruadyer";
-            this.comboBox_efuruadyer.Location = new System.Drawing.Point(462, 1340);
-            this.comboBox_efuruadyer.Size = new System.Drawing.Size(140, 23);
+            this.comboBox_efuruadyer.Location = new System.Drawing.Point(570, 478);
+            this.comboBox_efuruadyer.Size = new System.Drawing.Size(196, 23);
             // c1ColorPicker_renkpasifurun
             this.c1ColorPicker_renkpasifurun.Name = "c1ColorPicker_renkpasifurun";
             this.c1ColorPicker_renkpasifurun.Location = new System.Drawing.Point(462, 1311);
@@ -474,48 +512,53 @@ namespace WeldaFen
             // label_efonay
             this.label_efonay.Name = "label_efonay";
             this.label_efonay.Text = "xefonay";
-            this.label_efonay.Location = new System.Drawing.Point(12, 1368);
-            this.label_efonay.Size = new System.Drawing.Size(140, 23);
+            this.label_efonay.Location = new System.Drawing.Point(399, 683);
+            this.label_efonay.Size = new System.Drawing.Size(165, 19);
+            this.label_efonay.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // comboBox_efonay
             this.comboBox_efonay.Name = "comboBox_efonay";
-            this.comboBox_efonay.Location = new System.Drawing.Point(162, 1368);
-            this.comboBox_efonay.Size = new System.Drawing.Size(140, 23);
+            this.comboBox_efonay.Location = new System.Drawing.Point(570, 681);
+            this.comboBox_efonay.Size = new System.Drawing.Size(81, 23);
             // label_efsaticikod
             this.label_efsaticikod.Name = "label_efsaticikod";
             this.label_efsaticikod.Text = "xefsaticikod";
-            this.label_efsaticikod.Location = new System.Drawing.Point(312, 1368);
-            this.label_efsaticikod.Size = new System.Drawing.Size(140, 23);
+            this.label_efsaticikod.Location = new System.Drawing.Point(399, 720);
+            this.label_efsaticikod.Size = new System.Drawing.Size(165, 19);
+            this.label_efsaticikod.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // comboBox_efsaticikod
             this.comboBox_efsaticikod.Name = "comboBox_efsaticikod";
-            this.comboBox_efsaticikod.Location = new System.Drawing.Point(462, 1368);
-            this.comboBox_efsaticikod.Size = new System.Drawing.Size(140, 23);
+            this.comboBox_efsaticikod.Location = new System.Drawing.Point(570, 718);
+            this.comboBox_efsaticikod.Size = new System.Drawing.Size(196, 23);
             // label_efalicikod
             this.label_efalicikod.Name = "label_efalicikod";
             this.label_efalicikod.Text = "xefalicikod";
-            this.label_efalicikod.Location = new System.Drawing.Point(12, 1396);
-            this.label_efalicikod.Size = new System.Drawing.Size(140, 23);
+            this.label_efalicikod.Location = new System.Drawing.Point(399, 749);
+            this.label_efalicikod.Size = new System.Drawing.Size(165, 19);
+            this.label_efalicikod.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // comboBox_efalicikod
             this.comboBox_efalicikod.Name = "comboBox_efalicikod";
-            this.comboBox_efalicikod.Location = new System.Drawing.Point(162, 1396);
-            this.comboBox_efalicikod.Size = new System.Drawing.Size(140, 23);
+            this.comboBox_efalicikod.Location = new System.Drawing.Point(570, 747);
+            this.comboBox_efalicikod.Size = new System.Drawing.Size(196, 23);
             // textBox_efeihracattasarim
             this.textBox_efeihracattasarim.Name = "textBox_efeihracattasarim";
-            this.textBox_efeihracattasarim.Location = new System.Drawing.Point(462, 1396);
-            this.textBox_efeihracattasarim.Size = new System.Drawing.Size(140, 23);
+            this.textBox_efeihracattasarim.Location = new System.Drawing.Point(198, 748);
+            this.textBox_efeihracattasarim.Size = new System.Drawing.Size(95, 21);
             // label_efeihracattasarim
             this.label_efeihracattasarim.Name = "label_efeihracattasarim";
             this.label_efeihracattasarim.Text = "xefeihracattasarim";
-            this.label_efeihracattasarim.Location = new System.Drawing.Point(312, 1396);
-            this.label_efeihracattasarim.Size = new System.Drawing.Size(140, 23);
+            this.label_efeihracattasarim.Location = new System.Drawing.Point(27, 749);
+            this.label_efeihracattasarim.Size = new System.Drawing.Size(165, 19);
+            this.label_efeihracattasarim.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // textBox_efefaturatasarim
             this.textBox_efefaturatasarim.Name = "textBox_efefaturatasarim";
-            this.textBox_efefaturatasarim.Location = new System.Drawing.Point(162, 1424);
-            this.textBox_efefaturatasarim.Size = new System.Drawing.Size(140, 23);
+            this.textBox_efefaturatasarim.Location = new System.Drawing.Point(198, 719);
+            this.textBox_efefaturatasarim.Size = new System.Drawing.Size(95, 21);
             // label_efefaturatasarim
             this.label_efefaturatasarim.Name = "label_efefaturatasarim";
             this.label_efefaturatasarim.Text = "xefefaturatasarim";
-            this.label_efefaturatasarim.Location = new System.Drawing.Point(12, 1424);
-            this.label_efefaturatasarim.Size = new System.Drawing.Size(140, 23);
+            this.label_efefaturatasarim.Location = new System.Drawing.Point(27, 720);
+            this.label_efefaturatasarim.Size = new System.Drawing.Size(165, 19);
+            this.label_efefaturatasarim.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.comboBox_efkur2bil.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBox_efkur2bil_KeyDown);
             this.comboBox_efvermuakod.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBox_efvermuakod_KeyDown);
             this.comboBox_eftevkod.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboBox_eftevkod_KeyDown);
