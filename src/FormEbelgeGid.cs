@@ -156,7 +156,7 @@ namespace WeldaFen
             this.groupBox_bilgi_panel.Name = "groupBox_bilgi_panel";
             this.groupBox_bilgi_panel.Size = new System.Drawing.Size(984, 705);
             this.groupBox_bilgi_panel.TabIndex = 0;
-            this.groupBox_bilgi_panel.Text = "xgroupBox_bilgi_panel";
+            this.groupBox_bilgi_panel.Text = "";
             this.groupBox_bilgi_panel.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             // 
             // groupBox2
@@ -165,7 +165,7 @@ namespace WeldaFen
             this.groupBox2.Name = "groupBox2";
             this.groupBox2.Size = new System.Drawing.Size(984, 705);
             this.groupBox2.TabIndex = 1;
-            this.groupBox2.Text = "xgroupBox2";
+            this.groupBox2.Text = "";
             this.groupBox2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.groupBox2.Visible = false;
             // 
@@ -798,9 +798,9 @@ namespace WeldaFen
         }
 
         /// <summary>
-        /// Lists the sales marked as e-documents that have no e-document number yet, newest
-        /// first; ebonay 'e' marks those approved for sending. The row that was selected stays
-        /// selected when it is still listed.
+        /// Lists the sales that have no e-document number yet, newest first; ebonay 'e' marks
+        /// those approved for sending. The row that was selected stays selected when it is still
+        /// listed.
         /// </summary>
         private void sorgu()
         {
@@ -810,7 +810,7 @@ namespace WeldaFen
             try
             {
                 baglanti_yerel.Open();
-                SqlCommand komut = new SqlCommand("select id, tarih, faturano, yerkod, yeradi, tutar, pt, ebelge, ebonay from hareket where islem = 3 and ebelge <> '' and (ebelgeno is null or ebelgeno = '') order by tarih desc, id desc", baglanti_yerel);
+                SqlCommand komut = new SqlCommand("select id, tarih, faturano, yerkod, yeradi, tutar, pt, ebelge, ebonay from hareket where islem = 3 and (ebelgeno is null or ebelgeno = '') order by tarih desc, id desc", baglanti_yerel);
                 SqlDataAdapter da = new SqlDataAdapter(komut);
                 da.Fill(dt);
                 komut.Dispose();
@@ -823,6 +823,14 @@ namespace WeldaFen
             }
             c1FlexGrid1.DataSource = dt;
             c1FlexGrid1.Cols["id"].Visible = false;
+            c1FlexGrid1[0, "tarih"] = Zalsatia.dil.Get("FormEbelgeGid_Grid", "gr1_tarih");
+            c1FlexGrid1[0, "faturano"] = Zalsatia.dil.Get("FormEbelgeGid_Grid", "gr1_fatno");
+            c1FlexGrid1[0, "yerkod"] = Zalsatia.dil.Get("FormEbelgeGid_Grid", "gr1_yerkod");
+            c1FlexGrid1[0, "yeradi"] = Zalsatia.dil.Get("FormEbelgeGid_Grid", "gr1_yeradi");
+            c1FlexGrid1[0, "tutar"] = Zalsatia.dil.Get("FormEbelgeGid_Grid", "gr1_tutar");
+            c1FlexGrid1[0, "pt"] = Zalsatia.dil.Get("FormEbelgeGid_Grid", "gr1_pt");
+            c1FlexGrid1[0, "ebelge"] = Zalsatia.dil.Get("FormEbelgeGid_Grid", "gr1_ebelge");
+            c1FlexGrid1[0, "ebonay"] = Zalsatia.dil.Get("FormEbelgeGid_Grid", "gr1_ebonay");
             if (secili > 0 && secili < c1FlexGrid1.Rows.Count) c1FlexGrid1.Row = secili;
             onayButonuAyarla();
         }
