@@ -77,7 +77,7 @@ namespace WeldaFen
             if (e.KeyChar == eksi)
             {
                 TextBox kutu = sender as TextBox;
-                if (kutu != null && (kutu.SelectionStart != 0 || kutu.Text.Replace(kutu.SelectedText, "").IndexOf(eksi) >= 0)) e.Handled = true;
+                if (kutu != null && (kutu.SelectionStart != 0 || kutu.Text.Remove(kutu.SelectionStart, kutu.SelectionLength).IndexOf(eksi) >= 0)) e.Handled = true;
             }
         }
 
@@ -85,7 +85,7 @@ namespace WeldaFen
         {
             TextBox kutu = sender as TextBox;
             if (kutu == null) return false;
-            return kutu.Text.Replace(kutu.SelectedText, "").IndexOf(ayirac) >= 0;
+            return kutu.Text.Remove(kutu.SelectionStart, kutu.SelectionLength).IndexOf(ayirac) >= 0;
         }
 
         /// <summary>

@@ -737,5 +737,38 @@ namespace WeldaFen.Tests
             Assert.Contains(55m.ToString("N2"), senetler);
             senetForm.Close();
         }
+
+        // Cash box screen: an amount typed key by key into its box, through the box's own key
+        // handler, takes a decimal comma and refuses a second comma and a minus sign; the
+        // movement is booked with that amount.
+        [Fact]
+        public void TutarVirgulleYazilir()
+        {
+            string kasa = On + "K12", musteri = On + "C23";
+            KasaTanimla(kasa);
+            CariTanimla(musteri);
+            using (var ekran = new Ekran())
+            {
+                var form = Ac<FormKasaIsl>(ID.ID_KASA_ISL);
+                Sec(Ekran.Alan<C1FlexGrid>(form, "c1FlexGrids1"), "kodno", kasa);
+                Ekran.Tikla(form, "button_paragir");
+                Yaz(form, "comboBox_yer", Zalsatia.dil.Get("Standart", "yerturu_cari"));
+                Yaz(form, "textBox_heko", musteri);
+                Ekran.Cagir(form, "textBox_heko_Leave", form, EventArgs.Empty);
+                TextBox tutar = Ekran.Alan<TextBox>(form, "textBox_tutar");
+                foreach (char tus in "1500,50,-")
+                {
+                    var olay = new KeyPressEventArgs(tus);
+                    typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tutar, new object[] { olay });
+                    if (!olay.Handled) tutar.SelectedText = tus.ToString();
+                }
+                Assert.Equal("1500,50", tutar.Text);
+                Ekran.Tikla(form, "button_kaydet");
+                Ekran.Tikla(form, "button_menuden_cik");
+                form.Close();
+                Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj24") }, ekran.Mesajlar);
+            }
+            Assert.Equal(1500.5m, Convert.ToDecimal(Oturum.Deger(Zalsatia.sirketdosyaadi, "select tutar from hareket where yerkod = @p0", musteri)));
+        }
     }
 }
