@@ -567,6 +567,7 @@ namespace WeldaFen
         }
         private void MdiForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (Zalsatia.kapanmaYedegiAlindi) return;
             if (Zalsatia.dilDegisikligiVar)
             {
                 this.Hide();
