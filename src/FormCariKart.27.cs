@@ -70,6 +70,10 @@ namespace WeldaFen
             comboBox_birimfiyatlar.Items.Add(Zalsatia.dil.Get("Standart", "kdvdahil"));
             comboBox_birimfiyatlar.Text = Zalsatia.dil.Get("Standart", "kdvharic");
             comboBox_birimfiyatlar.Enabled = false;
+            comboBox_urunara.Items.Add(Zalsatia.dil.Get("FormCariKart", "urunara_kodno"));
+            comboBox_urunara.Items.Add(Zalsatia.dil.Get("FormCariKart", "urunara_adi"));
+            comboBox_urunara.Items.Add(Zalsatia.dil.Get("FormCariKart", "urunara_kodno") + " / " + Zalsatia.dil.Get("FormCariKart", "urunara_adi"));
+            comboBox_urunara.Text = Zalsatia.dil.Get("FormCariKart", "urunara_kodno");
             sorguyap = true;
 
             bilgiyukle();
