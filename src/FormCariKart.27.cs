@@ -76,6 +76,19 @@ namespace WeldaFen
             comboBox_urunara.Text = Zalsatia.dil.Get("FormCariKart", "urunara_kodno");
             sorguyap = true;
 
+            // The payment and calendar panels set their own choice when they are opened.
+            comboBoxp_pislem.Items.Add(Zalsatia.dil.Get("Standart", "paraal"));
+            comboBoxp_pislem.Items.Add(Zalsatia.dil.Get("Standart", "paraver"));
+            comboBoxp_yer.Items.Add(Zalsatia.dil.Get("Standart", "yerturu_kasa"));
+            comboBoxp_yer.Items.Add(Zalsatia.dil.Get("Standart", "yerturu_banka"));
+            comboBoxp_yer.Items.Add(Zalsatia.dil.Get("Standart", "yerturu_kredikarti"));
+            comboBoxtak_islem.Items.Add(Zalsatia.dil.Get("Standart", "alınacak"));
+            comboBoxtak_islem.Items.Add(Zalsatia.dil.Get("Standart", "verilecek"));
+            comboBoxtakmat_islem.Items.Add(Zalsatia.dil.Get("Standart", "alınacak"));
+            comboBoxtakmat_islem.Items.Add(Zalsatia.dil.Get("Standart", "verilecek"));
+            Zalsatia.parabirimicomboboxYukle(comboBoxtak_pt);
+            Zalsatia.parabirimicomboboxYukle(comboBoxtakmat_pt);
+
             bilgiyukle();
             konumlandir();
             sorgu();

@@ -1727,5 +1727,41 @@ namespace WeldaFen.Tests
             form.Close();
             Assert.Equal(resim, Oku("select resim1 from urunler where kodno=@p0", "T8-R7"));
         }
+
+        // From a buyer's card (FormCariKart) money is paid to the account from a bank: "Para Ver"
+        // and "Banka" are chosen from the payment panel's lists; the account and the bank each
+        // change by the amount.
+        [Fact]
+        public void CariKartindanBankadanParaVerilir()
+        {
+            CariTanimla("T8-C28", "T8 Cari Yirmi Sekiz");
+            using (var ekran = new Ekran())
+            {
+                var banka = Ac<FormBankaTan>(ID.ID_BANKA_TAN);
+                Yaz(banka, "textBox_bankakod", "T8-B1");
+                Yaz(banka, "textBox_bankaadi", "T8 Banka Bir");
+                Ekran.Tikla(banka, "button_kaydet");
+                banka.Close();
+            }
+            FormCariLis liste;
+            FormCariKart kart = KartAc("T8-C28", out liste);
+            using (var ekran = new Ekran())
+            {
+                Ekran.Tikla(kart, "button_paraalver");
+                ComboBox islem = Ekran.Alan<ComboBox>(kart, "comboBoxp_pislem");
+                islem.SelectedIndex = islem.Items.IndexOf(Zalsatia.dil.Get("Standart", "paraver"));
+                ComboBox yer = Ekran.Alan<ComboBox>(kart, "comboBoxp_yer");
+                yer.SelectedIndex = yer.Items.IndexOf(Zalsatia.dil.Get("Standart", "yerturu_banka"));
+                Yaz(kart, "textBoxp_heko", "T8-B1");
+                Ekran.Cagir(kart, "textBoxp_heko_Leave", Ekran.Alan<Control>(kart, "textBoxp_heko"), EventArgs.Empty);
+                Yaz(kart, "textBoxp_tutar", "40");
+                Ekran.Tikla(kart, "buttonp_kaydet");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormCariKart", "paraverildi") }, ekran.Mesajlar);
+                kart.Close();
+            }
+            liste.Close();
+            Assert.Equal(40m, Convert.ToDecimal(Oku("select bakiye from cariler where kodno=@p0", "T8-C28")));
+            Assert.Equal(-40m, Convert.ToDecimal(Oku("select bakiye from banka where kodno=@p0", "T8-B1")));
+        }
     }
 }
