@@ -233,6 +233,17 @@ namespace WeldaFen
             Cursor.Current = Cursors.Default;
         }
 
+        private void button_priview_Click(object sender, EventArgs e)
+        {
+            groupBox_priview.Visible = false;
+            if (guncelle_personel != Guncelle.personel || guncelle_kasa != Guncelle.kasa || guncelle_banka != Guncelle.banka || guncelle_kkarti != Guncelle.kkarti)
+            {
+                sorguhar();
+                cikarkensorguyap = true;
+            }
+            groupBoxhars1.Visible = true;
+        }
+
         /// <summary>
         /// Each list reloads only when it is visible and its stamp differs from the shared Guncelle
         /// counter. Copying the counter afterwards marks it current, so a change made on another

@@ -89,6 +89,8 @@ namespace WeldaFen
                 groupBox_priview.Height = this.Height - 60;
                 c1PrintPreviewControl1.Width = this.Width - 66;
                 c1PrintPreviewControl1.Height = this.Height - 115;
+                button_priview.Left = this.Width - 70;
+                label_priview.Width = this.Width - 35;
 
                 // Kasa / banka / kredi kartı seçim listeleri
                 groupBoxks1.Width = this.Width - 39;

@@ -24,6 +24,7 @@ namespace WeldaFen
         private Button button_kkar_menudencik;
         private Button button_kkar_seciliyisec;
         private Button button_odemeyap;
+        private Button button_priview;
         private Button buttona_kaydet;
         private Button buttona_kaydetcik;
         private Button buttona_menudencik;
@@ -63,6 +64,7 @@ namespace WeldaFen
         private GroupBox groupBoxks1;
         private GroupBox groupBoxs1;
         private GroupBox groupBoxs2;
+        private Label label_priview;
         private Label label_progbar;
         private Label labela_bakiye;
         private Label labela_bakiye_pt;
@@ -169,6 +171,7 @@ namespace WeldaFen
             this.button_kkar_menudencik = new Button();
             this.button_kkar_seciliyisec = new Button();
             this.button_odemeyap = new Button();
+            this.button_priview = new Button();
             this.buttona_kaydet = new Button();
             this.buttona_kaydetcik = new Button();
             this.buttona_menudencik = new Button();
@@ -208,6 +211,7 @@ namespace WeldaFen
             this.groupBoxks1 = new GroupBox();
             this.groupBoxs1 = new GroupBox();
             this.groupBoxs2 = new GroupBox();
+            this.label_priview = new Label();
             this.label_progbar = new Label();
             this.labela_bakiye = new Label();
             this.labela_bakiye_pt = new Label();
@@ -503,6 +507,19 @@ namespace WeldaFen
             this.button_odemeyap.Text = "xÖdeme Yap";
             this.button_odemeyap.Name = "button_odemeyap";
             this.button_odemeyap.Click += new System.EventHandler(this.button_odemeyap_Click);
+            // 
+            // button_priview
+            // 
+            this.button_priview.AutoSize = true;
+            this.button_priview.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.button_priview.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.button_priview.Location = new System.Drawing.Point(953, 2);
+            this.button_priview.Size = new System.Drawing.Size(29, 21);
+            this.button_priview.TabIndex = 29;
+            this.button_priview.Text = "X";
+            this.button_priview.UseVisualStyleBackColor = true;
+            this.button_priview.Name = "button_priview";
+            this.button_priview.Click += new System.EventHandler(this.button_priview_Click);
             // 
             // buttona_kaydet
             // 
@@ -928,6 +945,8 @@ namespace WeldaFen
             // groupBox_priview
             // 
             this.groupBox_priview.Controls.Add(this.c1PrintPreviewControl1);
+            this.groupBox_priview.Controls.Add(this.button_priview);
+            this.groupBox_priview.Controls.Add(this.label_priview);
             this.groupBox_priview.Location = new System.Drawing.Point(12, 12);
             this.groupBox_priview.Size = new System.Drawing.Size(984, 705);
             this.groupBox_priview.TabIndex = 9;
@@ -1059,6 +1078,14 @@ namespace WeldaFen
             this.groupBoxs2.TabStop = false;
             this.groupBoxs2.Visible = false;
             this.groupBoxs2.Name = "groupBoxs2";
+            // 
+            // label_priview
+            // 
+            this.label_priview.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.label_priview.Location = new System.Drawing.Point(0, 0);
+            this.label_priview.Size = new System.Drawing.Size(985, 25);
+            this.label_priview.TabIndex = 28;
+            this.label_priview.Name = "label_priview";
             // 
             // label_progbar
             // 

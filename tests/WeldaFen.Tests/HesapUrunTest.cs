@@ -1727,5 +1727,25 @@ namespace WeldaFen.Tests
             form.Close();
             Assert.Equal(resim, Oku("select resim1 from urunler where kodno=@p0", "T8-R7"));
         }
+
+        // The movement list of FormPersIsl is printed: the preview panel shows the document, and
+        // its close button brings the movement list back.
+        [Fact]
+        public void PersonelHareketListesiYazdirilir()
+        {
+            var form = Ac<FormPersIsl>(ID.ID_PERSONEL_ISL);
+            using (var ekran = new Ekran())
+            {
+                Ekran.Tikla(form, "button_harincele");
+                Ekran.Tikla(form, "button_hare_yazdir");
+                Assert.Empty(ekran.Mesajlar);
+                Assert.NotNull(Ekran.Alan<C1.Win.C1Preview.C1PrintPreviewControl>(form, "c1PrintPreviewControl1").Document);
+                Assert.True(Ekran.Alan<Control>(form, "groupBox_priview").Visible);
+                Ekran.Tikla(form, "button_priview");
+                Assert.False(Ekran.Alan<Control>(form, "groupBox_priview").Visible);
+                Assert.True(Ekran.Alan<Control>(form, "groupBoxhars1").Visible);
+            }
+            form.Close();
+        }
     }
 }
