@@ -20,6 +20,8 @@ namespace WeldaFen
         {
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
+            this.Text = Zalsatia.dil.Get("Menu", "odeyapduz");
+
             groupBoxcs1.Visible = false;
             groupBoxps1.Visible = false;
             groupBoxbs1.Visible = false;
