@@ -18,14 +18,16 @@ namespace WeldaFen {
             button_yeninot.AutoEllipsis = true;
             button_yeninot.FlatStyle = FlatStyle.System;
             button_yeninot.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            button_yeninot.Location = new System.Drawing.Point(857, 93);
             button_yeninot.Name = "button_yeninot";
-            button_yeninot.Size = new System.Drawing.Size(108, 25);
+            // The designer's buttons are already scaled to the form's font here, so this one takes
+            // their size and goes below them at their spacing.
+            button_yeninot.Size = button_secsil.Size;
+            button_yeninot.Location = new System.Drawing.Point(button_secsil.Left, 2 * button_secsil.Top - button_secduzenle.Top);
             button_yeninot.Text = "xYeni Not";
             button_yeninot.UseVisualStyleBackColor = true;
-            button_yeninot.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             button_yeninot.Click += new EventHandler(button_yeninot_Click);
             groupBoxs1.Controls.Add(button_yeninot);
+            button_yeninot.BringToFront();
             base.OnLoad(e);
         }
 

@@ -27,6 +27,7 @@ namespace WeldaFen {
                 c1FlexGrids1.Height = this.Height - 98;
                 button_secduzenle.Left = this.Width - 167;
                 button_secsil.Left = this.Width - 167;
+                button_yeninot.Left = this.Width - 167;
 
                 groupBox1.Left = this.Width / 2 - groupBox1.Width / 2 - 8;
                 groupBox1.Top = this.Height / 2 - groupBox1.Height / 2 - 22;
