@@ -155,6 +155,10 @@ namespace WeldaFen
             gridStilYukle();
 
             Zalsatia.dil.loadFormObjects(this, "FormSatisBir_Obje");
+            // The price group buttons are not plain buttons, which loadFormObjects leaves as they are.
+            PushButton1.Text = Zalsatia.dil.Get("FormSatisBir_Obje", "PushButton1");
+            PushButton2.Text = Zalsatia.dil.Get("FormSatisBir_Obje", "PushButton2");
+            PushButton3.Text = Zalsatia.dil.Get("FormSatisBir_Obje", "PushButton3");
             kurdt = new DataTable();
             kurdt.Columns.Add("kod1", typeof(System.String));
             kurdt.Columns.Add("kod2", typeof(System.String));

@@ -308,6 +308,10 @@ namespace WeldaFen
       this.timer1.Enabled = true;
       this.gridStilYukle();
       Zalsatia.dil.loadFormObjects((Form) this, "FormSatisDuz_Obje");
+      // The price group buttons are not plain buttons, which loadFormObjects leaves as they are.
+      this.PushButton1.Text = Zalsatia.dil.Get("FormSatisDuz_Obje", "PushButton1");
+      this.PushButton2.Text = Zalsatia.dil.Get("FormSatisDuz_Obje", "PushButton2");
+      this.PushButton3.Text = Zalsatia.dil.Get("FormSatisDuz_Obje", "PushButton3");
       // kurdt must be created here, before kurlariDegistir or kurdtHazirla can run. The timer
       // started above fires only after Load has finished.
       this.kurdt = new DataTable();

@@ -100,6 +100,10 @@ namespace WeldaFen
 			timer1.Enabled = true;
 			gridStilYukle();
 			Zalsatia.dil.loadFormObjects(this, "FormSatisYap_Obje");
+			// The price group buttons are not plain buttons, which loadFormObjects leaves as they are.
+			PushButton1.Text = Zalsatia.dil.Get("FormSatisYap_Obje", "PushButton1");
+			PushButton2.Text = Zalsatia.dil.Get("FormSatisYap_Obje", "PushButton2");
+			PushButton3.Text = Zalsatia.dil.Get("FormSatisYap_Obje", "PushButton3");
 			kurdt = new DataTable();
 			kurdt.Columns.Add("kod1", typeof(string));
 			kurdt.Columns.Add("kod2", typeof(string));

@@ -281,6 +281,10 @@ namespace WeldaFen
 			timer1.Enabled = true;
 			gridStilYukle();
 			Zalsatia.dil.loadFormObjects(this, "FormTeklifDuz_Obje");
+			// The price group buttons are not plain buttons, which loadFormObjects leaves as they are.
+			PushButton1.Text = Zalsatia.dil.Get("FormTeklifDuz_Obje", "PushButton1");
+			PushButton2.Text = Zalsatia.dil.Get("FormTeklifDuz_Obje", "PushButton2");
+			PushButton3.Text = Zalsatia.dil.Get("FormTeklifDuz_Obje", "PushButton3");
 			// The rate table starts empty each time the form loads. kurdtHazirla and
 			// kurdtOlmayanlariSil keep it up to date from then on.
 			kurdt = new DataTable();

@@ -295,6 +295,10 @@ namespace WeldaFen
 
 
             Zalsatia.dil.loadFormObjects(this, "FormTeklifHaz_Obje");
+            // The price group buttons are not plain buttons, which loadFormObjects leaves as they are.
+            PushButton1.Text = Zalsatia.dil.Get("FormTeklifHaz_Obje", "PushButton1");
+            PushButton2.Text = Zalsatia.dil.Get("FormTeklifHaz_Obje", "PushButton2");
+            PushButton3.Text = Zalsatia.dil.Get("FormTeklifHaz_Obje", "PushButton3");
 
 
 
