@@ -13,30 +13,33 @@ namespace WeldaFen
             // label_menutema
             this.label_menutema.Name = "label_menutema";
             this.label_menutema.Text = "xmenutema";
-            this.label_menutema.Location = new System.Drawing.Point(12, 1255);
-            this.label_menutema.Size = new System.Drawing.Size(140, 23);
+            this.label_menutema.Location = new System.Drawing.Point(27, 69);
+            this.label_menutema.Size = new System.Drawing.Size(165, 19);
+            this.label_menutema.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // comboBox_menutema
             this.comboBox_menutema.Name = "comboBox_menutema";
-            this.comboBox_menutema.Location = new System.Drawing.Point(162, 1255);
-            this.comboBox_menutema.Size = new System.Drawing.Size(140, 23);
+            this.comboBox_menutema.Location = new System.Drawing.Point(198, 67);
+            this.comboBox_menutema.Size = new System.Drawing.Size(196, 23);
             // label_geneltema
             this.label_geneltema.Name = "label_geneltema";
             this.label_geneltema.Text = "xgeneltema";
-            this.label_geneltema.Location = new System.Drawing.Point(312, 1255);
-            this.label_geneltema.Size = new System.Drawing.Size(140, 23);
+            this.label_geneltema.Location = new System.Drawing.Point(27, 42);
+            this.label_geneltema.Size = new System.Drawing.Size(165, 19);
+            this.label_geneltema.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // comboBox_geneltema
             this.comboBox_geneltema.Name = "comboBox_geneltema";
-            this.comboBox_geneltema.Location = new System.Drawing.Point(462, 1255);
-            this.comboBox_geneltema.Size = new System.Drawing.Size(140, 23);
+            this.comboBox_geneltema.Location = new System.Drawing.Point(198, 40);
+            this.comboBox_geneltema.Size = new System.Drawing.Size(196, 23);
             // label_acikpenbaryer
             this.label_acikpenbaryer.Name = "label_acikpenbaryer";
             this.label_acikpenbaryer.Text = "xacikpenbaryer";
-            this.label_acikpenbaryer.Location = new System.Drawing.Point(12, 1283);
-            this.label_acikpenbaryer.Size = new System.Drawing.Size(140, 23);
+            this.label_acikpenbaryer.Location = new System.Drawing.Point(27, 103);
+            this.label_acikpenbaryer.Size = new System.Drawing.Size(165, 19);
+            this.label_acikpenbaryer.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // comboBox_label_acikpenbaryer
             this.comboBox_label_acikpenbaryer.Name = "comboBox_label_acikpenbaryer";
-            this.comboBox_label_acikpenbaryer.Location = new System.Drawing.Point(162, 1283);
-            this.comboBox_label_acikpenbaryer.Size = new System.Drawing.Size(140, 23);
+            this.comboBox_label_acikpenbaryer.Location = new System.Drawing.Point(198, 101);
+            this.comboBox_label_acikpenbaryer.Size = new System.Drawing.Size(196, 23);
             // textBox_efurnmaipk
             this.textBox_efurnmaipk.Name = "textBox_efurnmaipk";
             this.textBox_efurnmaipk.Location = new System.Drawing.Point(198, 595);
@@ -393,21 +396,23 @@ namespace WeldaFen
             // label_menutipi
             this.label_menutipi.Name = "label_menutipi";
             this.label_menutipi.Text = "xmenutipi";
-            this.label_menutipi.Location = new System.Drawing.Point(312, 1283);
-            this.label_menutipi.Size = new System.Drawing.Size(140, 23);
+            this.label_menutipi.Location = new System.Drawing.Point(27, 130);
+            this.label_menutipi.Size = new System.Drawing.Size(165, 19);
+            this.label_menutipi.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // comboBox_menutipi
             this.comboBox_menutipi.Name = "comboBox_menutipi";
-            this.comboBox_menutipi.Location = new System.Drawing.Point(462, 1283);
-            this.comboBox_menutipi.Size = new System.Drawing.Size(140, 23);
+            this.comboBox_menutipi.Location = new System.Drawing.Point(198, 128);
+            this.comboBox_menutipi.Size = new System.Drawing.Size(196, 23);
             // label_acikpenbartema
             this.label_acikpenbartema.Name = "label_acikpenbartema";
             this.label_acikpenbartema.Text = "xacikpenbartema";
-            this.label_acikpenbartema.Location = new System.Drawing.Point(12, 1311);
-            this.label_acikpenbartema.Size = new System.Drawing.Size(140, 23);
+            this.label_acikpenbartema.Location = new System.Drawing.Point(27, 164);
+            this.label_acikpenbartema.Size = new System.Drawing.Size(165, 19);
+            this.label_acikpenbartema.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // comboBox_acikpenbartema
             this.comboBox_acikpenbartema.Name = "comboBox_acikpenbartema";
-            this.comboBox_acikpenbartema.Location = new System.Drawing.Point(162, 1311);
-            this.comboBox_acikpenbartema.Size = new System.Drawing.Size(140, 23);
+            this.comboBox_acikpenbartema.Location = new System.Drawing.Point(198, 162);
+            this.comboBox_acikpenbartema.Size = new System.Drawing.Size(196, 23);
             this.comboBox_acikpenbartema.Items.AddRange(new object[] {"1", "2"});
             // label_efsonbak
             this.label_efsonbak.Name = "label_efsonbak";
@@ -459,56 +464,60 @@ namespace WeldaFen
             this.comboBox_efuruadyer.Size = new System.Drawing.Size(196, 23);
             // c1ColorPicker_renkpasifurun
             this.c1ColorPicker_renkpasifurun.Name = "c1ColorPicker_renkpasifurun";
-            this.c1ColorPicker_renkpasifurun.Location = new System.Drawing.Point(462, 1311);
-            this.c1ColorPicker_renkpasifurun.Size = new System.Drawing.Size(140, 23);
+            this.c1ColorPicker_renkpasifurun.Location = new System.Drawing.Point(198, 469);
+            this.c1ColorPicker_renkpasifurun.Size = new System.Drawing.Size(196, 19);
             // label_renkpasifurun
             this.label_renkpasifurun.Name = "label_renkpasifurun";
             this.label_renkpasifurun.Text = "xrenkpasifurun";
-            this.label_renkpasifurun.Location = new System.Drawing.Point(312, 1311);
-            this.label_renkpasifurun.Size = new System.Drawing.Size(140, 23);
+            this.label_renkpasifurun.Location = new System.Drawing.Point(27, 469);
+            this.label_renkpasifurun.Size = new System.Drawing.Size(165, 19);
+            this.label_renkpasifurun.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // c1ColorPicker_renkpasifurun2
             this.c1ColorPicker_renkpasifurun2.Name = "c1ColorPicker_renkpasifurun2";
-            this.c1ColorPicker_renkpasifurun2.Location = new System.Drawing.Point(12, 1339);
-            this.c1ColorPicker_renkpasifurun2.Size = new System.Drawing.Size(140, 23);
+            this.c1ColorPicker_renkpasifurun2.Location = new System.Drawing.Point(198, 496);
+            this.c1ColorPicker_renkpasifurun2.Size = new System.Drawing.Size(196, 19);
             // c1ColorPicker_renkuretim2
             this.c1ColorPicker_renkuretim2.Name = "c1ColorPicker_renkuretim2";
-            this.c1ColorPicker_renkuretim2.Location = new System.Drawing.Point(162, 1339);
-            this.c1ColorPicker_renkuretim2.Size = new System.Drawing.Size(140, 23);
+            this.c1ColorPicker_renkuretim2.Location = new System.Drawing.Point(198, 557);
+            this.c1ColorPicker_renkuretim2.Size = new System.Drawing.Size(196, 19);
             // label_renkuretim
             this.label_renkuretim.Name = "label_renkuretim";
             this.label_renkuretim.Text = "xrenkuretim";
-            this.label_renkuretim.Location = new System.Drawing.Point(312, 1339);
-            this.label_renkuretim.Size = new System.Drawing.Size(140, 23);
+            this.label_renkuretim.Location = new System.Drawing.Point(27, 530);
+            this.label_renkuretim.Size = new System.Drawing.Size(165, 19);
+            this.label_renkuretim.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // c1ColorPicker_renkuretim
             this.c1ColorPicker_renkuretim.Name = "c1ColorPicker_renkuretim";
-            this.c1ColorPicker_renkuretim.Location = new System.Drawing.Point(462, 1339);
-            this.c1ColorPicker_renkuretim.Size = new System.Drawing.Size(140, 23);
+            this.c1ColorPicker_renkuretim.Location = new System.Drawing.Point(198, 530);
+            this.c1ColorPicker_renkuretim.Size = new System.Drawing.Size(196, 19);
             // c1ColorPicker_renkalvergecmis2
             this.c1ColorPicker_renkalvergecmis2.Name = "c1ColorPicker_renkalvergecmis2";
-            this.c1ColorPicker_renkalvergecmis2.Location = new System.Drawing.Point(12, 1367);
-            this.c1ColorPicker_renkalvergecmis2.Size = new System.Drawing.Size(140, 23);
+            this.c1ColorPicker_renkalvergecmis2.Location = new System.Drawing.Point(198, 801);
+            this.c1ColorPicker_renkalvergecmis2.Size = new System.Drawing.Size(196, 19);
             // label_renkalvergecmis
             this.label_renkalvergecmis.Name = "label_renkalvergecmis";
             this.label_renkalvergecmis.Text = "xrenkalvergecmis";
-            this.label_renkalvergecmis.Location = new System.Drawing.Point(162, 1367);
-            this.label_renkalvergecmis.Size = new System.Drawing.Size(140, 23);
+            this.label_renkalvergecmis.Location = new System.Drawing.Point(27, 774);
+            this.label_renkalvergecmis.Size = new System.Drawing.Size(165, 19);
+            this.label_renkalvergecmis.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // c1ColorPicker_renkalvergecmis
             this.c1ColorPicker_renkalvergecmis.Name = "c1ColorPicker_renkalvergecmis";
-            this.c1ColorPicker_renkalvergecmis.Location = new System.Drawing.Point(312, 1367);
-            this.c1ColorPicker_renkalvergecmis.Size = new System.Drawing.Size(140, 23);
+            this.c1ColorPicker_renkalvergecmis.Location = new System.Drawing.Point(198, 774);
+            this.c1ColorPicker_renkalvergecmis.Size = new System.Drawing.Size(196, 19);
             // c1ColorPicker_renkalverbugun2
             this.c1ColorPicker_renkalverbugun2.Name = "c1ColorPicker_renkalverbugun2";
-            this.c1ColorPicker_renkalverbugun2.Location = new System.Drawing.Point(462, 1367);
-            this.c1ColorPicker_renkalverbugun2.Size = new System.Drawing.Size(140, 23);
+            this.c1ColorPicker_renkalverbugun2.Location = new System.Drawing.Point(198, 740);
+            this.c1ColorPicker_renkalverbugun2.Size = new System.Drawing.Size(196, 19);
             // label_renkalverbugun
             this.label_renkalverbugun.Name = "label_renkalverbugun";
             this.label_renkalverbugun.Text = "xrenkalverbugun";
-            this.label_renkalverbugun.Location = new System.Drawing.Point(12, 1395);
-            this.label_renkalverbugun.Size = new System.Drawing.Size(140, 23);
+            this.label_renkalverbugun.Location = new System.Drawing.Point(27, 713);
+            this.label_renkalverbugun.Size = new System.Drawing.Size(165, 19);
+            this.label_renkalverbugun.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // c1ColorPicker_renkalverbugun
             this.c1ColorPicker_renkalverbugun.Name = "c1ColorPicker_renkalverbugun";
-            this.c1ColorPicker_renkalverbugun.Location = new System.Drawing.Point(162, 1395);
-            this.c1ColorPicker_renkalverbugun.Size = new System.Drawing.Size(140, 23);
+            this.c1ColorPicker_renkalverbugun.Location = new System.Drawing.Point(198, 713);
+            this.c1ColorPicker_renkalverbugun.Size = new System.Drawing.Size(196, 19);
             // label_efonay
             this.label_efonay.Name = "label_efonay";
             this.label_efonay.Text = "xefonay";
