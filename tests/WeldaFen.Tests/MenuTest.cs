@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using AxXtremeCommandBars;
+using C1.Win.C1FlexGrid;
 using XtremeCommandBars;
 using Xunit;
 
@@ -67,6 +68,41 @@ namespace WeldaFen.Tests
                 Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj31") }, ekran.Mesajlar);
                 Assert.Empty(ana.MdiChildren);
             }
+        }
+
+        // A screen the user comes back to by its tab in the main window's tab strip refreshes
+        // its lists, as its Activated handler does when Windows activates it: after a sale (its
+        // screen still open), a click on the home screen's tab shows the account's new balance.
+        [Fact]
+        public void SekmesineDonulenEkranYenilenir()
+        {
+            MdiForm ana = Oturum.Ac();
+            AxCommandBars cubuk = Ekran.Alan<AxCommandBars>(ana, "CommandBars");
+            Oturum.Deger(Zalsatia.sirketdosyaadi, "insert into cariler (kodno,adi,bakiye,ht,pt,sfg,aktif,tel1,tel2,fatunvan,fatadres,fatilce,fatsehir,bilgi1,bilgi2,bilgi3) values (@p0,@p0,0,'a','TRY','1',1,'','','','','','','','','')", "M2-C1");
+            Oturum.Deger(Zalsatia.sirketdosyaadi, "insert into urunler (kodno,adi,miktar,olcu,kdv,barkodno,fiyat1,fiyat2,fiyat3,fiyat4,fiyat1pt,fiyat2pt,fiyat3pt,fiyat4pt,fiyat1kd,fiyat2kd,fiyat3kd,fiyat4kd,uretim,aktif,anadepo) values (@p0,@p0,10,'ADET',20,@p0,100,100,100,100,'TRY','TRY','TRY','TRY','h','h','h','h',0,1,10)", "M2-U1");
+            Calistir(ana, cubuk, cubuk.FindControl(XTPControlType.xtpControlButton, ID.ID_PENCERE_ANA, false, true));
+            FormAnaEkran anaEkran = ana.MdiChildren.OfType<FormAnaEkran>().Single();
+            Calistir(ana, cubuk, cubuk.FindControl(XTPControlType.xtpControlButton, ID.ID_SATIS_ISL, false, true));
+            FormSatisYap satis = ana.MdiChildren.OfType<FormSatisYap>().Single();
+            using (new Ekran())
+            {
+                Ekran.Alan<TextBox>(satis, "textBoxkb").Text = "M2-U1";
+                Ekran.Cagir(satis, "textBoxkb_Leave", satis, EventArgs.Empty);
+                Ekran.Alan<TextBox>(satis, "textBoxmi").Text = "1";
+                Ekran.Tikla(satis, "button_ekle");
+                Ekran.Tikla(satis, "button_satisyap");
+                Ekran.Alan<TextBox>(satis, "textBox_caheko").Text = "M2-C1";
+                Ekran.Cagir(satis, "textBox_caheko_Leave", satis, EventArgs.Empty);
+                Ekran.Tikla(satis, "button_satisyapson");
+            }
+
+            ToolStrip sekmeler = Ekran.Alan<ToolStrip>(cubuk.TabWorkspace, "strip");
+            sekmeler.Items.Cast<ToolStripItem>().Single(s => s.Text == anaEkran.Text).PerformClick();
+            Application.DoEvents();
+            C1FlexGrid cariler = Ekran.Alan<C1FlexGrid>(anaEkran, "c1FlexGrid1");
+            Assert.Equal(new[] { 120m }, Enumerable.Range(1, cariler.Rows.Count - 1)
+                .Where(i => Convert.ToString(cariler[i, "kodno"]) == "M2-C1").Select(i => Convert.ToDecimal(cariler[i, "bakiyeborc"])));
+            satis.Close();
         }
     }
 }

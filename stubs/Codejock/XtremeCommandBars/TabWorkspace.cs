@@ -135,6 +135,24 @@ namespace XtremeCommandBars
             }
         }
 
+        /// <summary>
+        /// Makes the child the active MDI window and raises its Activated, as Windows does for a
+        /// child that becomes active. Mono raises it only if the MDI parent's active control is
+        /// not the child yet; a maximized child that kept a focused control already is by then,
+        /// as focusing that control makes the child the parent's active control.
+        /// </summary>
+        internal static void ActivateChild(Form child)
+        {
+            bool raised = child.MdiParent == null || child.MdiParent.ActiveMdiChild == child;
+            EventHandler seen = delegate { raised = true; };
+            child.Activated += seen;
+            child.Activate();
+            child.Activated -= seen;
+            if (!raised)
+                typeof(Form).GetMethod("OnActivated", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(child, new object[] { EventArgs.Empty });
+        }
+
         internal void Move(Form child, int index)
         {
             Sync();
@@ -164,7 +182,7 @@ namespace XtremeCommandBars
                 tab.Checked = child == active;
                 tab.DisplayStyle = paintManager.ShowIcons && child.Icon != null ? ToolStripItemDisplayStyle.ImageAndText : ToolStripItemDisplayStyle.Text;
                 if (tab.DisplayStyle == ToolStripItemDisplayStyle.ImageAndText) tab.Image = child.Icon.ToBitmap();
-                tab.Click += delegate { target.Activate(); };
+                tab.Click += delegate { ActivateChild(target); };
                 strip.Items.Add(tab);
                 if ((flags & XTPWorkspaceButtons.xtpWorkspaceShowCloseTab) != 0)
                 {
