@@ -7,9 +7,10 @@ using System.Windows.Forms;
 namespace XtremeCommandBars
 {
     /// <summary>
-    /// The ribbon: a row of tab headers and, below it, the groups of the selected tab. When
-    /// Minimized, only the headers show; clicking a header opens its groups until a command runs
-    /// or the header is clicked again. Double-clicking a header toggles Minimized.
+    /// The ribbon: a row of tab headers and, below it, the groups of the selected tab, scrolled
+    /// sideways when they are wider than the bar. When Minimized, only the headers show; clicking
+    /// a header opens its groups until a command runs or the header is clicked again.
+    /// Double-clicking a header toggles Minimized.
     /// </summary>
     public class RibbonBar : CommandBar
     {
@@ -110,10 +111,16 @@ namespace XtremeCommandBars
             UpdateHeight();
         }
 
-        private void UpdateHeight()
+        internal void UpdateHeight()
         {
             bool showContent = !minimized || expanded;
             content.Visible = showContent;
+            // Mono does not lay the page out again when the bar was widened while it was hidden.
+            if (showContent) content.PerformLayout();
+            // A tab whose groups are wider than the bar scrolls sideways; the bar grows by the
+            // scroll bar, so that the groups keep their height.
+            bool scrolls = selected != null && selected.page.PreferredSize.Width > content.Width;
+            content.Height = ContentHeight + (scrolls ? SystemInformation.HorizontalScrollBarHeight : 0);
             view.Height = header.Height + (showContent ? content.Height : 0);
         }
 
@@ -153,7 +160,9 @@ namespace XtremeCommandBars
             page = new FlowLayoutPanel();
             page.Dock = DockStyle.Fill;
             page.WrapContents = false;
+            page.AutoScroll = true;
             page.FlowDirection = FlowDirection.LeftToRight;
+            page.Layout += delegate { ribbon.UpdateHeight(); };
             groups = new RibbonGroups(ribbon.owner, page);
         }
 
