@@ -1498,14 +1498,14 @@ namespace WeldaFen
             this.groupBox7.Controls.Add(this.buttonta_yazdir);
             this.groupBox7.Controls.Add(this.buttonta_taksitmatik);
             this.groupBox7.Location = new System.Drawing.Point(17, 150);
-            this.groupBox7.Size = new System.Drawing.Size(950, 488);
+            this.groupBox7.Size = new System.Drawing.Size(760, 488);
             this.groupBox7.Visible = false;
             this.groupBox7.Name = "groupBox7";
             // 
             // c1FlexGridtat1
             // 
-            this.c1FlexGridtat1.Location = new System.Drawing.Point(730, 105);
-            this.c1FlexGridtat1.Size = new System.Drawing.Size(200, 150);
+            this.c1FlexGridtat1.Location = new System.Drawing.Point(610, 344);
+            this.c1FlexGridtat1.Size = new System.Drawing.Size(128, 115);
             this.c1FlexGridtat1.Name = "c1FlexGridtat1";
             this.c1FlexGridtat1.AfterResizeColumn += new C1.Win.C1FlexGrid.RowColEventHandler(this.c1FlexGridtat1_AfterResizeColumn);
             this.c1FlexGridtat1.MouseEnter += new System.EventHandler(this.c1FlexGridtat1_MouseEnter);
@@ -1513,7 +1513,7 @@ namespace WeldaFen
             // 
             // buttonta_secduz
             // 
-            this.buttonta_secduz.Location = new System.Drawing.Point(730, 300);
+            this.buttonta_secduz.Location = new System.Drawing.Point(620, 103);
             this.buttonta_secduz.Size = new System.Drawing.Size(108, 25);
             this.buttonta_secduz.Text = "xSeçiliyi Düzenle";
             this.buttonta_secduz.Name = "buttonta_secduz";
@@ -1521,7 +1521,7 @@ namespace WeldaFen
             // 
             // buttonta_secsil
             // 
-            this.buttonta_secsil.Location = new System.Drawing.Point(730, 330);
+            this.buttonta_secsil.Location = new System.Drawing.Point(620, 136);
             this.buttonta_secsil.Size = new System.Drawing.Size(108, 25);
             this.buttonta_secsil.Text = "xSeçiliyi Sil";
             this.buttonta_secsil.Name = "buttonta_secsil";
@@ -1529,7 +1529,7 @@ namespace WeldaFen
             // 
             // buttonta_menudencik
             // 
-            this.buttonta_menudencik.Location = new System.Drawing.Point(730, 420);
+            this.buttonta_menudencik.Location = new System.Drawing.Point(620, 235);
             this.buttonta_menudencik.Size = new System.Drawing.Size(108, 25);
             this.buttonta_menudencik.Text = "xMenüden Çık";
             this.buttonta_menudencik.Name = "buttonta_menudencik";
@@ -1537,7 +1537,7 @@ namespace WeldaFen
             // 
             // buttonta_ekle
             // 
-            this.buttonta_ekle.Location = new System.Drawing.Point(730, 270);
+            this.buttonta_ekle.Location = new System.Drawing.Point(620, 37);
             this.buttonta_ekle.Size = new System.Drawing.Size(108, 25);
             this.buttonta_ekle.Text = "xEkle";
             this.buttonta_ekle.Name = "buttonta_ekle";
@@ -1545,8 +1545,8 @@ namespace WeldaFen
             // 
             // c1FlexGridta1
             // 
-            this.c1FlexGridta1.Location = new System.Drawing.Point(20, 105);
-            this.c1FlexGridta1.Size = new System.Drawing.Size(700, 360);
+            this.c1FlexGridta1.Location = new System.Drawing.Point(20, 37);
+            this.c1FlexGridta1.Size = new System.Drawing.Size(580, 422);
             this.c1FlexGridta1.Name = "c1FlexGridta1";
             this.c1FlexGridta1.AfterResizeColumn += new C1.Win.C1FlexGrid.RowColEventHandler(this.c1FlexGridta1_AfterResizeColumn);
             this.c1FlexGridta1.MouseHover += new System.EventHandler(this.c1FlexGridta1_MouseHover);
@@ -1620,7 +1620,7 @@ namespace WeldaFen
             // 
             // buttonta_excel
             // 
-            this.buttonta_excel.Location = new System.Drawing.Point(730, 390);
+            this.buttonta_excel.Location = new System.Drawing.Point(620, 202);
             this.buttonta_excel.Size = new System.Drawing.Size(108, 25);
             this.buttonta_excel.Text = "xExcele Gönder";
             this.buttonta_excel.Name = "buttonta_excel";
@@ -1628,7 +1628,7 @@ namespace WeldaFen
             // 
             // buttonta_yazdir
             // 
-            this.buttonta_yazdir.Location = new System.Drawing.Point(730, 360);
+            this.buttonta_yazdir.Location = new System.Drawing.Point(620, 169);
             this.buttonta_yazdir.Size = new System.Drawing.Size(108, 25);
             this.buttonta_yazdir.Text = "xListeyi Yazdır";
             this.buttonta_yazdir.Name = "buttonta_yazdir";

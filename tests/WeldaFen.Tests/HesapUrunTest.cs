@@ -1783,5 +1783,39 @@ namespace WeldaFen.Tests
             }
             form.Close();
         }
+
+        // An entry is added to an account's calendar from its card (FormCariKart): the calendar
+        // panel lists it, and the panel's Menüden Çık button, uncovered inside the panel, brings
+        // the movement list back.
+        [Fact]
+        public void CariTakvimeKayitEklenir()
+        {
+            CariTanimla("T8-C29", "T8 Cari Yirmi Dokuz");
+            FormCariLis liste;
+            FormCariKart kart = KartAc("T8-C29", out liste);
+            using (var ekran = new Ekran())
+            {
+                Ekran.Bekle(() => Ekran.Alan<Control>(kart, "groupBox1").Visible);
+                Ekran.Tikla(kart, "button_takvim");
+                Ekran.Tikla(kart, "buttonta_ekle");
+                Yaz(kart, "textBoxtak_tutar", "15");
+                Ekran.Tikla(kart, "buttontak_kaydet");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormCariKart", "mesaj1") }, ekran.Mesajlar);
+                Ekran.Tikla(kart, "buttontak_menudencik");
+                C1FlexGrid takvim = Ekran.Alan<C1FlexGrid>(kart, "c1FlexGridta1");
+                Assert.Equal(1, takvim.Rows.Count - takvim.Rows.Fixed);
+                Assert.Equal(15m, Convert.ToDecimal(takvim[takvim.Rows.Fixed, "tutar"]));
+                Control panel = Ekran.Alan<Control>(kart, "groupBox7");
+                Control cik = Ekran.Alan<Control>(kart, "buttonta_menudencik");
+                var orta = new System.Drawing.Point(cik.Left + cik.Width / 2, cik.Top + cik.Height / 2);
+                Assert.True(panel.Visible && panel.ClientRectangle.Contains(orta));
+                Assert.Same(cik, panel.GetChildAtPoint(orta));
+                Ekran.Tikla(kart, "buttonta_menudencik");
+                Assert.False(panel.Visible);
+                Assert.True(Ekran.Alan<Control>(kart, "groupBox4").Visible);
+                kart.Close();
+            }
+            liste.Close();
+        }
     }
 }
