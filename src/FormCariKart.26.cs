@@ -765,7 +765,7 @@ namespace WeldaFen
             // c1FlexGridt1
             // 
             this.c1FlexGridt1.Location = new System.Drawing.Point(800, 440);
-            this.c1FlexGridt1.Size = new System.Drawing.Size(160, 110);
+            this.c1FlexGridt1.Size = new System.Drawing.Size(128, 115);
             this.c1FlexGridt1.Name = "c1FlexGridt1";
             // 
             // groupBox_priview
