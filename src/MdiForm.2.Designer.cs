@@ -571,7 +571,6 @@ namespace WeldaFen
             if (Zalsatia.dilDegisikligiVar)
             {
                 this.Hide();
-                System.Windows.Forms.Application.Exit();
             }
             else
             {
