@@ -234,12 +234,12 @@ namespace WeldaFen
                 label_yer2.Visible = false;
                 comboBox_yer2.Visible = false;
 
-                textBox_tutar.Top = 277;
+                textBox_tutar.Top = 219;
                 label_tutar.Top = textBox_tutar.Top + 3;
                 label_tutar_pt.Top = textBox_tutar.Top + 3;
-                comboBox_acik.Top = 306;
+                comboBox_acik.Top = 248;
                 label_aciklama.Top = comboBox_acik.Top + 3;
-                dateTimePicker_tarih.Top = 335;
+                dateTimePicker_tarih.Top = 277;
                 label_tarih.Top = dateTimePicker_tarih.Top + 3;
                 // The panel height follows the date row, so moving that row also resizes the
                 // panel.
@@ -256,12 +256,12 @@ namespace WeldaFen
                 label_yer2.Visible = true;
                 comboBox_yer2.Visible = true;
 
-                textBox_tutar.Top = 248;
+                textBox_tutar.Top = 190;
                 label_tutar.Top = textBox_tutar.Top + 3;
                 label_tutar_pt.Top = textBox_tutar.Top + 3;
-                comboBox_acik.Top = 277;
+                comboBox_acik.Top = 219;
                 label_aciklama.Top = comboBox_acik.Top + 3;
-                dateTimePicker_tarih.Top = 306;
+                dateTimePicker_tarih.Top = 248;
                 label_tarih.Top = dateTimePicker_tarih.Top + 3;
                 groupBox1.Height = dateTimePicker_tarih.Top + 64;
 
