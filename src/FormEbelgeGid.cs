@@ -213,7 +213,7 @@ namespace WeldaFen
             // 
             // comboBox_tip
             // 
-            this.comboBox_tip.Location = new System.Drawing.Point(140, 412);
+            this.comboBox_tip.Location = new System.Drawing.Point(170, 412);
             this.comboBox_tip.Name = "comboBox_tip";
             this.comboBox_tip.Size = new System.Drawing.Size(200, 21);
             this.comboBox_tip.TabIndex = 6;
@@ -224,14 +224,14 @@ namespace WeldaFen
             // 
             this.label_ebelgeisttevkod.Location = new System.Drawing.Point(14, 441);
             this.label_ebelgeisttevkod.Name = "label_ebelgeisttevkod";
-            this.label_ebelgeisttevkod.Size = new System.Drawing.Size(120, 20);
+            this.label_ebelgeisttevkod.Size = new System.Drawing.Size(150, 20);
             this.label_ebelgeisttevkod.TabIndex = 7;
             this.label_ebelgeisttevkod.Text = "xlabel_ebelgeisttevkod";
             this.label_ebelgeisttevkod.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             // 
             // comboBox_ebelgeisttevkod
             // 
-            this.comboBox_ebelgeisttevkod.Location = new System.Drawing.Point(140, 438);
+            this.comboBox_ebelgeisttevkod.Location = new System.Drawing.Point(170, 438);
             this.comboBox_ebelgeisttevkod.Name = "comboBox_ebelgeisttevkod";
             this.comboBox_ebelgeisttevkod.Size = new System.Drawing.Size(80, 21);
             this.comboBox_ebelgeisttevkod.TabIndex = 8;
@@ -242,9 +242,9 @@ namespace WeldaFen
             // 
             // textBox_ebelgeisttevacik
             // 
-            this.textBox_ebelgeisttevacik.Location = new System.Drawing.Point(226, 438);
+            this.textBox_ebelgeisttevacik.Location = new System.Drawing.Point(256, 438);
             this.textBox_ebelgeisttevacik.Name = "textBox_ebelgeisttevacik";
-            this.textBox_ebelgeisttevacik.Size = new System.Drawing.Size(250, 21);
+            this.textBox_ebelgeisttevacik.Size = new System.Drawing.Size(220, 21);
             this.textBox_ebelgeisttevacik.TabIndex = 9;
             this.textBox_ebelgeisttevacik.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.textBox_ebelgeisttevacik.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_ebelgeisttevacik_KeyDown);
