@@ -136,6 +136,7 @@ namespace WeldaFen
             this.c1FlexGrid2TextBox.Name = "c1FlexGrid2TextBox";
             this.c1FlexGrid2TextBox.Location = new System.Drawing.Point(12, 20);
             this.c1FlexGrid2TextBox.Size = new System.Drawing.Size(140, 23);
+            this.c1FlexGrid2TextBox.Visible = false;
             // panel1
             this.panel1.Name = "panel1";
             this.panel1.Size = new System.Drawing.Size(436, 268);
@@ -241,8 +242,8 @@ namespace WeldaFen
             this.label_kenaralt.Size = new System.Drawing.Size(140, 23);
             // label3
             this.label3.Name = "label3";
-            this.label3.Location = new System.Drawing.Point(-3, 0);
-            this.label3.Size = new System.Drawing.Size(504, 25);
+            this.label3.Location = new System.Drawing.Point(300, 204);
+            this.label3.Size = new System.Drawing.Size(140, 23);
             this.label3.Text = "";
             // textBox_kenarust
             this.textBox_kenarust.Name = "textBox_kenarust";
