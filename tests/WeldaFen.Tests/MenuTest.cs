@@ -82,6 +82,9 @@ namespace WeldaFen.Tests
             Oturum.Deger(Zalsatia.sirketdosyaadi, "insert into urunler (kodno,adi,miktar,olcu,kdv,barkodno,fiyat1,fiyat2,fiyat3,fiyat4,fiyat1pt,fiyat2pt,fiyat3pt,fiyat4pt,fiyat1kd,fiyat2kd,fiyat3kd,fiyat4kd,uretim,aktif,anadepo) values (@p0,@p0,10,'ADET',20,@p0,100,100,100,100,'TRY','TRY','TRY','TRY','h','h','h','h',0,1,10)", "M2-U1");
             Calistir(ana, cubuk, cubuk.FindControl(XTPControlType.xtpControlButton, ID.ID_PENCERE_ANA, false, true));
             FormAnaEkran anaEkran = ana.MdiChildren.OfType<FormAnaEkran>().Single();
+            // A newly opened home screen shows its lists (and refreshes them on activation) once
+            // its timer1 has shown them, 300 ms after its Load.
+            Ekran.Bekle(() => Ekran.Alan<Control>(anaEkran, "groupBox1").Visible);
             Calistir(ana, cubuk, cubuk.FindControl(XTPControlType.xtpControlButton, ID.ID_SATIS_ISL, false, true));
             FormSatisYap satis = ana.MdiChildren.OfType<FormSatisYap>().Single();
             using (new Ekran())
