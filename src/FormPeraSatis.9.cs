@@ -896,6 +896,10 @@ namespace WeldaFen
 
             //CAGIRMA
             Zalsatia.dil.loadFormObjects(this, "FormPeraSatis_Obje");
+            // The price group buttons are not plain buttons, which loadFormObjects leaves as they are.
+            PushButton1.Text = Zalsatia.dil.Get("FormPeraSatis_Obje", "PushButton1");
+            PushButton2.Text = Zalsatia.dil.Get("FormPeraSatis_Obje", "PushButton2");
+            PushButton3.Text = Zalsatia.dil.Get("FormPeraSatis_Obje", "PushButton3");
 
             // Default quantity is 1.
             textBox_miktar.Text = "1";
