@@ -902,6 +902,9 @@ namespace WeldaFen
 			label_tutar.Font = new Font("Arial", 50f, FontStyle.Bold, GraphicsUnit.Point, (byte)162);
 			label_tutar.ForeColor = Color.Red;
 			label_tutar.Location = new Point(674, 610);
+			// Under Mono an auto-sized label has no room around its text, which Windows gives it
+			// (the 163 wide "0,00" above), so the total's last digit went under comboBox_pt.
+			label_tutar.Padding = new Padding(0, 0, 16, 0);
 			label_tutar.Name = "label_tutar";
 			label_tutar.Size = new Size(163, 78);
 			label_tutar.TabIndex = 124;
