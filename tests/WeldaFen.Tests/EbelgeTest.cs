@@ -283,21 +283,10 @@ namespace WeldaFen.Tests
         [Fact]
         public void SatisYapSatisiGidenEbelgedeOnaylanirVeKaldirilir()
         {
-            Deger(Zalsatia.sirketdosyaadi, "insert into cariler (kodno,adi,bakiye,ht,pt,sfg,aktif,tel1,tel2,fatunvan,fatadres,fatilce,fatsehir,bilgi1,bilgi2,bilgi3) values ('T13G-C','T13G-C adı',0,'a','TRY','1',1,'','','','','','','','','')");
-            Deger(Zalsatia.sirketdosyaadi, "insert into urunler (kodno,adi,miktar,olcu,kdv,barkodno,fiyat1,fiyat2,fiyat3,fiyat4,fiyat1pt,fiyat2pt,fiyat3pt,fiyat4pt,fiyat1kd,fiyat2kd,fiyat3kd,fiyat4kd,uretim,aktif,anadepo) values ('T13G-U','T13G-U adı',10,'ADET',20,'T13G-U',100,100,100,100,'TRY','TRY','TRY','TRY','h','h','h','h',0,1,10)");
-            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
-            {
-                var satis = Ac<FormSatisYap>(ID.ID_SATIS_ISL);
-                Ekran.Alan<TextBox>(satis, "textBoxkb").Text = "T13G-U";
-                Ekran.Cagir(satis, "textBoxkb_Leave", satis, EventArgs.Empty);
-                Ekran.Alan<TextBox>(satis, "textBoxmi").Text = "1";
-                Ekran.Tikla(satis, "button_ekle");
-                Ekran.Tikla(satis, "button_satisyap");
-                Ekran.Alan<TextBox>(satis, "textBox_caheko").Text = "T13G-C";
-                Ekran.Cagir(satis, "textBox_caheko_Leave", satis, EventArgs.Empty);
-                Ekran.Tikla(satis, "button_satisyapson");
-                satis.Close();
-            }
+            SatisTest.CariEkle("T13G-C");
+            SatisTest.UrunEkle("T13G-U", 100);
+            using (new Ekran { Cevap = DialogResult.Yes })
+                SatisTest.SatisKaydet("T13G-C", "T13G-U", "1");
             string id = Convert.ToString(Deger(Zalsatia.sirketdosyaadi, "select id from hareket where islem = 3 and yerkod = 'T13G-C'"));
             Assert.NotEqual("", id);
 

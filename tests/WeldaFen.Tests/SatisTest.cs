@@ -26,12 +26,12 @@ namespace WeldaFen.Tests
         // A new active account (no risk limit, empty texts as the definition screen saves them),
         // a new product at the given price (VAT excluded, 20 %) with 10 in stock, and a new till,
         // all in TRY, under codes of this file.
-        static void CariEkle(string kod)
+        internal static void CariEkle(string kod)
         {
             Deger("insert into cariler (kodno,adi,bakiye,ht,pt,sfg,aktif,tel1,tel2,fatunvan,fatadres,fatilce,fatsehir,bilgi1,bilgi2,bilgi3) values (@p0,@p1,0,'a','TRY','1',1,'','','','','','','','','')", kod, kod + " adı");
         }
 
-        static void UrunEkle(string kod, decimal fiyat)
+        internal static void UrunEkle(string kod, decimal fiyat)
         {
             Deger("insert into urunler (kodno,adi,miktar,olcu,kdv,barkodno,fiyat1,fiyat2,fiyat3,fiyat4,fiyat1pt,fiyat2pt,fiyat3pt,fiyat4pt,fiyat1kd,fiyat2kd,fiyat3kd,fiyat4kd,uretim,aktif,anadepo) values (@p0,@p1,10,'ADET',20,@p0,@p2,@p2,@p2,@p2,'TRY','TRY','TRY','TRY','h','h','h','h',0,1,10)", kod, kod + " adı", fiyat);
         }
@@ -121,7 +121,7 @@ namespace WeldaFen.Tests
         }
 
         // A sale of one product line to an account, saved through FormSatisYap.
-        static void SatisKaydet(string carikod, string urunkod, string miktar)
+        internal static void SatisKaydet(string carikod, string urunkod, string miktar)
         {
             FormSatisYap form = Ac<FormSatisYap>(ID.ID_SATIS_ISL);
             SatirEkle(form, urunkod, miktar, "");
