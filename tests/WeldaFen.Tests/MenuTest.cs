@@ -104,5 +104,38 @@ namespace WeldaFen.Tests
                 .Where(i => Convert.ToString(cariler[i, "kodno"]) == "M2-C1").Select(i => Convert.ToDecimal(cariler[i, "bakiyeborc"])));
             satis.Close();
         }
+
+        // A screen already open that is chosen again from the menu comes to the front and
+        // refreshes, as Windows activates the screen the menu command gives the focus to: the
+        // account list, chosen again after an account was saved on the account definition
+        // screen, is the active screen and shows that account.
+        [Fact]
+        public void MenudenYenidenSecilenEkranOneGelir()
+        {
+            MdiForm ana = Oturum.Ac();
+            AxCommandBars cubuk = Ekran.Alan<AxCommandBars>(ana, "CommandBars");
+            CommandBarControl listeKomutu = cubuk.FindControl(XTPControlType.xtpControlButton, ID.ID_CARI_ISL, false, true);
+            Calistir(ana, cubuk, listeKomutu);
+            FormCariLis liste = ana.MdiChildren.OfType<FormCariLis>().Single();
+            Ekran.Bekle(() => Ekran.Alan<Control>(liste, "groupBoxs1").Visible);
+            Calistir(ana, cubuk, cubuk.FindControl(XTPControlType.xtpControlButton, ID.ID_CARI_TAN, false, true));
+            FormCariTan tanim = ana.MdiChildren.OfType<FormCariTan>().Single();
+            using (var ekran = new Ekran())
+            {
+                Ekran.Alan<TextBox>(tanim, "textBox1").Text = "M3-C1";
+                Ekran.Alan<TextBox>(tanim, "textBox2").Text = "M3-C1";
+                Ekran.Alan<TextBox>(tanim, "textBox17").Text = "0";
+                Ekran.Alan<TextBox>(tanim, "textBox_bakiyesi").Text = "0";
+                Ekran.Tikla(tanim, "button_kaydet");
+                Assert.Equal(new[] { Zalsatia.dil.Get("FormCariTan", "mesaj6") }, ekran.Mesajlar);
+            }
+
+            Calistir(ana, cubuk, listeKomutu);
+            Assert.Same(liste, ana.ActiveMdiChild);
+            C1FlexGrid cariler = Ekran.Alan<C1FlexGrid>(liste, "c1FlexGrids1");
+            Assert.Contains("M3-C1", Enumerable.Range(1, cariler.Rows.Count - 1).Select(i => Convert.ToString(cariler[i, "kodno"])));
+            tanim.Close();
+            liste.Close();
+        }
     }
 }

@@ -125,6 +125,7 @@ namespace XtremeCommandBars
                 if (watched.Add(child))
                 {
                     child.TextChanged += delegate { Rebuild(); };
+                    child.WindowTarget = new FocusTarget(this, child);
                     child.FormClosed += delegate(object sender, FormClosedEventArgs e)
                     {
                         watched.Remove((Form)sender);
@@ -151,6 +152,38 @@ namespace XtremeCommandBars
             if (!raised)
                 typeof(Form).GetMethod("OnActivated", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                     .Invoke(child, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Sees the focus coming to an MDI child's own window (Focus() on an open screen), which
+        /// makes the child the active one on Windows. Mono only hands the focus on to the child's
+        /// focused control, or keeps it when that control cannot take it, and raises no event.
+        /// The child is active before ActivateChild focuses it again, which then does no more.
+        /// </summary>
+        private class FocusTarget : IWindowTarget
+        {
+            private readonly TabWorkspace workspace;
+            private readonly Form child;
+            private readonly IWindowTarget target;
+
+            internal FocusTarget(TabWorkspace workspace, Form child)
+            {
+                this.workspace = workspace;
+                this.child = child;
+                target = child.WindowTarget;
+            }
+
+            public void OnHandleChange(IntPtr newHandle)
+            {
+                target.OnHandleChange(newHandle);
+            }
+
+            public void OnMessage(ref Message m)
+            {
+                target.OnMessage(ref m);
+                const int WM_SETFOCUS = 0x0007;
+                if (m.Msg == WM_SETFOCUS && workspace.form.ActiveMdiChild != child) ActivateChild(child);
+            }
         }
 
         internal void Move(Form child, int index)
