@@ -151,9 +151,7 @@ namespace AxXtremeCommandBars
             _DCommandBarsEvents_ExecuteEventHandler handler = Execute;
             if (handler != null) handler(this, new _DCommandBarsEvents_ExecuteEvent(control));
             // An opened minimized ribbon closes after the command ran. Closed first, it resized
-            // the active window just before the command's new window took its place; Mono then
-            // shrinks that window to its normal size, and a control shrunk to nothing while its
-            // last resize was still unreported stayed undrawn when the window came back.
+            // the active window just before the command's new window took its place.
             if (ribbon != null) ribbon.CommandRan();
         }
 

@@ -126,6 +126,7 @@ namespace XtremeCommandBars
                 {
                     child.TextChanged += delegate { Rebuild(); };
                     child.WindowTarget = new FocusTarget(this, child);
+                    if (child.WindowState == FormWindowState.Maximized) KeepNormalBounds(child);
                     child.FormClosed += delegate(object sender, FormClosedEventArgs e)
                     {
                         watched.Remove((Form)sender);
@@ -134,6 +135,20 @@ namespace XtremeCommandBars
                     };
                 }
             }
+        }
+
+        /// <summary>
+        /// Mono, as Windows, restores a maximized child to its normal bounds when another child
+        /// becomes the active one, and maximizes it again when it comes back. A child maximized
+        /// before it was shown has no normal bounds there and shrank to a bare caption (110x22):
+        /// its lists shrank to nothing, and some stayed undrawn when it was maximized again. Its
+        /// size before it is shown is its normal one, as on Windows.
+        /// </summary>
+        private static void KeepNormalBounds(Form child)
+        {
+            const System.Reflection.BindingFlags member = System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            object manager = typeof(Form).GetField("window_manager", member).GetValue(child);
+            manager.GetType().GetProperty("NormalBounds", member).SetValue(manager, child.Bounds, null);
         }
 
         /// <summary>
