@@ -104,13 +104,19 @@ namespace WeldaFen.Tests
         // and fills the counterparty and the amount.
         static void HareketGir(Form form, string dugme, string hesap, string yerturu, string karsi, string tutar)
         {
+            HareketAc(form, dugme, hesap, yerturu, karsi);
+            Yaz(form, "textBox_tutar", tutar);
+            Ekran.Tikla(form, "button_kaydet");
+        }
+
+        // The account's movement panel opened by the button, with the counterpart chosen.
+        static void HareketAc(Form form, string dugme, string hesap, string yerturu, string karsi)
+        {
             Sec(Ekran.Alan<C1FlexGrid>(form, "c1FlexGrids1"), "kodno", hesap);
             Ekran.Tikla(form, dugme);
             Yaz(form, "comboBox_yer", Zalsatia.dil.Get("Standart", yerturu));
             Yaz(form, "textBox_heko", karsi);
             Ekran.Cagir(form, "textBox_heko_Leave", form, EventArgs.Empty);
-            Yaz(form, "textBox_tutar", tutar);
-            Ekran.Tikla(form, "button_kaydet");
         }
 
         // Cash box screen: money taken from a customer into the box and money paid from the box
@@ -750,11 +756,7 @@ namespace WeldaFen.Tests
             using (var ekran = new Ekran())
             {
                 var form = Ac<FormKasaIsl>(ID.ID_KASA_ISL);
-                Sec(Ekran.Alan<C1FlexGrid>(form, "c1FlexGrids1"), "kodno", kasa);
-                Ekran.Tikla(form, "button_paragir");
-                Yaz(form, "comboBox_yer", Zalsatia.dil.Get("Standart", "yerturu_cari"));
-                Yaz(form, "textBox_heko", musteri);
-                Ekran.Cagir(form, "textBox_heko_Leave", form, EventArgs.Empty);
+                HareketAc(form, "button_paragir", kasa, "yerturu_cari", musteri);
                 TextBox tutar = Ekran.Alan<TextBox>(form, "textBox_tutar");
                 foreach (char tus in "1500,50,-")
                 {
