@@ -253,8 +253,9 @@ namespace WeldaFen
         }
 
         /// <summary>
-        /// Paints the hit with the given index: its row in red, the matched cell in yellow, and
-        /// scrolls it near the middle of the grid.
+        /// Paints the hit with the given index: its row in red (only the cells the restore puts
+        /// back: renk_34 resets them all, renk_12 only those it styles), the matched cell in
+        /// yellow, and scrolls it near the middle of the grid.
         /// </summary>
         private void buldugunuBoya(int boyanacakIndex)
         {
@@ -265,10 +266,11 @@ namespace WeldaFen
             string sutunAdi = bulunanDegerList[boyanacakIndex].sutunAdi;
 
             if (comboBox_ekstur.Text == Zalsatia.dil.Get("Standart", "ekstre1") || comboBox_ekstur.Text == Zalsatia.dil.Get("Standart", "ekstre2")) renk_12();
-            if (comboBox_ekstur.Text == Zalsatia.dil.Get("Standart", "ekstre3") || comboBox_ekstur.Text == Zalsatia.dil.Get("Standart", "ekstre4")) renk_34();
+            bool ekstre34 = comboBox_ekstur.Text == Zalsatia.dil.Get("Standart", "ekstre3") || comboBox_ekstur.Text == Zalsatia.dil.Get("Standart", "ekstre4");
+            if (ekstre34) renk_34();
             for (int j = 0; j < c1FlexGrid1.Cols.Count; j++)
             {
-                if (c1FlexGrid1.Cols[j].Visible && c1FlexGrid1.Cols[j].Name != "") c1FlexGrid1.SetCellStyle(satirindex, c1FlexGrid1.Cols[j].Name, c1FlexGrid1.Styles["bulkırmızı"]);
+                if (c1FlexGrid1.Cols[j].Visible && c1FlexGrid1.Cols[j].Name != "" && (ekstre34 || c1FlexGrid1.GetCellRange(satirindex, j, satirindex, j).Style != null)) c1FlexGrid1.SetCellStyle(satirindex, c1FlexGrid1.Cols[j].Name, c1FlexGrid1.Styles["bulkırmızı"]);
             }
             c1FlexGrid1.SetCellStyle(satirindex, sutunAdi, c1FlexGrid1.Styles["bulsarısolhiza"]);
 

@@ -1607,6 +1607,32 @@ namespace WeldaFen.Tests
             liste.Close();
         }
 
+        // On an account's statement (FormCariKart) with its products shown, Listede Ara finds a
+        // purchased product and marks its row red; once the search is closed no cell stays red.
+        [Fact]
+        public void CariEkstresindeAramaKapanincaIsaretKalmaz()
+        {
+            CariTanimla("T8-A-C", "T8 Arama Cari");
+            UrunTanimla("T8-A-U", "T8 Arama Urun", "0", "0");
+            BelgeKaydet<FormAlisYap>(ID.ID_ALIS_ISL, "T8-A-C", "T8-A-U", "2", "3", Zalsatia.dil.Get("FormAlisYap", "mesaj4"));
+            FormCariLis liste;
+            FormCariKart kart = KartAc("T8-A-C", out liste);
+            using (var ekran = new Ekran())
+            {
+                C1FlexGrid ekstre = Ekran.Alan<C1FlexGrid>(kart, "c1FlexGrid1");
+                Func<IEnumerable<CellStyle>> stiller = () => from i in Enumerable.Range(0, ekstre.Rows.Count) from j in Enumerable.Range(0, ekstre.Cols.Count) select ekstre.GetCellRange(i, j, i, j).Style;
+                Yaz(kart, "comboBox_urunlerigoster", Zalsatia.dil.Get("Standart", "evet"));
+                Ekran.Tikla(kart, "button_urunara");
+                Yaz(kart, "textBox_urunara", "T8-A-U");
+                Assert.Contains(ekstre.Styles["bulkırmızı"], stiller());
+                Ekran.Tikla(kart, "button_urunara_kapat");
+                Assert.DoesNotContain(ekstre.Styles["bulkırmızı"], stiller());
+                Assert.Empty(ekran.Mesajlar);
+                kart.Close();
+            }
+            liste.Close();
+        }
+
         // A small picture file for the photo dialogs.
         static string Resim(string ad)
         {
