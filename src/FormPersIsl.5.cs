@@ -212,6 +212,9 @@ namespace WeldaFen
             c1FlexGridt1.Styles["Fixed"].TextAlign = TextAlignEnum.CenterCenter;
             c1FlexGridt1.Cols["borc"].Format = "N2";
             c1FlexGridt1.Cols["alacak"].Format = "N2";
+            c1FlexGridt1.Cols["borc"].Width = 50;
+            c1FlexGridt1.Cols["alacak"].Width = 50;
+            c1FlexGridt1.Cols["pt"].Width = 15;
             c1FlexGridt1.Rows.Count = 1;
             for (int i = 1; i < c1FlexGridps1.Rows.Count; i++)
             {
