@@ -692,7 +692,7 @@ namespace WeldaFen
             // groupBox8
             this.groupBox8.Name = "groupBox8";
             this.groupBox8.Text = "";
-            this.groupBox8.Size = new System.Drawing.Size(324, 60);
+            this.groupBox8.Size = new System.Drawing.Size(204, 60);
             this.groupBox8.Location = new System.Drawing.Point(12, 440);
             this.groupBox8.Visible = false;
             // button_objeekle
@@ -709,7 +709,7 @@ namespace WeldaFen
             this.buttonob_degistir.Name = "buttonob_degistir";
             this.buttonob_degistir.Text = "xdegistir";
             this.buttonob_degistir.Location = new System.Drawing.Point(12, 20);
-            this.buttonob_degistir.Size = new System.Drawing.Size(140, 23);
+            this.buttonob_degistir.Size = new System.Drawing.Size(52, 23);
             // label_satirara_mm
             this.label_satirara_mm.Name = "label_satirara_mm";
             this.label_satirara_mm.Text = "xsatirara_mm";
@@ -810,8 +810,8 @@ namespace WeldaFen
             this.buttonbe_kaydetcik.Size = new System.Drawing.Size(140, 23);
             // textBoxob_deger
             this.textBoxob_deger.Name = "textBoxob_deger";
-            this.textBoxob_deger.Location = new System.Drawing.Point(162, 20);
-            this.textBoxob_deger.Size = new System.Drawing.Size(140, 23);
+            this.textBoxob_deger.Location = new System.Drawing.Point(70, 20);
+            this.textBoxob_deger.Size = new System.Drawing.Size(122, 23);
             // button_digerayar
             this.button_digerayar.Name = "button_digerayar";
             this.button_digerayar.Text = "xdigerayar";
