@@ -152,6 +152,7 @@ namespace WeldaFen
             c1FlexGrid1.Cols["adi"].Visible = false;
             c1FlexGrid1.Cols["sayi"].Visible = false;
             c1FlexGrid1.Cols["id"].Visible = false;
+            c1FlexGrid1.Cols["gorunenadi"].Width = 250;
             Zalsatia.gridsutunolcuoku(c1FlexGrid1, "c_c_listyazayar1");
         }
 

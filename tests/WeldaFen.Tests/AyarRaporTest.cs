@@ -928,6 +928,35 @@ namespace WeldaFen.Tests
             }
         }
 
+        // List print layouts: before any width is saved the name column shows every name whole; a
+        // width the user gives it is saved and wins at the next opening.
+        [Fact]
+        public void ListeDuzeniAdlariOkunurGenislikSaklanir()
+        {
+            Form lis = Ac(ID.ID_AYAR_LIS);
+            try
+            {
+                C1FlexGrid duzenler = Ekran.Alan<C1FlexGrid>(lis, "c1FlexGrid1");
+                Assert.All(Enumerable.Range(1, duzenler.Rows.Count - 1), r =>
+                    Assert.True(TextRenderer.MeasureText(Convert.ToString(duzenler[r, "gorunenadi"]), duzenler.Font).Width < duzenler.Cols["gorunenadi"].Width));
+                duzenler.Cols["gorunenadi"].Width = 200;
+                Ekran.Cagir(lis, "c1FlexGrid1_AfterResizeColumn", duzenler, new RowColEventArgs(-1, duzenler.Cols["gorunenadi"].Index));
+            }
+            finally
+            {
+                lis.Close();
+            }
+            lis = Ac(ID.ID_AYAR_LIS);
+            try
+            {
+                Assert.Equal(200, Ekran.Alan<C1FlexGrid>(lis, "c1FlexGrid1").Cols["gorunenadi"].Width);
+            }
+            finally
+            {
+                lis.Close();
+            }
+        }
+
         // Users: Admin cannot be deleted (FormAyarKul/mesaj8); a user is renamed with a new password,
         // then deleted after the question is answered Yes, with its rights.
         [Fact]
