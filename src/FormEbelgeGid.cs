@@ -786,6 +786,7 @@ namespace WeldaFen
             comboBox_sgk_grup.Items.Add(Zalsatia.dil.Get("Standart", "ebelge_sgkgrup_abonelik"));
             comboBox_sgk_grup.Items.Add(Zalsatia.dil.Get("Standart", "ebelge_sgkgrup_malhizmet"));
             comboBox_sgk_grup.Items.Add(Zalsatia.dil.Get("Standart", "ebelge_sgkgrup_diger"));
+            Zalsatia.ebelgeIstTevKodYukle(comboBox_ebelgeisttevkod, "vm");
             groupBox2.Visible = false;
             groupBox_bilgi_panel.Visible = true;
             sorgu();
@@ -823,6 +824,9 @@ namespace WeldaFen
             }
             c1FlexGrid1.DataSource = dt;
             c1FlexGrid1.Cols["id"].Visible = false;
+            c1FlexGrid1.Cols["tarih"].Format = "d";
+            c1FlexGrid1.Cols["tarih"].Width = 80;
+            c1FlexGrid1.Cols["faturano"].Width = 150;
             c1FlexGrid1[0, "tarih"] = Zalsatia.dil.Get("FormEbelgeGid_Grid", "gr1_tarih");
             c1FlexGrid1[0, "faturano"] = Zalsatia.dil.Get("FormEbelgeGid_Grid", "gr1_fatno");
             c1FlexGrid1[0, "yerkod"] = Zalsatia.dil.Get("FormEbelgeGid_Grid", "gr1_yerkod");

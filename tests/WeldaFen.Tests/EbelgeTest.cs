@@ -307,5 +307,26 @@ namespace WeldaFen.Tests
             }
             form.Close();
         }
+
+        // An exemption code saved as Genel Ayarlar saves it is offered in Giden e-Belgeler; chosen
+        // for a sale with a 0 % VAT line and the type İstisna, it fills its explanation.
+        [Fact]
+        public void GenelAyarlarinIstisnaKoduGidenEbelgedeSecilir()
+        {
+            SatisTest.CariEkle("T28-C");
+            SatisTest.UrunEkle("T28-U", 100);
+            Deger(Zalsatia.sirketdosyaadi, "update urunler set kdv = 0 where kodno = 'T28-U'");
+            using (new Ekran { Cevap = DialogResult.Yes })
+                SatisTest.SatisKaydet("T28-C", "T28-U", "1");
+            Zalsatia.ebelgeIstTevKaydet("T28", "T28 istisna", "vm");
+
+            var form = Ac<FormEbelgeGid>(ID.ID_EBELGE_GID);
+            var grid = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrid1");
+            grid.Row = Satir(grid, "yerkod", "T28-C");
+            Ekran.Alan<ComboBox>(form, "comboBox_tip").Text = Zalsatia.dil.Get("Standart", "ebelge_tip_istisna");
+            Ekran.Alan<ComboBox>(form, "comboBox_ebelgeisttevkod").SelectedItem = "T28";
+            Assert.Equal("T28 istisna", Ekran.Alan<TextBox>(form, "textBox_ebelgeisttevacik").Text);
+            form.Close();
+        }
     }
 }
