@@ -163,10 +163,34 @@ namespace WeldaFen.Tests
             grid.FinishEditing();
         }
 
+        // Selects the list's row of the record, as a click on it does (the grid takes the focus).
         static void ListedeSec(FormSipTekIsl liste, int id)
         {
             C1FlexGrid grid = Ekran.Alan<C1FlexGrid>(liste, "c1FlexGrids1");
+            liste.ActiveControl = grid;
             grid.Row = Enumerable.Range(1, grid.Rows.Count - 1).Single(r => Convert.ToString(grid[r, "id"]) == id.ToString());
+        }
+
+        // A quote of 3 of the product for the account, saved, then opened from the orders and
+        // quotes list (returned, left open) on its edit screen, where one of the second product
+        // is added and the closing panel is opened.
+        static FormSipTekIsl TeklifDuzenle(string carikod, string urunkod, string urunkod2, out FormTeklifDuz duzen, out int id)
+        {
+            FormTeklifHaz teklif = Ac<FormTeklifHaz>(ID.ID_TEKLIF_HAZ);
+            SatirEkle(teklif, urunkod, "3", "");
+            SatisaGec(teklif, carikod);
+            Ekran.Tikla(teklif, "button_satisyapson");
+            teklif.Close();
+            id = Convert.ToInt32(Deger("select id from siptek where tur = 't' and yerkod = @p0", carikod));
+
+            FormSipTekIsl liste = Ac<FormSipTekIsl>(ID.ID_SIPTEK_ISL);
+            Ekran.Bekle(() => Ekran.Alan<Control>(liste, "groupBoxs1").Visible);
+            ListedeSec(liste, id);
+            Ekran.Tikla(liste, "button_duzenle");
+            duzen = Oturum.Ac().MdiChildren.OfType<FormTeklifDuz>().Single();
+            SatirEkle(duzen, urunkod2, "1", "");
+            Ekran.Tikla(duzen, "button_satisyap");
+            return liste;
         }
 
         // A sale invoice with two product lines for an account: the line discount "10 5" takes
@@ -603,19 +627,9 @@ namespace WeldaFen.Tests
             UrunEkle("T9-U18", 20);
             using (var ekran = new Ekran { Cevap = DialogResult.Yes })
             {
-                FormTeklifHaz teklif = Ac<FormTeklifHaz>(ID.ID_TEKLIF_HAZ);
-                SatirEkle(teklif, "T9-U17", "3", "");
-                SatisaGec(teklif, "T9-C8");
-                Ekran.Tikla(teklif, "button_satisyapson");
-                teklif.Close();
-                int id = Convert.ToInt32(Deger("select id from siptek where tur = 't' and yerkod = @p0", "T9-C8"));
-
-                FormSipTekIsl liste = Ac<FormSipTekIsl>(ID.ID_SIPTEK_ISL);
-                ListedeSec(liste, id);
-                Ekran.Tikla(liste, "button_duzenle");
-                FormTeklifDuz duzen = Oturum.Ac().MdiChildren.OfType<FormTeklifDuz>().Single();
-                SatirEkle(duzen, "T9-U18", "1", "");
-                Ekran.Tikla(duzen, "button_satisyap");
+                FormTeklifDuz duzen;
+                int id;
+                FormSipTekIsl liste = TeklifDuzenle("T9-C8", "T9-U17", "T9-U18", out duzen, out id);
                 Assert.True(Ekran.Alan<Button>(duzen, "button_satisyapsonfarklikaydet").Visible);
                 Ekran.Tikla(duzen, "button_satisyapsonfarklikaydet");
                 Assert.Empty(Oturum.Ac().MdiChildren.OfType<FormTeklifDuz>());
@@ -627,6 +641,30 @@ namespace WeldaFen.Tests
             Assert.Equal(2, Convert.ToInt32(Deger("select count(*) from siptekdetay where anaislemid = (select max(id) from siptek where yerkod = @p0)", "T9-C8")));
             Assert.Equal(132.00m, Convert.ToDecimal(Deger("select tutar from siptek where id = (select max(id) from siptek where yerkod = @p0)", "T9-C8")));
             Assert.Equal(10m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U17")));
+        }
+
+        // A quote edited from the orders and quotes list is saved: the edit screen closes itself
+        // and the list, the screen shown again, refreshes at once, as its Activated handler does
+        // when Windows activates it, and shows the quote's new total (3 x 30 + 20, with 20 % VAT).
+        [Fact]
+        public void DuzenlenenTeklifListedeHemenGorunur()
+        {
+            CariEkle("T9-C9");
+            UrunEkle("T9-U20", 30);
+            UrunEkle("T9-U21", 20);
+            using (var ekran = new Ekran())
+            {
+                FormTeklifDuz duzen;
+                int id;
+                FormSipTekIsl liste = TeklifDuzenle("T9-C9", "T9-U20", "T9-U21", out duzen, out id);
+                Ekran.Tikla(duzen, "button_satisyapson");
+                Assert.Same(liste, Oturum.Ac().ActiveMdiChild);
+                C1FlexGrid grid = Ekran.Alan<C1FlexGrid>(liste, "c1FlexGrids1");
+                Assert.Equal(new[] { 132m }, Enumerable.Range(1, grid.Rows.Count - 1)
+                    .Where(r => Convert.ToString(grid[r, "id"]) == id.ToString()).Select(r => Convert.ToDecimal(grid[r, "tutar"])));
+                liste.Close();
+                Assert.Empty(ekran.Mesajlar);
+            }
         }
 
         // A split payment whose parts do not add up to the sale's total (20 of 60) is refused

@@ -22,6 +22,7 @@ namespace XtremeCommandBars
         private Form form;
         private Control bars;
         private bool shown;
+        private Form activated;
 
         internal TabWorkspace()
         {
@@ -127,11 +128,13 @@ namespace XtremeCommandBars
                     child.TextChanged += delegate { Rebuild(); };
                     child.WindowTarget = new FocusTarget(this, child);
                     if (child.WindowState == FormWindowState.Maximized) KeepNormalBounds(child);
+                    child.Activated += delegate(object sender, EventArgs e) { activated = (Form)sender; };
                     child.FormClosed += delegate(object sender, FormClosedEventArgs e)
                     {
                         watched.Remove((Form)sender);
                         order.Remove((Form)sender);
                         Rebuild();
+                        if (form.ActiveMdiChild != null) ActivateChild(form.ActiveMdiChild);
                     };
                 }
             }
@@ -152,19 +155,16 @@ namespace XtremeCommandBars
         }
 
         /// <summary>
-        /// Makes the child the active MDI window and raises its Activated, as Windows does for a
-        /// child that becomes active. Mono raises it only if the MDI parent's active control is
-        /// not the child yet; a maximized child that kept a focused control already is by then,
-        /// as focusing that control makes the child the parent's active control.
+        /// Makes the child the active MDI window and raises its Activated unless it was the last
+        /// child to get it, as Windows does for a child that becomes active, also the one shown
+        /// after the active child closed. Mono raises it only if the MDI parent's active control
+        /// is not the child yet; a maximized child that kept a focused control already is by
+        /// then, as focusing that control makes the child the parent's active control.
         /// </summary>
-        internal static void ActivateChild(Form child)
+        internal void ActivateChild(Form child)
         {
-            bool raised = child.MdiParent == null || child.MdiParent.ActiveMdiChild == child;
-            EventHandler seen = delegate { raised = true; };
-            child.Activated += seen;
             child.Activate();
-            child.Activated -= seen;
-            if (!raised)
+            if (activated != child)
                 typeof(Form).GetMethod("OnActivated", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                     .Invoke(child, new object[] { EventArgs.Empty });
         }
@@ -197,7 +197,7 @@ namespace XtremeCommandBars
             {
                 target.OnMessage(ref m);
                 const int WM_SETFOCUS = 0x0007;
-                if (m.Msg == WM_SETFOCUS && workspace.form.ActiveMdiChild != child) ActivateChild(child);
+                if (m.Msg == WM_SETFOCUS && workspace.form.ActiveMdiChild != child) workspace.ActivateChild(child);
             }
         }
 
