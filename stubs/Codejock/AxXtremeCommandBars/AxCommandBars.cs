@@ -150,8 +150,16 @@ namespace AxXtremeCommandBars
         {
             _DCommandBarsEvents_ExecuteEventHandler handler = Execute;
             if (handler != null) handler(this, new _DCommandBarsEvents_ExecuteEvent(control));
-            // An opened minimized ribbon closes after the command ran. Closed first, it resized
-            // the active window just before the command's new window took its place.
+            CommandRan();
+        }
+
+        /// <summary>
+        /// Closes an opened minimized ribbon after a command ran (or a window was chosen from the
+        /// window list). Closed first, it resized the active window just before the command's new
+        /// window took its place.
+        /// </summary>
+        internal void CommandRan()
+        {
             if (ribbon != null) ribbon.CommandRan();
         }
 

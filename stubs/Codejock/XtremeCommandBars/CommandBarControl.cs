@@ -164,7 +164,7 @@ namespace XtremeCommandBars
                     Form target = child;
                     ToolStripMenuItem entry = new ToolStripMenuItem(child.Text);
                     entry.Checked = child == form.ActiveMdiChild;
-                    entry.Click += delegate { owner.TabWorkspace.ActivateChild(target); };
+                    entry.Click += delegate { owner.TabWorkspace.ActivateChild(target); owner.CommandRan(); };
                     dropDown.DropDownItems.Insert(index++, entry);
                     windowItems.Add(entry);
                 }
