@@ -230,7 +230,7 @@ namespace XtremeCommandBars
                 tab.Checked = child == active;
                 tab.DisplayStyle = paintManager.ShowIcons && child.Icon != null ? ToolStripItemDisplayStyle.ImageAndText : ToolStripItemDisplayStyle.Text;
                 if (tab.DisplayStyle == ToolStripItemDisplayStyle.ImageAndText) tab.Image = child.Icon.ToBitmap();
-                tab.Click += delegate { ActivateChild(target); };
+                tab.Click += delegate { strip.OverflowButton.HideDropDown(); ActivateChild(target); };
                 strip.Items.Add(tab);
                 if ((flags & XTPWorkspaceButtons.xtpWorkspaceShowCloseTab) != 0)
                 {
