@@ -346,6 +346,7 @@ namespace WeldaFen
             this.tbIlkGenislik.Size = new System.Drawing.Size(60, 23);
             // cbMakro
             this.cbMakro.Name = "cbMakro";
+            this.cbMakro.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbMakro.Location = new System.Drawing.Point(126, 20);
             this.cbMakro.Size = new System.Drawing.Size(150, 23);
             // button_ekle_menudencik
@@ -776,8 +777,9 @@ namespace WeldaFen
             this.buttonbe_kaydetcik.Size = new System.Drawing.Size(140, 23);
             // textBoxob_deger
             this.textBoxob_deger.Name = "textBoxob_deger";
-            this.textBoxob_deger.Location = new System.Drawing.Point(70, 20);
-            this.textBoxob_deger.Size = new System.Drawing.Size(122, 23);
+            this.textBoxob_deger.Multiline = true;
+            this.textBoxob_deger.Location = new System.Drawing.Point(70, 12);
+            this.textBoxob_deger.Size = new System.Drawing.Size(128, 42);
             // checkBox_kilit
             this.checkBox_kilit.Name = "checkBox_kilit";
             this.checkBox_kilit.Text = "xkilit";

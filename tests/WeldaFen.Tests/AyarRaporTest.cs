@@ -884,6 +884,37 @@ namespace WeldaFen.Tests
             }
         }
 
+        // Receipt, barcode-label and document layouts: the field box takes only a name from its
+        // list, so a name that is not in it leaves no field chosen; Ekle asks for one (mesaj2) and
+        // adds no field to the layout.
+        [Fact]
+        public void TasarimListedeOlmayanAlaniEklemez()
+        {
+            foreach (var tasarim in new[] { new { Komut = ID.ID_AYAR_MAK, Sayfa = "FormAyarYazMak" }, new { Komut = ID.ID_AYAR_BAR, Sayfa = "FormAyarYazBar" }, new { Komut = ID.ID_AYAR_BEL, Sayfa = "FormAyarYazBel" } })
+            {
+                Form form = Ac(tasarim.Komut);
+                try
+                {
+                    PictureBox sayfa = Ekran.Alan<PictureBox>(form, "pictureBox1");
+                    using (var ekran = new Ekran())
+                    {
+                        Ekran.Tikla(form, "button_yeni");
+                        int alanlar = sayfa.Controls.Count;
+                        Ekran.Tikla(form, "button_objeekle");
+                        Ekran.Alan<ComboBox>(form, "cbMakro").Text = "Olmayan Alan";
+                        Ekran.Tikla(form, "bEkle");
+                        Application.DoEvents();
+                        Assert.Equal(new[] { Zalsatia.dil.Get(tasarim.Sayfa, "mesaj2") }, ekran.Mesajlar);
+                        Assert.Equal(alanlar, sayfa.Controls.Count);
+                    }
+                }
+                finally
+                {
+                    form.Close();
+                }
+            }
+        }
+
         // List print layouts: the last-transaction report's layout is copied, the copy made the
         // default, and then deleted, which makes the first copy the default again; the first copy
         // itself cannot be deleted (FormAyarYazLis/mesaj1).
