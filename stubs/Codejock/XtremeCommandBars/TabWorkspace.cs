@@ -27,10 +27,38 @@ namespace XtremeCommandBars
         internal TabWorkspace()
         {
             paintManager = new TabPaintManager(this);
-            strip = new ToolStrip();
+            strip = new Strip();
             strip.GripStyle = ToolStripGripStyle.Hidden;
             strip.Dock = DockStyle.Top;
             strip.Visible = false;
+            strip.OverflowButton.DropDown.LayoutStyle = ToolStripLayoutStyle.Table;
+        }
+
+        /// <summary>
+        /// The tab strip. Mono moves its items into the overflow list one by one from the end, so
+        /// a tab could stay on the strip while its close button went alone into the list, beside
+        /// the next screen's name; such a tab goes into the list with its close button, before
+        /// the items go to the strip and the list.
+        /// </summary>
+        private class Strip : ToolStrip
+        {
+            protected override void OnLayout(LayoutEventArgs e)
+            {
+                foreach (ToolStripItem item in Items)
+                    if (item.Overflow == ToolStripItemOverflow.Always) item.Overflow = ToolStripItemOverflow.AsNeeded;
+                base.OnLayout(e);
+            }
+
+            protected override void SetDisplayedItems()
+            {
+                for (int i = 1; i < Items.Count; i++)
+                    if (Items[i].Tag == Items[i - 1] && Items[i].Placement == ToolStripItemPlacement.Overflow && Items[i - 1].Placement == ToolStripItemPlacement.Main)
+                    {
+                        Items[i - 1].Overflow = Items[i].Overflow = ToolStripItemOverflow.Always;
+                        LayoutEngine.Layout(this, new LayoutEventArgs(this, "Overflow"));
+                    }
+                base.SetDisplayedItems();
+            }
         }
 
         public TabPaintManager PaintManager
@@ -222,12 +250,16 @@ namespace XtremeCommandBars
                 old.Dispose();
             }
             Form active = form.ActiveMdiChild;
+            // The overflow list has a row per tab, its close button beside it.
+            ((TableLayoutSettings)strip.OverflowButton.DropDown.LayoutSettings).ColumnCount = (flags & XTPWorkspaceButtons.xtpWorkspaceShowCloseTab) != 0 ? 2 : 1;
             foreach (Form child in order)
             {
                 if (!child.Visible) continue;
                 Form target = child;
                 ToolStripButton tab = new ToolStripButton(child.Text);
                 tab.Checked = child == active;
+                // The active window's tab stays on the strip, as the workspace scrolls to it on Windows.
+                if (tab.Checked) tab.Overflow = ToolStripItemOverflow.Never;
                 tab.DisplayStyle = paintManager.ShowIcons && child.Icon != null ? ToolStripItemDisplayStyle.ImageAndText : ToolStripItemDisplayStyle.Text;
                 if (tab.DisplayStyle == ToolStripItemDisplayStyle.ImageAndText) tab.Image = child.Icon.ToBitmap();
                 tab.Click += delegate { strip.OverflowButton.HideDropDown(); ActivateChild(target); };
@@ -238,7 +270,9 @@ namespace XtremeCommandBars
                     close.DisplayStyle = ToolStripItemDisplayStyle.Text;
                     close.Margin = new Padding(0, 1, 6, 2);
                     close.ToolTipText = child.Text;
-                    close.Click += delegate { target.Close(); };
+                    close.Tag = tab;
+                    close.Overflow = tab.Overflow;
+                    close.Click += delegate { strip.OverflowButton.HideDropDown(); target.Close(); };
                     strip.Items.Add(close);
                 }
             }
