@@ -156,6 +156,16 @@ namespace WeldaFen.Tests
             Assert.True(liste.Row > 0);
         }
 
+        // Types into a box as the keyboard does: each key's down, character and up messages go to
+        // the box's own window procedure (an editable box's text box takes them from there).
+        static void Tusla(Control kutu, string metin)
+        {
+            MethodInfo pencere = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (char c in metin)
+                foreach (int ileti in new[] { 0x100, 0x102, 0x101 })
+                    pencere.Invoke(kutu, new object[] { Message.Create(kutu.Handle, ileti, (IntPtr)(ileti == 0x102 ? c : char.ToUpperInvariant(c)), IntPtr.Zero) });
+        }
+
         // A product defined on the product screen (FormUrunTan, unit price 5 before VAT), its
         // opening stock in the main warehouse, with an early-warning level.
         static void UrunGir(string kodno, string adi, decimal miktar, decimal eumiktar = 0)
@@ -907,6 +917,50 @@ namespace WeldaFen.Tests
                         Assert.Equal(new[] { Zalsatia.dil.Get(tasarim.Sayfa, "mesaj2") }, ekran.Mesajlar);
                         Assert.Equal(alanlar, sayfa.Controls.Count);
                     }
+                }
+                finally
+                {
+                    form.Close();
+                }
+            }
+        }
+
+        // Receipt, barcode-label and document layouts: the field's style, size and alignment boxes
+        // take only an entry of their list, so keys typed into them move between entries ("abck"
+        // Kalın, "99" 9, "o" Orta) and Ekle adds the field with these; the saved layout reopened
+        // shows its field's own in the selected field's boxes and in its edit (Değiştir).
+        [Fact]
+        public void TasarimStiliYazilarakSecilir()
+        {
+            foreach (var tasarim in new[] { new { Komut = ID.ID_AYAR_MAK, Sayfa = "FormAyarYazMak" }, new { Komut = ID.ID_AYAR_BAR, Sayfa = "FormAyarYazBar" }, new { Komut = ID.ID_AYAR_BEL, Sayfa = "FormAyarYazBel" } })
+            {
+                string adi = "T12-Stil" + tasarim.Sayfa.Substring(11);
+                Form form = Ac(tasarim.Komut);
+                try
+                {
+                    using (var ekran = new Ekran())
+                    {
+                        Ekran.Tikla(form, "button_yeni");
+                        Ekran.Alan<TextBox>(form, "textBox_ayaradi").Text = adi;
+                        Ekran.Tikla(form, "button_objeekle");
+                        Ekran.Alan<ComboBox>(form, "cbMakro").SelectedIndex = 0;
+                        Tusla(Ekran.Alan<ComboBox>(form, "cbIlkTip"), "abck");
+                        Tusla(Ekran.Alan<ComboBox>(form, "cbIlkBoyut"), "99");
+                        Tusla(Ekran.Alan<ComboBox>(form, "cbIlkHiza"), "o");
+                        Ekran.Tikla(form, "bEkle");
+                        Ekran.Tikla(form, "button_kaydetcik");
+                        Application.DoEvents();
+                        Assert.Equal(new[] { Zalsatia.dil.Get(tasarim.Sayfa, "mesaj3") }, ekran.Mesajlar);
+                    }
+                    C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrid1");
+                    liste.Row = Satir(liste, "adi", adi);
+                    Ekran.Tikla(form, "button_duzenle");
+                    Label alan = Ekran.Alan<PictureBox>(form, "pictureBox1").Controls.OfType<Label>().Single();
+                    Ekran.Cagir(form, "lbl_MouseDown", alan, new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0));
+                    Ekran.Tikla(form, "buttonob_degistir");
+                    var secilen = new object[] { Zalsatia.dil.Get("Standart", "faturaayar_yazıtip_kalın"), "9", Zalsatia.dil.Get("Standart", "faturaayar_hiza_orta") };
+                    Assert.Equal(secilen, new[] { "cbYaziStili", "cbYaziBoyutu", "cbYaziHizalama" }.Select(k => Ekran.Alan<ComboBox>(form, k).SelectedItem));
+                    Assert.Equal(secilen, new[] { "cbIlkTip", "cbIlkBoyut", "cbIlkHiza" }.Select(k => Ekran.Alan<ComboBox>(form, k).SelectedItem));
                 }
                 finally
                 {
