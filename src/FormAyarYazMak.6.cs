@@ -326,14 +326,17 @@ namespace WeldaFen
             this.bEkle.Size = new System.Drawing.Size(140, 23);
             // cbIlkTip
             this.cbIlkTip.Name = "cbIlkTip";
+            this.cbIlkTip.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbIlkTip.Location = new System.Drawing.Point(126, 48);
             this.cbIlkTip.Size = new System.Drawing.Size(150, 23);
             // cbIlkBoyut
             this.cbIlkBoyut.Name = "cbIlkBoyut";
+            this.cbIlkBoyut.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbIlkBoyut.Location = new System.Drawing.Point(456, 48);
             this.cbIlkBoyut.Size = new System.Drawing.Size(150, 23);
             // cbIlkHiza
             this.cbIlkHiza.Name = "cbIlkHiza";
+            this.cbIlkHiza.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbIlkHiza.Location = new System.Drawing.Point(126, 76);
             this.cbIlkHiza.Size = new System.Drawing.Size(150, 23);
             // tbIlkYukseklik
@@ -414,6 +417,7 @@ namespace WeldaFen
             this.groupBox4.Location = new System.Drawing.Point(12, 52);
             // cbTopluHizala
             this.cbTopluHizala.Name = "cbTopluHizala";
+            this.cbTopluHizala.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbTopluHizala.Location = new System.Drawing.Point(90, 20);
             this.cbTopluHizala.Size = new System.Drawing.Size(108, 23);
             // labelo_tophiza
@@ -424,6 +428,7 @@ namespace WeldaFen
             this.labelo_tophiza.Size = new System.Drawing.Size(84, 23);
             // cbYaziStili
             this.cbYaziStili.Name = "cbYaziStili";
+            this.cbYaziStili.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbYaziStili.Location = new System.Drawing.Point(90, 48);
             this.cbYaziStili.Size = new System.Drawing.Size(108, 23);
             // labelo_tip
@@ -434,10 +439,12 @@ namespace WeldaFen
             this.labelo_tip.Size = new System.Drawing.Size(84, 23);
             // cbYaziBoyutu
             this.cbYaziBoyutu.Name = "cbYaziBoyutu";
+            this.cbYaziBoyutu.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbYaziBoyutu.Location = new System.Drawing.Point(90, 76);
             this.cbYaziBoyutu.Size = new System.Drawing.Size(108, 23);
             // cbYaziHizalama
             this.cbYaziHizalama.Name = "cbYaziHizalama";
+            this.cbYaziHizalama.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbYaziHizalama.Location = new System.Drawing.Point(90, 104);
             this.cbYaziHizalama.Size = new System.Drawing.Size(108, 23);
             // tbUst
@@ -637,14 +644,17 @@ namespace WeldaFen
             this.buttonbe_ekle.Size = new System.Drawing.Size(140, 23);
             // comboBoxbe_stil
             this.comboBoxbe_stil.Name = "comboBoxbe_stil";
+            this.comboBoxbe_stil.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxbe_stil.Location = new System.Drawing.Point(126, 58);
             this.comboBoxbe_stil.Size = new System.Drawing.Size(150, 23);
             // comboBoxbe_punto
             this.comboBoxbe_punto.Name = "comboBoxbe_punto";
+            this.comboBoxbe_punto.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxbe_punto.Location = new System.Drawing.Point(456, 58);
             this.comboBoxbe_punto.Size = new System.Drawing.Size(150, 23);
             // comboBoxbe_hizalama
             this.comboBoxbe_hizalama.Name = "comboBoxbe_hizalama";
+            this.comboBoxbe_hizalama.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxbe_hizalama.Location = new System.Drawing.Point(126, 86);
             this.comboBoxbe_hizalama.Size = new System.Drawing.Size(150, 23);
             // textBoxbe_yukseklik
