@@ -1157,7 +1157,7 @@ namespace WeldaFen
       this.label_miktar.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
       this.label_miktar.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(130)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
       this.label_miktar.Location = new System.Drawing.Point(11, 55);
-      this.label_miktar.Size = new System.Drawing.Size(85, 13);
+      this.label_miktar.Size = new System.Drawing.Size(85, 15);
       this.label_miktar.TabIndex = 29;
       this.label_miktar.Text = "xMiktar :";
       this.label_miktar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
