@@ -780,8 +780,8 @@ namespace WeldaFen
       this.label_kulurun.AutoEllipsis = true;
       this.label_kulurun.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(162)));
       this.label_kulurun.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(130)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-      this.label_kulurun.Location = new System.Drawing.Point(476, 392);
-      this.label_kulurun.Size = new System.Drawing.Size(220, 15);
+      this.label_kulurun.Location = new System.Drawing.Point(436, 392);
+      this.label_kulurun.Size = new System.Drawing.Size(260, 15);
       this.label_kulurun.TabIndex = 65;
       this.label_kulurun.Text = "xÜretilen Üründe Kullanılan Ürün Listesi";
       this.label_kulurun.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
