@@ -19,6 +19,10 @@ namespace WeldaFen.Tests
     /// </summary>
     public class AyarRaporTest
     {
+        // The receipt, barcode-label and document layout designers: each one's menu command and
+        // form (the language file's section).
+        static readonly (int Komut, string Sayfa)[] Tasarimlar = { (ID.ID_AYAR_MAK, "FormAyarYazMak"), (ID.ID_AYAR_BAR, "FormAyarYazBar"), (ID.ID_AYAR_BEL, "FormAyarYazBel") };
+
         // Runs a menu command as a click does and returns the screen it opened. Once after the start
         // the main window opens the stock early-warning list by itself if some product is at or
         // below its warning level; when that is not the command run, it is closed.
@@ -695,7 +699,7 @@ namespace WeldaFen.Tests
         [Fact]
         public void TasarimCogaltilirDuzenlenirSilinir()
         {
-            foreach (var tasarim in new[] { new { Komut = ID.ID_AYAR_MAK, Sayfa = "FormAyarYazMak" }, new { Komut = ID.ID_AYAR_BAR, Sayfa = "FormAyarYazBar" }, new { Komut = ID.ID_AYAR_BEL, Sayfa = "FormAyarYazBel" } })
+            foreach (var tasarim in Tasarimlar)
             {
                 string adi = "T12-" + tasarim.Sayfa.Substring(11);
                 Form form = Ac(tasarim.Komut);
@@ -900,7 +904,7 @@ namespace WeldaFen.Tests
         [Fact]
         public void TasarimListedeOlmayanAlaniEklemez()
         {
-            foreach (var tasarim in new[] { new { Komut = ID.ID_AYAR_MAK, Sayfa = "FormAyarYazMak" }, new { Komut = ID.ID_AYAR_BAR, Sayfa = "FormAyarYazBar" }, new { Komut = ID.ID_AYAR_BEL, Sayfa = "FormAyarYazBel" } })
+            foreach (var tasarim in Tasarimlar)
             {
                 Form form = Ac(tasarim.Komut);
                 try
@@ -932,7 +936,7 @@ namespace WeldaFen.Tests
         [Fact]
         public void TasarimStiliYazilarakSecilir()
         {
-            foreach (var tasarim in new[] { new { Komut = ID.ID_AYAR_MAK, Sayfa = "FormAyarYazMak" }, new { Komut = ID.ID_AYAR_BAR, Sayfa = "FormAyarYazBar" }, new { Komut = ID.ID_AYAR_BEL, Sayfa = "FormAyarYazBel" } })
+            foreach (var tasarim in Tasarimlar)
             {
                 string adi = "T12-Stil" + tasarim.Sayfa.Substring(11);
                 Form form = Ac(tasarim.Komut);
