@@ -508,7 +508,6 @@ namespace WeldaFen
             this.label4.Name = "label4";
             this.label4.AutoEllipsis = true;
             this.label4.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Regular, GraphicsUnit.Point, 162);
-            this.label4.Text = "xÖKC (Yeni Nesil Ödeme Kaydedici Cihaz)";
             this.label4.TextAlign = ContentAlignment.MiddleLeft;
             this.label4.Location = new System.Drawing.Point(4, 240);
             this.label4.Size = new System.Drawing.Size(196, 40);
