@@ -361,14 +361,14 @@ namespace WeldaFen
                         if (label1.BackColor == k)
                         {
                             // Convert.ToInt16 throws on a non-numeric size item.
-                            label1.Font = new Font(comboBox_yazifont.Text, Convert.ToInt16(cbYaziBoyutu.SelectedItem.ToString()));
+                            label1.Font = new Font(comboBox_yazifont.Text, Convert.ToInt16(cbYaziBoyutu.SelectedItem.ToString()), label1.Font.Style);
                         }
                     }
                 }
             }
             else
             {
-                labelHafiza.Font = new Font(comboBox_yazifont.Text, Convert.ToInt16(cbYaziBoyutu.SelectedItem.ToString()));
+                labelHafiza.Font = new Font(comboBox_yazifont.Text, Convert.ToInt16(cbYaziBoyutu.SelectedItem.ToString()), labelHafiza.Font.Style);
             }
         }
 

@@ -312,16 +312,15 @@ namespace WeldaFen
                         Label lbl = ctl as Label;
                         if (lbl.BackColor == backcolor)
                         {
-                            // The font is rebuilt from the page font and the new size only, so the
-                            // label's bold style is not carried over.
-                            lbl.Font = new Font(comboBox_yazifont.Text, (float)Convert.ToInt16(cbYaziBoyutu.SelectedItem.ToString()));
+                            // The label keeps its own style (bold) at the new size.
+                            lbl.Font = new Font(comboBox_yazifont.Text, (float)Convert.ToInt16(cbYaziBoyutu.SelectedItem.ToString()), lbl.Font.Style);
                         }
                     }
                 }
             }
             else
             {
-                labelHafiza.Font = new Font(comboBox_yazifont.Text, (float)Convert.ToInt16(cbYaziBoyutu.SelectedItem.ToString()));
+                labelHafiza.Font = new Font(comboBox_yazifont.Text, (float)Convert.ToInt16(cbYaziBoyutu.SelectedItem.ToString()), labelHafiza.Font.Style);
             }
         }
 

@@ -324,14 +324,14 @@ namespace WeldaFen
 
                         if (lbl.BackColor == lbl_color)
                         {
-                            lbl.Font = new Font("" + comboBox_yazifont.Text + "", Convert.ToInt16(cbYaziBoyutu.SelectedItem.ToString()));
+                            lbl.Font = new Font("" + comboBox_yazifont.Text + "", Convert.ToInt16(cbYaziBoyutu.SelectedItem.ToString()), lbl.Font.Style);
                         }
                     }
                 }
             }
             else
             {
-                labelHafiza.Font = new Font("" + comboBox_yazifont.Text + "", Convert.ToInt16(cbYaziBoyutu.SelectedItem.ToString()));
+                labelHafiza.Font = new Font("" + comboBox_yazifont.Text + "", Convert.ToInt16(cbYaziBoyutu.SelectedItem.ToString()), labelHafiza.Font.Style);
             }
 
         }

@@ -973,6 +973,49 @@ namespace WeldaFen.Tests
             }
         }
 
+        // Receipt, barcode-label and document layouts: a bold field stays bold when a click on it
+        // sets the size box (Boyut, already used) from another size to its own, and when another
+        // size is chosen in that box; the layout is saved with it bold ("k") at the new size.
+        [Fact]
+        public void TasarimBoyutuDegisinceKalinKalir()
+        {
+            foreach (var tasarim in Tasarimlar)
+            {
+                string adi = "T12-Kalin" + tasarim.Sayfa.Substring(11);
+                Form form = Ac(tasarim.Komut);
+                try
+                {
+                    using (var ekran = new Ekran())
+                    {
+                        Ekran.Tikla(form, "button_yeni");
+                        Ekran.Alan<TextBox>(form, "textBox_ayaradi").Text = adi;
+                        Ekran.Tikla(form, "button_objeekle");
+                        Ekran.Alan<ComboBox>(form, "cbMakro").SelectedIndex = 0;
+                        Ekran.Alan<ComboBox>(form, "cbIlkTip").SelectedItem = Zalsatia.dil.Get("Standart", "faturaayar_yazıtip_kalın");
+                        Ekran.Alan<ComboBox>(form, "cbIlkBoyut").SelectedItem = "9";
+                        Ekran.Tikla(form, "bEkle");
+                        Label alan = Ekran.Alan<PictureBox>(form, "pictureBox1").Controls.OfType<Label>().Single();
+                        ComboBox boyut = Ekran.Alan<ComboBox>(form, "cbYaziBoyutu");
+                        Ekran.Cagir(form, "cbYaziBoyutu_Enter", boyut, EventArgs.Empty);
+                        Ekran.Cagir(form, "lbl_MouseDown", alan, new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0));
+                        Assert.Equal((System.Drawing.FontStyle.Bold, 9f), (alan.Font.Style, alan.Font.Size));
+                        boyut.SelectedItem = "12";
+                        Assert.Equal((System.Drawing.FontStyle.Bold, 12f), (alan.Font.Style, alan.Font.Size));
+                        Ekran.Tikla(form, "button_kaydetcik");
+                        Application.DoEvents();
+                        Assert.Equal(new[] { Zalsatia.dil.Get(tasarim.Sayfa, "mesaj3") }, ekran.Mesajlar);
+                    }
+                    C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrid1");
+                    string[] obje = Sorgu("tt_base0.mdf", "select obje from yazdirayar2det where anaid=@anaid", "@anaid", Convert.ToInt32(liste[Satir(liste, "adi", adi), "id"])).Rows[0][0].ToString().Split('/');
+                    Assert.Equal(new[] { "12", "k" }, new[] { obje[5], obje[7] });
+                }
+                finally
+                {
+                    form.Close();
+                }
+            }
+        }
+
         // List print layouts: the last-transaction report's layout is copied, the copy made the
         // default, and then deleted, which makes the first copy the default again; the first copy
         // itself cannot be deleted (FormAyarYazLis/mesaj1).
