@@ -499,6 +499,24 @@ namespace WeldaFen.Tests
             Assert.Equal(10m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U12")));
         }
 
+        // A sale's date, saved with no time, shows in Alım Satım Raporu as the short date alone
+        // (the grid's shown text), not followed by the time 00:00:00 that the column cut.
+        [Fact]
+        public void AlimSatimRaporundaTarihSaatsizGorunur()
+        {
+            CariEkle("T9-C10");
+            UrunEkle("T9-U22", 10);
+            using (new Ekran { Cevap = DialogResult.Yes })
+                SatisKaydet("T9-C10", "T9-U22", "1");
+            FormRaporAlSatHar rapor = Ac<FormRaporAlSatHar>(ID.ID_RAPOR_ALIMSATIM);
+            Ekran.Alan<TextBox>(rapor, "textBox_yerkod").Text = "T9-C10";
+            Ekran.Tikla(rapor, "button_rap_goster");
+            C1FlexGrid grid = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
+            Assert.Equal(2, grid.Rows.Count);
+            Assert.Equal(DateTime.Today.ToShortDateString(), Ekran.Cagir(grid, "GetDisplayText", 1, grid.Cols["tarih"].Index));
+            rapor.Close();
+        }
+
         // Two saved sales of one account are added to the merge from its statement (the second
         // with the code's "added" notice) and saved in FormSatisBir as one invoice with both
         // lines, the two sources deleted (checkBox1): the account's balance and the stock stay as
