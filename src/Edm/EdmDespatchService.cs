@@ -682,9 +682,21 @@ namespace WeldaFen.Edm
             {
                 try
                 {
-                    // No DIRECTION is set here, so the direction and directionType arguments do
-                    // not filter the PDF search.
+                    // DIRECTION is set as in Get, so the direction and directionType arguments
+                    // filter the PDF search.
                     GetDespatchRequestDESPATCH_SEARCH_KEY key = new GetDespatchRequestDESPATCH_SEARCH_KEY();
+
+                    if (direction != UblDirection.ALL)
+                    {
+                        if (direction == UblDirection.IN && directionType != UblDirectionType.EARCHIVE)
+                        {
+                            key.DIRECTION = "IN";
+                        }
+                        else if (direction == UblDirection.OUT)
+                        {
+                            key.DIRECTION = "OUT-" + (directionType == UblDirectionType.IRSALIYE ? "EINVOICE" : "EARCHIVE");
+                        }
+                    }
 
                     #region Tarih-Saat aralığı düzenlemeleri
 
