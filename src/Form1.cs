@@ -222,9 +222,10 @@ namespace WeldaFen
                     siihInfo.Arguments = "c \"" + Zalsatia.instanceName.Replace("\"", "") + "\" 12.0";
                     siihInfo.WindowStyle = ProcessWindowStyle.Hidden;
                     siihProcess.StartInfo = siihInfo;
-                    // The process is started but not waited for, and errors are swallowed, so the
-                    // instance may not be ready when the next step connects.
+                    // The process is started and waited for so the instance is ready when the
+                    // next step connects; errors are swallowed.
                     siihProcess.Start();
+                    siihProcess.WaitForExit();
                 }
                 catch
                 {
