@@ -128,6 +128,7 @@ namespace WeldaFen
             // edit ends at once and the shared text editor is not attached.
             if (c1FlexGrid1.Cols[c1FlexGrid1.Col].Name == "kurfiyat" | c1FlexGrid1.Cols[c1FlexGrid1.Col].Name == "kur") {
                 if (c1FlexGrid1[c1FlexGrid1.Row, "kurpt"] == null || c1FlexGrid1[c1FlexGrid1.Row, "kurpt"].ToString() == "") {
+                    e.Cancel = true;
                     c1FlexGrid1.FinishEditing();
 					return;
 				}

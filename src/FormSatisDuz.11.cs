@@ -134,6 +134,7 @@ namespace WeldaFen
                 // custom editor.
                 if (c1FlexGrid1[row, "kurpt"] == null || c1FlexGrid1[row, "kurpt"].ToString() == "")
                 {
+                    e.Cancel = true;
                     c1FlexGrid1.FinishEditing();
                     return;
                 }

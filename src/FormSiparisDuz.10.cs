@@ -168,6 +168,7 @@ namespace WeldaFen
                 {
                     // FinishEditing followed by return stops the custom editor from being assigned
                     // for a row that has no kurpt.
+                    e.Cancel = true;
                     c1FlexGrid1.FinishEditing();
                     return;
                 }

@@ -20,7 +20,7 @@ namespace C1.Win.C1FlexGrid
 
         internal int Row { get; private set; }
         public int Col { get; private set; }
-        internal bool Cancel { get; set; }
+        public bool Cancel { get; set; }
     }
 
     /// <summary>The column being sorted and the direction.</summary>
