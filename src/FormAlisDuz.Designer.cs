@@ -229,6 +229,7 @@ namespace WeldaFen
             {
                 e.Graphics.FillRectangle(new System.Drawing.SolidBrush(System.Drawing.SystemColors.Window), e.Bounds);
             }
+            if (e.Index < 0) return;
             System.Windows.Forms.TextRenderer.DrawText(e.Graphics, cmb.Items[e.Index].ToString(), e.Font, e.Bounds, cmb.ForeColor, System.Drawing.Color.Empty, TextFormatFlags.Right);
         }
 

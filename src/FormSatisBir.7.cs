@@ -233,8 +233,8 @@ namespace WeldaFen
             secilenurunid = 0;
         }
         /// <summary>
-        /// Draws the items right-aligned, with a fixed blue fill for the selected item. e.Index is
-        /// used directly, so the method assumes it is a valid item index.
+        /// Draws the items right-aligned, with a fixed blue fill for the selected item. An index of
+        /// -1 (no item) draws only the background.
         /// </summary>
         private void comboBoxKodBarkod_DrawItem(object sender, DrawItemEventArgs e)
         {
@@ -247,6 +247,7 @@ namespace WeldaFen
             {
                 e.Graphics.FillRectangle(new SolidBrush(SystemColors.Window), e.Bounds);
                     }
+            if (e.Index < 0) return;
             TextRenderer.DrawText(e.Graphics, combo.Items[e.Index].ToString(), e.Font, e.Bounds, combo.ForeColor, Color.Empty, TextFormatFlags.Right);
         }
         /// <summary>

@@ -390,7 +390,8 @@ namespace WeldaFen
         e.Graphics.FillRectangle((Brush) new SolidBrush(Color.FromArgb(51, 153, (int) byte.MaxValue)), e.Bounds);
       else
         e.Graphics.FillRectangle((Brush) new SolidBrush(SystemColors.Window), e.Bounds);
-      // Items are drawn right-aligned. e.Index must be a valid index here.
+      // Items are drawn right-aligned. Index -1 (no item) draws only the background.
+      if (e.Index < 0) return;
       TextRenderer.DrawText((IDeviceContext) e.Graphics, comboBox.Items[e.Index].ToString(), e.Font, e.Bounds, comboBox.ForeColor, Color.Empty, TextFormatFlags.Right);
     }
 

@@ -245,6 +245,7 @@ namespace WeldaFen
             {
                 e.Graphics.FillRectangle(new SolidBrush(SystemColors.Window), e.Bounds);
             }
+            if (e.Index < 0) return;
             TextRenderer.DrawText(e.Graphics, combo.Items[e.Index].ToString(), e.Font, e.Bounds, combo.ForeColor, Color.Empty, TextFormatFlags.Right);
         }
         #endregion

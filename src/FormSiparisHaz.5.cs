@@ -209,8 +209,8 @@ namespace WeldaFen
                 e.Graphics.FillRectangle(new SolidBrush(SystemColors.Window), e.Bounds);
             }
 
-            // Assumes e.Index is valid. Drawing runs only for existing items, and the text is
-            // right-aligned.
+            // Index -1 (no item) draws only the background; item text is right-aligned.
+            if (e.Index < 0) return;
             TextRenderer.DrawText(e.Graphics, cb.Items[e.Index].ToString(), e.Font, e.Bounds, cb.ForeColor, Color.Empty, TextFormatFlags.Right);
         }
         private void timer1_Tick(object sender, EventArgs e)

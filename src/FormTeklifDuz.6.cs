@@ -352,7 +352,8 @@ namespace WeldaFen
 				e.Graphics.FillRectangle(new SolidBrush(SystemColors.Window), e.Bounds);
 			}
 
-			// e.Index is -1 when the list is empty, and indexing Items with it would throw.
+			// e.Index is -1 when there is no item to draw; only the background is painted then.
+			if (e.Index < 0) return;
 			TextRenderer.DrawText(e.Graphics,
 								  control.Items[e.Index].ToString(),
 								  e.Font,

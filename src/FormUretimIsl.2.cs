@@ -312,6 +312,7 @@ namespace WeldaFen
             {
                 e.Graphics.FillRectangle(new SolidBrush(SystemColors.Window), e.Bounds);
             }
+            if (e.Index < 0) return;
             TextRenderer.DrawText(e.Graphics, cmb.Items[e.Index].ToString(), e.Font, e.Bounds, cmb.ForeColor, Color.Empty, TextFormatFlags.Right);
         }
 
