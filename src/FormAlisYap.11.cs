@@ -173,6 +173,7 @@ namespace WeldaFen
                 {
                     // FinishEditing followed by return skips the editor assignment below, so an
                     // empty currency never opens the text box.
+                    e.Cancel = true;
                     c1FlexGrid1.FinishEditing();
                     return;
                 }

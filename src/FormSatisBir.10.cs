@@ -179,6 +179,7 @@ namespace WeldaFen
                     bool flag2 = this.c1FlexGrid1[this.c1FlexGrid1.Row, "kurpt"] == null || this.c1FlexGrid1[this.c1FlexGrid1.Row, "kurpt"].ToString() == "";
                     if (flag2)
                     {
+                        e.Cancel = true;
                         this.c1FlexGrid1.FinishEditing();
                         return;
                     }

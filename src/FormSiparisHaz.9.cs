@@ -104,6 +104,7 @@ namespace WeldaFen
                 // edit is closed at once, and the return skips assigning the editor.
                 if ((c1FlexGrid1[c1FlexGrid1.Row, "kurpt"] == null) || (c1FlexGrid1[c1FlexGrid1.Row, "kurpt"].ToString() == ""))
                 {
+                    e.Cancel = true;
                     c1FlexGrid1.FinishEditing();
                     return;
                 }

@@ -761,6 +761,7 @@ namespace WeldaFen
             {
                 if (c1FlexGrid1[c1FlexGrid1.Row, "kurpt"] == null || c1FlexGrid1[c1FlexGrid1.Row, "kurpt"].ToString() == "")
                 {
+                    e.Cancel = true;
                     c1FlexGrid1.FinishEditing();
                     return;
                 }
