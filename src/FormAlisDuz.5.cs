@@ -186,6 +186,8 @@ namespace WeldaFen
 
                     // For a tax-inclusive line, the grand total is the discounted gross amount
                     // itself. No ÖTV, ÖİV or withholding is computed on this path.
+                    c1FlexGrid1[i, "otvtutar"] = 0;
+                    c1FlexGrid1[i, "oivtutar"] = 0;
                     c1FlexGrid1[i, "geneltoplam"] = aratoplam;
                 }
 

@@ -144,11 +144,13 @@ namespace WeldaFen
                     c1FlexGridSipTekHes[s, "iskontotutar"] = iskontoTutar;
                     c1FlexGridSipTekHes[s, "toplamfiyat"] = toplamFiyat;
                     // The net unit price is rounded to the configured money decimals. A quantity
-                    // of zero throws here, because this division is not caught.
-                    decimal birimFiyat = Math.Round(toplamFiyat / miktar, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    // of zero gives a unit price of 0.
+                    decimal birimFiyat = miktar != 0 ? Math.Round(toplamFiyat / miktar, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero) : 0;
                     c1FlexGridSipTekHes[s, "birimfiyat"] = birimFiyat;
                     // For method 2 lines the grand total is the discounted inclusive amount, and
                     // withholding, ÖTV and ÖİV are never deducted or added.
+                    c1FlexGridSipTekHes[s, "otvtutar"] = 0;
+                    c1FlexGridSipTekHes[s, "oivtutar"] = 0;
                     c1FlexGridSipTekHes[s, "geneltoplam"] = tutar;
                 }
             }

@@ -204,6 +204,8 @@ namespace WeldaFen
 
                     decimal bfiyat = Math.Round(toptoplamfiyat / miktar, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                     c1FlexGrid1[i, "birimfiyat"] = bfiyat;
+                    c1FlexGrid1[i, "otvtutar"] = 0;
+                    c1FlexGrid1[i, "oivtutar"] = 0;
                     c1FlexGrid1[i, "geneltoplam"] = toplamfiyat;
 
 

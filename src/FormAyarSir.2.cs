@@ -106,6 +106,8 @@ namespace WeldaFen
                     c1FlexGridAlSat[i, "birimfiyat"] = birimFiyat;
                     // For method 2 the line total is the discounted gross as entered, with no ÖTV,
                     // ÖİV or withholding.
+                    c1FlexGridAlSat[i, "otvtutar"] = 0;
+                    c1FlexGridAlSat[i, "oivtutar"] = 0;
                     c1FlexGridAlSat[i, "geneltoplam"] = toplamFiyat;
                 }
                 // Fills the unit price in the second currency only when it differs from the line

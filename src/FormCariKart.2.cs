@@ -140,6 +140,8 @@ namespace WeldaFen
                     // quantity throws here.
                     decimal gelenbirimfiyat = Math.Round(toplamtutarGelen / miktarYaz, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                     c1FlexGridYaz[i, "birimfiyat"] = gelenbirimfiyat;
+                    c1FlexGridYaz[i, "otvtutar"] = 0;
+                    c1FlexGridYaz[i, "oivtutar"] = 0;
                     c1FlexGridYaz[i, "geneltoplam"] = toplamtutar;
                 }
             }

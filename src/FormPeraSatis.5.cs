@@ -104,6 +104,8 @@ namespace WeldaFen
                     // places. A miktar of 0 would throw here.
                     decimal toplamfiyat = Math.Round(hamTutar / miktar, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                     c1FlexGrid1[x, "birimfiyat"] = toplamfiyat;
+                    c1FlexGrid1[x, "otvtutar"] = 0;
+                    c1FlexGrid1[x, "oivtutar"] = 0;
                     c1FlexGrid1[x, "geneltoplam"] = araToplamTutar;
                 }
 

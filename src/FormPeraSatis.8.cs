@@ -125,6 +125,8 @@ namespace WeldaFen
 				// A quantity of zero makes this division throw.
 				decimal birimFiyat = Math.Round(brutTutar / miktar, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
 				c1FlexGridYaz[i, "birimfiyat"] = birimFiyat;
+				c1FlexGridYaz[i, "otvtutar"] = 0;
+				c1FlexGridYaz[i, "oivtutar"] = 0;
 				c1FlexGridYaz[i, "geneltoplam"] = tutar;
 			}
 			// All totals are reset because the method accumulates into them from scratch on each

@@ -132,6 +132,8 @@ namespace WeldaFen
                     c1FlexGridYaz[i, "birimfiyat"] = birimfiyat__;
                     // For tax-inclusive rows, the line total is the discounted gross price as
                     // entered.
+                    c1FlexGridYaz[i, "otvtutar"] = 0;
+                    c1FlexGridYaz[i, "oivtutar"] = 0;
                     c1FlexGridYaz[i, "geneltoplam"] = iskontotutar1;
                 }
             }

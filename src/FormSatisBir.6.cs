@@ -127,6 +127,8 @@ namespace WeldaFen {
           // Unit price shown is derived from the net line total; a zero quantity throws here.
           Decimal num11 = Math.Round(num9 / num2, (int) Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
           c1FlexGrid1[index1, "birimfiyat"] = num11;
+          c1FlexGrid1[index1, "otvtutar"] = 0;
+          c1FlexGrid1[index1, "oivtutar"] = 0;
           c1FlexGrid1[index1, "geneltoplam"] = num6;
         }
         // The second-currency unit price is only filled when the row's currency differs from the

@@ -147,6 +147,8 @@ namespace WeldaFen
                     c1FlexGrid1[r, "toplamfiyat"] = ilk;
                     decimal birimfiyat = Math.Round(ilk / miktar, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                     c1FlexGrid1[r, "birimfiyat"] = birimfiyat;
+                    c1FlexGrid1[r, "otvtutar"] = 0;
+                    c1FlexGrid1[r, "oivtutar"] = 0;
                     c1FlexGrid1[r, "geneltoplam"] = tutar;
                 }
                 // A foreign-currency unit price is filled in only when the line's price currency

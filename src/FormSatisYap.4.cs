@@ -148,17 +148,19 @@ namespace WeldaFen
 
                     // The undiscounted gross is also reduced to net so that the shown discount,
                     // toplamfiyat and birimfiyat are on the same net basis as aratoplam. A miktar
-                    // of 0 makes the unit price division throw.
+                    // of 0 gives a unit price of 0.
                     tmatrah = Math.Round((tmatrah / kdv), 2, MidpointRounding.AwayFromZero);
                     decimal iskontotutar = tmatrah - aratoplam;
                     c1FlexGridSipTekHes[i, "iskontotutar"] = iskontotutar;
                     c1FlexGridSipTekHes[i, "toplamfiyat"] = tmatrah;
 
-                    decimal birimfiyat = Math.Round((tmatrah / miktar), (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    decimal birimfiyat = miktar != 0 ? Math.Round((tmatrah / miktar), (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero) : 0;
                     c1FlexGridSipTekHes[i, "birimfiyat"] = birimfiyat;
 
                     // The line total stays the discounted gross amount. Method 2 lines get no
                     // excise, communication tax or withholding.
+                    c1FlexGridSipTekHes[i, "otvtutar"] = 0;
+                    c1FlexGridSipTekHes[i, "oivtutar"] = 0;
                     c1FlexGridSipTekHes[i, "geneltoplam"] = matrah;
                 }
             }
@@ -311,7 +313,7 @@ namespace WeldaFen
 
             // Unlike the loops before it, this pass does not check hesapyontem. Any line whose
             // withholding is not the localized "none" value takes part, including method 2 lines,
-            // which have no otvtutar or oivtutar values set in this method.
+            // whose otvtutar and oivtutar are set to 0 in this method.
             for (int i = 1; i < c1FlexGridSipTekHes.Rows.Count; i++)
             {
                 if (c1FlexGridSipTekHes[i, "tevkifat"].ToString() != Zalsatia.dil.Get("Standart", "tevkifatyok"))

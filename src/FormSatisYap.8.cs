@@ -126,6 +126,8 @@ namespace WeldaFen {
 
                     // For method 2 the grand total is the discounted gross amount itself. OTV, OIV
                     // and withholding are not applied on this path.
+                    c1FlexGrid1[i, "otvtutar"] = 0;
+                    c1FlexGrid1[i, "oivtutar"] = 0;
                     c1FlexGrid1[i, "geneltoplam"] = hesToplam;
 
                 }

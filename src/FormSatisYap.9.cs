@@ -156,6 +156,8 @@ namespace WeldaFen
                     // A quantity of 0 throws here.
                     decimal num17 = Math.Round(num12 / num10, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                     this.c1FlexGridYaz[i, "birimfiyat"] = num17;
+                    this.c1FlexGridYaz[i, "otvtutar"] = 0;
+                    this.c1FlexGridYaz[i, "oivtutar"] = 0;
                     this.c1FlexGridYaz[i, "geneltoplam"] = num11;
                 }
             }

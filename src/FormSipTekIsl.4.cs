@@ -168,6 +168,8 @@ namespace WeldaFen
                     c1FlexGridYaz[i, "birimfiyat"] = birimfiyat;
 
 
+                    c1FlexGridYaz[i, "otvtutar"] = 0;
+                    c1FlexGridYaz[i, "oivtutar"] = 0;
                     c1FlexGridYaz[i, "geneltoplam"] = toplamfiyat;
 
 

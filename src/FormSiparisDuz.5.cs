@@ -135,6 +135,8 @@ namespace WeldaFen
 					// A miktar of zero throws here; this division is not guarded.
 					decimal lkbirimfiyat=Math.Round(topluiskontodizifitutar/lklmiktar,(int)Ayar.paraOndalikBasamak,MidpointRounding.AwayFromZero);
 					c1FlexGrid1[i,"birimfiyat"]=lkbirimfiyat;
+					c1FlexGrid1[i,"otvtutar"]=0;
+					c1FlexGrid1[i,"oivtutar"]=0;
 					c1FlexGrid1[i,"geneltoplam"]=lkltutar;
 				}
 			}

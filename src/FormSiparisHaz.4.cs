@@ -151,6 +151,8 @@ namespace WeldaFen
 
      // The grand total for this row is the gross amount after discount, with no
      // special-consumption tax, communication tax or withholding applied.
+     c1FlexGrid1[sat,"otvtutar"]=0;
+     c1FlexGrid1[sat,"oivtutar"]=0;
      c1FlexGrid1[sat,"geneltoplam"]=birimfiyat;
     }    
    }

@@ -134,6 +134,8 @@ namespace WeldaFen
                     // of zero throws here.
                     decimal tatplampt = Math.Round(gtoplam / miktar, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                     c1FlexGrid1[i, "birimfiyat"] = tatplampt;
+                    c1FlexGrid1[i, "otvtutar"] = 0;
+                    c1FlexGrid1[i, "oivtutar"] = 0;
                     c1FlexGrid1[i, "geneltoplam"] = hesaplanan;
                 }
             }

@@ -162,6 +162,8 @@ namespace WeldaFen
                     decimal birfiyat = Math.Round(ham1 / miktar1, Convert.ToInt16(Ayar.paraOndalikBasamak), MidpointRounding.AwayFromZero);
                     c1FlexGrid1[s1, "birimfiyat"] = birfiyat;
 
+                    c1FlexGrid1[s1, "otvtutar"] = 0;
+                    c1FlexGrid1[s1, "oivtutar"] = 0;
                     c1FlexGrid1[s1, "geneltoplam"] = toplamfiyat1;
                 }
 

@@ -164,6 +164,8 @@ namespace WeldaFen
 
                     // The grand total equals the discounted VAT-inclusive amount. These lines
                     // carry no ÖTV, ÖİV or withholding.
+                    c1FlexGridYaz[k, "otvtutar"] = 0;
+                    c1FlexGridYaz[k, "oivtutar"] = 0;
                     c1FlexGridYaz[k, "geneltoplam"] = sToplamFiyatYaz;
 
 
