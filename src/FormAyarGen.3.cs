@@ -258,7 +258,7 @@ namespace WeldaFen
             timer1.Enabled = true;
             Zalsatia.dil.loadFormObjects(this, "FormAyarGen_Obje");
             dateTimePickersd.Format = DateTimePickerFormat.Custom;
-            dateTimePickersd.CustomFormat = "dd.MM.yyyy hh:mm:ss";
+            dateTimePickersd.CustomFormat = "dd.MM.yyyy HH:mm:ss";
             Zalsatia.ebelgeIstTevKodYukle(comboBox_efvermuakod, "vm");
             Zalsatia.ebelgeIstTevKodYukle(comboBox_eftevkod, "te");
             // The series lists are loaded before ayarlariYukle, which may select saved series
