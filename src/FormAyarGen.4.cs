@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Linq.Expressions;
+using System.Reflection;
 
 namespace WeldaFen
 {
@@ -183,6 +184,8 @@ namespace WeldaFen
             SqlDataAdapter da = new SqlDataAdapter();
             SqlTransaction transaction;
             transaction = sqlCon.BeginTransaction();
+            var ayarYedek = typeof(Ayar).GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static).Where(f => !f.IsInitOnly && !f.IsLiteral).ToDictionary(f => f, f => f.GetValue(null));
+            string paraBirimleriYedek = Zalsatia.okunanParaBirimleri;
 
             try
             {
@@ -2112,6 +2115,9 @@ namespace WeldaFen
             }
             catch (Exception ex)
             {
+                foreach (var ayarAlan in ayarYedek)
+                    ayarAlan.Key.SetValue(null, ayarAlan.Value);
+                Zalsatia.okunanParaBirimleri = paraBirimleriYedek;
                 sqlComUpdate.Dispose();
                 sqlComUpdate2.Dispose();
                 sqlComUpdate3.Dispose();
