@@ -20,6 +20,12 @@ namespace WeldaFen
         {
             return deger.Replace("'", "''");
         }
+        // Two codes or file names that differ only in letter case are one to the file system and
+        // the server (i and I) and to the Turkish_CI_AS registry columns (i and İ, ı and I).
+        private static bool ayniAd(string deger1, string deger2)
+        {
+            return string.Equals(deger1, deger2, StringComparison.OrdinalIgnoreCase) || deger1.ToUpper(new CultureInfo("tr-TR")) == deger2.ToUpper(new CultureInfo("tr-TR"));
+        }
         private void button_secduzenle_Click(object sender, EventArgs e)
         {
             button_kaydet.Visible = false;
@@ -86,8 +92,8 @@ namespace WeldaFen
                 {
                     // A code counts as taken if it matches an existing code or if its derived file
                     // name does, for example code "A" is compared with "ttd_A.mdf".
-                    if (textBox_kodu.Text == tablo.Rows[i]["kod"].ToString() ||
-                        "ttd_" + textBox_kodu.Text + ".mdf" == tablo.Rows[i]["dosyaadi"].ToString())
+                    if (ayniAd(textBox_kodu.Text, tablo.Rows[i]["kod"].ToString()) ||
+                        ayniAd("ttd_" + textBox_kodu.Text + ".mdf", tablo.Rows[i]["dosyaadi"].ToString()))
                     {
                         MessageBox.Show(Zalsatia.dil.Get("FormAyarSir", "mesaj4"), Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         textBox_kodu.Focus();
@@ -100,7 +106,7 @@ namespace WeldaFen
                 tablo = new DataTable(); adtr = new SqlDataAdapter("SELECT name, physical_name FROM sys.master_files", baglanti); adtr.Fill(tablo);//serverlarin dosya adlarini alir
                 for (int i = 0; i < tablo.Rows.Count; i++)
                 {
-                    if ("ttd_" + textBox_kodu.Text + ".mdf" == tablo.Rows[i]["physical_name"].ToString().Substring(tablo.Rows[i]["physical_name"].ToString().LastIndexOf('\\') + 1))
+                    if (ayniAd("ttd_" + textBox_kodu.Text + ".mdf", tablo.Rows[i]["physical_name"].ToString().Substring(tablo.Rows[i]["physical_name"].ToString().LastIndexOf('\\') + 1)))
                     {
                         MessageBox.Show(Zalsatia.dil.Get("FormAyarSir", "mesaj4"), Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         textBox_kodu.Focus();
@@ -174,10 +180,14 @@ namespace WeldaFen
                     }
                     tran.Commit(); komut3.Dispose(); tran.Dispose(); baglanti.Close();
                 }
-                catch (Exception)
+                catch (Exception hata)
                 {
                     komut3.Dispose(); tran.Dispose(); baglanti.Close();
                     Cursor.Current = Cursors.Default;
+                    MessageBox.Show(Zalsatia.dil.Get("Standart", "mesaj3") + Environment.NewLine + Environment.NewLine + Zalsatia.dil.Get("Standart", "mesaj48") + Environment.NewLine + hata.Message, Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    Guncelle.sirket++;
+                    sorgu();
+                    return;
                 }
                 // The counter is increased so that other parts of the program can tell the company
                 // list has changed.
@@ -266,8 +276,8 @@ namespace WeldaFen
                     // not count as a duplicate of itself.
                     if (c1FlexGrid1[c1FlexGrid1.Row, "id"].ToString() != tablo.Rows[i]["id"].ToString())
                     {
-                        if (textBox_kodu.Text == tablo.Rows[i]["kod"].ToString() ||
-                            "ttd_" + textBox_kodu.Text + ".mdf" == tablo.Rows[i]["dosyaadi"].ToString())
+                        if (ayniAd(textBox_kodu.Text, tablo.Rows[i]["kod"].ToString()) ||
+                            ayniAd("ttd_" + textBox_kodu.Text + ".mdf", tablo.Rows[i]["dosyaadi"].ToString()))
                         {
                             tablo.Dispose(); adtr.Dispose(); baglanti.Close();
                             MessageBox.Show(Zalsatia.dil.Get("FormAyarSir", "mesaj4"), Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -285,7 +295,7 @@ namespace WeldaFen
                     // "C:\x\data\ttd_A.mdf" gives "ttd_A.mdf".
                     if (c1FlexGrid1[c1FlexGrid1.Row, "dosyaadi"].ToString() != tablo.Rows[i]["physical_name"].ToString().Substring(tablo.Rows[i]["physical_name"].ToString().LastIndexOf('\\') + 1))
                     {
-                        if ("ttd_" + textBox_kodu.Text + ".mdf" == tablo.Rows[i]["physical_name"].ToString().Substring(tablo.Rows[i]["physical_name"].ToString().LastIndexOf('\\') + 1))
+                        if (ayniAd("ttd_" + textBox_kodu.Text + ".mdf", tablo.Rows[i]["physical_name"].ToString().Substring(tablo.Rows[i]["physical_name"].ToString().LastIndexOf('\\') + 1)))
                         {
                             tablo.Dispose(); adtr.Dispose(); baglanti.Close();
                             MessageBox.Show(Zalsatia.dil.Get("FormAyarSir", "mesaj4"), Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -338,6 +348,7 @@ namespace WeldaFen
                 SqlCommand komut = new SqlCommand(); SqlCommand komut2 = new SqlCommand();
                 SqlCommand komut3 = new SqlCommand(); SqlCommand komut4 = new SqlCommand();
                 string query = "";
+                bool cevrimdisi = false, mdfTasindi = false, ldfTasindi = false;
                 string database = "ttd_" + c1FlexGrid1[c1FlexGrid1.Row, "kod"].ToString();
                 try
                 {
@@ -350,14 +361,15 @@ namespace WeldaFen
                         // so that SET OFFLINE is not blocked.
                         query += "ALTER DATABASE [" + koseliKacis(database) + "] SET SINGLE_USER WITH ROLLBACK IMMEDIATE" + System.Environment.NewLine;
                         query += "ALTER DATABASE [" + koseliKacis(database) + "] SET OFFLINE" + System.Environment.NewLine;
+                        cevrimdisi = true;
                         komut2.Connection = baglanti; komut2.CommandText = query; komut2.ExecuteNonQuery();
                         // The new file names keep the old directories, so a rename never moves a
                         // company database to another folder; only the file names change to follow
                         // the new code.
                         string yeniPath = Path.GetDirectoryName(dosyalocationeski) + "\\ttd_" + textBox_kodu.Text + ".mdf";
                         string yeniLogPath = Path.GetDirectoryName(logdosyalocationeski) + "\\ttd_" + textBox_kodu.Text + "_log.ldf";
-                        File.Move(dosyalocationeski, yeniPath);
-                        File.Move(logdosyalocationeski, yeniLogPath);
+                        File.Move(dosyalocationeski, yeniPath); mdfTasindi = true;
+                        File.Move(logdosyalocationeski, yeniLogPath); ldfTasindi = true;
                         query = "";
                         // MODIFY FILE only records the new paths in the server catalog. It must
                         // come after File.Move and before SET ONLINE, because bringing the
@@ -365,10 +377,12 @@ namespace WeldaFen
                         query += "ALTER DATABASE  [" + koseliKacis(database) + "] MODIFY FILE (Name='" + tirnakKacis(dosyaadieski) + "', FILENAME='" + tirnakKacis(yeniPath) + "')" + System.Environment.NewLine;
                         query += "ALTER DATABASE  [" + koseliKacis(database) + "] MODIFY FILE (Name='" + tirnakKacis(dosyaadieski) + "_log', FILENAME='" + tirnakKacis(yeniLogPath) + "')" + System.Environment.NewLine;
                         komut2.Connection = baglanti; komut2.CommandText = query; komut2.ExecuteNonQuery();
+                        mdfTasindi = false; ldfTasindi = false;
                         query = "";
                         query += "ALTER DATABASE [" + koseliKacis(database) + "] SET ONLINE" + System.Environment.NewLine;
                         query += "ALTER DATABASE [" + koseliKacis(database) + "] SET MULTI_USER" + System.Environment.NewLine;
                         komut2.Connection = baglanti; komut2.CommandText = query; komut2.ExecuteNonQuery();
+                        cevrimdisi = false;
                         query = "";
                         // MODIFY NAME needs exclusive access, so the database goes back to
                         // SINGLE_USER once it is online again. After the rename, every later
@@ -431,6 +445,17 @@ namespace WeldaFen
                 }
                 catch (Exception hata)
                 {
+                    if (cevrimdisi)
+                    {
+                        try
+                        {
+                            if (ldfTasindi) File.Move(Path.GetDirectoryName(logdosyalocationeski) + "\\ttd_" + textBox_kodu.Text + "_log.ldf", logdosyalocationeski);
+                            if (mdfTasindi) File.Move(Path.GetDirectoryName(dosyalocationeski) + "\\ttd_" + textBox_kodu.Text + ".mdf", dosyalocationeski);
+                            komut2.CommandText = "ALTER DATABASE [" + koseliKacis(database) + "] SET ONLINE" + System.Environment.NewLine + "ALTER DATABASE [" + koseliKacis(database) + "] SET MULTI_USER" + System.Environment.NewLine;
+                            komut2.ExecuteNonQuery();
+                        }
+                        catch (Exception) { }
+                    }
                     komut.Dispose(); komut2.Dispose(); komut3.Dispose(); komut4.Dispose(); baglanti.Close();
                     Cursor.Current = Cursors.Default;
                     MessageBox.Show(Zalsatia.dil.Get("Standart", "mesaj3") + Environment.NewLine + Environment.NewLine + Zalsatia.dil.Get("Standart", "mesaj48") + Environment.NewLine + hata.Message, Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Warning);
