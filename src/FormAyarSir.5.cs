@@ -7,6 +7,8 @@ namespace WeldaFen
 {
     public partial class FormAyarSir : Form
     {
+        private bool aktarimSuruyor = false;
+
         /// <summary>
         /// Copies the chosen groups from the company picked in comboBox_alinklas (the source) into
         /// the company on the selected grid row (the target). The groups always run in a fixed
@@ -16,6 +18,8 @@ namespace WeldaFen
         /// </summary>
         private void buttonva_aktar_Click(object sender, EventArgs e)
         {
+            if (aktarimSuruyor) return;
+
             // Nothing is done until a source company has been chosen.
             if (comboBox_alinklas.Text == "")
             {
@@ -47,12 +51,15 @@ namespace WeldaFen
                 // Both databases are attached under the same LocalDB instance. The file names come
                 // from the grid's "dosyaadi" column and resolve under the program's data folder.
                 SqlConnection dakaynak = new SqlConnection(@"Data Source=(LocalDB)\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + @"\data\" + dosyaadi + "'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
-                dakaynak.Open();
 
                 // The target is whatever row is current in the grid, not the one matched above. If
                 // the same row is picked as source and target, every code already exists and
                 // nothing is copied.
                 SqlConnection dahedef = new SqlConnection(@"Data Source=(LocalDB)\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + @"\data\" + c1FlexGrid1[c1FlexGrid1.Row, "dosyaadi"].ToString() + "'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
+                aktarimSuruyor = true;
+                try
+                {
+                dakaynak.Open();
                 dahedef.Open();
 
                 // Plain products are copied first so that recipes, copied next, can find their
@@ -897,6 +904,19 @@ namespace WeldaFen
                 groupBox_progbar.Visible = false; groupBox_progbar.Refresh(); dakaynak.Close(); dahedef.Close();
                 Cursor.Current = Cursors.Default;
                 MessageBox.Show(Zalsatia.dil.Get("FormAyarSir", "mesaj10"), Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                catch (Exception ex)
+                {
+                    groupBox_progbar.Visible = false;
+                    Cursor.Current = Cursors.Default;
+                    dahedef.Close();
+                    dakaynak.Close();
+                    MessageBox.Show(Zalsatia.dil.Get("Standart", "mesaj3") + Environment.NewLine + Environment.NewLine + Zalsatia.dil.Get("Standart", "mesaj48") + Environment.NewLine + ex.Message, Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
+                finally
+                {
+                    aktarimSuruyor = false;
+                }
             }
         }
     }
