@@ -116,12 +116,13 @@ namespace WeldaFen
                 tablo.Dispose(); adtr.Dispose();
                 SqlCommand komut = new SqlCommand();
                 SqlCommand komut2 = new SqlCommand();
+                int adim = 0;
                 try
                 {
                     komut.Connection = baglanti;
                     // The klasorler row is inserted before the database is created. If CREATE
-                    // DATABASE fails, the catch block only shows the error and leaves the inserted
-                    // row in place.
+                    // DATABASE or the schema script fails, the catch block takes back the row and
+                    // the database made so far.
                     komut.CommandText = "insert into klasorler (kod,adi,satir1,satir2,satir3,resim,dosyaadi) values(@kod,@adi,@satir1,@satir2,@satir3,@resim,@dosyaadi)";
                     komut.Parameters.AddWithValue("@kod", textBox_kodu.Text);
                     komut.Parameters.AddWithValue("@adi", textBox_adi.Text);
@@ -130,14 +131,14 @@ namespace WeldaFen
                     komut.Parameters.AddWithValue("@satir3", textBox_antet3.Text);
                     komut.Parameters.AddWithValue("@resim", textBox_antetr.Text);
                     komut.Parameters.AddWithValue("@dosyaadi", "ttd_" + textBox_kodu.Text + ".mdf");
-                    komut.ExecuteNonQuery(); komut.Dispose();
+                    komut.ExecuteNonQuery(); komut.Dispose(); adim = 1;
                     komut2.Connection = baglanti;
                     // The code is escaped twice: inside brackets "]" becomes "]]", and inside the
                     // quoted path "'" becomes "''". For example, code a]b gives [ttd_a]]b]. The
                     // logical name is set to the database name, which the rename in
                     // button_kaydetcik_Click relies on.
                     komut2.CommandText = "CREATE DATABASE [ttd_" + koseliKacis(textBox_kodu.Text) + "] ON PRIMARY (NAME = [ttd_" + koseliKacis(textBox_kodu.Text) + "], FILENAME = '" + tirnakKacis(Application.StartupPath + "\\data\\ttd_" + textBox_kodu.Text + ".mdf") + "') COLLATE Turkish_CI_AS;";
-                    komut2.ExecuteNonQuery();
+                    komut2.ExecuteNonQuery(); adim = 2;
                     // The schema script runs on the tt_base0 connection. The generated text gets
                     // the new database name and has to switch to that database itself.
                     komut2.CommandText = Zalsatia.sqlVeriTabaniOlustur("ttd_" + textBox_kodu.Text);
@@ -148,6 +149,23 @@ namespace WeldaFen
                 catch (Exception hata)
                 {
                     komut.Dispose(); baglanti.Close();
+                    if (adim > 0)
+                    {
+                        // The pool is cleared before tt_base0 is opened again, because the failed
+                        // script may have left the pooled connection in the new database, which
+                        // DROP DATABASE needs free.
+                        try
+                        {
+                            SqlConnection.ClearPool(baglanti); baglanti.Open();
+                            komut = new SqlCommand("delete from klasorler where dosyaadi=@dosyaadi", baglanti);
+                            komut.Parameters.AddWithValue("@dosyaadi", "ttd_" + textBox_kodu.Text + ".mdf");
+                            komut.ExecuteNonQuery();
+                            komut.CommandText = "DROP DATABASE [ttd_" + koseliKacis(textBox_kodu.Text) + "]";
+                            if (adim > 1) komut.ExecuteNonQuery();
+                            komut.Dispose(); baglanti.Close();
+                        }
+                        catch (Exception) { baglanti.Close(); }
+                    }
                     Cursor.Current = Cursors.Default;
                     MessageBox.Show(Zalsatia.dil.Get("Standart", "mesaj3") + Environment.NewLine + Environment.NewLine + Zalsatia.dil.Get("Standart", "mesaj48") + Environment.NewLine + hata.Message, Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;

@@ -41,7 +41,7 @@ namespace WeldaFen
                 {
                     // A code is refused when it matches a registered company's code, or when its
                     // derived file name ttd_<code>.mdf is already registered.
-                    if (textBox_kodu.Text == dt.Rows[i]["kod"].ToString() || "ttd_" + textBox_kodu.Text + ".mdf" == dt.Rows[i]["dosyaadi"].ToString())
+                    if (ayniAd(textBox_kodu.Text, dt.Rows[i]["kod"].ToString()) || ayniAd("ttd_" + textBox_kodu.Text + ".mdf", dt.Rows[i]["dosyaadi"].ToString()))
                     {
                         MessageBox.Show(Zalsatia.dil.Get("FormAyarSir", "mesaj4"), Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         textBox_kodu.Focus();
@@ -57,7 +57,7 @@ namespace WeldaFen
                     // This also checks every file attached to the LocalDB instance, comparing only
                     // the part after the last backslash. A file known to the server but missing
                     // from klasorler is therefore caught as well.
-                    if ("ttd_" + textBox_kodu.Text + ".mdf" == dt.Rows[i]["physical_name"].ToString().Substring(dt.Rows[i]["physical_name"].ToString().LastIndexOf('\\') + 1))
+                    if (ayniAd("ttd_" + textBox_kodu.Text + ".mdf", dt.Rows[i]["physical_name"].ToString().Substring(dt.Rows[i]["physical_name"].ToString().LastIndexOf('\\') + 1)))
                     {
                         MessageBox.Show(Zalsatia.dil.Get("FormAyarSir", "mesaj4"), Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         textBox_kodu.Focus();
@@ -72,6 +72,7 @@ namespace WeldaFen
 
                 SqlCommand cmd = new SqlCommand();
                 SqlCommand cmd1 = new SqlCommand();
+                int adim = 0;
 
                 try
                 {
@@ -85,6 +86,7 @@ namespace WeldaFen
                     cmd.Parameters.AddWithValue("@resim", textBox_antetr.Text);
                     cmd.Parameters.AddWithValue("@dosyaadi", "ttd_" + textBox_kodu.Text + ".mdf");
                     cmd.ExecuteNonQuery();
+                    adim = 1;
 
                     cmd.Dispose();
 
@@ -94,6 +96,7 @@ namespace WeldaFen
                     // Turkish case-insensitive, accent-sensitive collation.
                     cmd1.CommandText = "CREATE DATABASE [ttd_" + textBox_kodu.Text.Replace("]", "]]") + "] ON PRIMARY (NAME = [ttd_" + textBox_kodu.Text.Replace("]", "]]") + "], FILENAME = '" + (Application.StartupPath + "\\data\\ttd_" + textBox_kodu.Text + ".mdf").Replace("'", "''") + "') COLLATE Turkish_CI_AS;";
                     cmd1.ExecuteNonQuery();
+                    adim = 2;
 
                     // The second script runs on the same connection, right after the database
                     // exists, and builds the schema for that database name.
@@ -110,6 +113,29 @@ namespace WeldaFen
                 {
                     cmd.Dispose();
                     baglanti.Close();
+                    if (adim > 0)
+                    {
+                        try
+                        {
+                            SqlConnection.ClearPool(baglanti);
+                            using (SqlConnection baglantigeri = new SqlConnection(baglanti.ConnectionString))
+                            {
+                                baglantigeri.Open();
+                                SqlCommand cmdgeri = new SqlCommand("delete from klasorler where dosyaadi=@dosyaadi", baglantigeri);
+                                cmdgeri.Parameters.AddWithValue("@dosyaadi", "ttd_" + textBox_kodu.Text + ".mdf");
+                                cmdgeri.ExecuteNonQuery();
+                                if (adim > 1)
+                                {
+                                    cmdgeri.CommandText = "DROP DATABASE [ttd_" + textBox_kodu.Text.Replace("]", "]]") + "];";
+                                    cmdgeri.ExecuteNonQuery();
+                                }
+                                cmdgeri.Dispose();
+                            }
+                        }
+                        catch
+                        {
+                        }
+                    }
                     Cursor.Current = Cursors.Default;
                     MessageBox.Show(Zalsatia.dil.Get("Standart", "mesaj3") + Environment.NewLine + Environment.NewLine + Zalsatia.dil.Get("Standart", "mesaj48") + Environment.NewLine + ex.Message, Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
@@ -120,7 +146,9 @@ namespace WeldaFen
                 SqlConnection baglantiesk = new SqlConnection("Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + "\\data\\" + c1FlexGrid1[c1FlexGrid1.Row, "dosyaadi"].ToString() + "'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
                 baglantiesk.Open();
 
-                SqlConnection baglantiyen = new SqlConnection("Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + "\\data\\ttd_" + textBox_kodu.Text + ".mdf'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
+                SqlConnectionStringBuilder yenibaglantibilgi = new SqlConnectionStringBuilder("Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; Integrated Security=True; Connect Timeout=30; Encrypt=False");
+                yenibaglantibilgi.AttachDBFilename = Application.StartupPath + "\\data\\ttd_" + textBox_kodu.Text + ".mdf";
+                SqlConnection baglantiyen = new SqlConnection(yenibaglantibilgi.ConnectionString);
                 baglantiyen.Open();
 
                 SqlTransaction transactionyen;

@@ -28,11 +28,17 @@ namespace System.Data.SqlClient
 
         public string ConnectionString
         {
+            get { return connectionString; }
             set
             {
                 if (state != ConnectionState.Closed) throw new InvalidOperationException("Not allowed to change the 'ConnectionString' property. The connection's current state is open.");
                 connectionString = value ?? "";
             }
+        }
+
+        /// <summary>Connections here are not pooled, so there is nothing to clear.</summary>
+        public static void ClearPool(SqlConnection connection)
+        {
         }
 
         internal ConnectionState State
