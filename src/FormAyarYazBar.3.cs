@@ -463,9 +463,9 @@ namespace WeldaFen
 
             if (e.KeyCode == Keys.Delete)
             {
-                // Delete removes the control found by the current field's name; a duplicate name
-                // removes only the first match.
-                pictureBox1.Controls.Remove(pictureBox1.Controls[labelHafiza.Name]);
+                // Delete removes the current field itself, even when another field shares its
+                // name.
+                pictureBox1.Controls.Remove(labelHafiza);
                 groupBox8.Visible = false;
             }
 

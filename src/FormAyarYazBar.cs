@@ -538,9 +538,8 @@ namespace WeldaFen
         //sil menüsü
         private void silToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Removal is by Name, so label names on the page must be unique. With duplicates, the
-            // indexer returns one matching control, which may not be the one that was clicked.
-            pictureBox1.Controls.Remove(pictureBox1.Controls[labelHafiza.Name]);
+            // Removes the clicked label itself, even when another label shares its name.
+            pictureBox1.Controls.Remove(labelHafiza);
             groupBox8.Visible = false;
         }
 

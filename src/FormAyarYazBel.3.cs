@@ -180,8 +180,8 @@ namespace WeldaFen
             lbl.Width = Zalsatia.cevir_mmtopixel(Convert.ToDecimal(tbIlkGenislik.Text.ToString()));
             lbl.Height = Zalsatia.cevir_mmtopixel(Convert.ToDecimal(tbIlkYukseklik.Text.ToString()));
             lbl.Text = cbMakro.Text;
-            // The label's Name is the lookup result for the macro text. The Delete key and saving
-            // find the box by this name, so two boxes from the same macro share a name.
+            // The label's Name is the lookup result for the macro text, and saving stores it as
+            // the field's name, so two boxes from the same macro share a name.
             lbl.Name = Zalsatia.yazdirObjeListBul(cbMakro.Text, 0, "b");
             string ilisikyazizebi = "";
             // The related-object part of the Tag is "y" when none is chosen, otherwise its
@@ -582,10 +582,9 @@ namespace WeldaFen
             }
             else if (e.KeyCode == Keys.Delete)
             {
-                // Removes the control whose Name matches labelHafiza, so only the first child with
-                // that name is dropped. The arrow-key clamps and the millimetre refresh still run
-                // afterwards.
-                pictureBox1.Controls.Remove(pictureBox1.Controls[labelHafiza.Name]);
+                // Removes labelHafiza itself, even when another box shares its name. The arrow-key
+                // clamps and the millimetre refresh still run afterwards.
+                pictureBox1.Controls.Remove(labelHafiza);
                 groupBox8.Visible = false;
             }
                         

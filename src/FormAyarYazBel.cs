@@ -548,9 +548,8 @@ namespace WeldaFen
 
         private void silToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Removes the label by its Name, so duplicate names within pictureBox1 would remove
-            // the first match rather than necessarily this label.
-            pictureBox1.Controls.Remove(pictureBox1.Controls[labelHafiza.Name]);
+            // Removes labelHafiza itself, even when another label shares its name.
+            pictureBox1.Controls.Remove(labelHafiza);
             groupBox8.Visible = false;
         }
 

@@ -423,10 +423,9 @@ namespace WeldaFen
             }
             if (e.KeyCode == Keys.Delete)
             {
-                // Removes the first control whose Name matches labelHafiza's name. The name comes
-                // from yazdirObjeListBul in bEkle_Click, so two boxes with the same name are told
-                // apart only by their order in the collection.
-                pictureBox1.Controls.Remove(pictureBox1.Controls[labelHafiza.Name]);
+                // Removes labelHafiza itself. The name comes from yazdirObjeListBul in
+                // bEkle_Click, so two boxes from the same object share a name.
+                pictureBox1.Controls.Remove(labelHafiza);
                 groupBox8.Visible = false;
             }
 

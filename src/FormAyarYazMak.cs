@@ -529,9 +529,8 @@ namespace WeldaFen
 
         private void silToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // The label is looked up by name, so it only comes off the page when its name is
-            // unique among pictureBox1's controls.
-            pictureBox1.Controls.Remove(pictureBox1.Controls[labelHafiza.Name]);
+            // Removes the label itself, even when another label shares its name.
+            pictureBox1.Controls.Remove(labelHafiza);
             groupBox8.Visible = false;
         }
 
