@@ -273,11 +273,11 @@ namespace WeldaFen
                         System.Windows.Forms.Label bilgi = cb as System.Windows.Forms.Label;
                         if (bilgi.Name.ToString().Substring(0, 4) == "bas_")
                         {
-                            // Every "bas_" label name must have a numeric tail from index 7, or
-                            // Convert.ToInt32 throws.
-                            if (Convert.ToInt32(bilgi.Name.ToString().Substring(7)) > tutus)
+                            // The name is "bas_", then "gen" for the general placement, then the
+                            // number; "bas_gen12" and "bas_12" both give 12.
+                            if (Convert.ToInt32(bilgi.Name.ToString().Substring(4).Replace("gen", "")) > tutus)
                             {
-                                tutus = Convert.ToInt32(bilgi.Name.ToString().Substring(7));
+                                tutus = Convert.ToInt32(bilgi.Name.ToString().Substring(4).Replace("gen", ""));
                             }
                         }
                     }
@@ -333,26 +333,26 @@ namespace WeldaFen
             // click.
             this.ActiveControl = textBox1;
             // Label names follow a fixed layout: four prefix characters ("bas_" for headings,
-            // "res_" for images, anything else for data objects), then three characters for the
-            // section, then a number from index 7. Names shorter than four characters throw on
-            // Substring.
+            // "res_" for images, anything else for data objects), then for headings "gen" when
+            // the general placement was chosen, then a number. Names shorter than four characters
+            // throw on Substring.
             if (raptigi.Name.ToString().Substring(0, 4) == "bas_")
             {
                 //burada edit bilgisine ilgili başlık, ℅ konumu ve rengini yaz
                 textBoxob_deger.Text = Zalsatia.dil.Get("Standart", "faturaayar_baslik");
                 textBoxob_deger.Text = textBoxob_deger.Text + " - " + raptigi.Text.ToString();
 
-                // For headings, characters 4 to 6 pick the section text: "ust", "sat" or "alt".
-                // Any other code adds no section suffix.
-                if (raptigi.Name.ToString().Substring(4, 3) == "ust")
+                // For headings, the characters after the prefix pick the section text: "ust",
+                // "sat" or "alt". Any other code adds no section suffix.
+                if (raptigi.Name.ToString().Substring(4).StartsWith("ust", StringComparison.Ordinal))
                 {
                     textBoxob_deger.Text = textBoxob_deger.Text + " (" + Zalsatia.dil.Get("Standart", "faturaayar_baslik_ust") + ")";
                 }
-                if (raptigi.Name.ToString().Substring(4, 3) == "sat")
+                if (raptigi.Name.ToString().Substring(4).StartsWith("sat", StringComparison.Ordinal))
                 {
                     textBoxob_deger.Text = textBoxob_deger.Text + " (" + Zalsatia.dil.Get("Standart", "faturaayar_baslik_urunsatir") + ")";
                 }
-                if (raptigi.Name.ToString().Substring(4, 3) == "alt")
+                if (raptigi.Name.ToString().Substring(4).StartsWith("alt", StringComparison.Ordinal))
                 {
                     textBoxob_deger.Text = textBoxob_deger.Text + " (" + Zalsatia.dil.Get("Standart", "faturaayar_baslik_alt") + ")";
                 }

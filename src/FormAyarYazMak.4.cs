@@ -216,10 +216,10 @@ namespace WeldaFen
             if (this.labelHafiza.Name.ToString().Substring(0, 4) == "bas_")
             {
                 this.textBoxbe_baslik.Text = this.labelHafiza.Text;
-                // For captions, characters 4 to 6 of the name give the placement. Only "gen" is
+                // For captions, the characters after "bas_" give the placement. Only "gen" is
                 // mapped back to the placement combo here. Other placements leave the combo at its
                 // previous text.
-                if (this.labelHafiza.Name.ToString().Substring(4, 3) == "gen") this.comboBoxbe_yer.Text = Zalsatia.dil.Get("Standart", "faturaayar_baslik_genel");
+                if (this.labelHafiza.Name.ToString().Substring(4).StartsWith("gen", StringComparison.Ordinal)) this.comboBoxbe_yer.Text = Zalsatia.dil.Get("Standart", "faturaayar_baslik_genel");
                 this.textBoxbe_genislik.Text = Zalsatia.cevir_pixeltomm((Decimal)this.labelHafiza.Width).ToString();
                 this.textBoxbe_yukseklik.Text = Zalsatia.cevir_pixeltomm((Decimal)this.labelHafiza.Height).ToString();
                 if (this.labelHafiza.TextAlign.ToString() == "MiddleRight") this.comboBoxbe_hizalama.Text = Zalsatia.dil.Get("Standart", "faturaayar_hiza_sağ");
@@ -280,17 +280,17 @@ namespace WeldaFen
                 obDeger1.Text = obDeger1.Text + " - " + this.labelHafiza.Text;
                 // The summary appends the placement for "ust", "sat" and "alt" names. A "gen"
                 // caption matches none of these and shows no placement suffix.
-                if (this.labelHafiza.Name.ToString().Substring(4, 3) == "ust")
+                if (this.labelHafiza.Name.ToString().Substring(4).StartsWith("ust", StringComparison.Ordinal))
                 {
                     C1.Win.C1Input.C1TextBox obDeger2 = this.textBoxob_deger;
                     obDeger2.Text = obDeger2.Text + " (" + Zalsatia.dil.Get("Standart", "faturaayar_baslik_ust") + ")";
                 }
-                if (this.labelHafiza.Name.ToString().Substring(4, 3) == "sat")
+                if (this.labelHafiza.Name.ToString().Substring(4).StartsWith("sat", StringComparison.Ordinal))
                 {
                     C1.Win.C1Input.C1TextBox obDeger2 = this.textBoxob_deger;
                     obDeger2.Text = obDeger2.Text + " (" + Zalsatia.dil.Get("Standart", "faturaayar_baslik_urunsatir") + ")";
                 }
-                if (this.labelHafiza.Name.ToString().Substring(4, 3) == "alt")
+                if (this.labelHafiza.Name.ToString().Substring(4).StartsWith("alt", StringComparison.Ordinal))
                 {
                     C1.Win.C1Input.C1TextBox obDeger2 = this.textBoxob_deger;
                     obDeger2.Text = obDeger2.Text + " (" + Zalsatia.dil.Get("Standart", "faturaayar_baslik_alt") + ")";

@@ -305,12 +305,11 @@ namespace WeldaFen
                         // Controllerýn label name tagindan ilk 4 karakteri "bas_" ise
                         if (lbl.Name.ToString().Substring(0, 4) == "bas_")
                         {
-                            // Name layout assumed here is "bas_" plus a three letter section code
-                            // plus a number, so the number starts at index 7; a name such as
-                            // "bas_ust12" gives 12. A shorter name or a non numeric tail throws.
-                            if (Convert.ToInt32(lbl.Name.ToString().Substring(7)) > buyuksayi)
+                            // The name is "bas_", then "gen" for the general placement, then the
+                            // number; "bas_gen12" and "bas_12" both give 12.
+                            if (Convert.ToInt32(lbl.Name.ToString().Substring(4).Replace("gen", "")) > buyuksayi)
                             {
-                                buyuksayi = Convert.ToInt32(lbl.Name.ToString().Substring(7));
+                                buyuksayi = Convert.ToInt32(lbl.Name.ToString().Substring(4).Replace("gen", ""));
                             }
                         }
                     }
@@ -340,15 +339,15 @@ namespace WeldaFen
             {
                 textBoxob_deger.Text = Zalsatia.dil.Get("Standart", "faturaayar_baslik");
                 textBoxob_deger.Text = textBoxob_deger.Text + " - " + lbl.Text;
-                if (lbl.Name.ToString().Substring(4, 3) == "ust")
+                if (lbl.Name.ToString().Substring(4).StartsWith("ust", StringComparison.Ordinal))
                 {
                     textBoxob_deger.Text = textBoxob_deger.Text + " (" + Zalsatia.dil.Get("Standart", "faturaayar_baslik_ust") + ")";
                 }
-                if (lbl.Name.ToString().Substring(4, 3) == "sat")
+                if (lbl.Name.ToString().Substring(4).StartsWith("sat", StringComparison.Ordinal))
                 {
                     textBoxob_deger.Text = textBoxob_deger.Text + " (" + Zalsatia.dil.Get("Standart", "faturaayar_baslik_urunsatir") + ")";
                 }
-                if (lbl.Name.ToString().Substring(4, 3) == "alt")
+                if (lbl.Name.ToString().Substring(4).StartsWith("alt", StringComparison.Ordinal))
                 {
                     textBoxob_deger.Text = textBoxob_deger.Text + " (" + Zalsatia.dil.Get("Standart", "faturaayar_baslik_alt") + ")";
                 }
