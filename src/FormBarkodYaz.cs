@@ -660,9 +660,10 @@ namespace WeldaFen
 
         private void FormBarkodYaz_Activated(object sender, EventArgs e)
         {
-            // The reload is skipped while the large picture panel hides the list.
+            // The reload is skipped while the large picture panel hides the list or the print
+            // panel has it disabled.
             // button_buyres_mencik_Click checks the same counters when that panel closes.
-            if ((guncelle_urun != Guncelle.urun | guncelle_uretim != Guncelle.uretim) & groupBoxus1.Visible == true)
+            if ((guncelle_urun != Guncelle.urun | guncelle_uretim != Guncelle.uretim) & groupBoxus1.Visible == true & groupBoxus1.Enabled == true)
             {
                 // With no active control, c1FlexGridus1_SelChange returns early. This way the
                 // selection changes during the reload neither enable the print button nor load
@@ -688,6 +689,13 @@ namespace WeldaFen
         {
             groupBox_yazdir.Visible = false;
             groupBoxus1.Enabled = true;
+            //guncelleme işlemi varsa yenile
+            if (guncelle_urun != Guncelle.urun | guncelle_uretim != Guncelle.uretim)
+            {
+                sorguus1();
+                guncelle_urun = Guncelle.urun;
+                guncelle_uretim = Guncelle.uretim;
+            }
         }
 
         private void textBoxy_kopya_KeyPress(object sender, KeyPressEventArgs e)
