@@ -45,14 +45,14 @@ namespace WeldaFen
                 c1FlexGrid1[c1FlexGrid1.Row, "yer2"].ToString() == Zalsatia.dil.Get("Standart", "yerturu_senet"))
             {
                 Cursor.Current = Cursors.WaitCursor;
-                // This separate short read decides only the question text. It throws, outside the
-                // try block, if the selected id no longer exists in hareket.
+                // This separate short read decides only the question text. If the selected id no
+                // longer exists in hareket, the default question text is kept.
                 SqlConnection mcon = new SqlConnection("Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + "\\data\\" + Zalsatia.sirketdosyaadi + "'; Integrated Security=True; Connect Timeout=30; Encrypt=False"); mcon.Open();
                 DataTable tahtur = new DataTable();
                 SqlDataAdapter satad = new SqlDataAdapter("select cs_tah from hareket where id = @id", mcon);
                 satad.SelectCommand.Parameters.AddWithValue("@id", c1FlexGrid1[c1FlexGrid1.Row, "id"].ToString());
                 satad.Fill(tahtur);
-                string tahto = tahtur.Rows[0]["cs_tah"].ToString();
+                string tahto = tahtur.Rows.Count > 0 ? tahtur.Rows[0]["cs_tah"].ToString() : "";
                 tahtur.Dispose();
                 satad.Dispose();
                 mcon.Close();
@@ -87,6 +87,11 @@ namespace WeldaFen
             harad = new SqlDataAdapter("select islem,yerid,yerid2,yer2,kur,kurislem,tutar,pt,cs_alver,cs_tah,cs_no,yerkod2,yeradi2,id2,id from hareket where id = @id", conn);
             harad.SelectCommand.Parameters.AddWithValue("@id", c1FlexGrid1[c1FlexGrid1.Row, "id"].ToString());
             harad.Fill(hareketdt);
+            if (hareketdt.Rows.Count == 0)
+            {
+                hareketdt.Dispose(); harad.Dispose(); conn.Close(); Cursor.Current = Cursors.Default;
+                return;
+            }
 
             // The movement row is read before the transaction starts, so every later step relies
             // on this snapshot. All writes below go through tran, so they commit or roll back

@@ -54,7 +54,7 @@ namespace WeldaFen
                 SqlDataAdapter da_hareketalcs = new SqlDataAdapter("select cs_tah from hareket where id = @id", baglanti2);
                 da_hareketalcs.SelectCommand.Parameters.AddWithValue("@id", c1FlexGrid1[c1FlexGrid1.Row, "id"].ToString());
                 da_hareketalcs.Fill(dt_hareketalcs);
-                string cstah = dt_hareketalcs.Rows[0]["cs_tah"].ToString();
+                string cstah = dt_hareketalcs.Rows.Count > 0 ? dt_hareketalcs.Rows[0]["cs_tah"].ToString() : "";
                 dt_hareketalcs.Dispose();
                 da_hareketalcs.Dispose();
                 baglanti2.Close();
@@ -108,6 +108,11 @@ namespace WeldaFen
             da_harekettek = new SqlDataAdapter("select islem,yer,yerid,yer2,yerid2,kur,kurislem,tutar,pt,cs_alver,cs_tah,cs_no,cs_devir,yerkod2,yeradi2,id2,id from hareket where id = @id", baglanti);
             da_harekettek.SelectCommand.Parameters.AddWithValue("@id", c1FlexGrid1[c1FlexGrid1.Row, "id"].ToString());
             da_harekettek.Fill(dt_harekettek);
+            if (dt_harekettek.Rows.Count == 0)
+            {
+                dt_harekettek.Dispose(); da_harekettek.Dispose(); baglanti.Close(); System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+                return;
+            }
 
             // Signs reverse the row's original effect. al1 is applied to stock for islem 2 and 3;
             // al2 is applied to the cariler balance for 2, 3, 6 and 7. Islem 2, 5 and 7 get "-"
@@ -188,9 +193,8 @@ namespace WeldaFen
             dt_hareket2al.Dispose();
             da_hareket2al.Dispose();
 
-            // The reads above run outside both the transaction and the try, so the selected id
-            // must still exist in hareket. Rows[0] on an empty result throws before any change is
-            // made.
+            // The reads above run outside both the transaction and the try. A selected id that no
+            // longer exists in hareket has returned above, before any change is made.
             transaction = baglanti.BeginTransaction();
 
             try
