@@ -3,6 +3,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace WeldaFen
@@ -135,10 +136,10 @@ namespace WeldaFen
             da.SelectCommand.Parameters.AddWithValue("@yerid", formCariKartCariId);
             if (checkBox1.Checked == true)
             {
-                // ToShortDateString follows the current culture; the bound string is only read
-                // correctly when that culture writes dates as style 104 expects.
-                da.SelectCommand.Parameters.AddWithValue("@tarih1", dateTimePicker1.Value.ToShortDateString());
-                da.SelectCommand.Parameters.AddWithValue("@tarih2", dateTimePicker2.Value.ToShortDateString());
+                // The picker values are written as dd.MM.yyyy whatever the current culture, as
+                // style 104 expects.
+                da.SelectCommand.Parameters.AddWithValue("@tarih1", dateTimePicker1.Value.ToString("dd.MM.yyyy", CultureInfo.InvariantCulture));
+                da.SelectCommand.Parameters.AddWithValue("@tarih2", dateTimePicker2.Value.ToString("dd.MM.yyyy", CultureInfo.InvariantCulture));
             }
             if (textBox_irsno.Text != "") da.SelectCommand.Parameters.AddWithValue("@irsaliyeno", "%" + textBox_irsno.Text + "%");
             if (textBox_fatno.Text != "") da.SelectCommand.Parameters.AddWithValue("@faturano", "%" + textBox_fatno.Text + "%");
