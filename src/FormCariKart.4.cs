@@ -115,10 +115,10 @@ namespace WeldaFen
 
             SqlDataAdapter da;
             string metin = "";
-            // Style 104 expects dd.mm.yyyy. The filter relies on ToShortDateString producing text
-            // that SQL Server reads in that style. Both ends of the range are inclusive.
+            // Style 104 expects dd.mm.yyyy. The filter writes the dates in that exact form so
+            // SQL Server reads them in that style. Both ends of the range are inclusive.
             if (checkBoxut1.Checked)
-                metin = metin + " and convert(datetime,tarih,104)>=convert(datetime,'" + dateTimePickerut1.Value.ToShortDateString() + "',104) and convert(datetime,tarih,104)<=convert(datetime,'" + dateTimePickerut2.Value.ToShortDateString() + "',104)";
+                metin = metin + " and convert(datetime,tarih,104)>=convert(datetime,'" + dateTimePickerut1.Value.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture) + "',104) and convert(datetime,tarih,104)<=convert(datetime,'" + dateTimePickerut2.Value.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture) + "',104)";
             // Only purchase (2) and sale (3) movements of this account are read. Their product
             // lines are fetched per movement below.
             da = new SqlDataAdapter("select islem,id from hareket where (islem=2 or islem=3) and yer='m' and yerid=" + formCariKartCariId.ToString() + metin, cn);
@@ -177,6 +177,7 @@ namespace WeldaFen
 
             dt2.Dispose();
             da.Dispose();
+            cn.Close();
 
             dt1.DefaultView.Sort = "adi asc, islem asc";
 
@@ -260,6 +261,7 @@ namespace WeldaFen
             grta1thaz();
 
             da.Dispose();
+            cn.Close();
 
             Cursor.Current = Cursors.Default;
         }
