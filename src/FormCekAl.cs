@@ -28,7 +28,7 @@ namespace WeldaFen
         bool sorguyap = true;
         /// <summary>
         /// The save uses these two values for yerid, for the currency comparison and for the
-        /// balance update. Only the code-box Leave (on an exact match) and the grid pick set them.
+        /// balance update. The code-box Leave (on an exact match), the grid pick and the save set them.
         /// </summary>
         int secilencariid = 0;
         string secilencaript = "";
@@ -763,7 +763,7 @@ namespace WeldaFen
                 Adaptor1.SelectCommand.Parameters.AddWithValue("@kodno", textBox_carikod.Text);
                 Adaptor1.SelectCommand.Parameters.AddWithValue("@aktif", 1);
                 Adaptor1.Fill(Tablo1);
-                if (Tablo1.Rows.Count == 0)
+                if (Tablo1.Rows.Count != 1)
                 {
                     Tablo1.Dispose(); Adaptor1.Dispose(); cnn.Close();
                     MessageBox.Show(Zalsatia.dil.Get("Standart", "mesaj11"), Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -772,6 +772,8 @@ namespace WeldaFen
                 else
                 {
                     Cursor.Current = Cursors.WaitCursor;
+                    secilencaript = Tablo1.Rows[0]["pt"].ToString();
+                    secilencariid = Convert.ToInt32(Tablo1.Rows[0]["id"].ToString());
                     SqlTransaction trans;
                     // The cheque insert, the balance update and the log row share this one
                     // transaction, so they take effect together or not at all. Commit is the last

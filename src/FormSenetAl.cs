@@ -708,7 +708,7 @@ namespace WeldaFen
             adapteritemel.Fill(kayititemel);
             // The account code is checked again against active accounts at save time, because the
             // code box can be typed into freely after a lookup.
-            if (kayititemel.Rows.Count == 0)
+            if (kayititemel.Rows.Count != 1)
             {
                 kayititemel.Dispose();
                 adapteritemel.Dispose();
@@ -717,6 +717,8 @@ namespace WeldaFen
                 textBox_carikod.Focus();
                 return;
             }
+            secilencaript = kayititemel.Rows[0]["pt"].ToString();
+            secilencariid = Convert.ToInt32(kayititemel.Rows[0]["id"].ToString());
             // The transaction starts only after all validation and the account check, so any early
             // return leaves nothing open on the connection.
             SqlTransaction myTrans;
