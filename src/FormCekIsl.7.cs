@@ -97,8 +97,8 @@ namespace WeldaFen
                     
                     if (c1FlexGrid1.Cols[i2].Visible)
                     {
-                        // A null cell is skipped here, but the tutar, date and pt checks below
-                        // call ToString on the same cell, so a null in those columns throws.
+                        // A null cell is skipped here, and the tutar, date and pt checks below
+                        // skip it as well.
                         if (c1FlexGrid1[i, i2] != null) xSheet[sr, x].Value = c1FlexGrid1[i, i2].ToString();
 
                         // Amounts are written as decimals rather than display strings so Excel can
@@ -107,7 +107,7 @@ namespace WeldaFen
                         // above.
                         if (c1FlexGrid1.Cols[i2].Name == "tutar" && i != 0)
                         {
-                            if (c1FlexGrid1[i, i2].ToString() != "")
+                            if (c1FlexGrid1[i, i2] != null && c1FlexGrid1[i, i2].ToString() != "")
                             {
                                 xSheet[sr, x].Value = Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(c1FlexGrid1[i, i2].ToString()));
                                 xSheet[sr, x].Style = stil2;
@@ -117,14 +117,14 @@ namespace WeldaFen
                         // follow the current culture and lose the time part.
                         if ((c1FlexGrid1.Cols[i2].Name == "tarih" || c1FlexGrid1.Cols[i2].Name == "cs_tarih") && i != 0)
                         {
-                            if (c1FlexGrid1[i, i2].ToString() != "")
+                            if (c1FlexGrid1[i, i2] != null && c1FlexGrid1[i, i2].ToString() != "")
                             {
                                 xSheet[sr, x].Value = Convert.ToDateTime(c1FlexGrid1[i, i2].ToString()).ToShortDateString();
                             }
                         }
                         if (c1FlexGrid1.Cols[i2].Name == "pt" && i != 0)
                         {
-                            if (c1FlexGrid1[i, i2].ToString() != "")
+                            if (c1FlexGrid1[i, i2] != null && c1FlexGrid1[i, i2].ToString() != "")
                             {
                                 xSheet[sr, x].Value = Zalsatia.paraBirimiSimgesi(c1FlexGrid1[i, i2].ToString());
                             }
