@@ -814,7 +814,22 @@ namespace WeldaFen
             dakasa.SelectCommand.Parameters.AddWithValue("@kodno", textBox_carikod.Text);
             dakasa.SelectCommand.Parameters.AddWithValue("@aktif", 1);
             dakasa.Fill(dtkasa);
-            if (dtkasa.Rows.Count == 0)
+            bool kasacarivar = false;
+            for (int i = 0; i < dtkasa.Rows.Count; i++)
+            {
+                if (Convert.ToInt32(dtkasa.Rows[i]["id"].ToString()) == secilencariid)
+                {
+                    secilencaript = dtkasa.Rows[i]["pt"].ToString();
+                    kasacarivar = true;
+                }
+            }
+            if (!kasacarivar && dtkasa.Rows.Count == 1)
+            {
+                secilencariid = Convert.ToInt32(dtkasa.Rows[0]["id"].ToString());
+                secilencaript = dtkasa.Rows[0]["pt"].ToString();
+                kasacarivar = true;
+            }
+            if (!kasacarivar)
             {
                 dtkasa.Dispose();
                 dakasa.Dispose();

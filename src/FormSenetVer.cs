@@ -835,7 +835,7 @@ namespace WeldaFen
             da.SelectCommand.Parameters.AddWithValue("@aktif", 1);
             da.Fill(dt);
 
-            if (dt.Rows.Count == 0)
+            if (dt.Rows.Count != 1)
             {
                 dt.Dispose();
                 da.Dispose();
@@ -847,6 +847,8 @@ namespace WeldaFen
             }
             else
             {
+                secilencaript = dt.Rows[0]["pt"].ToString();
+                secilencariid = Convert.ToInt32(dt.Rows[0]["id"].ToString());
                 //risk
                 if (Zalsatia.cariHesapRiskLimitiKontrol(textBox_carikod.Text) == true)
                 {
