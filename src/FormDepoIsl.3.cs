@@ -14,7 +14,7 @@ namespace WeldaFen
         /// Owner-draws each item right-aligned, with a fixed blue background for the selected item
         /// and the window colour for the others.
         /// </summary>
-        private void comboBoxKodBarkod_DrawItem(object sender, DrawItemEventArgs e) { ComboBox cbo = sender as ComboBox; if ((e.State & DrawItemState.Selected) == DrawItemState.Selected) { e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(51, 153, 255)), e.Bounds); } else { e.Graphics.FillRectangle(new SolidBrush(SystemColors.Window), e.Bounds); } TextRenderer.DrawText(e.Graphics, cbo.Items[e.Index].ToString(), e.Font, e.Bounds, cbo.ForeColor, Color.Empty, TextFormatFlags.Right); }
+        private void comboBoxKodBarkod_DrawItem(object sender, DrawItemEventArgs e) { ComboBox cbo = sender as ComboBox; if ((e.State & DrawItemState.Selected) == DrawItemState.Selected) { e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(51, 153, 255)), e.Bounds); } else { e.Graphics.FillRectangle(new SolidBrush(SystemColors.Window), e.Bounds); } if (e.Index >= 0) { TextRenderer.DrawText(e.Graphics, cbo.Items[e.Index].ToString(), e.Font, e.Bounds, cbo.ForeColor, Color.Empty, TextFormatFlags.Right); } }
 
         private void button_sevkiyat_yap_Click(object sender, EventArgs e)
         {
@@ -305,6 +305,7 @@ namespace WeldaFen
         {
             // The flag must be set before textBoxkb.Text changes and before textBoxkb_Leave runs,
             // so the lookup goes by id rather than by code.
+            if (c1FlexGridus1.Row < 1 || c1FlexGridus1.Row >= c1FlexGridus1.Rows.Count) { return; }
             urunlistedensecildi = true;
 
             //2020-10-21 urun id sini bul
@@ -356,12 +357,12 @@ namespace WeldaFen
                 ad_al.Fill(dt_al);
                 bool satirvar = false;
 
-                // Row 0 is the header. Rows merge by kodno, so adding a product already listed
+                // Row 0 is the header. Rows merge by product id, so adding a product already listed
                 // raises its quantity instead of adding a row. For example, 2.5 plus 1.5 gives
                 // 4.0.
                 for (int s = 1; s < c1FlexGrid2.Rows.Count; s++)
                 {
-                    if (c1FlexGrid2[s, "kodno"].ToString() == dt_al.Rows[0]["kodno"].ToString())
+                    if (c1FlexGrid2[s, "urunid"].ToString() == dt_al.Rows[0]["id"].ToString())
                     {
                         // Both values are parsed with the current culture's decimal separator.
                         c1FlexGrid2[s, "miktar"] = Convert.ToDecimal(c1FlexGrid2[s, "miktar"].ToString()) + Convert.ToDecimal(textBoxmi.Text);
