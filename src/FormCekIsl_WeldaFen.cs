@@ -217,14 +217,12 @@ namespace WeldaFen
             DataTable dt = new DataTable();
             SqlDataAdapter da;
             string sorgu_tarih = "";
-            // The dates are sent as ToShortDateString text and parsed by SQL style 104
-            // (dd.mm.yyyy). This only matches when the current culture's short date is
-            // day.month.year. Both bounds are inclusive, and tarih is converted with the same
-            // style.
-            if (checkBox1.Checked) sorgu_tarih = sorgu_tarih + " and convert(datetime,tarih,104)>=convert(datetime,'" + dateTimePicker1.Value.ToShortDateString() + "',104) and convert(datetime,tarih,104)<=convert(datetime,'" + dateTimePicker2.Value.ToShortDateString() + "',104)";
+            // The dates are sent as dd.MM.yyyy text and parsed by SQL style 104 (dd.mm.yyyy). Both
+            // bounds are inclusive, and tarih is converted with the same style.
+            if (checkBox1.Checked) sorgu_tarih = sorgu_tarih + " and convert(datetime,tarih,104)>=convert(datetime,'" + dateTimePicker1.Value.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture) + "',104) and convert(datetime,tarih,104)<=convert(datetime,'" + dateTimePicker2.Value.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture) + "',104)";
             // This filters the same way as the issue date, but on cs_tarih, the due date, using
             // dateTimePicker3 and dateTimePicker4.
-            if (checkBox2.Checked) sorgu_tarih = sorgu_tarih + " and convert(datetime,cs_tarih,104)>=convert(datetime,'" + dateTimePicker3.Value.ToShortDateString() + "',104) and convert(datetime,cs_tarih,104)<=convert(datetime,'" + dateTimePicker4.Value.ToShortDateString() + "',104)";
+            if (checkBox2.Checked) sorgu_tarih = sorgu_tarih + " and convert(datetime,cs_tarih,104)>=convert(datetime,'" + dateTimePicker3.Value.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture) + "',104) and convert(datetime,cs_tarih,104)<=convert(datetime,'" + dateTimePicker4.Value.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture) + "',104)";
             // Free-text filters only add a named placeholder here. The matching parameter must be
             // added after the adapter is built, and only under the same non-empty condition, or
             // the placeholder is left unbound.

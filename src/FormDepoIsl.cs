@@ -3,6 +3,7 @@ using System.Linq;
 using System.Data;
 using System.Drawing;
 using System.Threading;
+using System.Globalization;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Data.SqlClient;
@@ -205,11 +206,10 @@ namespace WeldaFen
             DataTable tablo = new DataTable();
             SqlDataAdapter adtr;
             String sorgu = "";
-            // Both bounds are inclusive. The picker dates are written with the current culture's
-            // short date format and parsed with style 104 (dd.mm.yyyy), so the two formats must
-            // agree for the comparison to hold.
+            // Both bounds are inclusive. The picker dates are written as dd.MM.yyyy and parsed
+            // with style 104 (dd.mm.yyyy), so the two formats agree on any culture.
             if (checkBox1.Checked)
-                sorgu += " and convert(datetime,tarih,104)>=convert(datetime,'" + dateTimePicker2.Value.ToShortDateString() + "',104) and convert(datetime,tarih,104)<=convert(datetime,'" + dateTimePicker3.Value.ToShortDateString() + "',104)";
+                sorgu += " and convert(datetime,tarih,104)>=convert(datetime,'" + dateTimePicker2.Value.ToString("dd.MM.yyyy", CultureInfo.InvariantCulture) + "',104) and convert(datetime,tarih,104)<=convert(datetime,'" + dateTimePicker3.Value.ToString("dd.MM.yyyy", CultureInfo.InvariantCulture) + "',104)";
 
             // The @aciklama parameter is added further down under the same test; the two
             // conditions must stay in step.

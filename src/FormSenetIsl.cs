@@ -502,11 +502,10 @@ namespace WeldaFen
 
             String wsorgu = "";
 
-            // Dates are compared as dd.mm.yyyy text under SQL style 104. The picker value goes in
-            // through ToShortDateString, so this works only when the current culture writes short
-            // dates in that order. Both ends of each range are inclusive.
-            if (checkBox1.Checked == true) wsorgu += " and convert(datetime,tarih,104)>=convert(datetime,'" + dateTimePicker1.Value.ToShortDateString() + "',104) and convert(datetime,tarih,104)<=convert(datetime,'" + dateTimePicker2.Value.ToShortDateString() + "',104)";
-            if (checkBox2.Checked == true) wsorgu += " and convert(datetime,cs_tarih,104)>=convert(datetime,'" + dateTimePicker3.Value.ToShortDateString() + "',104) and convert(datetime,cs_tarih,104)<=convert(datetime,'" + dateTimePicker4.Value.ToShortDateString() + "',104)";
+            // Dates are compared as dd.mm.yyyy text under SQL style 104, and the picker values are
+            // written in that form. Both ends of each range are inclusive.
+            if (checkBox1.Checked == true) wsorgu += " and convert(datetime,tarih,104)>=convert(datetime,'" + dateTimePicker1.Value.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture) + "',104) and convert(datetime,tarih,104)<=convert(datetime,'" + dateTimePicker2.Value.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture) + "',104)";
+            if (checkBox2.Checked == true) wsorgu += " and convert(datetime,cs_tarih,104)>=convert(datetime,'" + dateTimePicker3.Value.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture) + "',104) and convert(datetime,cs_tarih,104)<=convert(datetime,'" + dateTimePicker4.Value.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture) + "',104)";
             // Free-text filters are matched as substrings with LIKE. Their values are bound as
             // parameters further down, and each parameter is added only under the same non-empty
             // check that adds its clause. The two conditions must stay in step, or the query will

@@ -252,9 +252,9 @@ namespace WeldaFen
             // Each parameter is added under exactly the same condition as its SQL fragment above.
             // A fragment without its parameter, or the reverse, makes the command fail.
             if (checkBox1.Checked)
-                sqlDataAdapter1.SelectCommand.Parameters.AddWithValue("@tarih1", dateTimePicker1.Value.ToShortDateString());
+                sqlDataAdapter1.SelectCommand.Parameters.AddWithValue("@tarih1", dateTimePicker1.Value.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture));
             if (checkBox1.Checked)
-                sqlDataAdapter1.SelectCommand.Parameters.AddWithValue("@tarih2", dateTimePicker2.Value.ToShortDateString());
+                sqlDataAdapter1.SelectCommand.Parameters.AddWithValue("@tarih2", dateTimePicker2.Value.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture));
             if (textBoxf_yerkod.Text != "")
                 sqlDataAdapter1.SelectCommand.Parameters.AddWithValue("@yerkod", "%" + textBoxf_yerkod.Text + "%");
             if (textBoxf_yeradi.Text != "")

@@ -220,11 +220,11 @@ namespace WeldaFen
 
                 String kontrol = "";
 
-                // Style 104 reads text as dd.mm.yyyy, so both the stored tarih and the culture's
-                // short date string are expected in that form. Both ends are inclusive and
-                // compared by date only, since the short date string carries no time.
+                // Style 104 reads text as dd.mm.yyyy; the stored tarih is in that form and the
+                // picker dates are written in it. Both ends are inclusive and compared by date
+                // only, since the picker dates carry no time.
                 if (checkBox1.Checked)
-                    kontrol = kontrol + " and convert(datetime,tarih,104)>=convert(datetime,'" + dateTimePicker2.Value.ToShortDateString() + "',104) and convert(datetime,tarih,104)<=convert(datetime,'" + dateTimePicker3.Value.ToShortDateString() + "',104)";
+                    kontrol = kontrol + " and convert(datetime,tarih,104)>=convert(datetime,'" + dateTimePicker2.Value.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture) + "',104) and convert(datetime,tarih,104)<=convert(datetime,'" + dateTimePicker3.Value.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture) + "',104)";
                 // Apostrophes are doubled so the note text can sit inside the SQL string literal.
                 if (textBoxfa_aciklama.Text != "")
                     kontrol = kontrol + " and uretimisl.aciklama like '%" + textBoxfa_aciklama.Text.Replace("'", "''") + "%' ";

@@ -126,8 +126,8 @@ namespace WeldaFen
             da.SelectCommand.Parameters.AddWithValue("@urunid", c1FlexGrids1[c1FlexGrids1.Row, "id"].ToString());
             if (checkBox1.Checked)
             {
-                da.SelectCommand.Parameters.AddWithValue("@tarih1", dateTimePicker2.Value.ToShortDateString());
-                da.SelectCommand.Parameters.AddWithValue("@tarih2", dateTimePicker3.Value.ToShortDateString());
+                da.SelectCommand.Parameters.AddWithValue("@tarih1", dateTimePicker2.Value.ToString("dd.MM.yyyy", CultureInfo.InvariantCulture));
+                da.SelectCommand.Parameters.AddWithValue("@tarih2", dateTimePicker3.Value.ToString("dd.MM.yyyy", CultureInfo.InvariantCulture));
             }
             if (textBox_yerkod.Text != "")
                 da.SelectCommand.Parameters.AddWithValue("@yerkod", "%" + textBox_yerkod.Text + "%");
@@ -183,8 +183,8 @@ namespace WeldaFen
             da.SelectCommand.Parameters.AddWithValue("@urunid", c1FlexGrids1[c1FlexGrids1.Row, "id"].ToString());
             if (checkBox2.Checked)
             {
-                da.SelectCommand.Parameters.AddWithValue("@tarih1", dateTimePicker4.Value.ToShortDateString());
-                da.SelectCommand.Parameters.AddWithValue("@tarih2", dateTimePicker5.Value.ToShortDateString());
+                da.SelectCommand.Parameters.AddWithValue("@tarih1", dateTimePicker4.Value.ToString("dd.MM.yyyy", CultureInfo.InvariantCulture));
+                da.SelectCommand.Parameters.AddWithValue("@tarih2", dateTimePicker5.Value.ToString("dd.MM.yyyy", CultureInfo.InvariantCulture));
             }
             da.Fill(dt);
 
