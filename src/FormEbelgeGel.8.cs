@@ -407,12 +407,16 @@ namespace WeldaFen
         private void button_otosectamam_Click(object sender, EventArgs e)
         {
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
-            SqlConnection conn = new SqlConnection("Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + "\\data\\" + Zalsatia.sirketdosyaadi + "'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
-            conn.Open();
-
             DataTable dt = new DataTable();
-            SqlDataAdapter da = new SqlDataAdapter("select kodno,adi,id from urunler where aktif=1 and uretim=0", conn);
-            da.Fill(dt);
+            using (SqlConnection conn = new SqlConnection("Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + "\\data\\" + Zalsatia.sirketdosyaadi + "'; Integrated Security=True; Connect Timeout=30; Encrypt=False"))
+            {
+                conn.Open();
+
+                using (SqlDataAdapter da = new SqlDataAdapter("select kodno,adi,id from urunler where aktif=1 and uretim=0", conn))
+                {
+                    da.Fill(dt);
+                }
+            }
 
             // Counts invoice rows that got a match, not product ids. Each row adds at most one
             // because of the break.
