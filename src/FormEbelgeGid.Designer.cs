@@ -322,7 +322,16 @@ namespace WeldaFen
             if (comboBox_ebelgeisttevkod.Text != "")
             {
                 if (kdv0VarMi() || comboBox_tip.Text == Zalsatia.dil.Get("Standart", "ebelge_tip_ihrackayit"))
-                    Zalsatia.ebelgeIstTevAciklamaGetir(comboBox_ebelgeisttevkod, textBox_ebelgeisttevacik, "vm");
+                {
+                    // With no type chosen, the code is read as a VAT exemption ("vm"), the list
+                    // the box offers.
+                    if (comboBox_tip.Text == Zalsatia.dil.Get("Standart", "ebelge_tip_ihrackayit"))
+                        Zalsatia.ebelgeIstTevAciklamaGetir(comboBox_ebelgeisttevkod, textBox_ebelgeisttevacik, "ik");
+                    else if (comboBox_tip.Text == Zalsatia.dil.Get("Standart", "ebelge_tip_ozelmatrah"))
+                        Zalsatia.ebelgeIstTevAciklamaGetir(comboBox_ebelgeisttevkod, textBox_ebelgeisttevacik, "om");
+                    else
+                        Zalsatia.ebelgeIstTevAciklamaGetir(comboBox_ebelgeisttevkod, textBox_ebelgeisttevacik, "vm");
+                }
                 if (tevkifattoplam_altYaz != 0)
                     Zalsatia.ebelgeIstTevAciklamaGetir(comboBox_ebelgeisttevkod, textBox_ebelgeisttevacik, "te");
             }
