@@ -765,6 +765,7 @@ namespace WeldaFen
                 {
                     try
                     {
+                        transaction.Save("urunsatir");
                         cmd = new SqlCommand();
                         cmd2 = new SqlCommand();
                         cmd3 = new SqlCommand();
@@ -951,7 +952,8 @@ namespace WeldaFen
                     catch (Exception ex)
                     {
                         // A row that throws during saving is reported with the full exception text
-                        // and is not counted as saved.
+                        // and is not counted as saved. Its partial writes are rolled back.
+                        transaction.Rollback("urunsatir");
                         ekleExcelVeriAlRapor(excelrapList, i, ex.ToString());
                     }
                 }

@@ -29,6 +29,24 @@ namespace System.Data.SqlClient
             Complete();
         }
 
+        /// <summary>Marks a savepoint that Rollback(name) returns to; the transaction goes on.</summary>
+        public void Save(string savePointName)
+        {
+            Execute("SAVEPOINT \"" + savePointName + "\"");
+        }
+
+        /// <summary>Undoes what was done since the savepoint of that name; the transaction goes on.</summary>
+        public void Rollback(string savePointName)
+        {
+            Execute("ROLLBACK TO \"" + savePointName + "\"");
+        }
+
+        private void Execute(string sql)
+        {
+            if (connection == null) throw new InvalidOperationException("This SqlTransaction has completed; it is no longer usable.");
+            using (SqliteCommand c = new SqliteCommand(sql, connection.Sqlite)) c.ExecuteNonQuery();
+        }
+
         private void Complete()
         {
             sqlite.Dispose();
