@@ -484,6 +484,7 @@ namespace WeldaFen
                         sqlkomut = new SqlCommand();
                         sqlkomut1 = new SqlCommand();
                         sqlkomut2 = new SqlCommand();
+                        sqltrans.Save("satir");
                         sqlkomut.Connection = Baglanti;
                         sqlkomut.CommandText = "insert into cariler (kodno,adi,bakiye,ht,pt,sfg,limit,tel1,tel2,mail,web,fatunvan,fatadres,fatilce,fatsehir,fatpk,fatvd,fatvn,bilgi1,bilgi2,bilgi3,bilgi4,bilgi5,resim1,resim2,resim3,resim4,resim5,aktif) values (@kodno,@adi,@bakiye,@ht,@pt,@sfg,@limit,@tel1,@tel2,@mail,@web,@fatunvan,@fatadres,@fatilce,@fatsehir,@fatpk,@fatvd,@fatvn,@bilgi1,@bilgi2,@bilgi3,@bilgi4,@bilgi5,@resim1,@resim2,@resim3,@resim4,@resim5,@aktif)";
                         sqlkomut.Parameters.AddWithValue("@kodno", c_kodnum);
@@ -561,7 +562,9 @@ namespace WeldaFen
                     catch (Exception ex)
                     {
                         // A database error is recorded against the row with its full exception
-                        // text. The row is not counted, and the loop goes on.
+                        // text. Its partial writes are undone, the row is not counted, and the
+                        // loop goes on.
+                        sqltrans.Rollback("satir");
                         ekleExcelVeriAlRapor(excelVeriAlRapor, i, ex.ToString());
                     }
                 }
