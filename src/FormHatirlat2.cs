@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Drawing;
 using System.Windows.Forms;
 using XtremeSkinFramework;
@@ -41,7 +42,7 @@ namespace WeldaFen {
 
             DataTable dt = new DataTable();
             // Both sides are converted with style 104, which reads day.month.year. The text in
-            // @bugun therefore has to come out of ToShortDateString in that order. Only active
+            // @bugun is therefore formatted explicitly in that order. Only active
             // rows (durum = 1) of the current user are kept, so the durum column always shows the
             // yes text.
             SqlDataAdapter da = new SqlDataAdapter("select tarih, " +
@@ -53,7 +54,7 @@ namespace WeldaFen {
             da.SelectCommand.Parameters.AddWithValue("@evet", Zalsatia.dil.Get("Standart", "evet") ?? "");
             da.SelectCommand.Parameters.AddWithValue("@hayir", Zalsatia.dil.Get("Standart", "hayır") ?? "");
             da.SelectCommand.Parameters.AddWithValue("@kid", Zalsatia.kullaniciid);
-            da.SelectCommand.Parameters.AddWithValue("@bugun", DateTime.Now.ToShortDateString());
+            da.SelectCommand.Parameters.AddWithValue("@bugun", DateTime.Now.ToString("dd.MM.yyyy", CultureInfo.InvariantCulture));
             da.Fill(dt);
             c1FlexGrids1.DataSource = dt;
             gr1haz();
