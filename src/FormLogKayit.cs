@@ -813,7 +813,7 @@ namespace WeldaFen
                 table1.Cells[0, colindis - 1].RenderObject = text1;
                 for (int ind = 1; ind < this.c1FlexGrids1.Rows.Count; ind++)
                 {
-                    string a = this.c1FlexGrids1[ind, sutunadi].ToString();
+                    string a = Convert.ToString(this.c1FlexGrids1[ind, sutunadi]);
                     if (sutunadi == "zaman")
                     {
                         if (a != "") a = Convert.ToDateTime(a).ToShortDateString() + " " + Convert.ToDateTime(a).ToShortTimeString();
