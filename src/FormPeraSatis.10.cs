@@ -60,8 +60,16 @@ namespace WeldaFen
 
                 SqlDataAdapter da = new SqlDataAdapter("select kodno,barkodno,adi,olcu,kdv,fiyat1,fiyat1pt,fiyat1kd,fiyat2,fiyat2pt,fiyat2kd,fiyat3,fiyat3pt,fiyat3kd,fiyat4,fiyat4pt,fiyat4kd,uretim,id from urunler where id = " + secilenurunid, scnbt);
                 da.Fill(dt);
-                // If the selected id no longer exists, all fields stay empty and s stays 0.
-                // Execution still goes on and adds or merges a line with those values.
+                // A product deleted since it was picked is reported as not found, as an unknown
+                // barcode is, and nothing is added.
+                if (dt.Rows.Count == 0)
+                {
+                    dt.Dispose(); da.Dispose(); scnbt.Close();
+                    timer2.Enabled = false; label_bilgiyazi.ForeColor = Color.Red; label_bilgiyazi.Text = Zalsatia.dil.Get("FormPeraSatis", "mesaj1"); label_bilgiyazi.Visible = true; timer2.Enabled = true;
+                    Cursor.Current = Cursors.Default;
+                    textBox_barkodno.Focus();
+                    return;
+                }
                 if (dt.Rows.Count > 0)
                 {
                     by = dt.Rows[0]["kodno"].ToString();
