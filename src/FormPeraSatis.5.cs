@@ -101,8 +101,8 @@ namespace WeldaFen
 
                     c1FlexGrid1[x, "toplamfiyat"] = hamTutar;
                     // The unit price is rounded to the configured money precision, not to 2
-                    // places. A miktar of 0 would throw here.
-                    decimal toplamfiyat = Math.Round(hamTutar / miktar, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    // places. A miktar of 0 takes it from the raw unit price instead.
+                    decimal toplamfiyat = Math.Round(miktar != 0m ? hamTutar / miktar : birfiyat / kdv, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                     c1FlexGrid1[x, "birimfiyat"] = toplamfiyat;
                     c1FlexGrid1[x, "otvtutar"] = 0;
                     c1FlexGrid1[x, "oivtutar"] = 0;

@@ -122,8 +122,8 @@ namespace WeldaFen
 				decimal hesaplananIskonto = brutTutar - matrah;
 				c1FlexGridYaz[i, "iskontotutar"] = hesaplananIskonto;
 				c1FlexGridYaz[i, "toplamfiyat"] = brutTutar;
-				// A quantity of zero makes this division throw.
-				decimal birimFiyat = Math.Round(brutTutar / miktar, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+				// A quantity of zero takes the net unit price from the raw unit price instead.
+				decimal birimFiyat = Math.Round(miktar != 0m ? brutTutar / miktar : hamBirimFiyat / kdvCarpani, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
 				c1FlexGridYaz[i, "birimfiyat"] = birimFiyat;
 				c1FlexGridYaz[i, "otvtutar"] = 0;
 				c1FlexGridYaz[i, "oivtutar"] = 0;
