@@ -306,6 +306,7 @@ namespace WeldaFen
                 if (isMatchedBefore)
                 {
                     printer.SetCommObject(conn.ToObject());
+                    CPResponse.Bridge = this;
                 }
                 else
                 {
