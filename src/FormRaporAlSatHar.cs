@@ -202,8 +202,8 @@ namespace WeldaFen
             da = new SqlDataAdapter("select tarih, (CASE islem WHEN 2 THEN '" + Zalsatia.dil.Get("Standart", "alışyapıldı") + "' WHEN 3 THEN '" + Zalsatia.dil.Get("Standart", "satışyapıldı") + "' END) AS islem, (CASE yer WHEN 'm' THEN '" + Zalsatia.dil.Get("Standart", "yerturu_cari") + "' WHEN 'n' THEN '" + Zalsatia.dil.Get("Standart", "yerturu_perakende") + "' END) AS yer, yerkod,yeradi, (select fatvn from cariler where cariler.id=hareket.yerid) as fatvn,tutar as geneltoplam,pt,kur, (CASE belge WHEN 'i' THEN '" + Zalsatia.dil.Get("Standart", "belge_irsaliye") + "' WHEN 'f' THEN '" + Zalsatia.dil.Get("Standart", "belge_fatura") + "' WHEN 'if' THEN '" + Zalsatia.dil.Get("Standart", "belge_irs/fat") + "' WHEN 'sf' THEN '" + Zalsatia.dil.Get("Standart", "belge_fiş") + "' WHEN 'y' THEN '" + Zalsatia.dil.Get("Standart", "belge_yok") + "' END) AS belge, (CASE ebelge WHEN 'f' THEN '" + Zalsatia.dil.Get("Standart", "ebelge_fatura") + "' WHEN 'a' THEN '" + Zalsatia.dil.Get("Standart", "ebelge_arşiv") + "' WHEN 'h' THEN '" + Zalsatia.dil.Get("Standart", "ebelge_ihracat") + "' WHEN 'i' THEN '" + Zalsatia.dil.Get("Standart", "ebelge_irsaliye") + "' END) AS ebelge, irsaliyeno,faturano,aciklama,kadi,id from hareket " + wsql + " order by tarih,saat,id", baglanti);
             if (checkBox1.Checked)
             {
-                da.SelectCommand.Parameters.AddWithValue("@tarih1", dateTimePicker1.Value.ToShortDateString());
-                da.SelectCommand.Parameters.AddWithValue("@tarih2", dateTimePicker2.Value.ToShortDateString());
+                da.SelectCommand.Parameters.AddWithValue("@tarih1", dateTimePicker1.Value.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture));
+                da.SelectCommand.Parameters.AddWithValue("@tarih2", dateTimePicker2.Value.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture));
             }
             if (textBox_yerkod.Text != "")
                 da.SelectCommand.Parameters.AddWithValue("@yerkod", "%" + textBox_yerkod.Text + "%");
@@ -353,7 +353,8 @@ namespace WeldaFen
                             matrah += oiv;
                     }
 
-                    kdv = Math.Round(matrah * Convert.ToDecimal(dtdetay.Rows[k]["kdv"]) / 100, 2, MidpointRounding.AwayFromZero);
+                    if (dtdetay.Rows[k]["kdv"].ToString() != "")
+                        kdv = Math.Round(matrah * Convert.ToDecimal(dtdetay.Rows[k]["kdv"]) / 100, 2, MidpointRounding.AwayFromZero);
                     // An empty value or "n" means no withholding. Otherwise the value returned by
                     // tevkifatHesapla for this kdv is subtracted, so every KDV figure shown is net
                     // of withholding.
