@@ -55,12 +55,10 @@ namespace WeldaFen
             // one starts with " and".
             Cursor.Current = Cursors.WaitCursor;
             string sql = "";
-            // Both bounds are inclusive. They are built from the pickers' short date text and
-            // parsed by SQL Server with style 104 (dd.mm.yyyy), so they only match as intended
-            // when the current culture's short date has that day-month-year shape. cs_tarih is
-            // also parsed with style 104.
+            // Both bounds are inclusive. They are written from the pickers as dd.MM.yyyy and parsed
+            // by SQL Server with style 104 (dd.mm.yyyy). cs_tarih is also parsed with style 104.
             if (checkBox1.Checked)
-                sql = sql + " and convert(datetime,cs_tarih,104)>=convert(datetime,'" + dateTimePicker1.Value.ToShortDateString() + "',104) and convert(datetime,cs_tarih,104)<=convert(datetime,'" + dateTimePicker2.Value.ToShortDateString() + "',104)";
+                sql = sql + " and convert(datetime,cs_tarih,104)>=convert(datetime,'" + dateTimePicker1.Value.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture) + "',104) and convert(datetime,cs_tarih,104)<=convert(datetime,'" + dateTimePicker2.Value.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture) + "',104)";
             // Matches the combo text against the same localized strings that FormRaporAlver_Load
             // put into the combos. The "all" entry matches none of these, so no direction or
             // account-type filter is added for it.

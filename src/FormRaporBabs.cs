@@ -139,11 +139,10 @@ namespace WeldaFen
             groupBox_progbar.Refresh();
 
             string tarihstr = "";
-            string tarih1 = dateTimePicker1.Value.ToShortDateString();
-            string tarih2 = dateTimePicker2.Value.ToShortDateString();
-            // Both ends of the range are inclusive. tarih and the picker strings are both parsed
-            // with style 104 (dd.mm.yyyy). This only works when the current culture's short date
-            // string has that layout.
+            string tarih1 = dateTimePicker1.Value.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture);
+            string tarih2 = dateTimePicker2.Value.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture);
+            // Both ends of the range are inclusive. tarih and the picker strings, written as
+            // dd.MM.yyyy, are both parsed with style 104 (dd.mm.yyyy).
             if (checkBox1.Checked) tarihstr += " and convert(datetime,tarih,104)>=convert(datetime,@tarih1,104)" +
                     " and convert(datetime,tarih,104)<=convert(datetime,@tarih2,104)";
             

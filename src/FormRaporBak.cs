@@ -157,8 +157,8 @@ namespace WeldaFen
                 // text and the parameters are not kept in step, the query fails.
                 if (filtre2 != "")
                 {
-                    adapterHareket.SelectCommand.Parameters.AddWithValue("@tarih1", dateTimePicker1.Value.ToShortDateString());
-                    adapterHareket.SelectCommand.Parameters.AddWithValue("@tarih2", dateTimePicker2.Value.ToShortDateString());
+                    adapterHareket.SelectCommand.Parameters.AddWithValue("@tarih1", dateTimePicker1.Value.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture));
+                    adapterHareket.SelectCommand.Parameters.AddWithValue("@tarih2", dateTimePicker2.Value.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture));
                 }
                 adapterHareket.Fill(tableHareket);
                 for (int i8 = 0; i8 < tableHareket.Rows.Count; i8++)

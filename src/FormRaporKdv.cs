@@ -81,9 +81,8 @@ namespace WeldaFen
             if (comboBoxfhar_islem.Text == Zalsatia.dil.Get("Standart", "devirgirdi")) filtre1str += " where islem = 6";
             if (comboBoxfhar_islem.Text == Zalsatia.dil.Get("Standart", "devirçıktı")) filtre1str += " where islem = 7";
             // The date condition is appended with "and", so it depends on one of the where clauses
-            // above having matched. Dates are sent as short-date strings and both sides go through
-            // style 104 conversion, so ToShortDateString must give dd.mm.yyyy in the current
-            // culture.
+            // above having matched. Dates are sent as dd.MM.yyyy strings and both sides go through
+            // style 104 conversion.
             if (checkBox1.Checked) filtre1str += " and convert(datetime,tarih,104)>=convert(datetime,@tarih1,104) and convert(datetime,tarih,104)<=convert(datetime,@tarih2,104)";
             // islem codes become display names inside the query through @islem2 to @islem7, so the
             // text checks in gr1thaz must use the same dil.Get keys. Rows are ordered by tarih,
@@ -97,8 +96,8 @@ namespace WeldaFen
             adapter1.SelectCommand.Parameters.AddWithValue("@islem7", Zalsatia.dil.Get("Standart", "devirçıktı") ?? "");
             if (checkBox1.Checked)
             {
-                adapter1.SelectCommand.Parameters.AddWithValue("@tarih1", dateTimePicker1.Value.ToShortDateString());
-                adapter1.SelectCommand.Parameters.AddWithValue("@tarih2", dateTimePicker2.Value.ToShortDateString());
+                adapter1.SelectCommand.Parameters.AddWithValue("@tarih1", dateTimePicker1.Value.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture));
+                adapter1.SelectCommand.Parameters.AddWithValue("@tarih2", dateTimePicker2.Value.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture));
             }
             adapter1.Fill(dt);
             // The new columns go in at fixed positions. toplam takes index 13, ahead of

@@ -230,11 +230,10 @@ namespace WeldaFen
             da = new SqlDataAdapter("select (CASE islem WHEN 2 THEN '" + Zalsatia.dil.Get("Standart", "girdi") + "' WHEN 3 THEN '" + Zalsatia.dil.Get("Standart", "çıktı") + "' WHEN 5 THEN '" + Zalsatia.dil.Get("Standart", "urunuretim_uretim") + "' WHEN 6 THEN '" + Zalsatia.dil.Get("Standart", "devirgirdi") + "' WHEN 7 THEN '" + Zalsatia.dil.Get("Standart", "devirçıktı") + "' END) AS islem, tarih, (select urunler.uretim from urunler where urunler.id = hareketdetay.urunid) as uretim, (select urunler.kodno from urunler where urunler.id = hareketdetay.urunid) as kodno, (select urunler.adi from urunler where urunler.id = hareketdetay.urunid) as adi, (select urunler.grubu from urunler where urunler.id = hareketdetay.urunid) as grubu, (select urunler.ozellik1 from urunler where urunler.id = hareketdetay.urunid) as ozellik1, (select urunler.ozellik2 from urunler where urunler.id = hareketdetay.urunid) as ozellik2, (select urunler.ozellik3 from urunler where urunler.id = hareketdetay.urunid) as ozellik3, (select depolar.adi from depolar where depolar.id = hareketdetay.depoid) as depo, miktar, (select urunler.olcu from urunler where urunler.id = hareketdetay.urunid) as olcu, birimfiyat1,birimfiyat2,pt, (select hareket.yerkod from hareket where hareket.id = hareketdetay.anaislemid) as yerkod, (select hareket.yeradi from hareket where hareket.id = hareketdetay.anaislemid) as yeradi, aciklama,id from hareketdetay " + an + " order by tarih,id", conn);
             if (checkBox1.Checked)
             {
-                // Both bounds are inclusive and are sent as short-date strings. The SQL converts
-                // them with style 104 (dd.mm.yyyy), so the short date format in use must read that
-                // way.
-                da.SelectCommand.Parameters.AddWithValue("@tarih1", dateTimePicker2.Value.ToShortDateString());
-                da.SelectCommand.Parameters.AddWithValue("@tarih2", dateTimePicker3.Value.ToShortDateString());
+                // Both bounds are inclusive and are sent as dd.MM.yyyy strings, which the SQL
+                // converts with style 104 (dd.mm.yyyy).
+                da.SelectCommand.Parameters.AddWithValue("@tarih1", dateTimePicker2.Value.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture));
+                da.SelectCommand.Parameters.AddWithValue("@tarih2", dateTimePicker3.Value.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture));
             }
             if (textBox_urunkod.Text != "") da.SelectCommand.Parameters.AddWithValue("@kodno", "%" + textBox_urunkod.Text + "%");
             if (textBox_urunadi.Text != "") da.SelectCommand.Parameters.AddWithValue("@adi", "%" + textBox_urunadi.Text + "%");
