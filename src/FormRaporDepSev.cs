@@ -158,8 +158,8 @@ namespace WeldaFen
                     da2.Fill(dt2);
 
                     // Takes the id of the first depolar row with this name. If no depot has that
-                    // name, Rows[0] throws and the query does not run.
-                    cikisdepoid = dt2.Rows[0]["id"];
+                    // name, the id is NULL and the query returns no rows.
+                    cikisdepoid = dt2.Rows.Count > 0 ? dt2.Rows[0]["id"] : DBNull.Value;
                     sorgu = sorgu + " and cikisdepoid = @cikisdepoid";
 
                     dt2.Dispose();
@@ -179,7 +179,7 @@ namespace WeldaFen
                     da2.SelectCommand.Parameters.AddWithValue("@adi", comboBoxf_gir_yap_depo.Text);
                     da2.Fill(dt2);
 
-                    girisdepoid = dt2.Rows[0]["id"];
+                    girisdepoid = dt2.Rows.Count > 0 ? dt2.Rows[0]["id"] : DBNull.Value;
                     sorgu = sorgu + " and girisdepoid = @girisdepoid";
 
                     dt2.Dispose();
@@ -201,8 +201,8 @@ namespace WeldaFen
             da = new SqlDataAdapter("select (select depolar.adi from depolar where depolar.id = sevkiyat.cikisdepoid) as cikisdepo, (select depolar.adi from depolar where depolar.id = sevkiyat.girisdepoid) as girisdepo, tarih, aciklama, kadi, id  from sevkiyat " + sorgu + " order by tarih", baglanti);
             if (checkBox1.Checked)
             {
-                da.SelectCommand.Parameters.AddWithValue("@tarih1", dateTimePicker2.Value.ToShortDateString());
-                da.SelectCommand.Parameters.AddWithValue("@tarih2", dateTimePicker3.Value.ToShortDateString());
+                da.SelectCommand.Parameters.AddWithValue("@tarih1", dateTimePicker2.Value.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture));
+                da.SelectCommand.Parameters.AddWithValue("@tarih2", dateTimePicker3.Value.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture));
             }
             if (textBoxs_aciklama.Text != "")
                 da.SelectCommand.Parameters.AddWithValue("@aciklama", "%" + textBoxs_aciklama.Text + "%");
