@@ -76,7 +76,7 @@ namespace WeldaFen
                 }
 
                 //farktutar
-                if (faturaaltiskontoTutar != satirtoplami)
+                if (faturaaltiskontoTutar != satirtoplami && c1FlexGrid1.Rows.Count > 1)
                 {
                     decimal farktutar = faturaaltiskontoTutar - satirtoplami;
 

@@ -68,11 +68,10 @@ namespace WeldaFen
                 // Per-line rounding to 2 places can leave the shares off by a few cents. Example:
                 // 10 over three equal lines gives 3.33 each, 9.99 in all, so row 1 takes the extra
                 // 0.01.
-                if (faturaaltiskontoTutar != altiskontopayda)
+                if (faturaaltiskontoTutar != altiskontopayda && c1FlexGrid1.Rows.Count > 1)
                 {
                     decimal sapma_payda = faturaaltiskontoTutar - altiskontopayda;
-                    // Row 1 is the first data row; row 0 is the grid header. This needs at least
-                    // one data row, which holds whenever the loop above ran.
+                    // Row 1 is the first data row; row 0 is the grid header.
                     c1FlexGrid1[1, "altiskontotutar"] = Convert.ToDecimal(c1FlexGrid1[1, "altiskontotutar"].ToString()) + sapma_payda;
                 }
             }

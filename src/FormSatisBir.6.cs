@@ -47,7 +47,7 @@ namespace WeldaFen {
           c1FlexGrid1[index1, "altiskontotutar"] = num1;
           val += num1;
         }
-        if (faturaaltiskontoTutar != val)
+        if (faturaaltiskontoTutar != val && c1FlexGrid1.Rows.Count > 1)
         {
           // Per-row rounding can leave the shares a cent or two off the invoice-wide discount; the
           // whole remainder goes onto the first row so the shares add up exactly. Example: 10.00

@@ -62,7 +62,7 @@ namespace WeldaFen
                 // Rounding each share to two decimals can leave the sum a few cents off the
                 // discount. For example, 10 split across three equal lines gives 3.33 × 3 = 9.99,
                 // and the missing 0.01 is added to the first data row so the shares sum exactly.
-                if (faturaaltiskontoTutar != altiskonto)
+                if (faturaaltiskontoTutar != altiskonto && c1FlexGrid1.Rows.Count > 1)
                 {
                     decimal fark = faturaaltiskontoTutar - altiskonto;
                     c1FlexGrid1[1, "altiskontotutar"] = Convert.ToDecimal(c1FlexGrid1[1, "altiskontotutar"].ToString()) + fark;

@@ -46,7 +46,7 @@ namespace WeldaFen {
                 // discount. The difference goes onto the first data row so the shares add up
                 // exactly. Example: 100 spread over three lines of 10 gives 33.33 each, 99.99 in
                 // total, so row 1 gets 33.34.
-                if (faturaaltiskontoTutar != sumyek) {
+                if (faturaaltiskontoTutar != sumyek && c1FlexGrid1.Rows.Count > 1) {
                     decimal kalanAltIskonto = faturaaltiskontoTutar - sumyek;
                     c1FlexGrid1[1, "altiskontotutar"] = Convert.ToDecimal(c1FlexGrid1[1, "altiskontotutar"].ToString()) + kalanAltIskonto;
                 }

@@ -57,7 +57,7 @@ namespace WeldaFen
 				// Rounding each share can leave the sum off by cents, and the difference is added
 				// to row 1. For a discount of 10 over three equal lines, each share is 3.33, the
 				// sum is 9.99, and row 1 gets 3.34.
-				if(faturaaltiskontoTutar!=toplamaltiskontotutar)
+				if(faturaaltiskontoTutar!=toplamaltiskontotutar && c1FlexGrid1.Rows.Count>1)
 				{
 					decimal fark=faturaaltiskontoTutar-toplamaltiskontotutar;
 					c1FlexGrid1[1,"altiskontotutar"]=Convert.ToDecimal(c1FlexGrid1[1,"altiskontotutar"].ToString())+fark;

@@ -48,7 +48,7 @@ namespace WeldaFen
      c1FlexGrid1[sat,"altiskontotutar"]=altiskontotutar;
      hesaplanmisaraiskonto+=altiskontotutar;
     }
-    if(faturaaltiskontoTutar!=hesaplanmisaraiskonto)
+    if(faturaaltiskontoTutar!=hesaplanmisaraiskonto && c1FlexGrid1.Rows.Count>1)
     {
      decimal fark=faturaaltiskontoTutar-hesaplanmisaraiskonto;
      // Row 1 absorbs the rounding remainder so the per-row shares add up exactly to the

@@ -53,11 +53,9 @@ namespace WeldaFen
                 // difference goes onto the first line so the shares add up exactly. Example: three
                 // equal lines with a discount of 10 give 3.33 each, 9.99 in all, and line 1 gets
                 // 3.34.
-                if (faturaaltiskontoTutar != toplamdagitilan)
+                if (faturaaltiskontoTutar != toplamdagitilan && c1FlexGrid1.Rows.Count > 1)
                 {
                     decimal fark = faturaaltiskontoTutar - toplamdagitilan;
-                    // Assumes at least one data row, which holds whenever the line totals above
-                    // were non-zero.
                     c1FlexGrid1[1, "altiskontotutar"] = Convert.ToDecimal(c1FlexGrid1[1, "altiskontotutar"].ToString()) + fark;
                 }
             }

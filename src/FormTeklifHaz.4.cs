@@ -69,7 +69,7 @@ namespace WeldaFen
                 // Per-line rounding can leave the shares a few cents off the total. The remainder
                 // goes onto grid row 1 so the shares add up exactly. Example: a 10.00 discount
                 // over three equal lines gives 3.33 each, totalling 9.99, so row 1 gets 3.34.
-                if (faturaaltiskontoTutar != top1)
+                if (faturaaltiskontoTutar != top1 && c1FlexGrid1.Rows.Count > 1)
                 {
                     decimal fark = faturaaltiskontoTutar - top1;
                     c1FlexGrid1[1, "altiskontotutar"] = Convert.ToDecimal(c1FlexGrid1[1, "altiskontotutar"].ToString()) + fark;
