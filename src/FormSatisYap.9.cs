@@ -59,7 +59,7 @@ namespace WeldaFen
                 // Per-line rounding can leave a few cents unassigned, and row 1 absorbs the
                 // difference. Example: 10.00 spread over three lines of 10.00 gives 3.33 each,
                 // 9.99 in total, so row 1 gets 3.34.
-                if (this.faturaaltiskontoTutarYaz != num2)
+                if (this.faturaaltiskontoTutarYaz != num2 && row.Count > 1)
                 {
                     decimal num4 = this.faturaaltiskontoTutarYaz - num2;
                     this.c1FlexGridYaz[1, "altiskontotutar"] = Convert.ToDecimal(this.c1FlexGridYaz[1, "altiskontotutar"].ToString()) + num4;
