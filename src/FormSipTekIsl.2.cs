@@ -121,9 +121,9 @@ namespace WeldaFen
                 {
                     bool bulundu = false;
                     // Amounts in the main grid may already hold grouped display text from
-                    // renkvebicim, so grouping is stripped before parsing. An empty amount makes
-                    // Convert.ToDecimal throw.
-                    Decimal miktar = Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(c1FlexGrids1[i, "tutar"].ToString()));
+                    // renkvebicim, so grouping is stripped before parsing. An empty amount counts
+                    // as zero.
+                    Decimal miktar = c1FlexGrids1[i, "tutar"].ToString() == "" ? 0m : Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(c1FlexGrids1[i, "tutar"].ToString()));
                     for (int j = 1; j < c1FlexGridt1.Rows.Count; j++)
                     {
                         // Summary rows are keyed by the pt, tur and durum triple. For example, two
