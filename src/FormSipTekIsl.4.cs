@@ -163,8 +163,8 @@ namespace WeldaFen
                     c1FlexGridYaz[i, "toplamfiyat"] = orjinaltoplamfiyat;
 
 
-                    // A zero quantity throws here.
-                    Decimal birimfiyat = Math.Round(orjinaltoplamfiyat / miktar, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    // A zero quantity gives a unit price of 0.
+                    Decimal birimfiyat = miktar == 0 ? 0 : Math.Round(orjinaltoplamfiyat / miktar, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                     c1FlexGridYaz[i, "birimfiyat"] = birimfiyat;
 
 
