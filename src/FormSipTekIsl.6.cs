@@ -132,9 +132,9 @@ namespace WeldaFen
                 }
                 else
                 {
-                    // With no record selected, the convert button stays enabled and only its text
+                    // With no record selected, the convert button is disabled and its text
                     // is reset.
-                    button_alsat.Enabled = true;
+                    button_alsat.Enabled = false;
                     button_duzenle.Enabled = false;
                     button_sil.Enabled = false;
                     button_secyazdir.Enabled = false;
@@ -143,7 +143,7 @@ namespace WeldaFen
             }
             catch
             {
-                button_alsat.Enabled = true;
+                button_alsat.Enabled = false;
                 button_duzenle.Enabled = false;
                 button_sil.Enabled = false;
                 button_secyazdir.Enabled = false;
