@@ -472,6 +472,11 @@ namespace WeldaFen
             // relies on listehesapla having run since the last change.
             decimal aratoplam1 = Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(label_toplam_geneltoplam_de.Text));
             decimal genel1 = Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(textBox_geto.Text));
+            if (aratoplam1 == 0)
+            {
+                Cursor.Current = Cursors.Default;
+                return;
+            }
 
             for (int s1 = 1; s1 < c1FlexGrid1.Rows.Count; s1++)
             {
@@ -482,8 +487,7 @@ namespace WeldaFen
                 decimal hbirimfiyat = 0;
                 try
                 {
-                    // A zero current total throws inside the try, and the unit price becomes 0,
-                    // wiping the line price.
+                    // The current total is non-zero here, so the ratio is always defined.
                     hbirimfiyat = Math.Round((birimfiyat1 * genel1 / aratoplam1), Convert.ToInt16(Ayar.paraOndalikBasamak), MidpointRounding.AwayFromZero);
                 }
                 catch { }
