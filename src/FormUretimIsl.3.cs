@@ -49,11 +49,12 @@ namespace WeldaFen
             DataTable dataTable2 = new DataTable();
             SqlDataAdapter sqlDataAdapter2 = new SqlDataAdapter();
             // The islem 5 movement carries the anaislemid of the header row deleted last; it must
-            // be read here, since the islem 4/5 rows are deleted inside the transaction.
+            // be read here, since the islem 4/5 rows are deleted inside the transaction. A run
+            // with no such row leaves the id at 0, so no hareket row is removed.
             sqlDataAdapter2 = new SqlDataAdapter("select anaislemid from hareketdetay where islem=5 and uretimislemid = @id", selectConnection);
             sqlDataAdapter2.SelectCommand.Parameters.AddWithValue("@id", c1FlexGrid1[c1FlexGrid1.Row, "id"]);
             sqlDataAdapter2.Fill(dataTable2);
-            num3 = Convert.ToInt32(dataTable2.Rows[0]["anaislemid"]);
+            if (dataTable2.Rows.Count > 0) num3 = Convert.ToInt32(dataTable2.Rows[0]["anaislemid"]);
             dataTable2.Dispose();
             sqlDataAdapter2.Dispose();
             DataTable dataTable3 = new DataTable();

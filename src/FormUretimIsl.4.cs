@@ -64,10 +64,11 @@ private void button_kaydet_cik_Click(object sender, EventArgs e)
             SqlDataAdapter da = new SqlDataAdapter();
             // The header id is taken from the old entry's islem 5 movement rows. It must be read
             // before those rows are deleted so the matching hareket row can be removed too. An
-            // entry with no such row throws here, outside the transaction.
+            // entry with no such row leaves the id at 0, so no hareket row is removed.
             da = new SqlDataAdapter("select anaislemid from hareketdetay where islem=5 and uretimislemid = " + c1FlexGrid1[c1FlexGrid1.Row, "id"].ToString(), baglan);
             da.Fill(dt);
-            anaislemid_bul = Convert.ToInt32(dt.Rows[0]["anaislemid"]); dt.Dispose(); da.Dispose();
+            if (dt.Rows.Count > 0) anaislemid_bul = Convert.ToInt32(dt.Rows[0]["anaislemid"]);
+            dt.Dispose(); da.Dispose();
 
 
             DataTable eskidetay = new DataTable();
