@@ -50,7 +50,7 @@ namespace WeldaFen
         /// </summary>
         private void CreateCommandBar()
         {
-            CommandBarsGlobalSettings = new CommandBarsGlobalSettingsClass();
+            if (CommandBarsGlobalSettings == null) CommandBarsGlobalSettings = new CommandBarsGlobalSettingsClass();
             CommandBarControl oControl;
 
             //MENULER 
