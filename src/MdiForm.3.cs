@@ -63,11 +63,11 @@ namespace WeldaFen
             SqlConnection my_connection = new SqlConnection("Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + @"\data\tt_base0.mdf'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
             my_connection.Open();
             DataTable dt = new DataTable();
-            // tarih is converted with style 104 (dd.mm.yyyy), so @bugun from ToShortDateString
-            // must come out in that same format under the current culture.
+            // tarih is converted with style 104 (dd.mm.yyyy), so @bugun is formatted
+            // in that same format regardless of the current culture.
             SqlDataAdapter da = new SqlDataAdapter("select id from hatirlat where kid = @kid and durum = 1 and convert(datetime,tarih,104)<=convert(datetime,@bugun,104)", my_connection);
             da.SelectCommand.Parameters.AddWithValue("@kid", Zalsatia.kullaniciid);
-            da.SelectCommand.Parameters.AddWithValue("@bugun", DateTime.Now.ToShortDateString());
+            da.SelectCommand.Parameters.AddWithValue("@bugun", DateTime.Now.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture));
             da.Fill(dt);
             bool xxx = false;
             if (dt.Rows.Count > 0) xxx = true;
