@@ -350,14 +350,14 @@ namespace WeldaFen
                         if (Ayar.dovizkuroto_popupgos == true)
                             kurOtoGuncellendiPopup();
 
-                        if (ActiveMdiChild.Name == "FormAnaEkran")
+                        if (ActiveMdiChild != null && ActiveMdiChild.Name == "FormAnaEkran")
                         {
                             FormAnaEkran fe = (FormAnaEkran)Application.OpenForms["FormAnaEkran"];
                             fe.sorgu5();
                         }
                         else
                         {
-                            if (ActiveMdiChild.Name == "FormAyarDovKur")
+                            if (ActiveMdiChild != null && ActiveMdiChild.Name == "FormAyarDovKur")
                             {
                                 FormAyarDovKur fad = (FormAyarDovKur)Application.OpenForms["FormAyarDovKur"];
                                 fad.sorgu();
