@@ -61,6 +61,14 @@ namespace WeldaFen
         }
 
 
+        private static HttpRequestMessage CreateApiRequest(HttpMethod method, string uri, string token)
+        {
+            var request = new HttpRequestMessage(method, uri);
+            request.Headers.Accept.Add(new MediaTypeWithQualityHeaderValue("applications/json"));
+            request.Headers.TryAddWithoutValidation("VbtAuthorization", token);
+            return request;
+        }
+
         public static void HttpClientHeaderClear(string token)
         {
             // Clears all default headers on the shared client, so each call carries only the token
@@ -124,9 +132,10 @@ namespace WeldaFen
         {
             try
             {
-                HttpClientHeaderClear(token);
                 RefToken = token;
-                var response = await Client.PostAsync($"{ApiAddress}/{methodName}", data);
+                var request = CreateApiRequest(HttpMethod.Post, $"{ApiAddress}/{methodName}", token);
+                request.Content = data;
+                var response = await Client.SendAsync(request);
                 if (response.StatusCode == System.Net.HttpStatusCode.OK)
                 {
                     var value = await ConvertResponseModel<T>(response);
@@ -154,11 +163,11 @@ namespace WeldaFen
         {
             try
             {
-                HttpClientHeaderClear(token);
                 RefToken = token;
                 // The id is appended without URL encoding, so characters such as & or spaces in
                 // data change the query.
-                var response = await Client.GetAsync($"{ApiAddress}/{methodName}?id=" + data);
+                var request = CreateApiRequest(HttpMethod.Get, $"{ApiAddress}/{methodName}?id=" + data, token);
+                var response = await Client.SendAsync(request);
                 if (response.StatusCode == System.Net.HttpStatusCode.OK)
                 {
                     var result = await ConvertResponseModel<T>(response);
