@@ -98,11 +98,11 @@ namespace WeldaFen
             // section, and is upper-cased to match the numbered warehouse headings from the next
             // check.
             if (giren_deg == "anadepo") dondur = dil.Get("Standart", "anadepo").ToUpper();
-            // Any key of four or more characters that begins with "depo" is read as a warehouse
+            // Any key of five or more characters that begins with "depo" is read as a warehouse
             // number, so "depo3" becomes heading for warehouse 3 via depoAdiGetir. The suffix must
             // parse as a 16-bit integer; "depox" or "depo99999" throws from Convert.ToInt16. The
             // exact key "depo" is excluded by the length check, so it stays empty here.
-            if (giren_deg.Length > 3 && giren_deg.Substring(0, 4) == "depo") dondur = depoAdiGetir(Convert.ToInt16(giren_deg.Substring(4))).ToUpper();
+            if (giren_deg.Length > 4 && giren_deg.Substring(0, 4) == "depo") dondur = depoAdiGetir(Convert.ToInt16(giren_deg.Substring(4))).ToUpper();
             return dondur;
         }
 

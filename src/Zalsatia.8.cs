@@ -447,11 +447,12 @@ namespace WeldaFen
             if (giren_deg == "anadepo")
                 karsonucu = Zalsatia.dil.Get("Standart", "anadepo").ToUpper();
 
-            // Any name starting with "depo" is read as "depo" followed by a warehouse id, for
-            // example "depo7" gives id 7. The text after the prefix must parse as an Int16, so
-            // "depo" alone or a non-numeric suffix makes Convert.ToInt16 throw. A null name also
-            // throws here on Length, while the earlier checks simply return false for null.
-            if (giren_deg.Length > 3 && giren_deg.Substring(0, 4) == "depo")
+            // Any name longer than "depo" that starts with it is read as "depo" followed by a
+            // warehouse id, for example "depo7" gives id 7; "depo" alone gets no caption. The text
+            // after the prefix must parse as an Int16, so a non-numeric suffix makes
+            // Convert.ToInt16 throw. A null name also throws here on Length, while the earlier
+            // checks simply return false for null.
+            if (giren_deg.Length > 4 && giren_deg.Substring(0, 4) == "depo")
                 karsonucu = depoAdiGetir(Convert.ToInt16(giren_deg.Substring(4))).ToUpper();
 
 
