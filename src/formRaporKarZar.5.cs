@@ -121,14 +121,14 @@ namespace WeldaFen
                         if (c1FlexGrid1[i, sa] != null) sayfa[sr3, j].Value = c1FlexGrid1[i, sa].ToString();
                         if ((c1FlexGrid1.Cols[sa].Name == "devreden" || c1FlexGrid1.Cols[sa].Name == "eklenen" || c1FlexGrid1.Cols[sa].Name == "devekl" || c1FlexGrid1.Cols[sa].Name == "satilan" || c1FlexGrid1.Cols[sa].Name == "kalan") && i != 0)
                         {
-                            if (c1FlexGrid1[i, sa].ToString() != "")
+                            if (c1FlexGrid1[i, sa] != null && c1FlexGrid1[i, sa].ToString() != "")
                             {
                                 sayfa[sr3, j].Value = Convert.ToDecimal(c1FlexGrid1[i, sa].ToString());
                             }
                         }
                         if ((c1FlexGrid1.Cols[sa].Name == "deveklstokdegeri" || c1FlexGrid1.Cols[sa].Name == "satmaltopalisdegeri" || c1FlexGrid1.Cols[sa].Name == "toplamsatisdegeri" || c1FlexGrid1.Cols[sa].Name == "devrkalanstokdegeri" || c1FlexGrid1.Cols[sa].Name == "brutkar") && i != 0)
                         {
-                            if (c1FlexGrid1[i, sa].ToString() != "")
+                            if (c1FlexGrid1[i, sa] != null && c1FlexGrid1[i, sa].ToString() != "")
                             {
                                 sayfa[sr3, j].Value = Convert.ToDecimal(c1FlexGrid1[i, sa].ToString());
                                 sayfa[sr3, j].Style = stiltutar;
@@ -137,7 +137,7 @@ namespace WeldaFen
 
                         if ((c1FlexGrid1.Cols[sa].Name == "fiyat2pt") && i != 0)
                         {
-                            if (c1FlexGrid1[i, sa].ToString() != "")
+                            if (c1FlexGrid1[i, sa] != null && c1FlexGrid1[i, sa].ToString() != "")
                             {
                                 sayfa[sr3, j].Value = Zalsatia.paraBirimiSimgesi(c1FlexGrid1[i, sa].ToString());
                             }
