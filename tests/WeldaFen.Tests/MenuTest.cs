@@ -140,5 +140,25 @@ namespace WeldaFen.Tests
             tanim.Close();
             liste.Close();
         }
+
+        // With no screen open in the main window, the exchange-rate update that its timer starts
+        // every 45 minutes ends as it should: the helper timer that waits for the update stops
+        // once the update has succeeded, so its popup is shown once, not on every tick after.
+        [Fact]
+        public void KurGuncellemesiEkranAcikDegilkenBiter()
+        {
+            MdiForm ana = Oturum.Ac();
+            foreach (Form f in ana.MdiChildren) f.Close();
+            Application.DoEvents();
+            Assert.Null(ana.ActiveMdiChild);
+            Timer yardimci = Ekran.Alan<Timer>(ana, "timerDovizKurGuncelleYardimci");
+            var guncelleyici = Ekran.Alan<System.ComponentModel.BackgroundWorker>(ana, "backgroundWorkerDovizKurGuncelle");
+            int guncellemeler = Guncelle.kur;
+            Zalsatia.dovizKurGuncelleTimerSayac = 269;
+            Ekran.Cagir(ana, "timerDovizKurGuncelle_Tick", Ekran.Alan<Timer>(ana, "timerDovizKurGuncelle"), EventArgs.Empty);
+            Ekran.Bekle(() => !guncelleyici.IsBusy && !yardimci.Enabled);
+            Assert.Equal(guncellemeler + 1, Guncelle.kur);
+            Assert.False(yardimci.Enabled);
+        }
     }
 }
