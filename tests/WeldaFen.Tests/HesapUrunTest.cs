@@ -1391,6 +1391,28 @@ namespace WeldaFen.Tests
             Assert.Equal(4m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-U25")));
         }
 
+        // A product picked from FormPeraSatis's product list and deleted (from another window)
+        // before it is added is reported as not found, as an unknown barcode is; no line is added.
+        [Fact]
+        public void PerakendeListedenSecilenSilinmisUrunEklenmez()
+        {
+            UrunTanimla("T8-U40", "T8 Urun Kirk", "5");
+            var satis = Ac<FormPeraSatis>(ID.ID_PERA_SATIS);
+            using (var ekran = new Ekran())
+            {
+                Ekran.Tikla(satis, "button_urun_bul");
+                Ara(satis, "textBoxus1", "T8-U40");
+                Sec(satis, "c1FlexGridus1", "kodno", "T8-U40");
+                Ekran.Tikla(satis, "button_urun_seciliyisec");
+                Oku("delete from urunler where kodno=@p0", "T8-U40");
+                Ekran.Tikla(satis, "button_ekle");
+                Assert.Empty(ekran.Mesajlar);
+            }
+            Assert.Equal(1, Ekran.Alan<C1FlexGrid>(satis, "c1FlexGrid1").Rows.Count);
+            Assert.Equal(Zalsatia.dil.Get("FormPeraSatis", "mesaj1"), Ekran.Alan<Label>(satis, "label_bilgiyazi").Text);
+            satis.Close();
+        }
+
         // In FormUrunIsl the product list (filtered to one product) and then that product's
         // movement list are printed: each builds a document that the preview panel shows.
         [Fact]
