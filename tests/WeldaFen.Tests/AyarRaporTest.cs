@@ -470,6 +470,57 @@ namespace WeldaFen.Tests
             }
         }
 
+        // Companies: a new code or a carried-over company's code that differs from a company's only
+        // in letter case (Turkish i/İ, or the open company's in capitals) is refused
+        // (FormAyarSir/mesaj4), and no company is added.
+        [Fact]
+        public void SirketKoduBuyukKucukHarfFarkiylaReddedilir()
+        {
+            Form sir = Ac(ID.ID_AYAR_SIR);
+            try
+            {
+                C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(sir, "c1FlexGrid1");
+                using (var ekran = new Ekran())
+                {
+                    Ekran.Tikla(sir, "button_yeniekle");
+                    Ekran.Alan<TextBox>(sir, "textBox_kodu").Text = "T12-Bİ";
+                    Ekran.Alan<TextBox>(sir, "textBox_adi").Text = "T12 Harf";
+                    Ekran.Tikla(sir, "button_kaydet");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarSir", "mesaj5") }, ekran.Mesajlar);
+                }
+                int sirketler = Sorgu("tt_base0.mdf", "select kod from klasorler").Rows.Count;
+                using (var ekran = new Ekran())
+                {
+                    Ekran.Tikla(sir, "button_yeniekle");
+                    Ekran.Alan<TextBox>(sir, "textBox_kodu").Text = "t12-bi";
+                    Ekran.Alan<TextBox>(sir, "textBox_adi").Text = "T12 Harf";
+                    Ekran.Tikla(sir, "button_kaydet");
+                    Application.DoEvents();
+                    Ekran.Tikla(sir, "button_menudencik");
+                    liste.Row = Satir(liste, "kod", Zalsatia.sirketklasorkodu);
+                    Ekran.Tikla(sir, "button_secdevret");
+                    Ekran.Alan<TextBox>(sir, "textBox_kodu").Text = Zalsatia.sirketklasorkodu.ToUpperInvariant();
+                    Ekran.Alan<TextBox>(sir, "textBox_adi").Text = "T12 Harf";
+                    Ekran.Tikla(sir, "button_devret");
+                    Application.DoEvents();
+                    Ekran.Tikla(sir, "button_menudencik");
+                    Assert.Equal(new[] { "mesaj4", "mesaj4" }.Select(k => Zalsatia.dil.Get("FormAyarSir", k)), ekran.Mesajlar);
+                }
+                Assert.Equal(sirketler, Sorgu("tt_base0.mdf", "select kod from klasorler").Rows.Count);
+            }
+            finally
+            {
+                using (new Ekran { Cevap = DialogResult.Yes })
+                {
+                    C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(sir, "c1FlexGrid1");
+                    liste.Row = Satir(liste, "kod", "T12-Bİ");
+                    if (liste.Row > 0) Ekran.Tikla(sir, "button_secsil");
+                }
+                sir.Close();
+            }
+        }
+
         // General settings: the six change-giving amounts (empty on a new install, which the save
         // refuses) are saved; after a new start of the program and a login they are read back, and
         // the settings screen opened from the new main window shows them.
