@@ -521,6 +521,49 @@ namespace WeldaFen.Tests
             }
         }
 
+        // Companies: a code change whose new log file name is taken by a file left in the data
+        // folder fails with a message (Standart/mesaj3) after the database went offline; the
+        // company keeps its code and its database file, which still opens.
+        [Fact]
+        public void SirketKoduDegisemezseDosyasiYerindeKalir()
+        {
+            Form sir = Ac(ID.ID_AYAR_SIR);
+            string artik = System.IO.Path.Combine(Application.StartupPath, "data", "ttd_T12-ADB_log.ldf");
+            System.IO.File.WriteAllBytes(artik, new byte[0]);
+            try
+            {
+                C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(sir, "c1FlexGrid1");
+                using (var ekran = new Ekran())
+                {
+                    Ekran.Tikla(sir, "button_yeniekle");
+                    Ekran.Alan<TextBox>(sir, "textBox_kodu").Text = "T12-ADA";
+                    Ekran.Alan<TextBox>(sir, "textBox_adi").Text = "T12 Ad";
+                    Ekran.Tikla(sir, "button_kaydet");
+                    Application.DoEvents();
+                    liste.Row = Satir(liste, "kod", "T12-ADA");
+                    Ekran.Tikla(sir, "button_secduzenle");
+                    Ekran.Alan<TextBox>(sir, "textBox_kodu").Text = "T12-ADB";
+                    Ekran.Tikla(sir, "button_kaydetcik");
+                    Application.DoEvents();
+                    Ekran.Tikla(sir, "button_menudencik");
+                    Assert.StartsWith(Zalsatia.dil.Get("Standart", "mesaj3"), ekran.Mesajlar.Last());
+                }
+                Assert.True(Satir(liste, "kod", "T12-ADA") > 0);
+                Assert.Equal(Zalsatia.paraBirimleriList.Count, Sorgu("ttd_T12-ADA.mdf", "select kodno from kasa").Rows.Count);
+            }
+            finally
+            {
+                using (new Ekran { Cevap = DialogResult.Yes })
+                {
+                    C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(sir, "c1FlexGrid1");
+                    liste.Row = Satir(liste, "kod", "T12-ADA");
+                    if (liste.Row > 0) Ekran.Tikla(sir, "button_secsil");
+                }
+                System.IO.File.Delete(artik);
+                sir.Close();
+            }
+        }
+
         // General settings: the six change-giving amounts (empty on a new install, which the save
         // refuses) are saved; after a new start of the program and a login they are read back, and
         // the settings screen opened from the new main window shows them.
