@@ -564,6 +564,36 @@ namespace WeldaFen.Tests
             }
         }
 
+        // Companies: a transfer of products into a listed company whose database file is missing
+        // ends with a message (Standart/mesaj3) instead of an error that escapes the screen.
+        [Fact]
+        public void DosyasizSirketeAktarimMesajlaBiter()
+        {
+            Oturum.Ac();
+            Sorgu("tt_base0.mdf", "insert into klasorler (kod,adi,satir1,satir2,satir3,resim,dosyaadi) values ('T12-YOK','T12 Dosyasız','','','','','ttd_T12-YOK.mdf')");
+            Form sir = Ac(ID.ID_AYAR_SIR);
+            try
+            {
+                C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(sir, "c1FlexGrid1");
+                using (var ekran = new Ekran())
+                {
+                    liste.Row = Satir(liste, "kod", "T12-YOK");
+                    Ekran.Tikla(sir, "button_veriaktar");
+                    Ekran.Alan<ComboBox>(sir, "comboBox_alinklas").Text = Zalsatia.sirketklasorkodu;
+                    Ekran.Alan<CheckBox>(sir, "checkBoxva_urunler").Checked = true;
+                    Ekran.Tikla(sir, "buttonva_aktar");
+                    Application.DoEvents();
+                    Ekran.Tikla(sir, "buttonva_menudencik");
+                    Assert.StartsWith(Zalsatia.dil.Get("Standart", "mesaj3"), ekran.Mesajlar.Single());
+                }
+            }
+            finally
+            {
+                Sorgu("tt_base0.mdf", "delete from klasorler where kod='T12-YOK'");
+                sir.Close();
+            }
+        }
+
         // General settings: the six change-giving amounts (empty on a new install, which the save
         // refuses) are saved; after a new start of the program and a login they are read back, and
         // the settings screen opened from the new main window shows them.
