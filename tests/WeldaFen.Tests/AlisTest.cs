@@ -251,6 +251,53 @@ namespace WeldaFen.Tests
             Assert.Equal(-30m, Sayi("select bakiye from cariler where kodno=@p0", "T10-E-C"));
         }
 
+        // An order line priced VAT included with withholding (2 x 120 at 20 % VAT, rate 5/10:
+        // 240 less half of its 40 VAT, 220) is half received: the order keeps the other half at
+        // 110, its withholding still taken off.
+        [Fact]
+        public void KismenAlinanSiparisKdvDahilSatirdaTevkifatiDuser()
+        {
+            CariEkle("T10-TV-C");
+            Sorgu("insert into urunler (kodno,adi,olcu,kdv,barkodno,grubu,eumiktar,fiyat1,fiyat2,fiyat3,fiyat4,fiyat1pt,fiyat2pt,fiyat3pt,fiyat4pt,fiyat1kd,fiyat2kd,fiyat3kd,fiyat4kd,ozellik1,ozellik2,ozellik3,ozellik4,ozellik5,resim1,resim2,resim3,resim4,resim5,uretim,aktif) " +
+                "values (@p0,@p1,'ADET',20,@p0,'',0,120,120,120,120,@p2,@p2,@p2,@p2,'d','d','d','d','','','','','','','','','','',0,1)", "T10-TV-U1", "T10-TV-U1 Ürün", AnaParaBirimi());
+            bool tevkifatVar = Ayar.tevkifat_var, sipEksilt = Ayar.sipeksilt;
+            Ayar.tevkifat_var = true;
+            Ayar.sipeksilt = true;
+            try
+            {
+                using (var ekran = new Ekran())
+                {
+                    Form siparis = MenudenAc(ID.ID_SIPARIS_HAZ, "FormSiparisHaz");
+                    Ekran.Alan<ComboBox>(siparis, "comboBoxkd").Text = Zalsatia.dil.Get("Standart", "kdvdahil");
+                    Ekran.Alan<ComboBox>(siparis, "comboBoxtev").Text = "5/10";
+                    SatirEkle(siparis, "T10-TV-U1", "2");
+                    Kaydet(siparis, "T10-TV-C");
+                    siparis.Close();
+                    Assert.Equal(220m, Sayi("select tutar from siptek where yerkod=@p0", "T10-TV-C"));
+
+                    Form liste = ListedeSec("T10-TV-C");
+                    Ekran.Tikla(liste, "button_alsat");
+                    Ekran.Tikla(liste, "buttonptd_tamam");
+                    Form alis = Application.OpenForms["FormAlisYap"];
+                    var grid = Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(alis, "c1FlexGrid1");
+                    Ekran.Cagir(grid, "SelectCell", 1, grid.Cols["miktar"].Index, false, true);
+                    grid[1, "miktar"] = "1";
+                    Ekran.Cagir(alis, "c1FlexGrid1_AfterEdit", grid, new C1.Win.C1FlexGrid.RowColEventArgs(1, grid.Cols["miktar"].Index));
+                    Ekran.Tikla(alis, "button_satisyap");
+                    Ekran.Tikla(alis, "button_satisyapson");
+                    Assert.Equal(new[] { Zalsatia.dil.Get("FormAlisYap", "mesaj4") }, ekran.Mesajlar);
+                    liste.Close();
+                }
+            }
+            finally
+            {
+                Ayar.tevkifat_var = tevkifatVar;
+                Ayar.sipeksilt = sipEksilt;
+            }
+            Assert.Equal(1m, Sayi("select d.miktar from siptekdetay d, siptek s where d.anaislemid=s.id and s.yerkod=@p0", "T10-TV-C"));
+            Assert.Equal(110m, Sayi("select tutar from siptek where yerkod=@p0", "T10-TV-C"));
+        }
+
         // A saved purchase is seen in its supplier's statement (FormCariKart, opened from the
         // account list); opened from there in FormAlisDuz it gets a second line, and its save
         // books the new stock and the new total on the supplier (2 x 4 + 3 x 3) in place of the
