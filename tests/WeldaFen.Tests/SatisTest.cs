@@ -418,6 +418,28 @@ namespace WeldaFen.Tests
             Assert.Equal(0m, Convert.ToDecimal(Deger("select bakiye from cariler where kodno = @p0", "T9-C3")));
         }
 
+        // The only line of a sale with an invoice-level discount is deleted: the grid keeps its
+        // header alone and the totals go back to 0.
+        [Fact]
+        public void FaturaAltiIskontoluTekSatirSilinir()
+        {
+            UrunEkle("T9-U23", 100);
+            using (var ekran = new Ekran { Cevap = DialogResult.Yes })
+            {
+                FormSatisYap form = Ac<FormSatisYap>(ID.ID_SATIS_ISL);
+                SatirEkle(form, "T9-U23", "1", "");
+                Ekran.Tikla(form, "button_fataltiskonto");
+                Ekran.Alan<TextBox>(form, "textBoxait").Text = "10";
+                Ekran.Tikla(form, "button_altisktuttamam");
+                C1FlexGrid grid = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrid1");
+                grid.Row = 1;
+                Ekran.Tikla(form, "button_securunsil");
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal(Zalsatia.paraformatliGosterim2(0m), Ekran.Alan<Label>(form, "label_toplam_geneltoplam_de").Text);
+                form.Close();
+            }
+        }
+
         // A sale cannot be saved without the account: the closing panel's empty account code is
         // refused with the code's message and nothing is written.
         [Fact]
