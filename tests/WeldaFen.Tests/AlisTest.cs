@@ -298,6 +298,47 @@ namespace WeldaFen.Tests
             Assert.Equal(110m, Sayi("select tutar from siptek where yerkod=@p0", "T10-TV-C"));
         }
 
+        // An order with a line priced VAT included with withholding (2 x 120 at 20 % VAT, rate
+        // 5/10), under the default setting that puts ÖTV in the VAT base, is saved at 220 (240
+        // less half of its 40 VAT); opened from the list in FormSiparisDuz and saved again, it
+        // keeps 220.
+        [Fact]
+        public void KdvDahilTevkifatliSiparisDuzenlenir()
+        {
+            CariEkle("T10-TD-C");
+            Sorgu("insert into urunler (kodno,adi,olcu,kdv,barkodno,grubu,eumiktar,fiyat1,fiyat2,fiyat3,fiyat4,fiyat1pt,fiyat2pt,fiyat3pt,fiyat4pt,fiyat1kd,fiyat2kd,fiyat3kd,fiyat4kd,ozellik1,ozellik2,ozellik3,ozellik4,ozellik5,resim1,resim2,resim3,resim4,resim5,uretim,aktif) " +
+                "values (@p0,@p1,'ADET',20,@p0,'',0,120,120,120,120,@p2,@p2,@p2,@p2,'d','d','d','d','','','','','','','','','','',0,1)", "T10-TD-U1", "T10-TD-U1 Ürün", AnaParaBirimi());
+            bool tevkifatVar = Ayar.tevkifat_var;
+            Ayar.tevkifat_var = true;
+            try
+            {
+                using (var ekran = new Ekran())
+                {
+                    Form siparis = MenudenAc(ID.ID_SIPARIS_HAZ, "FormSiparisHaz");
+                    Ekran.Alan<ComboBox>(siparis, "comboBoxkd").Text = Zalsatia.dil.Get("Standart", "kdvdahil");
+                    Ekran.Alan<ComboBox>(siparis, "comboBoxtev").Text = "5/10";
+                    SatirEkle(siparis, "T10-TD-U1", "2");
+                    Kaydet(siparis, "T10-TD-C");
+                    siparis.Close();
+                    Assert.Equal(220m, Sayi("select tutar from siptek where yerkod=@p0", "T10-TD-C"));
+
+                    Form liste = ListedeSec("T10-TD-C");
+                    Ekran.Tikla(liste, "button_duzenle");
+                    Form duzen = Application.OpenForms["FormSiparisDuz"];
+                    Ekran.Tikla(duzen, "button_satisyap");
+                    Ekran.Tikla(duzen, "button_satisyapson");
+                    Assert.Empty(ekran.Mesajlar);
+                    Assert.Null(Application.OpenForms["FormSiparisDuz"]);
+                    liste.Close();
+                }
+            }
+            finally
+            {
+                Ayar.tevkifat_var = tevkifatVar;
+            }
+            Assert.Equal(220m, Sayi("select tutar from siptek where yerkod=@p0", "T10-TD-C"));
+        }
+
         // A saved purchase is seen in its supplier's statement (FormCariKart, opened from the
         // account list); opened from there in FormAlisDuz it gets a second line, and its save
         // books the new stock and the new total on the supplier (2 x 4 + 3 x 3) in place of the
