@@ -47,7 +47,7 @@ namespace WeldaFen {
           c1FlexGrid1[index1, "altiskontotutar"] = num1;
           val += num1;
         }
-        if (faturaaltiskontoTutar != val)
+        if (faturaaltiskontoTutar != val && c1FlexGrid1.Rows.Count > 1)
         {
           // Per-row rounding can leave the shares a cent or two off the invoice-wide discount; the
           // whole remainder goes onto the first row so the shares add up exactly. Example: 10.00
@@ -127,6 +127,8 @@ namespace WeldaFen {
           // Unit price shown is derived from the net line total; a zero quantity throws here.
           Decimal num11 = Math.Round(num9 / num2, (int) Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
           c1FlexGrid1[index1, "birimfiyat"] = num11;
+          c1FlexGrid1[index1, "otvtutar"] = 0;
+          c1FlexGrid1[index1, "oivtutar"] = 0;
           c1FlexGrid1[index1, "geneltoplam"] = num6;
         }
         // The second-currency unit price is only filled when the row's currency differs from the

@@ -163,11 +163,13 @@ namespace WeldaFen
                     c1FlexGridYaz[i, "toplamfiyat"] = orjinaltoplamfiyat;
 
 
-                    // A zero quantity throws here.
-                    Decimal birimfiyat = Math.Round(orjinaltoplamfiyat / miktar, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    // A zero quantity gives a unit price of 0.
+                    Decimal birimfiyat = miktar == 0 ? 0 : Math.Round(orjinaltoplamfiyat / miktar, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                     c1FlexGridYaz[i, "birimfiyat"] = birimfiyat;
 
 
+                    c1FlexGridYaz[i, "otvtutar"] = 0;
+                    c1FlexGridYaz[i, "oivtutar"] = 0;
                     c1FlexGridYaz[i, "geneltoplam"] = toplamfiyat;
 
 

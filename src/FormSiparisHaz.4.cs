@@ -48,7 +48,7 @@ namespace WeldaFen
      c1FlexGrid1[sat,"altiskontotutar"]=altiskontotutar;
      hesaplanmisaraiskonto+=altiskontotutar;
     }
-    if(faturaaltiskontoTutar!=hesaplanmisaraiskonto)
+    if(faturaaltiskontoTutar!=hesaplanmisaraiskonto && c1FlexGrid1.Rows.Count>1)
     {
      decimal fark=faturaaltiskontoTutar-hesaplanmisaraiskonto;
      // Row 1 absorbs the rounding remainder so the per-row shares add up exactly to the
@@ -151,6 +151,8 @@ namespace WeldaFen
 
      // The grand total for this row is the gross amount after discount, with no
      // special-consumption tax, communication tax or withholding applied.
+     c1FlexGrid1[sat,"otvtutar"]=0;
+     c1FlexGrid1[sat,"oivtutar"]=0;
      c1FlexGrid1[sat,"geneltoplam"]=birimfiyat;
     }    
    }

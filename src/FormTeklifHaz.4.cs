@@ -69,7 +69,7 @@ namespace WeldaFen
                 // Per-line rounding can leave the shares a few cents off the total. The remainder
                 // goes onto grid row 1 so the shares add up exactly. Example: a 10.00 discount
                 // over three equal lines gives 3.33 each, totalling 9.99, so row 1 gets 3.34.
-                if (faturaaltiskontoTutar != top1)
+                if (faturaaltiskontoTutar != top1 && c1FlexGrid1.Rows.Count > 1)
                 {
                     decimal fark = faturaaltiskontoTutar - top1;
                     c1FlexGrid1[1, "altiskontotutar"] = Convert.ToDecimal(c1FlexGrid1[1, "altiskontotutar"].ToString()) + fark;
@@ -162,6 +162,8 @@ namespace WeldaFen
                     decimal birfiyat = Math.Round(ham1 / miktar1, Convert.ToInt16(Ayar.paraOndalikBasamak), MidpointRounding.AwayFromZero);
                     c1FlexGrid1[s1, "birimfiyat"] = birfiyat;
 
+                    c1FlexGrid1[s1, "otvtutar"] = 0;
+                    c1FlexGrid1[s1, "oivtutar"] = 0;
                     c1FlexGrid1[s1, "geneltoplam"] = toplamfiyat1;
                 }
 
@@ -470,6 +472,11 @@ namespace WeldaFen
             // relies on listehesapla having run since the last change.
             decimal aratoplam1 = Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(label_toplam_geneltoplam_de.Text));
             decimal genel1 = Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(textBox_geto.Text));
+            if (aratoplam1 == 0)
+            {
+                Cursor.Current = Cursors.Default;
+                return;
+            }
 
             for (int s1 = 1; s1 < c1FlexGrid1.Rows.Count; s1++)
             {
@@ -480,8 +487,7 @@ namespace WeldaFen
                 decimal hbirimfiyat = 0;
                 try
                 {
-                    // A zero current total throws inside the try, and the unit price becomes 0,
-                    // wiping the line price.
+                    // The current total is non-zero here, so the ratio is always defined.
                     hbirimfiyat = Math.Round((birimfiyat1 * genel1 / aratoplam1), Convert.ToInt16(Ayar.paraOndalikBasamak), MidpointRounding.AwayFromZero);
                 }
                 catch { }

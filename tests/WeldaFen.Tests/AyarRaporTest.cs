@@ -470,6 +470,130 @@ namespace WeldaFen.Tests
             }
         }
 
+        // Companies: a new code or a carried-over company's code that differs from a company's only
+        // in letter case (Turkish i/İ, or the open company's in capitals) is refused
+        // (FormAyarSir/mesaj4), and no company is added.
+        [Fact]
+        public void SirketKoduBuyukKucukHarfFarkiylaReddedilir()
+        {
+            Form sir = Ac(ID.ID_AYAR_SIR);
+            try
+            {
+                C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(sir, "c1FlexGrid1");
+                using (var ekran = new Ekran())
+                {
+                    Ekran.Tikla(sir, "button_yeniekle");
+                    Ekran.Alan<TextBox>(sir, "textBox_kodu").Text = "T12-Bİ";
+                    Ekran.Alan<TextBox>(sir, "textBox_adi").Text = "T12 Harf";
+                    Ekran.Tikla(sir, "button_kaydet");
+                    Application.DoEvents();
+                    Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarSir", "mesaj5") }, ekran.Mesajlar);
+                }
+                int sirketler = Sorgu("tt_base0.mdf", "select kod from klasorler").Rows.Count;
+                using (var ekran = new Ekran())
+                {
+                    Ekran.Tikla(sir, "button_yeniekle");
+                    Ekran.Alan<TextBox>(sir, "textBox_kodu").Text = "t12-bi";
+                    Ekran.Alan<TextBox>(sir, "textBox_adi").Text = "T12 Harf";
+                    Ekran.Tikla(sir, "button_kaydet");
+                    Application.DoEvents();
+                    Ekran.Tikla(sir, "button_menudencik");
+                    liste.Row = Satir(liste, "kod", Zalsatia.sirketklasorkodu);
+                    Ekran.Tikla(sir, "button_secdevret");
+                    Ekran.Alan<TextBox>(sir, "textBox_kodu").Text = Zalsatia.sirketklasorkodu.ToUpperInvariant();
+                    Ekran.Alan<TextBox>(sir, "textBox_adi").Text = "T12 Harf";
+                    Ekran.Tikla(sir, "button_devret");
+                    Application.DoEvents();
+                    Ekran.Tikla(sir, "button_menudencik");
+                    Assert.Equal(new[] { "mesaj4", "mesaj4" }.Select(k => Zalsatia.dil.Get("FormAyarSir", k)), ekran.Mesajlar);
+                }
+                Assert.Equal(sirketler, Sorgu("tt_base0.mdf", "select kod from klasorler").Rows.Count);
+            }
+            finally
+            {
+                using (new Ekran { Cevap = DialogResult.Yes })
+                {
+                    C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(sir, "c1FlexGrid1");
+                    liste.Row = Satir(liste, "kod", "T12-Bİ");
+                    if (liste.Row > 0) Ekran.Tikla(sir, "button_secsil");
+                }
+                sir.Close();
+            }
+        }
+
+        // Companies: a code change whose new log file name is taken by a file left in the data
+        // folder fails with a message (Standart/mesaj3) after the database went offline; the
+        // company keeps its code and its database file, which still opens.
+        [Fact]
+        public void SirketKoduDegisemezseDosyasiYerindeKalir()
+        {
+            Form sir = Ac(ID.ID_AYAR_SIR);
+            string artik = System.IO.Path.Combine(Application.StartupPath, "data", "ttd_T12-ADB_log.ldf");
+            System.IO.File.WriteAllBytes(artik, new byte[0]);
+            try
+            {
+                C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(sir, "c1FlexGrid1");
+                using (var ekran = new Ekran())
+                {
+                    Ekran.Tikla(sir, "button_yeniekle");
+                    Ekran.Alan<TextBox>(sir, "textBox_kodu").Text = "T12-ADA";
+                    Ekran.Alan<TextBox>(sir, "textBox_adi").Text = "T12 Ad";
+                    Ekran.Tikla(sir, "button_kaydet");
+                    Application.DoEvents();
+                    liste.Row = Satir(liste, "kod", "T12-ADA");
+                    Ekran.Tikla(sir, "button_secduzenle");
+                    Ekran.Alan<TextBox>(sir, "textBox_kodu").Text = "T12-ADB";
+                    Ekran.Tikla(sir, "button_kaydetcik");
+                    Application.DoEvents();
+                    Ekran.Tikla(sir, "button_menudencik");
+                    Assert.StartsWith(Zalsatia.dil.Get("Standart", "mesaj3"), ekran.Mesajlar.Last());
+                }
+                Assert.True(Satir(liste, "kod", "T12-ADA") > 0);
+                Assert.Equal(Zalsatia.paraBirimleriList.Count, Sorgu("ttd_T12-ADA.mdf", "select kodno from kasa").Rows.Count);
+            }
+            finally
+            {
+                using (new Ekran { Cevap = DialogResult.Yes })
+                {
+                    C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(sir, "c1FlexGrid1");
+                    liste.Row = Satir(liste, "kod", "T12-ADA");
+                    if (liste.Row > 0) Ekran.Tikla(sir, "button_secsil");
+                }
+                System.IO.File.Delete(artik);
+                sir.Close();
+            }
+        }
+
+        // Companies: a transfer of products into a listed company whose database file is missing
+        // ends with a message (Standart/mesaj3) instead of an error that escapes the screen.
+        [Fact]
+        public void DosyasizSirketeAktarimMesajlaBiter()
+        {
+            Oturum.Ac();
+            Sorgu("tt_base0.mdf", "insert into klasorler (kod,adi,satir1,satir2,satir3,resim,dosyaadi) values ('T12-YOK','T12 Dosyasız','','','','','ttd_T12-YOK.mdf')");
+            Form sir = Ac(ID.ID_AYAR_SIR);
+            try
+            {
+                C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(sir, "c1FlexGrid1");
+                using (var ekran = new Ekran())
+                {
+                    liste.Row = Satir(liste, "kod", "T12-YOK");
+                    Ekran.Tikla(sir, "button_veriaktar");
+                    Ekran.Alan<ComboBox>(sir, "comboBox_alinklas").Text = Zalsatia.sirketklasorkodu;
+                    Ekran.Alan<CheckBox>(sir, "checkBoxva_urunler").Checked = true;
+                    Ekran.Tikla(sir, "buttonva_aktar");
+                    Application.DoEvents();
+                    Ekran.Tikla(sir, "buttonva_menudencik");
+                    Assert.StartsWith(Zalsatia.dil.Get("Standart", "mesaj3"), ekran.Mesajlar.Single());
+                }
+            }
+            finally
+            {
+                Sorgu("tt_base0.mdf", "delete from klasorler where kod='T12-YOK'");
+                sir.Close();
+            }
+        }
+
         // General settings: the six change-giving amounts (empty on a new install, which the save
         // refuses) are saved; after a new start of the program and a login they are read back, and
         // the settings screen opened from the new main window shows them.
