@@ -1,6 +1,0 @@
-namespace WeldaFen
-{
-    partial class FormSatisDuz
-    {
-    }
-}
