@@ -58,121 +58,121 @@ namespace WeldaFen
             CommandBarControls commandBarControls = commandBarPopup.CommandBar.Controls;
             // The "&" prefix makes the first character of each translated caption the keyboard
             // access key.
-            oControl = commandBarControls.Add(XTPControlType.xtpControlButton, 201, "&" + Zalsatia.dil.Get("Menu", "uruntanımla"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 202, "&" + Zalsatia.dil.Get("Menu", "urunduzenle"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 203, "&" + Zalsatia.dil.Get("Menu", "urunislemleri"), -1);
+            oControl = commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_URUN_TAN, "&" + Zalsatia.dil.Get("Menu", "uruntanımla"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_URUN_DUZ, "&" + Zalsatia.dil.Get("Menu", "urunduzenle"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_URUN_ISL, "&" + Zalsatia.dil.Get("Menu", "urunislemleri"), -1);
             // BeginGroup puts a separator above this item. Each group here uses its own hundred
             // block of ids.
-            oControl = commandBarControls.Add(XTPControlType.xtpControlButton, 301, "&" + Zalsatia.dil.Get("Menu", "uretimtanımla"), -1); oControl.BeginGroup = true;
-            commandBarControls.Add(XTPControlType.xtpControlButton, 302, "&" + Zalsatia.dil.Get("Menu", "uretimduzenle"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 303, "&" + Zalsatia.dil.Get("Menu", "uretimislemleri"), -1);
-            oControl = commandBarControls.Add(XTPControlType.xtpControlButton, 401, "&" + Zalsatia.dil.Get("Menu", "depotanımla"), -1); oControl.BeginGroup = true;
-            commandBarControls.Add(XTPControlType.xtpControlButton, 402, "&" + Zalsatia.dil.Get("Menu", "depoislemleri"), -1);
+            oControl = commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_URETIM_TAN, "&" + Zalsatia.dil.Get("Menu", "uretimtanımla"), -1); oControl.BeginGroup = true;
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_URETIM_DUZ, "&" + Zalsatia.dil.Get("Menu", "uretimduzenle"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_URETIM_ISL, "&" + Zalsatia.dil.Get("Menu", "uretimislemleri"), -1);
+            oControl = commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_DEPO_TAN, "&" + Zalsatia.dil.Get("Menu", "depotanımla"), -1); oControl.BeginGroup = true;
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_DEPO_ISL, "&" + Zalsatia.dil.Get("Menu", "depoislemleri"), -1);
 
             // Every popup gets id 0, so only the buttons inside can be found by id. Popups are
             // reached only through these local variables.
             CommandBarPopup commandBarPopup2 = (CommandBarPopup)CommandBars.ActiveMenuBar.Controls.Add(XTPControlType.xtpControlPopup, 0, Zalsatia.dil.Get("Menu", "tab_carihesaplar"), -1);
             commandBarControls = commandBarPopup2.CommandBar.Controls;
-            commandBarControls.Add(XTPControlType.xtpControlButton, 501, "&" + Zalsatia.dil.Get("Menu", "caritanımla"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 502, "&" + Zalsatia.dil.Get("Menu", "cariduzenle"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 503, "&" + Zalsatia.dil.Get("Menu", "carilistesi"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_CARI_TAN, "&" + Zalsatia.dil.Get("Menu", "caritanımla"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_CARI_DUZ, "&" + Zalsatia.dil.Get("Menu", "cariduzenle"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_CARI_ISL, "&" + Zalsatia.dil.Get("Menu", "carilistesi"), -1);
 
             CommandBarPopup commandBarPopup3 = (CommandBarPopup)CommandBars.ActiveMenuBar.Controls.Add(XTPControlType.xtpControlPopup, 0, Zalsatia.dil.Get("Menu", "tab_alimsatimislemleri"), -1);
             commandBarControls = commandBarPopup3.CommandBar.Controls;
-            commandBarControls.Add(XTPControlType.xtpControlButton, 601, "&" + Zalsatia.dil.Get("Menu", "alisyap"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 602, "&" + Zalsatia.dil.Get("Menu", "satisyap"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 603, "&" + Zalsatia.dil.Get("Menu", "perakendesatisyap"), -1);
-            oControl = commandBarControls.Add(XTPControlType.xtpControlButton, 611, "&" + Zalsatia.dil.Get("Menu", "siparishazirla"), -1); oControl.BeginGroup = true;
-            commandBarControls.Add(XTPControlType.xtpControlButton, 612, "&" + Zalsatia.dil.Get("Menu", "teklifhazirla"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 613, "&" + Zalsatia.dil.Get("Menu", "siparisteklifislemleri"), -1);
-            oControl = commandBarControls.Add(XTPControlType.xtpControlButton, 622, "&" + Zalsatia.dil.Get("Menu", "ebelgegelen"), -1); oControl.BeginGroup = true;
-            commandBarControls.Add(XTPControlType.xtpControlButton, 621, "&" + Zalsatia.dil.Get("Menu", "ebelgegiden"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_ALIS_ISL, "&" + Zalsatia.dil.Get("Menu", "alisyap"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_SATIS_ISL, "&" + Zalsatia.dil.Get("Menu", "satisyap"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_PERA_SATIS, "&" + Zalsatia.dil.Get("Menu", "perakendesatisyap"), -1);
+            oControl = commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_SIPARIS_HAZ, "&" + Zalsatia.dil.Get("Menu", "siparishazirla"), -1); oControl.BeginGroup = true;
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_TEKLIF_HAZ, "&" + Zalsatia.dil.Get("Menu", "teklifhazirla"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_SIPTEK_ISL, "&" + Zalsatia.dil.Get("Menu", "siparisteklifislemleri"), -1);
+            oControl = commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_EBELGE_GEL, "&" + Zalsatia.dil.Get("Menu", "ebelgegelen"), -1); oControl.BeginGroup = true;
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_EBELGE_GID, "&" + Zalsatia.dil.Get("Menu", "ebelgegiden"), -1);
 
             CommandBarPopup commandBarPopup4 = (CommandBarPopup)CommandBars.ActiveMenuBar.Controls.Add(XTPControlType.xtpControlPopup, 0, Zalsatia.dil.Get("Menu", "tab_kasabanka"), -1);
             commandBarControls = commandBarPopup4.CommandBar.Controls;
-            commandBarControls.Add(XTPControlType.xtpControlButton, 701, "&" + Zalsatia.dil.Get("Menu", "kasatanımla"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 702, "&" + Zalsatia.dil.Get("Menu", "kasaduzenle"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 703, "&" + Zalsatia.dil.Get("Menu", "kasaislemleri"), -1);
-            oControl = commandBarControls.Add(XTPControlType.xtpControlButton, 801, "&" + Zalsatia.dil.Get("Menu", "bankatanımla"), -1); oControl.BeginGroup = true;
-            commandBarControls.Add(XTPControlType.xtpControlButton, 802, "&" + Zalsatia.dil.Get("Menu", "bankaduzenle"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 803, "&" + Zalsatia.dil.Get("Menu", "bankaislemleri"), -1);
-            oControl = commandBarControls.Add(XTPControlType.xtpControlButton, 901, "&" + Zalsatia.dil.Get("Menu", "kkartitanımla"), -1); oControl.BeginGroup = true;
-            commandBarControls.Add(XTPControlType.xtpControlButton, 902, "&" + Zalsatia.dil.Get("Menu", "kkartiduzenle"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 903, "&" + Zalsatia.dil.Get("Menu", "kkartiislemleri"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_KASA_TAN, "&" + Zalsatia.dil.Get("Menu", "kasatanımla"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_KASA_DUZ, "&" + Zalsatia.dil.Get("Menu", "kasaduzenle"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_KASA_ISL, "&" + Zalsatia.dil.Get("Menu", "kasaislemleri"), -1);
+            oControl = commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_BANKA_TAN, "&" + Zalsatia.dil.Get("Menu", "bankatanımla"), -1); oControl.BeginGroup = true;
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_BANKA_DUZ, "&" + Zalsatia.dil.Get("Menu", "bankaduzenle"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_BANKA_ISL, "&" + Zalsatia.dil.Get("Menu", "bankaislemleri"), -1);
+            oControl = commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_KKARTI_TAN, "&" + Zalsatia.dil.Get("Menu", "kkartitanımla"), -1); oControl.BeginGroup = true;
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_KKARTI_DUZ, "&" + Zalsatia.dil.Get("Menu", "kkartiduzenle"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_KKARTI_ISL, "&" + Zalsatia.dil.Get("Menu", "kkartiislemleri"), -1);
 
             CommandBarPopup commandBarPopup5 = (CommandBarPopup)CommandBars.ActiveMenuBar.Controls.Add(XTPControlType.xtpControlPopup, 0, Zalsatia.dil.Get("Menu", "tab_ceksenet"), -1);
             commandBarControls = commandBarPopup5.CommandBar.Controls;
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1201, "&" + Zalsatia.dil.Get("Menu", "cekal"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1202, "&" + Zalsatia.dil.Get("Menu", "cekver"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1203, "&" + Zalsatia.dil.Get("Menu", "cekislemleri"), -1);
-            oControl = commandBarControls.Add(XTPControlType.xtpControlButton, 1301, "&" + Zalsatia.dil.Get("Menu", "senetal"), -1); oControl.BeginGroup = true;
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1302, "&" + Zalsatia.dil.Get("Menu", "senetver"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1303, "&" + Zalsatia.dil.Get("Menu", "senetislemleri"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_CEK_AL, "&" + Zalsatia.dil.Get("Menu", "cekal"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_CEK_VER, "&" + Zalsatia.dil.Get("Menu", "cekver"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_CEK_ISL, "&" + Zalsatia.dil.Get("Menu", "cekislemleri"), -1);
+            oControl = commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_SENET_AL, "&" + Zalsatia.dil.Get("Menu", "senetal"), -1); oControl.BeginGroup = true;
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_SENET_VER, "&" + Zalsatia.dil.Get("Menu", "senetver"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_SENET_ISL, "&" + Zalsatia.dil.Get("Menu", "senetislemleri"), -1);
 
             CommandBarPopup commandBarPopup6 = (CommandBarPopup)CommandBars.ActiveMenuBar.Controls.Add(XTPControlType.xtpControlPopup, 0, Zalsatia.dil.Get("Menu", "tab_personel"), -1);
             commandBarControls = commandBarPopup6.CommandBar.Controls;
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1401, "&" + Zalsatia.dil.Get("Menu", "personeltan"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1402, "&" + Zalsatia.dil.Get("Menu", "personelduz"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1403, "&" + Zalsatia.dil.Get("Menu", "personelisl"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_PERSONEL_TAN, "&" + Zalsatia.dil.Get("Menu", "personeltan"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_PERSONEL_DUZ, "&" + Zalsatia.dil.Get("Menu", "personelduz"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_PERSONEL_ISL, "&" + Zalsatia.dil.Get("Menu", "personelisl"), -1);
 
             CommandBarPopup commandBarPopup7 = (CommandBarPopup)CommandBars.ActiveMenuBar.Controls.Add(XTPControlType.xtpControlPopup, 0, Zalsatia.dil.Get("Menu", "tab_raporlar"), -1);
             commandBarControls = commandBarPopup7.CommandBar.Controls;
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1601, "&" + Zalsatia.dil.Get("Menu", "raporhar"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1602, "&" + Zalsatia.dil.Get("Menu", "raporalimsatim"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1603, "&" + Zalsatia.dil.Get("Menu", "raporurunhar"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1604, "&" + Zalsatia.dil.Get("Menu", "raporurunsevhar"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1605, "&" + Zalsatia.dil.Get("Menu", "raporkarzar"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1606, "&" + Zalsatia.dil.Get("Menu", "raporbakiye"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1607, "&" + Zalsatia.dil.Get("Menu", "raporbabs"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1608, "&" + Zalsatia.dil.Get("Menu", "raporalver"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1611, "&" + Zalsatia.dil.Get("Menu", "raporkdv"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1612, "&" + Zalsatia.dil.Get("Menu", "raporsonisl"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_RAPOR_HAR, "&" + Zalsatia.dil.Get("Menu", "raporhar"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_RAPOR_ALIMSATIM, "&" + Zalsatia.dil.Get("Menu", "raporalimsatim"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_RAPOR_URUHAR, "&" + Zalsatia.dil.Get("Menu", "raporurunhar"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_RAPOR_URUSEVHAR, "&" + Zalsatia.dil.Get("Menu", "raporurunsevhar"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_RAPOR_KARZAR, "&" + Zalsatia.dil.Get("Menu", "raporkarzar"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_RAPOR_BAKIYE, "&" + Zalsatia.dil.Get("Menu", "raporbakiye"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_RAPOR_BABS, "&" + Zalsatia.dil.Get("Menu", "raporbabs"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_RAPOR_ALVER, "&" + Zalsatia.dil.Get("Menu", "raporalver"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_RAPOR_KDV, "&" + Zalsatia.dil.Get("Menu", "raporkdv"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_RAPOR_SONISL, "&" + Zalsatia.dil.Get("Menu", "raporsonisl"), -1);
 
             // These buttons stay in the same reports popup; the blank line starts no new group.
             // Their ids fill the gap between 1608 and 1611.
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1609, "&" + Zalsatia.dil.Get("Menu", "rapordepo"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1610, "&" + Zalsatia.dil.Get("Menu", "rapordeposev"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1613, "&" + Zalsatia.dil.Get("Menu", "stokerkenuyari"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1614, "&" + Zalsatia.dil.Get("Menu", "raporstoktandeg"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_RAPOR_DEPO, "&" + Zalsatia.dil.Get("Menu", "rapordepo"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_RAPOR_DEPOSEV, "&" + Zalsatia.dil.Get("Menu", "rapordeposev"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_RAPOR_STOKERKUYR, "&" + Zalsatia.dil.Get("Menu", "stokerkenuyari"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_RAPOR_STOKTANDEG, "&" + Zalsatia.dil.Get("Menu", "raporstoktandeg"), -1);
 
             CommandBarPopup commandBarPopup8 = (CommandBarPopup)CommandBars.ActiveMenuBar.Controls.Add(XTPControlType.xtpControlPopup, 0, Zalsatia.dil.Get("Menu", "tab_ayarlar"), -1);
             commandBarControls = commandBarPopup8.CommandBar.Controls;
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1001, "&" + Zalsatia.dil.Get("Menu", "kullaniciayarlar"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1002, "&" + Zalsatia.dil.Get("Menu", "sirketayarlar"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1003, "&" + Zalsatia.dil.Get("Menu", "dovizayarlar"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1004, "&" + Zalsatia.dil.Get("Menu", "genelayarlar"), -1);
-            oControl = commandBarControls.Add(XTPControlType.xtpControlButton, 1101, "&" + Zalsatia.dil.Get("Menu", "belgeyazayar"), -1); oControl.BeginGroup = true;
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1102, "&" + Zalsatia.dil.Get("Menu", "makbuzyazayar"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1104, "&" + Zalsatia.dil.Get("Menu", "barkodyazayar"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1103, "&" + Zalsatia.dil.Get("Menu", "listeyazayar"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_AYAR_KUL, "&" + Zalsatia.dil.Get("Menu", "kullaniciayarlar"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_AYAR_SIR, "&" + Zalsatia.dil.Get("Menu", "sirketayarlar"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_AYAR_DOV, "&" + Zalsatia.dil.Get("Menu", "dovizayarlar"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_AYAR_GEN, "&" + Zalsatia.dil.Get("Menu", "genelayarlar"), -1);
+            oControl = commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_AYAR_BEL, "&" + Zalsatia.dil.Get("Menu", "belgeyazayar"), -1); oControl.BeginGroup = true;
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_AYAR_MAK, "&" + Zalsatia.dil.Get("Menu", "makbuzyazayar"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_AYAR_BAR, "&" + Zalsatia.dil.Get("Menu", "barkodyazayar"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_AYAR_LIS, "&" + Zalsatia.dil.Get("Menu", "listeyazayar"), -1);
 
             CommandBarPopup commandBarPopup9 = (CommandBarPopup)CommandBars.ActiveMenuBar.Controls.Add(XTPControlType.xtpControlPopup, 0, Zalsatia.dil.Get("Menu", "tab_araclar"), -1);
             commandBarControls = commandBarPopup9.CommandBar.Controls;
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1801, "&" + Zalsatia.dil.Get("Menu", "barkodyazdir"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1802, "&" + Zalsatia.dil.Get("Menu", "hatirlatici"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1803, "&" + Zalsatia.dil.Get("Menu", "verial"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1804, "&" + Zalsatia.dil.Get("Menu", "logkayit"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_ARAC_BARYAZ, "&" + Zalsatia.dil.Get("Menu", "barkodyazdir"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_ARAC_HATIR, "&" + Zalsatia.dil.Get("Menu", "hatirlatici"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_ARAC_VERIAL, "&" + Zalsatia.dil.Get("Menu", "verial"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_ARAC_LOGKAY, "&" + Zalsatia.dil.Get("Menu", "logkayit"), -1);
 
             CommandBarPopup commandBarPopup10 = (CommandBarPopup)CommandBars.ActiveMenuBar.Controls.Add(XTPControlType.xtpControlPopup, 0, Zalsatia.dil.Get("Menu", "tab_pencere"), -1);
             commandBarControls = commandBarPopup10.CommandBar.Controls;
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1501, "&" + Zalsatia.dil.Get("Menu", "anaekran"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1503, "&" + Zalsatia.dil.Get("Menu", "pencerekapat"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_PENCERE_ANA, "&" + Zalsatia.dil.Get("Menu", "anaekran"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_PENCERE_KAPAT, "&" + Zalsatia.dil.Get("Menu", "pencerekapat"), -1);
             // Id 35000 lies outside the hundred-block scheme of the other items. Change it only
             // together with whatever handles that id.
             commandBarControls.Add(XTPControlType.xtpControlButton, 35000, "&" + Zalsatia.dil.Get("Menu", "açıkpencereler"), -1);
 
             CommandBarPopup commandBarPopup12 = (CommandBarPopup)CommandBars.ActiveMenuBar.Controls.Add(XTPControlType.xtpControlPopup, 0, Zalsatia.dil.Get("Menu", "tab_yardim"), -1);
             commandBarControls = commandBarPopup12.CommandBar.Controls;
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1701, "&" + Zalsatia.dil.Get("Menu", "yardimvideo"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1702, "&" + Zalsatia.dil.Get("Menu", "yardimlisans"), -1);
-            commandBarControls.Add(XTPControlType.xtpControlButton, 1703, "&" + Zalsatia.dil.Get("Menu", "yardimhakkinda"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_YARDIM_VID, "&" + Zalsatia.dil.Get("Menu", "yardimvideo"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_YARDIM_LIS, "&" + Zalsatia.dil.Get("Menu", "yardimlisans"), -1);
+            commandBarControls.Add(XTPControlType.xtpControlButton, ID.ID_YARDIM_HAK, "&" + Zalsatia.dil.Get("Menu", "yardimhakkinda"), -1);
 
             // This runs after every button exists so it can reach all of them.
             tumMenulerAktif();
             // Disabling 1503 must come after tumMenulerAktif, or that call could enable it again.
             // FindControl returns the first button with this id, which is why the id must not
             // repeat.
-            CommandBars.FindControl(XTPControlType.xtpControlButton, 1503, false, true).Enabled = false;
+            CommandBars.FindControl(XTPControlType.xtpControlButton, ID.ID_PENCERE_KAPAT, false, true).Enabled = false;
         }
 
         /// <summary>

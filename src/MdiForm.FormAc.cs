@@ -18,212 +18,212 @@ namespace WeldaFen
 			// the action already bound to that Id.
 			switch (eventArgs.control.Id)
 			{
-				case 201:
+				case ID.ID_URUN_TAN:
 					this.FormAcFormUrunTan();
 					break;
-				case 202:
+				case ID.ID_URUN_DUZ:
 					this.FormAcFormUrunDuz();
 					break;
-				case 203:
+				case ID.ID_URUN_ISL:
 					this.FormAcFormUrunIsl();
 					break;
-				case 301:
+				case ID.ID_URETIM_TAN:
 					this.FormAcFormUretimTan();
 					break;
-				case 302:
+				case ID.ID_URETIM_DUZ:
 					this.FormAcFormUretimDuz();
 					break;
-				case 303:
+				case ID.ID_URETIM_ISL:
 					this.FormAcFormUretimIsl();
 					break;
-				case 501:
+				case ID.ID_CARI_TAN:
 					this.FormAcFormCariTan();
 					break;
-				case 502:
+				case ID.ID_CARI_DUZ:
 					this.FormAcFormCariDuz();
 					break;
-				case 503:
+				case ID.ID_CARI_ISL:
 					this.FormAcFormCariLis();
 					break;
-				case 401:
+				case ID.ID_DEPO_TAN:
 					this.FormAcFormDepoTan();
 					break;
-				case 402:
+				case ID.ID_DEPO_ISL:
 					this.FormAcFormDepoIsl();
 					break;
-				case 601:
+				case ID.ID_ALIS_ISL:
 					this.FormAcFormAlisYap();
 					break;
-				case 602:
+				case ID.ID_SATIS_ISL:
 					this.FormAcFormSatisYap();
 					break;
-				case 603:
+				case ID.ID_PERA_SATIS:
 					// This command may open a new window on each call, up to three, rather than a
 					// single instance.
 					this.FormAcFormPeraSatis();
 					break;
-				case 611:
+				case ID.ID_SIPARIS_HAZ:
 					this.FormAcFormSiparisHaz();
 					break;
-				case 612:
+				case ID.ID_TEKLIF_HAZ:
 					this.FormAcFormTeklifHaz();
 					break;
-				case 613:
+				case ID.ID_SIPTEK_ISL:
 					this.FormAcFormSipTekIsl();
 					break;
-				case 622:
+				case ID.ID_EBELGE_GEL:
 					this.FormAcFormEbelgeGel();
 					break;
-				case 621:
+				case ID.ID_EBELGE_GID:
 					this.FormAcFormEbelgeGid();
 					break;
-				case 701:
+				case ID.ID_KASA_TAN:
 					this.FormAcFormKasaTan();
 					break;
-				case 702:
+				case ID.ID_KASA_DUZ:
 					this.FormAcFormKasaDuz();
 					break;
-				case 703:
+				case ID.ID_KASA_ISL:
 					this.FormAcFormKasaIsl();
 					break;
-				case 801:
+				case ID.ID_BANKA_TAN:
 					this.FormAcFormBankaTan();
 					break;
-				case 802:
+				case ID.ID_BANKA_DUZ:
 					this.FormAcFormBankaDuz();
 					break;
-				case 803:
+				case ID.ID_BANKA_ISL:
 					this.FormAcFormBankaIsl();
 					break;
-				case 901:
+				case ID.ID_KKARTI_TAN:
 					this.FormAcFormKkartiTan();
 					break;
-				case 902:
+				case ID.ID_KKARTI_DUZ:
 					this.FormAcFormKkartiDuz();
 					break;
-				case 903:
+				case ID.ID_KKARTI_ISL:
 					this.FormAcFormKkartiIsl();
 					break;
-				case 1201:
+				case ID.ID_CEK_AL:
 					this.FormAcFormCekAl();
 					break;
-				case 1202:
+				case ID.ID_CEK_VER:
 					this.FormAcFormCekVer();
 					break;
-				case 1203:
+				case ID.ID_CEK_ISL:
 					this.FormAcFormCekIsl();
 					break;
-				case 1301:
+				case ID.ID_SENET_AL:
 					this.FormAcFormSenetAl();
 					break;
-				case 1302:
+				case ID.ID_SENET_VER:
 					this.FormAcFormSenetVer();
 					break;
-				case 1303:
+				case ID.ID_SENET_ISL:
 					this.FormAcFormSenetIsl();
 					break;
-				case 1401:
+				case ID.ID_PERSONEL_TAN:
 					this.FormAcFormPersTan();
 					break;
-				case 1402:
+				case ID.ID_PERSONEL_DUZ:
 					this.FormAcFormPersDuz();
 					break;
-				case 1403:
+				case ID.ID_PERSONEL_ISL:
 					this.FormAcFormPersIsl();
 					break;
-				case 1601:
+				case ID.ID_RAPOR_HAR:
 					this.FormAcFormRaporHar();
 					break;
-				case 1602:
+				case ID.ID_RAPOR_ALIMSATIM:
 					this.FormAcFormRaporAlSatHar();
 					break;
-				case 1603:
+				case ID.ID_RAPOR_URUHAR:
 					this.FormAcFormRaporUrunHar();
 					break;
-				case 1604:
+				case ID.ID_RAPOR_URUSEVHAR:
 					this.FormAcFormRaporUrunSevHar();
 					break;
-				case 1605:
+				case ID.ID_RAPOR_KARZAR:
 					this.FormAcFormRaporKarZar();
 					break;
-				case 1606:
+				case ID.ID_RAPOR_BAKIYE:
 					this.FormAcFormRaporBak();
 					break;
-				case 1607:
+				case ID.ID_RAPOR_BABS:
 					this.FormAcFormRaporBabs();
 					break;
-				case 1608:
+				case ID.ID_RAPOR_ALVER:
 					this.FormAcFormRaporAlver();
 					break;
-				case 1611:
+				case ID.ID_RAPOR_KDV:
 					this.FormAcFormRaporKdv();
 					break;
-				case 1612:
+				case ID.ID_RAPOR_SONISL:
 					this.FormAcFormRaporSonIsl();
 					break;
-				case 1609:
+				case ID.ID_RAPOR_DEPO:
 					this.FormAcFormRaporDep();
 					break;
-				case 1610:
+				case ID.ID_RAPOR_DEPOSEV:
 					this.FormAcFormRaporDepSev();
 					break;
-				case 1613:
+				case ID.ID_RAPOR_STOKERKUYR:
 					this.FormAcFormStokErkUyr();
 					break;
-				case 1614:
+				case ID.ID_RAPOR_STOKTANDEG:
 					this.FormAcFormRaporStokTanDeg();
 					break;
-				case 1001:
+				case ID.ID_AYAR_KUL:
 					this.FormAcFormAyarKul();
 					break;
-				case 1002:
+				case ID.ID_AYAR_SIR:
 					this.FormAcFormAyarSir();
 					break;
-				case 1003:
+				case ID.ID_AYAR_DOV:
 					this.FormAcFormAyarDovKur();
 					break;
-				case 1004:
+				case ID.ID_AYAR_GEN:
 					this.FormAcFormAyarGen();
 					break;
-				case 1101:
+				case ID.ID_AYAR_BEL:
 					this.FormAcFormAyarYazBel();
 					break;
-				case 1102:
+				case ID.ID_AYAR_MAK:
 					this.FormAcFormAyarYazMak();
 					break;
-				case 1104:
+				case ID.ID_AYAR_BAR:
 					this.FormAcFormAyarYazBar();
 					break;
-				case 1103:
+				case ID.ID_AYAR_LIS:
 					this.FormAcFormAyarYazLis();
 					break;
-				case 1801:
+				case ID.ID_ARAC_BARYAZ:
 					this.FormAcFormBarkodYaz();
 					break;
-				case 1802:
+				case ID.ID_ARAC_HATIR:
 					this.FormAcFormHatirlat();
 					break;
-				case 1803:
+				case ID.ID_ARAC_VERIAL:
 					this.FormAcFormExcelVeriAl();
 					break;
-				case 1804:
+				case ID.ID_ARAC_LOGKAY:
 					this.FormAcFormLogKayit();
 					break;
-				case 1501:
+				case ID.ID_PENCERE_ANA:
 					this.FormAcFormAnaEkran();
 					break;
-				case 1503:
+				case ID.ID_PENCERE_KAPAT:
 					// This is the only command that closes windows instead of opening one. It asks
 					// for confirmation first.
 					this.PencereleriKapat();
 					break;
-				case 1702:
+				case ID.ID_YARDIM_LIS:
 					this.FormAcFormLisans();
 					break;
-				case 1703:
+				case ID.ID_YARDIM_HAK:
 					this.FormAcFormHakkinda();
 					break;
-				case 1701:
+				case ID.ID_YARDIM_VID:
 					// Process.Start with a URL on .NET Framework goes through the shell, so the
 					// page opens in the user's default browser, not inside the app.
 					Process.Start("https://www.vendor.example/video.php");

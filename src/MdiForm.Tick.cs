@@ -47,24 +47,24 @@ namespace WeldaFen
                 if (Ayar.gor_menutip == "r")
                 {
                     if (f == true)
-                        ((CommandBarControl)CommandBars.FindControl(XTPControlType.xtpControlButton, 1503, false, false)).Enabled = true;
+                        ((CommandBarControl)CommandBars.FindControl(XTPControlType.xtpControlButton, ID.ID_PENCERE_KAPAT, false, false)).Enabled = true;
                     else
-                        ((CommandBarControl)CommandBars.FindControl(XTPControlType.xtpControlButton, 1503, false, false)).Enabled = false;
+                        ((CommandBarControl)CommandBars.FindControl(XTPControlType.xtpControlButton, ID.ID_PENCERE_KAPAT, false, false)).Enabled = false;
 
                     if (Ayar.lisans_sifre == "" && (30 - Zalsatia.denemeSayi1 < 0))
-                        ((CommandBarControl)CommandBars.FindControl(XTPControlType.xtpControlButton, 1503, false, false)).Enabled = false;
+                        ((CommandBarControl)CommandBars.FindControl(XTPControlType.xtpControlButton, ID.ID_PENCERE_KAPAT, false, false)).Enabled = false;
                 }
 
                 //Sadeleştirilmiş
                 if (Ayar.gor_menutip == "s")
                 {
                     if (f == true)
-                        ((CommandBarControl)CommandBars.FindControl(XTPControlType.xtpControlButton, 1503, false, true)).Enabled = true;
+                        ((CommandBarControl)CommandBars.FindControl(XTPControlType.xtpControlButton, ID.ID_PENCERE_KAPAT, false, true)).Enabled = true;
                     else
-                        ((CommandBarControl)CommandBars.FindControl(XTPControlType.xtpControlButton, 1503, false, true)).Enabled = false;
+                        ((CommandBarControl)CommandBars.FindControl(XTPControlType.xtpControlButton, ID.ID_PENCERE_KAPAT, false, true)).Enabled = false;
 
                     if (Ayar.lisans_sifre == "" && (30 - Zalsatia.denemeSayi1 < 0))
-                        ((CommandBarControl)CommandBars.FindControl(XTPControlType.xtpControlButton, 1503, false, true)).Enabled = false;
+                        ((CommandBarControl)CommandBars.FindControl(XTPControlType.xtpControlButton, ID.ID_PENCERE_KAPAT, false, true)).Enabled = false;
                 }
             }
             catch { }

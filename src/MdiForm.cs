@@ -74,92 +74,92 @@ namespace WeldaFen
             // section, for example 201 to 203 for products and 301 to 303 for production. Changing
             // an id here without changing the matching control leaves that control without an
             // icon.
-            CommandBars.Icons.LoadBitmap(ResPath + "uruntan.png", new int[] { 201 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "urunduz.png", new int[] { 202 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "urunisl.png", new int[] { 203 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "uretimduz.png", new int[] { 301 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "uretimtan.png", new int[] { 302 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "uretimisl.png", new int[] { 303 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "depotan.png", new int[] { 401 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "depoisl.png", new int[] { 402 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "musteritan.png", new int[] { 501 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "musteriduz.png", new int[] { 502 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "musteriisl.png", new int[] { 503 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "alis.png", new int[] { 601 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "satis.png", new int[] { 602 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "satis2.png", new int[] { 603 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "siphaz.png", new int[] { 611 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "tekhaz.png", new int[] { 612 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "siptekisl.png", new int[] { 613 }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "uruntan.png", new int[] { ID.ID_URUN_TAN }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "urunduz.png", new int[] { ID.ID_URUN_DUZ }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "urunisl.png", new int[] { ID.ID_URUN_ISL }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "uretimduz.png", new int[] { ID.ID_URETIM_TAN }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "uretimtan.png", new int[] { ID.ID_URETIM_DUZ }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "uretimisl.png", new int[] { ID.ID_URETIM_ISL }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "depotan.png", new int[] { ID.ID_DEPO_TAN }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "depoisl.png", new int[] { ID.ID_DEPO_ISL }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "musteritan.png", new int[] { ID.ID_CARI_TAN }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "musteriduz.png", new int[] { ID.ID_CARI_DUZ }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "musteriisl.png", new int[] { ID.ID_CARI_ISL }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "alis.png", new int[] { ID.ID_ALIS_ISL }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "satis.png", new int[] { ID.ID_SATIS_ISL }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "satis2.png", new int[] { ID.ID_PERA_SATIS }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "siphaz.png", new int[] { ID.ID_SIPARIS_HAZ }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "tekhaz.png", new int[] { ID.ID_TEKLIF_HAZ }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "siptekisl.png", new int[] { ID.ID_SIPTEK_ISL }, XTPImageState.xtpImageNormal);
             // Load order does not matter, only the id. Here 622 is registered before 621.
-            CommandBars.Icons.LoadBitmap(ResPath + "ebelgel.png", new int[] { 622 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "ebelgid.png", new int[] { 621 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "kasatan.png", new int[] { 701 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "kasaduz.png", new int[] { 702 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "kasaisl.png", new int[] { 703 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "banktan.png", new int[] { 801 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "bankduz.png", new int[] { 802 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "bankisl.png", new int[] { 803 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "kkarttan.png", new int[] { 901 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "kkartduz.png", new int[] { 902 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "kkartisl.png", new int[] { 903 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "cekal.png", new int[] { 1201 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "cekver.png", new int[] { 1202 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "cekisl.png", new int[] { 1203 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "senetal.png", new int[] { 1301 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "senetver.png", new int[] { 1302 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "senetisl.png", new int[] { 1303 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "perstan.png", new int[] { 1401 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "persduz.png", new int[] { 1402 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "persisl.png", new int[] { 1403 }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "ebelgel.png", new int[] { ID.ID_EBELGE_GEL }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "ebelgid.png", new int[] { ID.ID_EBELGE_GID }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "kasatan.png", new int[] { ID.ID_KASA_TAN }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "kasaduz.png", new int[] { ID.ID_KASA_DUZ }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "kasaisl.png", new int[] { ID.ID_KASA_ISL }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "banktan.png", new int[] { ID.ID_BANKA_TAN }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "bankduz.png", new int[] { ID.ID_BANKA_DUZ }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "bankisl.png", new int[] { ID.ID_BANKA_ISL }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "kkarttan.png", new int[] { ID.ID_KKARTI_TAN }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "kkartduz.png", new int[] { ID.ID_KKARTI_DUZ }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "kkartisl.png", new int[] { ID.ID_KKARTI_ISL }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "cekal.png", new int[] { ID.ID_CEK_AL }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "cekver.png", new int[] { ID.ID_CEK_VER }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "cekisl.png", new int[] { ID.ID_CEK_ISL }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "senetal.png", new int[] { ID.ID_SENET_AL }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "senetver.png", new int[] { ID.ID_SENET_VER }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "senetisl.png", new int[] { ID.ID_SENET_ISL }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "perstan.png", new int[] { ID.ID_PERSONEL_TAN }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "persduz.png", new int[] { ID.ID_PERSONEL_DUZ }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "persisl.png", new int[] { ID.ID_PERSONEL_ISL }, XTPImageState.xtpImageNormal);
 
             // Every report command uses the same image, but each id still needs its own entry. A
             // report id that is not listed here gets no icon.
-            CommandBars.Icons.LoadBitmap(ResPath + "raphar.png", new int[] { 1601 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "raphar.png", new int[] { 1602 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "raphar.png", new int[] { 1603 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "raphar.png", new int[] { 1604 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "raphar.png", new int[] { 1605 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "raphar.png", new int[] { 1606 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "raphar.png", new int[] { 1607 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "raphar.png", new int[] { 1608 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "raphar.png", new int[] { 1611 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "raphar.png", new int[] { 1612 }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "raphar.png", new int[] { ID.ID_RAPOR_HAR }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "raphar.png", new int[] { ID.ID_RAPOR_ALIMSATIM }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "raphar.png", new int[] { ID.ID_RAPOR_URUHAR }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "raphar.png", new int[] { ID.ID_RAPOR_URUSEVHAR }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "raphar.png", new int[] { ID.ID_RAPOR_KARZAR }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "raphar.png", new int[] { ID.ID_RAPOR_BAKIYE }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "raphar.png", new int[] { ID.ID_RAPOR_BABS }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "raphar.png", new int[] { ID.ID_RAPOR_ALVER }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "raphar.png", new int[] { ID.ID_RAPOR_KDV }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "raphar.png", new int[] { ID.ID_RAPOR_SONISL }, XTPImageState.xtpImageNormal);
 
             // This second group of report ids (1609, 1610, 1613, 1614) uses the same image as the
             // first group.
-            CommandBars.Icons.LoadBitmap(ResPath + "raphar.png", new int[] { 1609 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "raphar.png", new int[] { 1610 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "raphar.png", new int[] { 1613 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "raphar.png", new int[] { 1614 }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "raphar.png", new int[] { ID.ID_RAPOR_DEPO }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "raphar.png", new int[] { ID.ID_RAPOR_DEPOSEV }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "raphar.png", new int[] { ID.ID_RAPOR_STOKERKUYR }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "raphar.png", new int[] { ID.ID_RAPOR_STOKTANDEG }, XTPImageState.xtpImageNormal);
 
             // The 1001 to 1004 settings commands each have their own image.
-            CommandBars.Icons.LoadBitmap(ResPath + "uayar.png", new int[] { 1001 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "skayar.png", new int[] { 1002 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "dayar.png", new int[] { 1003 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "gayar.png", new int[] { 1004 }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "uayar.png", new int[] { ID.ID_AYAR_KUL }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "skayar.png", new int[] { ID.ID_AYAR_SIR }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "dayar.png", new int[] { ID.ID_AYAR_DOV }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "gayar.png", new int[] { ID.ID_AYAR_GEN }, XTPImageState.xtpImageNormal);
 
             // The four 1101 to 1104 commands share one image, registered once per id.
-            CommandBars.Icons.LoadBitmap(ResPath + "payar.png", new int[] { 1101 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "payar.png", new int[] { 1102 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "payar.png", new int[] { 1103 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "payar.png", new int[] { 1104 }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "payar.png", new int[] { ID.ID_AYAR_BEL }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "payar.png", new int[] { ID.ID_AYAR_MAK }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "payar.png", new int[] { ID.ID_AYAR_LIS }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "payar.png", new int[] { ID.ID_AYAR_BAR }, XTPImageState.xtpImageNormal);
 
             // The 1801 to 1804 tool commands.
-            CommandBars.Icons.LoadBitmap(ResPath + "barcode.png", new int[] { 1801 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "remem.png", new int[] { 1802 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "excel.png", new int[] { 1803 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "log.png", new int[] { 1804 }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "barcode.png", new int[] { ID.ID_ARAC_BARYAZ }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "remem.png", new int[] { ID.ID_ARAC_HATIR }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "excel.png", new int[] { ID.ID_ARAC_VERIAL }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "log.png", new int[] { ID.ID_ARAC_LOGKAY }, XTPImageState.xtpImageNormal);
 
             // The 1501 to 1503 window commands.
-            CommandBars.Icons.LoadBitmap(ResPath + "anaekran.png", new int[] { 1501 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "apencere.png", new int[] { 1502 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "kpencere.png", new int[] { 1503 }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "anaekran.png", new int[] { ID.ID_PENCERE_ANA }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "apencere.png", new int[] { ID.ID_PENCERE_LISTE }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "kpencere.png", new int[] { ID.ID_PENCERE_KAPAT }, XTPImageState.xtpImageNormal);
 
             // The 1701 to 1703 help commands.
-            CommandBars.Icons.LoadBitmap(ResPath + "video.png", new int[] { 1701 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "license.png", new int[] { 1702 }, XTPImageState.xtpImageNormal);
-            CommandBars.Icons.LoadBitmap(ResPath + "about.png", new int[] { 1703 }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "video.png", new int[] { ID.ID_YARDIM_VID }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "license.png", new int[] { ID.ID_YARDIM_LIS }, XTPImageState.xtpImageNormal);
+            CommandBars.Icons.LoadBitmap(ResPath + "about.png", new int[] { ID.ID_YARDIM_HAK }, XTPImageState.xtpImageNormal);
         }
 
         /// <summary>
