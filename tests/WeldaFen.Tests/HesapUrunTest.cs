@@ -236,7 +236,7 @@ namespace WeldaFen.Tests
         [Fact]
         public void NotEklenirDuzenlenirSilinir()
         {
-            var form = Ac<FormHatirlat>(1802);
+            var form = Ac<FormHatirlat>(ID.ID_ARAC_HATIR);
             using (var ekran = new Ekran())
             {
                 Ekran.Tikla(form, "button_yeninot");
@@ -804,7 +804,7 @@ namespace WeldaFen.Tests
         [Fact]
         public void HatirlatmaPenceresindeNotEklenirSilinir()
         {
-            var hatirlat = Ac<FormHatirlat>(1802);
+            var hatirlat = Ac<FormHatirlat>(ID.ID_ARAC_HATIR);
             using (var ekran = new Ekran())
             {
                 Ekran.Tikla(hatirlat, "button_yeninot");
@@ -1160,7 +1160,7 @@ namespace WeldaFen.Tests
             try
             {
                 CariTanimla("T8-C17", "T8 Cari On Yedi");
-                var form = Ac<FormLogKayit>(1804);
+                var form = Ac<FormLogKayit>(ID.ID_ARAC_LOGKAY);
                 using (var ekran = new Ekran { Cevap = DialogResult.Yes })
                 {
                     Yaz(form, "comboBoxs1", Zalsatia.dil.Get("FormLogKayit", "islem_ct"));
@@ -1191,7 +1191,7 @@ namespace WeldaFen.Tests
         public void BarkodEtiketiYazicisizYazdirilmaz()
         {
             UrunTanimla("T8-U22", "T8 Urun Yirmi Iki", "0");
-            var form = Ac<FormBarkodYaz>(1801);
+            var form = Ac<FormBarkodYaz>(ID.ID_ARAC_BARYAZ);
             using (var ekran = new Ekran())
             {
                 Ara(form, "textBoxus1", "T8-U22");

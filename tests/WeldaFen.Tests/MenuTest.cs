@@ -15,7 +15,7 @@ namespace WeldaFen.Tests
         // Commands that open no screen: the window list. The help video (1701) opens the vendor's
         // page in a web browser, which this machine has not: not run. Closing the windows (1503)
         // is enabled only while one is open: run last.
-        static readonly int[] EkranAcmayan = { 1502, 35000 };
+        static readonly int[] EkranAcmayan = { ID.ID_PENCERE_LISTE, 35000 };
 
         static void Calistir(MdiForm ana, AxCommandBars cubuk, CommandBarControl komut)
         {
@@ -33,7 +33,7 @@ namespace WeldaFen.Tests
             AxCommandBars cubuk = Ekran.Alan<AxCommandBars>(ana, "CommandBars");
             var komutlar = typeof(ID).GetFields(BindingFlags.Public | BindingFlags.Static)
                 .Select(f => cubuk.FindControl(XTPControlType.xtpControlButton, (int)f.GetValue(null), false, true))
-                .Where(k => k != null && k.Id != 1701 && k.Id != 1503).ToList();
+                .Where(k => k != null && k.Id != ID.ID_YARDIM_VID && k.Id != ID.ID_PENCERE_KAPAT).ToList();
             Assert.True(komutlar.Count >= 66, komutlar.Count + " komut");
             foreach (Form f in ana.MdiChildren) f.Close();
             var hatalar = new List<string>();
