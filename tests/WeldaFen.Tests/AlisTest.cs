@@ -133,24 +133,24 @@ namespace WeldaFen.Tests
         [Fact]
         public void IkiSatirliAlisStokVeTedarikciBakiyesineIsler()
         {
-            CariEkle("T10-A-C");
-            UrunEkle("T10-A-U1", 10);
-            UrunEkle("T10-A-U2", 5);
+            CariEkle("ALS-A-C");
+            UrunEkle("ALS-A-U1", 10);
+            UrunEkle("ALS-A-U2", 5);
             using (var ekran = new Ekran())
             {
                 Form alis = MenudenAc(ID.ID_ALIS_ISL, "FormAlisYap");
-                SatirEkle(alis, "T10-A-U1", "3");
-                SatirEkle(alis, "T10-A-U2", "2");
+                SatirEkle(alis, "ALS-A-U1", "3");
+                SatirEkle(alis, "ALS-A-U2", "2");
                 Assert.Equal(3, Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(alis, "c1FlexGrid1").Rows.Count);
-                Ekran.Alan<TextBox>(alis, "textBox_fano").Text = "T10-A-F1";
-                Kaydet(alis, "T10-A-C");
+                Ekran.Alan<TextBox>(alis, "textBox_fano").Text = "ALS-A-F1";
+                Kaydet(alis, "ALS-A-C");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormAlisYap", "mesaj4") }, ekran.Mesajlar);
                 alis.Close();
             }
-            Assert.Equal(3m, Sayi("select miktar from urunler where kodno=@p0", "T10-A-U1"));
-            Assert.Equal(2m, Sayi("select miktar from urunler where kodno=@p0", "T10-A-U2"));
-            Assert.Equal(-40m, Sayi("select bakiye from cariler where kodno=@p0", "T10-A-C"));
-            Assert.Equal(1m, Sayi("select count(*) from hareket where islem=2 and faturano=@p0", "T10-A-F1"));
+            Assert.Equal(3m, Sayi("select miktar from urunler where kodno=@p0", "ALS-A-U1"));
+            Assert.Equal(2m, Sayi("select miktar from urunler where kodno=@p0", "ALS-A-U2"));
+            Assert.Equal(-40m, Sayi("select bakiye from cariler where kodno=@p0", "ALS-A-C"));
+            Assert.Equal(1m, Sayi("select count(*) from hareket where islem=2 and faturano=@p0", "ALS-A-F1"));
         }
 
         // A purchase with no supplier code is refused with the code's own message and nothing
@@ -158,16 +158,16 @@ namespace WeldaFen.Tests
         [Fact]
         public void CariKodsuzAlisReddedilir()
         {
-            UrunEkle("T10-B-U1", 4);
+            UrunEkle("ALS-B-U1", 4);
             using (var ekran = new Ekran())
             {
                 Form alis = MenudenAc(ID.ID_ALIS_ISL, "FormAlisYap");
-                SatirEkle(alis, "T10-B-U1", "1");
+                SatirEkle(alis, "ALS-B-U1", "1");
                 Kaydet(alis, "");
                 Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj10") }, ekran.Mesajlar);
                 alis.Close();
             }
-            Assert.Equal(0m, Sayi("select miktar from urunler where kodno=@p0", "T10-B-U1"));
+            Assert.Equal(0m, Sayi("select miktar from urunler where kodno=@p0", "ALS-B-U1"));
         }
 
         // A purchase order prepared in FormSiparisHaz is saved as an order not yet received,
@@ -175,18 +175,18 @@ namespace WeldaFen.Tests
         [Fact]
         public void SiparisKaydedilirVeListelenir()
         {
-            CariEkle("T10-C-C");
-            UrunEkle("T10-C-U1", 7);
+            CariEkle("ALS-C-C");
+            UrunEkle("ALS-C-U1", 7);
             using (var ekran = new Ekran())
             {
-                SiparisHazirla("T10-C-C", "T10-C-U1", "4");
+                SiparisHazirla("ALS-C-C", "ALS-C-U1", "4");
                 Assert.Empty(ekran.Mesajlar);
-                Assert.Equal("s", Sorgu("select tur from siptek where yerkod=@p0", "T10-C-C"));
-                Assert.Equal(3m, Sayi("select durum from siptek where yerkod=@p0", "T10-C-C"));
-                Assert.Equal(28m, Sayi("select tutar from siptek where yerkod=@p0", "T10-C-C"));
-                Assert.Equal(4m, Sayi("select d.miktar from siptekdetay d, siptek s where d.anaislemid=s.id and s.yerkod=@p0", "T10-C-C"));
+                Assert.Equal("s", Sorgu("select tur from siptek where yerkod=@p0", "ALS-C-C"));
+                Assert.Equal(3m, Sayi("select durum from siptek where yerkod=@p0", "ALS-C-C"));
+                Assert.Equal(28m, Sayi("select tutar from siptek where yerkod=@p0", "ALS-C-C"));
+                Assert.Equal(4m, Sayi("select d.miktar from siptekdetay d, siptek s where d.anaislemid=s.id and s.yerkod=@p0", "ALS-C-C"));
 
-                Form liste = ListedeSec("T10-C-C");
+                Form liste = ListedeSec("ALS-C-C");
                 var grid = Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(liste, "c1FlexGrids1");
                 Assert.Equal(Zalsatia.dil.Get("Standart", "alınmadı"), grid[1, "durum"].ToString());
                 Assert.Equal(28m, Convert.ToDecimal(grid[1, "tutar"]));
@@ -199,28 +199,28 @@ namespace WeldaFen.Tests
         [Fact]
         public void SiparisDuzenlenir()
         {
-            CariEkle("T10-D-C");
-            UrunEkle("T10-D-U1", 3);
-            UrunEkle("T10-D-U2", 8);
+            CariEkle("ALS-D-C");
+            UrunEkle("ALS-D-U1", 3);
+            UrunEkle("ALS-D-U2", 8);
             using (var ekran = new Ekran())
             {
-                SiparisHazirla("T10-D-C", "T10-D-U1", "2");
-                Form liste = ListedeSec("T10-D-C");
+                SiparisHazirla("ALS-D-C", "ALS-D-U1", "2");
+                Form liste = ListedeSec("ALS-D-C");
                 Ekran.Tikla(liste, "button_duzenle");
                 Form duzen = Application.OpenForms["FormSiparisDuz"];
                 Assert.Equal(2, Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(duzen, "c1FlexGrid1").Rows.Count);
-                SatirEkle(duzen, "T10-D-U2", "1");
-                Ekran.Alan<ComboBox>(duzen, "comboBox_ac1").Text = "T10-D değişti";
+                SatirEkle(duzen, "ALS-D-U2", "1");
+                Ekran.Alan<ComboBox>(duzen, "comboBox_ac1").Text = "ALS-D değişti";
                 Ekran.Tikla(duzen, "button_satisyap");
                 Ekran.Tikla(duzen, "button_satisyapson");
                 Assert.Empty(ekran.Mesajlar);
                 Assert.Null(Application.OpenForms["FormSiparisDuz"]);
                 liste.Close();
             }
-            Assert.Equal(1m, Sayi("select count(*) from siptek where yerkod=@p0", "T10-D-C"));
-            Assert.Equal("T10-D değişti", Sorgu("select aciklama from siptek where yerkod=@p0", "T10-D-C"));
-            Assert.Equal(14m, Sayi("select tutar from siptek where yerkod=@p0", "T10-D-C"));
-            Assert.Equal(2m, Sayi("select count(*) from siptekdetay d, siptek s where d.anaislemid=s.id and s.yerkod=@p0", "T10-D-C"));
+            Assert.Equal(1m, Sayi("select count(*) from siptek where yerkod=@p0", "ALS-D-C"));
+            Assert.Equal("ALS-D değişti", Sorgu("select aciklama from siptek where yerkod=@p0", "ALS-D-C"));
+            Assert.Equal(14m, Sayi("select tutar from siptek where yerkod=@p0", "ALS-D-C"));
+            Assert.Equal(2m, Sayi("select count(*) from siptekdetay d, siptek s where d.anaislemid=s.id and s.yerkod=@p0", "ALS-D-C"));
         }
 
         // An order chosen in the list is turned into a purchase: FormAlisYap opens with the
@@ -229,26 +229,26 @@ namespace WeldaFen.Tests
         [Fact]
         public void SiparisAlisaDonusur()
         {
-            CariEkle("T10-E-C");
-            UrunEkle("T10-E-U1", 6);
+            CariEkle("ALS-E-C");
+            UrunEkle("ALS-E-U1", 6);
             using (var ekran = new Ekran())
             {
-                SiparisHazirla("T10-E-C", "T10-E-U1", "5");
-                Form liste = ListedeSec("T10-E-C");
+                SiparisHazirla("ALS-E-C", "ALS-E-U1", "5");
+                Form liste = ListedeSec("ALS-E-C");
                 Ekran.Tikla(liste, "button_alsat");
                 Ekran.Tikla(liste, "buttonptd_tamam");
                 Form alis = Application.OpenForms["FormAlisYap"];
                 Assert.Equal(2, Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(alis, "c1FlexGrid1").Rows.Count);
                 Ekran.Tikla(alis, "button_satisyap");
-                Assert.Equal("T10-E-C", Ekran.Alan<TextBox>(alis, "textBox_caheko").Text);
+                Assert.Equal("ALS-E-C", Ekran.Alan<TextBox>(alis, "textBox_caheko").Text);
                 Ekran.Tikla(alis, "button_satisyapson");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormAlisYap", "mesaj4") }, ekran.Mesajlar);
                 Assert.Null(Application.OpenForms["FormAlisYap"]);
                 liste.Close();
             }
-            Assert.Equal(1m, Sayi("select durum from siptek where yerkod=@p0", "T10-E-C"));
-            Assert.Equal(5m, Sayi("select miktar from urunler where kodno=@p0", "T10-E-U1"));
-            Assert.Equal(-30m, Sayi("select bakiye from cariler where kodno=@p0", "T10-E-C"));
+            Assert.Equal(1m, Sayi("select durum from siptek where yerkod=@p0", "ALS-E-C"));
+            Assert.Equal(5m, Sayi("select miktar from urunler where kodno=@p0", "ALS-E-U1"));
+            Assert.Equal(-30m, Sayi("select bakiye from cariler where kodno=@p0", "ALS-E-C"));
         }
 
         // An order line priced VAT included with withholding (2 x 120 at 20 % VAT, rate 5/10:
@@ -257,9 +257,9 @@ namespace WeldaFen.Tests
         [Fact]
         public void KismenAlinanSiparisKdvDahilSatirdaTevkifatiDuser()
         {
-            CariEkle("T10-TV-C");
+            CariEkle("ALS-TV-C");
             Sorgu("insert into urunler (kodno,adi,olcu,kdv,barkodno,grubu,eumiktar,fiyat1,fiyat2,fiyat3,fiyat4,fiyat1pt,fiyat2pt,fiyat3pt,fiyat4pt,fiyat1kd,fiyat2kd,fiyat3kd,fiyat4kd,ozellik1,ozellik2,ozellik3,ozellik4,ozellik5,resim1,resim2,resim3,resim4,resim5,uretim,aktif) " +
-                "values (@p0,@p1,'ADET',20,@p0,'',0,120,120,120,120,@p2,@p2,@p2,@p2,'d','d','d','d','','','','','','','','','','',0,1)", "T10-TV-U1", "T10-TV-U1 Ürün", AnaParaBirimi());
+                "values (@p0,@p1,'ADET',20,@p0,'',0,120,120,120,120,@p2,@p2,@p2,@p2,'d','d','d','d','','','','','','','','','','',0,1)", "ALS-TV-U1", "ALS-TV-U1 Ürün", AnaParaBirimi());
             bool tevkifatVar = Ayar.tevkifat_var, sipEksilt = Ayar.sipeksilt;
             Ayar.tevkifat_var = true;
             Ayar.sipeksilt = true;
@@ -270,12 +270,12 @@ namespace WeldaFen.Tests
                     Form siparis = MenudenAc(ID.ID_SIPARIS_HAZ, "FormSiparisHaz");
                     Ekran.Alan<ComboBox>(siparis, "comboBoxkd").Text = Zalsatia.dil.Get("Standart", "kdvdahil");
                     Ekran.Alan<ComboBox>(siparis, "comboBoxtev").Text = "5/10";
-                    SatirEkle(siparis, "T10-TV-U1", "2");
-                    Kaydet(siparis, "T10-TV-C");
+                    SatirEkle(siparis, "ALS-TV-U1", "2");
+                    Kaydet(siparis, "ALS-TV-C");
                     siparis.Close();
-                    Assert.Equal(220m, Sayi("select tutar from siptek where yerkod=@p0", "T10-TV-C"));
+                    Assert.Equal(220m, Sayi("select tutar from siptek where yerkod=@p0", "ALS-TV-C"));
 
-                    Form liste = ListedeSec("T10-TV-C");
+                    Form liste = ListedeSec("ALS-TV-C");
                     Ekran.Tikla(liste, "button_alsat");
                     Ekran.Tikla(liste, "buttonptd_tamam");
                     Form alis = Application.OpenForms["FormAlisYap"];
@@ -294,8 +294,8 @@ namespace WeldaFen.Tests
                 Ayar.tevkifat_var = tevkifatVar;
                 Ayar.sipeksilt = sipEksilt;
             }
-            Assert.Equal(1m, Sayi("select d.miktar from siptekdetay d, siptek s where d.anaislemid=s.id and s.yerkod=@p0", "T10-TV-C"));
-            Assert.Equal(110m, Sayi("select tutar from siptek where yerkod=@p0", "T10-TV-C"));
+            Assert.Equal(1m, Sayi("select d.miktar from siptekdetay d, siptek s where d.anaislemid=s.id and s.yerkod=@p0", "ALS-TV-C"));
+            Assert.Equal(110m, Sayi("select tutar from siptek where yerkod=@p0", "ALS-TV-C"));
         }
 
         // An order with a line priced VAT included with withholding (2 x 120 at 20 % VAT, rate
@@ -346,23 +346,23 @@ namespace WeldaFen.Tests
         [Fact]
         public void AlisCariEkstresindenDuzenlenir()
         {
-            CariEkle("T10-F-C");
-            UrunEkle("T10-F-U1", 4);
-            UrunEkle("T10-F-U2", 3);
+            CariEkle("ALS-F-C");
+            UrunEkle("ALS-F-U1", 4);
+            UrunEkle("ALS-F-U2", 3);
             using (var ekran = new Ekran())
             {
                 Form alis = MenudenAc(ID.ID_ALIS_ISL, "FormAlisYap");
-                SatirEkle(alis, "T10-F-U1", "2");
-                Kaydet(alis, "T10-F-C");
+                SatirEkle(alis, "ALS-F-U1", "2");
+                Kaydet(alis, "ALS-F-C");
                 alis.Close();
 
                 Form liste;
-                Form kart = EkstredeSec("T10-F-C", "alışyapıldı", out liste);
+                Form kart = EkstredeSec("ALS-F-C", "alışyapıldı", out liste);
                 Ekran.Tikla(kart, "button_duzenle");
 
                 Form duzen = Application.OpenForms["FormAlisDuz"];
                 Assert.Equal(2, Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(duzen, "c1FlexGrid1").Rows.Count);
-                SatirEkle(duzen, "T10-F-U2", "3");
+                SatirEkle(duzen, "ALS-F-U2", "3");
                 Ekran.Tikla(duzen, "button_satisyap");
                 Ekran.Tikla(duzen, "button_satisyapson");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormAlisYap", "mesaj4") }, ekran.Mesajlar);
@@ -370,10 +370,10 @@ namespace WeldaFen.Tests
                 kart.Close();
                 liste.Close();
             }
-            Assert.Equal(2m, Sayi("select miktar from urunler where kodno=@p0", "T10-F-U1"));
-            Assert.Equal(3m, Sayi("select miktar from urunler where kodno=@p0", "T10-F-U2"));
-            Assert.Equal(-17m, Sayi("select bakiye from cariler where kodno=@p0", "T10-F-C"));
-            Assert.Equal(1m, Sayi("select count(*) from hareket h, cariler c where h.islem=2 and h.yerid=c.id and c.kodno=@p0", "T10-F-C"));
+            Assert.Equal(2m, Sayi("select miktar from urunler where kodno=@p0", "ALS-F-U1"));
+            Assert.Equal(3m, Sayi("select miktar from urunler where kodno=@p0", "ALS-F-U2"));
+            Assert.Equal(-17m, Sayi("select bakiye from cariler where kodno=@p0", "ALS-F-C"));
+            Assert.Equal(1m, Sayi("select count(*) from hareket h, cariler c where h.islem=2 and h.yerid=c.id and c.kodno=@p0", "ALS-F-C"));
         }
 
         // A wrong line is removed from the grid and an invoice discount is taken off the lines:
@@ -381,29 +381,29 @@ namespace WeldaFen.Tests
         [Fact]
         public void AlisSatirSilinirVeFaturaAltiIskontoDusulur()
         {
-            CariEkle("T10-G-C");
-            UrunEkle("T10-G-U1", 10);
-            UrunEkle("T10-G-U2", 5);
+            CariEkle("ALS-G-C");
+            UrunEkle("ALS-G-U1", 10);
+            UrunEkle("ALS-G-U2", 5);
             using (var ekran = new Ekran())
             {
                 Form alis = MenudenAc(ID.ID_ALIS_ISL, "FormAlisYap");
-                SatirEkle(alis, "T10-G-U1", "1");
-                SatirEkle(alis, "T10-G-U2", "1");
+                SatirEkle(alis, "ALS-G-U1", "1");
+                SatirEkle(alis, "ALS-G-U2", "1");
                 var grid = Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(alis, "c1FlexGrid1");
                 grid.Row = 2;
                 Ekran.Tikla(alis, "button_securunsil");
                 Assert.Equal(2, grid.Rows.Count);
-                Assert.Equal("T10-G-U1", grid[1, "kodno"].ToString());
+                Assert.Equal("ALS-G-U1", grid[1, "kodno"].ToString());
                 Ekran.Tikla(alis, "button_fataltiskonto");
                 Ekran.Alan<TextBox>(alis, "textBoxait").Text = "2";
                 Ekran.Tikla(alis, "button_altisktuttamam");
-                Kaydet(alis, "T10-G-C");
+                Kaydet(alis, "ALS-G-C");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormAlisYap", "mesaj4") }, ekran.Mesajlar);
                 alis.Close();
             }
-            Assert.Equal(1m, Sayi("select miktar from urunler where kodno=@p0", "T10-G-U1"));
-            Assert.Equal(0m, Sayi("select miktar from urunler where kodno=@p0", "T10-G-U2"));
-            Assert.Equal(-8m, Sayi("select bakiye from cariler where kodno=@p0", "T10-G-C"));
+            Assert.Equal(1m, Sayi("select miktar from urunler where kodno=@p0", "ALS-G-U1"));
+            Assert.Equal(0m, Sayi("select miktar from urunler where kodno=@p0", "ALS-G-U2"));
+            Assert.Equal(-8m, Sayi("select bakiye from cariler where kodno=@p0", "ALS-G-C"));
         }
 
         // The supplier is paid in the same save from a cash box chosen by its code: the
@@ -412,27 +412,27 @@ namespace WeldaFen.Tests
         [Fact]
         public void AlistaKasadanOdemeYapilir()
         {
-            CariEkle("T10-H-C");
-            UrunEkle("T10-H-U1", 10);
-            Sorgu("insert into kasa (kodno,adi,bakiye,pt,bilgi1,bilgi2,aktif,varsayilan) values (@p0,@p1,0,@p2,'','',1,0)", "T10-H-K", "T10-H Kasa", AnaParaBirimi());
+            CariEkle("ALS-H-C");
+            UrunEkle("ALS-H-U1", 10);
+            Sorgu("insert into kasa (kodno,adi,bakiye,pt,bilgi1,bilgi2,aktif,varsayilan) values (@p0,@p1,0,@p2,'','',1,0)", "ALS-H-K", "ALS-H Kasa", AnaParaBirimi());
             using (var ekran = new Ekran())
             {
                 Form alis = MenudenAc(ID.ID_ALIS_ISL, "FormAlisYap");
-                SatirEkle(alis, "T10-H-U1", "2");
-                ToplamaGec(alis, "T10-H-C");
+                SatirEkle(alis, "ALS-H-U1", "2");
+                ToplamaGec(alis, "ALS-H-C");
                 Ekran.Alan<ComboBox>(alis, "comboBox_aoyer").Text = Zalsatia.dil.Get("Standart", "yerturu_kasa");
                 TextBox yer = Ekran.Alan<TextBox>(alis, "textBox_aoyerkod");
-                yer.Text = "T10-H-K";
+                yer.Text = "ALS-H-K";
                 Ekran.Cagir(alis, "textBox_aoyerkod_Leave", yer, EventArgs.Empty);
-                Assert.Equal("T10-H Kasa", Ekran.Alan<TextBox>(alis, "textBox_aoyeradi").Text);
+                Assert.Equal("ALS-H Kasa", Ekran.Alan<TextBox>(alis, "textBox_aoyeradi").Text);
                 Ekran.Alan<TextBox>(alis, "textBox_alode_tutar").Text = "15";
                 Ekran.Tikla(alis, "button_satisyapson");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormAlisYap", "mesaj4") }, ekran.Mesajlar);
                 alis.Close();
             }
-            Assert.Equal(-5m, Sayi("select bakiye from cariler where kodno=@p0", "T10-H-C"));
-            Assert.Equal(-15m, Sayi("select bakiye from kasa where kodno=@p0", "T10-H-K"));
-            Assert.Equal(1m, Sayi("select count(*) from hareket h, cariler c where h.islem=4 and h.yerid=c.id and c.kodno=@p0", "T10-H-C"));
+            Assert.Equal(-5m, Sayi("select bakiye from cariler where kodno=@p0", "ALS-H-C"));
+            Assert.Equal(-15m, Sayi("select bakiye from kasa where kodno=@p0", "ALS-H-K"));
+            Assert.Equal(1m, Sayi("select count(*) from hareket h, cariler c where h.islem=4 and h.yerid=c.id and c.kodno=@p0", "ALS-H-C"));
         }
 
         // A saved purchase is deleted from its supplier's statement after the question is
@@ -440,27 +440,27 @@ namespace WeldaFen.Tests
         [Fact]
         public void AlisCariEkstresindenSilinir()
         {
-            CariEkle("T10-I-C");
-            UrunEkle("T10-I-U1", 4);
+            CariEkle("ALS-I-C");
+            UrunEkle("ALS-I-U1", 4);
             using (var ekran = new Ekran())
             {
                 Form alis = MenudenAc(ID.ID_ALIS_ISL, "FormAlisYap");
-                SatirEkle(alis, "T10-I-U1", "2");
-                Kaydet(alis, "T10-I-C");
+                SatirEkle(alis, "ALS-I-U1", "2");
+                Kaydet(alis, "ALS-I-C");
                 alis.Close();
                 ekran.Mesajlar.Clear();
 
                 Form liste;
-                Form kart = EkstredeSec("T10-I-C", "alışyapıldı", out liste);
+                Form kart = EkstredeSec("ALS-I-C", "alışyapıldı", out liste);
                 ekran.Cevap = DialogResult.Yes;
                 Ekran.Tikla(kart, "button_sil");
                 Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj19") }, ekran.Mesajlar);
                 kart.Close();
                 liste.Close();
             }
-            Assert.Equal(0m, Sayi("select miktar from urunler where kodno=@p0", "T10-I-U1"));
-            Assert.Equal(0m, Sayi("select bakiye from cariler where kodno=@p0", "T10-I-C"));
-            Assert.Equal(0m, Sayi("select count(*) from hareket h, cariler c where h.islem=2 and h.yerid=c.id and c.kodno=@p0", "T10-I-C"));
+            Assert.Equal(0m, Sayi("select miktar from urunler where kodno=@p0", "ALS-I-U1"));
+            Assert.Equal(0m, Sayi("select bakiye from cariler where kodno=@p0", "ALS-I-C"));
+            Assert.Equal(0m, Sayi("select count(*) from hareket h, cariler c where h.islem=2 and h.yerid=c.id and c.kodno=@p0", "ALS-I-C"));
         }
 
         // A sale is returned from the customer's statement: FormAlisYap opens with the sale's
@@ -469,33 +469,33 @@ namespace WeldaFen.Tests
         [Fact]
         public void SatisIadesiAlisOlarakKaydedilir()
         {
-            CariEkle("T10-J-C");
-            UrunEkle("T10-J-U1", 5);
-            Sorgu("update urunler set miktar=3 where kodno=@p0", "T10-J-U1");
+            CariEkle("ALS-J-C");
+            UrunEkle("ALS-J-U1", 5);
+            Sorgu("update urunler set miktar=3 where kodno=@p0", "ALS-J-U1");
             using (var ekran = new Ekran())
             {
                 Form satis = MenudenAc(ID.ID_SATIS_ISL, "FormSatisYap");
-                SatirEkle(satis, "T10-J-U1", "2");
-                Kaydet(satis, "T10-J-C");
+                SatirEkle(satis, "ALS-J-U1", "2");
+                Kaydet(satis, "ALS-J-C");
                 satis.Close();
-                Assert.Equal(10m, Sayi("select bakiye from cariler where kodno=@p0", "T10-J-C"));
+                Assert.Equal(10m, Sayi("select bakiye from cariler where kodno=@p0", "ALS-J-C"));
                 ekran.Mesajlar.Clear();
 
                 Form liste;
-                Form kart = EkstredeSec("T10-J-C", "satışyapıldı", out liste);
+                Form kart = EkstredeSec("ALS-J-C", "satışyapıldı", out liste);
                 Ekran.Tikla(kart, "button_iade");
                 Form alis = Application.OpenForms["FormAlisYap"];
                 Assert.Equal(2, Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(alis, "c1FlexGrid1").Rows.Count);
                 Ekran.Tikla(alis, "button_satisyap");
-                Assert.Equal("T10-J-C", Ekran.Alan<TextBox>(alis, "textBox_caheko").Text);
+                Assert.Equal("ALS-J-C", Ekran.Alan<TextBox>(alis, "textBox_caheko").Text);
                 Ekran.Tikla(alis, "button_satisyapson");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormAlisYap", "mesaj4") }, ekran.Mesajlar);
                 Assert.Null(Application.OpenForms["FormAlisYap"]);
                 kart.Close();
                 liste.Close();
             }
-            Assert.Equal(3m, Sayi("select miktar from urunler where kodno=@p0", "T10-J-U1"));
-            Assert.Equal(0m, Sayi("select bakiye from cariler where kodno=@p0", "T10-J-C"));
+            Assert.Equal(3m, Sayi("select miktar from urunler where kodno=@p0", "ALS-J-U1"));
+            Assert.Equal(0m, Sayi("select bakiye from cariler where kodno=@p0", "ALS-J-C"));
         }
 
         // The supplier is picked at the start from the account list (filtered by its code); the
@@ -503,27 +503,27 @@ namespace WeldaFen.Tests
         [Fact]
         public void AlisCariListedenSecilir()
         {
-            CariEkle("T10-P-C");
-            UrunEkle("T10-P-U1", 9);
+            CariEkle("ALS-P-C");
+            UrunEkle("ALS-P-U1", 9);
             using (var ekran = new Ekran())
             {
                 Form alis = MenudenAc(ID.ID_ALIS_ISL, "FormAlisYap");
                 Ekran.Tikla(alis, "button_carihesabisec");
-                Ekran.Alan<TextBox>(alis, "textBoxcs1").Text = "T10-P-C";
+                Ekran.Alan<TextBox>(alis, "textBoxcs1").Text = "ALS-P-C";
                 Ekran.Cagir(alis, "sorgucs1");
                 var cariler = Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(alis, "c1FlexGridcs1");
                 Assert.Equal(2, cariler.Rows.Count);
                 cariler.Row = 1;
                 Ekran.Tikla(alis, "button_cari_seciliyisec");
                 Assert.True(Ekran.Alan<Control>(alis, "groupBox1").Visible);
-                SatirEkle(alis, "T10-P-U1", "1");
+                SatirEkle(alis, "ALS-P-U1", "1");
                 Ekran.Tikla(alis, "button_satisyap");
-                Assert.Equal("T10-P-C", Ekran.Alan<TextBox>(alis, "textBox_caheko").Text);
+                Assert.Equal("ALS-P-C", Ekran.Alan<TextBox>(alis, "textBox_caheko").Text);
                 Ekran.Tikla(alis, "button_satisyapson");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormAlisYap", "mesaj4") }, ekran.Mesajlar);
                 alis.Close();
             }
-            Assert.Equal(-9m, Sayi("select bakiye from cariler where kodno=@p0", "T10-P-C"));
+            Assert.Equal(-9m, Sayi("select bakiye from cariler where kodno=@p0", "ALS-P-C"));
         }
 
         // A line's quantity typed into the grid recomputes the line and the totals, and the save
@@ -531,23 +531,23 @@ namespace WeldaFen.Tests
         [Fact]
         public void AlisSatirMiktariGriddeDegisir()
         {
-            CariEkle("T10-Q-C");
-            UrunEkle("T10-Q-U1", 6);
+            CariEkle("ALS-Q-C");
+            UrunEkle("ALS-Q-U1", 6);
             using (var ekran = new Ekran())
             {
                 Form alis = MenudenAc(ID.ID_ALIS_ISL, "FormAlisYap");
-                SatirEkle(alis, "T10-Q-U1", "1");
+                SatirEkle(alis, "ALS-Q-U1", "1");
                 var grid = Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(alis, "c1FlexGrid1");
                 Ekran.Cagir(grid, "SelectCell", 1, grid.Cols["miktar"].Index, false, true);
                 grid[1, "miktar"] = "4";
                 Ekran.Cagir(alis, "c1FlexGrid1_AfterEdit", grid, new C1.Win.C1FlexGrid.RowColEventArgs(1, grid.Cols["miktar"].Index));
                 Assert.Equal(24m, Convert.ToDecimal(Ekran.Alan<Label>(alis, "label_toplam_geneltoplam_de").Text));
-                Kaydet(alis, "T10-Q-C");
+                Kaydet(alis, "ALS-Q-C");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormAlisYap", "mesaj4") }, ekran.Mesajlar);
                 alis.Close();
             }
-            Assert.Equal(4m, Sayi("select miktar from urunler where kodno=@p0", "T10-Q-U1"));
-            Assert.Equal(-24m, Sayi("select bakiye from cariler where kodno=@p0", "T10-Q-C"));
+            Assert.Equal(4m, Sayi("select miktar from urunler where kodno=@p0", "ALS-Q-U1"));
+            Assert.Equal(-24m, Sayi("select bakiye from cariler where kodno=@p0", "ALS-Q-C"));
         }
 
         // A rounding of -1 on a 20 purchase gives a final total of 19; a payment typed in the
@@ -556,13 +556,13 @@ namespace WeldaFen.Tests
         [Fact]
         public void AlistaYuvarlamaVeKalanTutar()
         {
-            CariEkle("T10-R-C");
-            UrunEkle("T10-R-U1", 20);
+            CariEkle("ALS-R-C");
+            UrunEkle("ALS-R-U1", 20);
             using (var ekran = new Ekran())
             {
                 Form alis = MenudenAc(ID.ID_ALIS_ISL, "FormAlisYap");
-                SatirEkle(alis, "T10-R-U1", "1");
-                ToplamaGec(alis, "T10-R-C");
+                SatirEkle(alis, "ALS-R-U1", "1");
+                ToplamaGec(alis, "ALS-R-C");
                 TextBox yu = Ekran.Alan<TextBox>(alis, "textBox_yu");
                 yu.Text = "-1";
                 Ekran.Cagir(alis, "textBox_yu_Leave", yu, EventArgs.Empty);
@@ -575,7 +575,7 @@ namespace WeldaFen.Tests
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormAlisYap", "mesaj4") }, ekran.Mesajlar);
                 alis.Close();
             }
-            Assert.Equal(-19m, Sayi("select bakiye from cariler where kodno=@p0", "T10-R-C"));
+            Assert.Equal(-19m, Sayi("select bakiye from cariler where kodno=@p0", "ALS-R-C"));
         }
 
         // A second purchase from the same supplier under an invoice number already booked is
@@ -583,22 +583,22 @@ namespace WeldaFen.Tests
         [Fact]
         public void AyniFaturaNoluAlisReddedilir()
         {
-            CariEkle("T10-S-C");
-            UrunEkle("T10-S-U1", 3);
+            CariEkle("ALS-S-C");
+            UrunEkle("ALS-S-U1", 3);
             using (var ekran = new Ekran())
             {
                 Form alis = MenudenAc(ID.ID_ALIS_ISL, "FormAlisYap");
-                SatirEkle(alis, "T10-S-U1", "1");
-                Ekran.Alan<TextBox>(alis, "textBox_fano").Text = "T10-S-F1";
-                Kaydet(alis, "T10-S-C");
+                SatirEkle(alis, "ALS-S-U1", "1");
+                Ekran.Alan<TextBox>(alis, "textBox_fano").Text = "ALS-S-F1";
+                Kaydet(alis, "ALS-S-C");
                 ekran.Mesajlar.Clear();
-                SatirEkle(alis, "T10-S-U1", "5");
-                Ekran.Alan<TextBox>(alis, "textBox_fano").Text = "T10-S-F1";
-                Kaydet(alis, "T10-S-C");
+                SatirEkle(alis, "ALS-S-U1", "5");
+                Ekran.Alan<TextBox>(alis, "textBox_fano").Text = "ALS-S-F1";
+                Kaydet(alis, "ALS-S-C");
                 Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj65") }, ekran.Mesajlar);
                 alis.Close();
             }
-            Assert.Equal(1m, Sayi("select miktar from urunler where kodno=@p0", "T10-S-U1"));
+            Assert.Equal(1m, Sayi("select miktar from urunler where kodno=@p0", "ALS-S-U1"));
         }
 
         // An order chosen in the list is deleted after the question is answered: the order and
@@ -606,19 +606,19 @@ namespace WeldaFen.Tests
         [Fact]
         public void SiparisListedenSilinir()
         {
-            CariEkle("T10-K-C");
-            UrunEkle("T10-K-U1", 2);
+            CariEkle("ALS-K-C");
+            UrunEkle("ALS-K-U1", 2);
             using (var ekran = new Ekran())
             {
-                SiparisHazirla("T10-K-C", "T10-K-U1", "1");
-                object id = Sorgu("select id from siptek where yerkod=@p0", "T10-K-C");
-                Form liste = ListedeSec("T10-K-C");
+                SiparisHazirla("ALS-K-C", "ALS-K-U1", "1");
+                object id = Sorgu("select id from siptek where yerkod=@p0", "ALS-K-C");
+                Form liste = ListedeSec("ALS-K-C");
                 ekran.Cevap = DialogResult.Yes;
                 Ekran.Tikla(liste, "button_sil");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormSipTekIsl", "mesaj1") }, ekran.Mesajlar);
                 Assert.Equal(1, Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(liste, "c1FlexGrids1").Rows.Count);
                 liste.Close();
-                Assert.Equal(0m, Sayi("select count(*) from siptek where yerkod=@p0", "T10-K-C"));
+                Assert.Equal(0m, Sayi("select count(*) from siptek where yerkod=@p0", "ALS-K-C"));
                 Assert.Equal(0m, Sayi("select count(*) from siptekdetay where anaislemid=@p0", id));
             }
         }
@@ -628,12 +628,12 @@ namespace WeldaFen.Tests
         [Fact]
         public void SiparisFarkliKaydedilir()
         {
-            CariEkle("T10-L-C");
-            UrunEkle("T10-L-U1", 5);
+            CariEkle("ALS-L-C");
+            UrunEkle("ALS-L-U1", 5);
             using (var ekran = new Ekran())
             {
-                SiparisHazirla("T10-L-C", "T10-L-U1", "2");
-                Form liste = ListedeSec("T10-L-C");
+                SiparisHazirla("ALS-L-C", "ALS-L-U1", "2");
+                Form liste = ListedeSec("ALS-L-C");
                 Ekran.Tikla(liste, "button_duzenle");
                 Form duzen = Application.OpenForms["FormSiparisDuz"];
                 Ekran.Tikla(duzen, "button_satisyap");
@@ -642,8 +642,8 @@ namespace WeldaFen.Tests
                 if (Application.OpenForms["FormSiparisDuz"] != null) duzen.Close();
                 liste.Close();
             }
-            Assert.Equal(2m, Sayi("select count(*) from siptek where yerkod=@p0 and durum=3 and tutar=10", "T10-L-C"));
-            Assert.Equal(2m, Sayi("select count(*) from siptekdetay d, siptek s where d.anaislemid=s.id and s.yerkod=@p0", "T10-L-C"));
+            Assert.Equal(2m, Sayi("select count(*) from siptek where yerkod=@p0 and durum=3 and tutar=10", "ALS-L-C"));
+            Assert.Equal(2m, Sayi("select count(*) from siptekdetay d, siptek s where d.anaislemid=s.id and s.yerkod=@p0", "ALS-L-C"));
         }
 
         // With "show products" on, the order list shows each order's lines under it (a caption
@@ -651,18 +651,18 @@ namespace WeldaFen.Tests
         [Fact]
         public void SiparisListesiUrunleriGosterir()
         {
-            CariEkle("T10-M-C");
-            UrunEkle("T10-M-U1", 5);
+            CariEkle("ALS-M-C");
+            UrunEkle("ALS-M-U1", 5);
             using (var ekran = new Ekran())
             {
-                SiparisHazirla("T10-M-C", "T10-M-U1", "3");
-                Form liste = ListedeSec("T10-M-C");
+                SiparisHazirla("ALS-M-C", "ALS-M-U1", "3");
+                Form liste = ListedeSec("ALS-M-C");
                 ComboBox goster = Ekran.Alan<ComboBox>(liste, "comboBox_urunlerigoster");
                 goster.Text = Zalsatia.dil.Get("Standart", "evet");
                 Ekran.Cagir(liste, "comboBox_urunlerigoster_SelectedValueChanged", goster, EventArgs.Empty);
                 var grid = Ekran.Alan<C1.Win.C1FlexGrid.C1FlexGrid>(liste, "c1FlexGrids1");
                 Assert.Equal(4, grid.Rows.Count);
-                Assert.Equal("T10-M-U1", grid[3, "durum"].ToString());
+                Assert.Equal("ALS-M-U1", grid[3, "durum"].ToString());
                 Assert.Equal(3m, Convert.ToDecimal(grid[3, "yerkod"]));
                 Assert.Empty(ekran.Mesajlar);
                 liste.Close();
@@ -673,12 +673,12 @@ namespace WeldaFen.Tests
         [Fact]
         public void SiparisListesiYazdirilir()
         {
-            CariEkle("T10-N-C");
-            UrunEkle("T10-N-U1", 5);
+            CariEkle("ALS-N-C");
+            UrunEkle("ALS-N-U1", 5);
             using (var ekran = new Ekran())
             {
-                SiparisHazirla("T10-N-C", "T10-N-U1", "1");
-                Form liste = ListedeSec("T10-N-C");
+                SiparisHazirla("ALS-N-C", "ALS-N-U1", "1");
+                Form liste = ListedeSec("ALS-N-C");
                 Ekran.Tikla(liste, "button_yazdir");
                 Assert.True(Ekran.Alan<Control>(liste, "groupBox_priview").Visible);
                 Assert.NotNull(Ekran.Alan<C1.Win.C1Preview.C1PrintPreviewControl>(liste, "c1PrintPreviewControl1").Document);
@@ -694,20 +694,20 @@ namespace WeldaFen.Tests
         [Fact]
         public void SiparisBelgesiYazdirilir()
         {
-            CariEkle("T10-O-C");
-            UrunEkle("T10-O-U1", 5);
-            Calistir("tt_base0.mdf", "insert into yazdirayar2 (tur,adi,sayfagen,sayfaboy,solgir,ustgir,fontadi,yon,satirara,satiraltara,nyekun,nyekuntoplam,altardisik,cizgi) values ('b','T10-O-Y',210,297,0,0,'Arial','d',5,0,'h','h','h','h')");
-            object ayar = Calistir("tt_base0.mdf", "select id from yazdirayar2 where adi='T10-O-Y'");
+            CariEkle("ALS-O-C");
+            UrunEkle("ALS-O-U1", 5);
+            Calistir("tt_base0.mdf", "insert into yazdirayar2 (tur,adi,sayfagen,sayfaboy,solgir,ustgir,fontadi,yon,satirara,satiraltara,nyekun,nyekuntoplam,altardisik,cizgi) values ('b','ALS-O-Y',210,297,0,0,'Arial','d',5,0,'h','h','h','h')");
+            object ayar = Calistir("tt_base0.mdf", "select id from yazdirayar2 where adi='ALS-O-Y'");
             foreach (string obje in new[] { "ust_cariadi/20/20/300/20/10/l/n/-16777216/-1/", "ust_aciklama1/40/20/300/20/10/l/n/-16777216/-1/", "urun_adi/100/20/300/20/10/l/n/-16777216/-1/", "alt_geneltoplam/900/20/300/20/10/r/k/-16777216/-1/" })
                 Calistir("tt_base0.mdf", "insert into yazdirayar2det (obje,anaid) values (@p0,@p1)", obje, ayar);
             using (var ekran = new Ekran())
             {
-                SiparisHazirla("T10-O-C", "T10-O-U1", "1");
-                Form liste = ListedeSec("T10-O-C");
+                SiparisHazirla("ALS-O-C", "ALS-O-U1", "1");
+                Form liste = ListedeSec("ALS-O-C");
                 Ekran.Tikla(liste, "button_secyazdir");
-                Assert.Equal("T10-O-C siparişi", Ekran.Alan<ComboBox>(liste, "comboBoxy_acik1").Text);
+                Assert.Equal("ALS-O-C siparişi", Ekran.Alan<ComboBox>(liste, "comboBoxy_acik1").Text);
                 ComboBox ayarlar = Ekran.Alan<ComboBox>(liste, "comboBoxy_yazdir_ayar");
-                ayarlar.Text = "T10-O-Y";
+                ayarlar.Text = "ALS-O-Y";
                 Ekran.Cagir(liste, "comboBoxy_yazdir_ayar_SelectedValueChanged", ayarlar, EventArgs.Empty);
                 Assert.True(Ekran.Alan<ComboBox>(liste, "comboBoxy_acik1").Enabled);
                 Ekran.Tikla(liste, "buttony_yazdir");
@@ -722,12 +722,12 @@ namespace WeldaFen.Tests
         [Fact]
         public void SiparisListesiDurumaGoreSuzulur()
         {
-            CariEkle("T10-U-C");
-            UrunEkle("T10-U-U1", 5);
+            CariEkle("ALS-U-C");
+            UrunEkle("ALS-U-U1", 5);
             using (var ekran = new Ekran())
             {
-                SiparisHazirla("T10-U-C", "T10-U-U1", "1");
-                Form liste = ListedeSec("T10-U-C");
+                SiparisHazirla("ALS-U-C", "ALS-U-U1", "1");
+                Form liste = ListedeSec("ALS-U-C");
                 ComboBox durum = Ekran.Alan<ComboBox>(liste, "comboBoxf_durum");
                 durum.Text = Zalsatia.dil.Get("Standart", "alındısatıldı");
                 Ekran.Cagir(liste, "comboBoxf_durum_SelectedValueChanged", durum, EventArgs.Empty);
@@ -740,14 +740,14 @@ namespace WeldaFen.Tests
         [Fact]
         public void SiparisGecerlilikTarihiKaydedilir()
         {
-            CariEkle("T10-T-C");
-            UrunEkle("T10-T-U1", 5);
+            CariEkle("ALS-T-C");
+            UrunEkle("ALS-T-U1", 5);
             DateTime gecerli = DateTime.Today.AddDays(7);
             using (var ekran = new Ekran())
             {
                 Form siparis = MenudenAc(ID.ID_SIPARIS_HAZ, "FormSiparisHaz");
-                SatirEkle(siparis, "T10-T-U1", "1");
-                ToplamaGec(siparis, "T10-T-C");
+                SatirEkle(siparis, "ALS-T-U1", "1");
+                ToplamaGec(siparis, "ALS-T-C");
                 CheckBox gecerlilik = Ekran.Alan<CheckBox>(siparis, "checkBox1");
                 gecerlilik.Checked = true;
                 Assert.True(Ekran.Alan<DateTimePicker>(siparis, "dateTimePicker2").Enabled);
@@ -756,7 +756,7 @@ namespace WeldaFen.Tests
                 Assert.Empty(ekran.Mesajlar);
                 siparis.Close();
             }
-            Assert.Equal(gecerli, Convert.ToDateTime(Sorgu("select gectarih from siptek where yerkod=@p0", "T10-T-C")).Date);
+            Assert.Equal(gecerli, Convert.ToDateTime(Sorgu("select gectarih from siptek where yerkod=@p0", "ALS-T-C")).Date);
         }
 
         // A product is searched in the list with the products shown: typed into the search
@@ -764,18 +764,18 @@ namespace WeldaFen.Tests
         [Fact]
         public void SiparisListesindeUrunAranir()
         {
-            CariEkle("T10-W-C");
-            UrunEkle("T10-W-U1", 5);
+            CariEkle("ALS-W-C");
+            UrunEkle("ALS-W-U1", 5);
             using (var ekran = new Ekran())
             {
-                SiparisHazirla("T10-W-C", "T10-W-U1", "1");
-                Form liste = ListedeSec("T10-W-C");
+                SiparisHazirla("ALS-W-C", "ALS-W-U1", "1");
+                Form liste = ListedeSec("ALS-W-C");
                 ComboBox goster = Ekran.Alan<ComboBox>(liste, "comboBox_urunlerigoster");
                 goster.Text = Zalsatia.dil.Get("Standart", "evet");
                 Ekran.Cagir(liste, "comboBox_urunlerigoster_SelectedValueChanged", goster, EventArgs.Empty);
                 Ekran.Tikla(liste, "button_urunara");
                 Assert.True(Ekran.Alan<Control>(liste, "groupBox_urunara").Visible);
-                Ekran.Alan<TextBox>(liste, "textBox_urunara").Text = "t10-w-u1";
+                Ekran.Alan<TextBox>(liste, "textBox_urunara").Text = "als-w-u1";
                 Assert.Equal(Zalsatia.dil.Get("FormCariKart", "urunara_bulunan") + " 2", Ekran.Alan<Label>(liste, "label_urunara_bulunan").Text);
                 Assert.Equal("1", Ekran.Alan<Label>(liste, "label_urunara_sayi").Text);
                 Ekran.Tikla(liste, "button_urunara_kapat");
@@ -790,14 +790,14 @@ namespace WeldaFen.Tests
         [Fact]
         public void SiparisBaskaParaBirimindeAlisaDonusur()
         {
-            CariEkle("T10-V-C");
-            UrunEkle("T10-V-U1", 6);
+            CariEkle("ALS-V-C");
+            UrunEkle("ALS-V-U1", 6);
             object ikinci = ((IList)typeof(Zalsatia).GetField("paraBirimleriList").GetValue(null))[1];
             string doviz = (string)ikinci.GetType().GetProperty("kod").GetValue(ikinci);
             using (var ekran = new Ekran())
             {
-                SiparisHazirla("T10-V-C", "T10-V-U1", "1");
-                Form liste = ListedeSec("T10-V-C");
+                SiparisHazirla("ALS-V-C", "ALS-V-U1", "1");
+                Form liste = ListedeSec("ALS-V-C");
                 Ekran.Tikla(liste, "button_alsat");
                 Ekran.Alan<ComboBox>(liste, "comboBoxptd_toptut").Text = doviz;
                 Ekran.Tikla(liste, "buttonptd_tamam");
@@ -818,15 +818,15 @@ namespace WeldaFen.Tests
         [Fact]
         public void AlistaGenelToplamDegistirilir()
         {
-            CariEkle("T10-X-C");
-            UrunEkle("T10-X-U1", 10);
-            UrunEkle("T10-X-U2", 5);
+            CariEkle("ALS-X-C");
+            UrunEkle("ALS-X-U1", 10);
+            UrunEkle("ALS-X-U2", 5);
             using (var ekran = new Ekran())
             {
                 Form alis = MenudenAc(ID.ID_ALIS_ISL, "FormAlisYap");
-                SatirEkle(alis, "T10-X-U1", "1");
-                SatirEkle(alis, "T10-X-U2", "1");
-                ToplamaGec(alis, "T10-X-C");
+                SatirEkle(alis, "ALS-X-U1", "1");
+                SatirEkle(alis, "ALS-X-U2", "1");
+                ToplamaGec(alis, "ALS-X-C");
                 TextBox geto = Ekran.Alan<TextBox>(alis, "textBox_geto");
                 geto.Text = "12";
                 Ekran.Cagir(alis, "textBox_geto_Leave", geto, EventArgs.Empty);
@@ -835,7 +835,7 @@ namespace WeldaFen.Tests
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormAlisYap", "mesaj4") }, ekran.Mesajlar);
                 alis.Close();
             }
-            Assert.Equal(-12m, Sayi("select bakiye from cariler where kodno=@p0", "T10-X-C"));
+            Assert.Equal(-12m, Sayi("select bakiye from cariler where kodno=@p0", "ALS-X-C"));
         }
 
         // With "update purchase prices" on (Ayar.alfiyguncelle), a price typed on the purchase
@@ -843,8 +843,8 @@ namespace WeldaFen.Tests
         [Fact]
         public void AlisFiyatiUrunKartinaIsler()
         {
-            CariEkle("T10-Y-C");
-            UrunEkle("T10-Y-U1", 5);
+            CariEkle("ALS-Y-C");
+            UrunEkle("ALS-Y-U1", 5);
             bool ayar = Ayar.alfiyguncelle;
             Ayar.alfiyguncelle = true;
             try
@@ -853,11 +853,11 @@ namespace WeldaFen.Tests
                 {
                     Form alis = MenudenAc(ID.ID_ALIS_ISL, "FormAlisYap");
                     TextBox kod = Ekran.Alan<TextBox>(alis, "textBoxkb");
-                    kod.Text = "T10-Y-U1";
+                    kod.Text = "ALS-Y-U1";
                     Ekran.Cagir(alis, "textBoxkb_Leave", kod, EventArgs.Empty);
                     Ekran.Alan<TextBox>(alis, "textBoxbf").Text = "8";
                     Ekran.Tikla(alis, "button_ekle");
-                    Kaydet(alis, "T10-Y-C");
+                    Kaydet(alis, "ALS-Y-C");
                     Assert.Equal(new[] { Zalsatia.dil.Get("FormAlisYap", "mesaj4") }, ekran.Mesajlar);
                     alis.Close();
                 }
@@ -866,7 +866,7 @@ namespace WeldaFen.Tests
             {
                 Ayar.alfiyguncelle = ayar;
             }
-            Assert.Equal(8m, Sayi("select fiyat1 from urunler where kodno=@p0", "T10-Y-U1"));
+            Assert.Equal(8m, Sayi("select fiyat1 from urunler where kodno=@p0", "ALS-Y-U1"));
         }
 
         // A purchase line priced in another currency whose rate has changed since is repriced
@@ -874,29 +874,29 @@ namespace WeldaFen.Tests
         [Fact]
         public void AlisDuzKurlariGunceller()
         {
-            CariEkle("T10-Z-C");
-            UrunEkle("T10-Z-U1", 5);
+            CariEkle("ALS-Z-C");
+            UrunEkle("ALS-Z-U1", 5);
             object ikinci = ((IList)typeof(Zalsatia).GetField("paraBirimleriList").GetValue(null))[1];
             string doviz = (string)ikinci.GetType().GetProperty("kod").GetValue(ikinci);
             using (var ekran = new Ekran())
             {
                 Form alis = MenudenAc(ID.ID_ALIS_ISL, "FormAlisYap");
                 TextBox kod = Ekran.Alan<TextBox>(alis, "textBoxkb");
-                kod.Text = "T10-Z-U1";
+                kod.Text = "ALS-Z-U1";
                 Ekran.Cagir(alis, "textBoxkb_Leave", kod, EventArgs.Empty);
                 Ekran.Alan<ComboBox>(alis, "comboBoxpt").Text = doviz;
                 Ekran.Alan<TextBox>(alis, "textBoxbf").Text = "2";
                 Ekran.Tikla(alis, "button_ekle");
-                Kaydet(alis, "T10-Z-C");
+                Kaydet(alis, "ALS-Z-C");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormAlisYap", "mesaj4") }, ekran.Mesajlar);
                 alis.Close();
                 ekran.Mesajlar.Clear();
-                decimal kur = Sayi("select d.kur from hareketdetay d, hareket h where d.anaislemid=h.id and h.islem=2 and h.yerkod=@p0", "T10-Z-C");
-                decimal fiyat = Sayi("select d.birimfiyat1 from hareketdetay d, hareket h where d.anaislemid=h.id and h.islem=2 and h.yerkod=@p0", "T10-Z-C");
-                Sorgu("update hareketdetay set kur=@p1 where anaislemid=(select id from hareket where islem=2 and yerkod=@p0)", "T10-Z-C", kur + 1);
+                decimal kur = Sayi("select d.kur from hareketdetay d, hareket h where d.anaislemid=h.id and h.islem=2 and h.yerkod=@p0", "ALS-Z-C");
+                decimal fiyat = Sayi("select d.birimfiyat1 from hareketdetay d, hareket h where d.anaislemid=h.id and h.islem=2 and h.yerkod=@p0", "ALS-Z-C");
+                Sorgu("update hareketdetay set kur=@p1 where anaislemid=(select id from hareket where islem=2 and yerkod=@p0)", "ALS-Z-C", kur + 1);
 
                 Form liste;
-                Form kart = EkstredeSec("T10-Z-C", "alışyapıldı", out liste);
+                Form kart = EkstredeSec("ALS-Z-C", "alışyapıldı", out liste);
                 ekran.Cevap = DialogResult.Yes;
                 Ekran.Tikla(kart, "button_duzenle");
                 Form duzen = Application.OpenForms["FormAlisDuz"];
@@ -916,12 +916,12 @@ namespace WeldaFen.Tests
         [Fact]
         public void SiparisBelgesiAyarsizYazdirilmaz()
         {
-            CariEkle("T10-AA-C");
-            UrunEkle("T10-AA-U1", 5);
+            CariEkle("ALS-AA-C");
+            UrunEkle("ALS-AA-U1", 5);
             using (var ekran = new Ekran())
             {
-                SiparisHazirla("T10-AA-C", "T10-AA-U1", "1");
-                Form liste = ListedeSec("T10-AA-C");
+                SiparisHazirla("ALS-AA-C", "ALS-AA-U1", "1");
+                Form liste = ListedeSec("ALS-AA-C");
                 Ekran.Tikla(liste, "button_secyazdir");
                 Ekran.Alan<ComboBox>(liste, "comboBoxy_yazdir_ayar").SelectedIndex = -1;
                 Ekran.Tikla(liste, "buttony_yazdir");

@@ -15,7 +15,7 @@ namespace WeldaFen.Tests
 {
     /// <summary>
     /// The reports, settings, print layouts, companies and users screens, each opened from the main
-    /// window's menu. Codes made here start with "T12-".
+    /// window's menu. Codes made here start with "AYR-".
     /// </summary>
     public class AyarRaporTest
     {
@@ -246,18 +246,18 @@ namespace WeldaFen.Tests
             }
         }
 
-        // A customer T12-FAT with one sale invoice today: 1 of product T12-URUN4 at 100 plus 20% VAT.
+        // A customer AYR-FAT with one sale invoice today: 1 of product AYR-URUN4 at 100 plus 20% VAT.
         static void SatisGir()
         {
-            UrunGir("T12-URUN4", "T12 Fatura Ürünü", 5);
-            if (Sorgu(Zalsatia.sirketdosyaadi, "select id from cariler where kodno='T12-FAT'").Rows.Count == 0)
+            UrunGir("AYR-URUN4", "AYR Fatura Ürünü", 5);
+            if (Sorgu(Zalsatia.sirketdosyaadi, "select id from cariler where kodno='AYR-FAT'").Rows.Count == 0)
             {
-                Sorgu(Zalsatia.sirketdosyaadi, "insert into cariler (kodno,adi,ht,pt,bakiye,aktif,sfg) values ('T12-FAT','T12 Fatura Carisi','a','TRY',120,1,'1')");
-                object cariid = Sorgu(Zalsatia.sirketdosyaadi, "select id from cariler where kodno='T12-FAT'").Rows[0][0];
+                Sorgu(Zalsatia.sirketdosyaadi, "insert into cariler (kodno,adi,ht,pt,bakiye,aktif,sfg) values ('AYR-FAT','AYR Fatura Carisi','a','TRY',120,1,'1')");
+                object cariid = Sorgu(Zalsatia.sirketdosyaadi, "select id from cariler where kodno='AYR-FAT'").Rows[0][0];
                 Sorgu(Zalsatia.sirketdosyaadi, "insert into hareket (islem,tarih,saat,yer,yerid,yerkod,yeradi,belge,irsaliyeno,faturano,aciklama,aciklama2,tutar,pt,kur,kurislem,faiskonto,yuvarlama,kur1,kur2,kur3,kadi) " +
-                    "values (3,@tarih,'11:00','m',@yerid,'T12-FAT','T12 Fatura Carisi','f','','T12-F1','','',120,'TRY',1,'*',0,0,'','','','Admin')", "@tarih", DateTime.Today, "@yerid", cariid);
+                    "values (3,@tarih,'11:00','m',@yerid,'AYR-FAT','AYR Fatura Carisi','f','','AYR-F1','','',120,'TRY',1,'*',0,0,'','','','Admin')", "@tarih", DateTime.Today, "@yerid", cariid);
                 object id = Sorgu(Zalsatia.sirketdosyaadi, "select max(id) from hareket where yerid=@yerid and yer='m'", "@yerid", cariid).Rows[0][0];
-                object urunid = Sorgu(Zalsatia.sirketdosyaadi, "select id from urunler where kodno='T12-URUN4'").Rows[0][0];
+                object urunid = Sorgu(Zalsatia.sirketdosyaadi, "select id from urunler where kodno='AYR-URUN4'").Rows[0][0];
                 Sorgu(Zalsatia.sirketdosyaadi, "insert into hareketdetay (islem,tarih,urunid,depoid,miktar,iskonto,otv,oiv,kdv,tevkifat,aciklama,birimfiyat1,birimfiyat2,birimfiyat3,toplamtutar,pt,hambirimfiyat,hesapyontem,anaislemid) " +
                     "values (3,@tarih,@urunid,0,1,'0',0,0,20,'n','',100,120,100,120,'TRY',120,2,@anaislemid)", "@tarih", DateTime.Today, "@urunid", urunid, "@anaislemid", id);
             }
@@ -269,7 +269,7 @@ namespace WeldaFen.Tests
             Form rapor = Ac(ID.ID_RAPOR_STOKTANDEG);
             try
             {
-                Ekran.Alan<TextBox>(rapor, "textBox_kodno").Text = "T12-";
+                Ekran.Alan<TextBox>(rapor, "textBox_kodno").Text = "AYR-";
                 Ekran.Tikla(rapor, "button_rap_goster");
                 Ekran.Tikla(rapor, "button_yazdir");
                 Assert.True(Ekran.Alan<GroupBox>(rapor, "groupBox_priview").Visible);
@@ -288,21 +288,21 @@ namespace WeldaFen.Tests
         [Fact]
         public void KullaniciEklenirYetkisiAzaltilir()
         {
-            CariGir("T12-CARI3", "T12 Yetki Carisi");
+            CariGir("AYR-CARI3", "AYR Yetki Carisi");
             Form kul = Ac(ID.ID_AYAR_KUL);
             try
             {
                 using (var ekran = new Ekran())
                 {
                     Ekran.Tikla(kul, "button_yeniekle");
-                    Ekran.Alan<TextBox>(kul, "textBox_kadi").Text = "t12kul";
-                    Ekran.Alan<TextBox>(kul, "textBox_sifre").Text = "t12sifre";
+                    Ekran.Alan<TextBox>(kul, "textBox_kadi").Text = "ayrkul";
+                    Ekran.Alan<TextBox>(kul, "textBox_sifre").Text = "ayrsifre";
                     Ekran.Tikla(kul, "button_kaydet");
                     Application.DoEvents();
                     Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarKul", "mesaj1") }, ekran.Mesajlar);
 
                     ekran.Mesajlar.Clear();
-                    Ekran.Alan<TextBox>(kul, "textBox_kullanici").Text = "T12-Kul";
+                    Ekran.Alan<TextBox>(kul, "textBox_kullanici").Text = "AYR-Kul";
                     Ekran.Tikla(kul, "button_kaydet");
                     Application.DoEvents();
                     Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarKul", "mesaj4") }, ekran.Mesajlar);
@@ -311,12 +311,12 @@ namespace WeldaFen.Tests
                 }
 
                 C1FlexGrid kullanicilar = Ekran.Alan<C1FlexGrid>(kul, "c1FlexGrid1");
-                int satir = Satir(kullanicilar, "kullanici", "T12-Kul");
+                int satir = Satir(kullanicilar, "kullanici", "AYR-Kul");
                 Assert.True(satir > 0);
                 int kid = Convert.ToInt32(kullanicilar[satir, "id"]);
                 DataTable kayit = Sorgu("tt_base0.mdf", "select kadi,sifre from kullanicilar where id=@id", "@id", kid);
-                Assert.Equal("t12kul", Zalsatia.Decrypt(kayit.Rows[0]["kadi"].ToString()));
-                Assert.Equal("t12sifre", Zalsatia.Decrypt(kayit.Rows[0]["sifre"].ToString()));
+                Assert.Equal("ayrkul", Zalsatia.Decrypt(kayit.Rows[0]["kadi"].ToString()));
+                Assert.Equal("ayrsifre", Zalsatia.Decrypt(kayit.Rows[0]["sifre"].ToString()));
 
                 kullanicilar.Row = satir;
                 Ekran.Tikla(kul, "button_secyetki");
@@ -334,8 +334,8 @@ namespace WeldaFen.Tests
             MdiForm kisitli = null;
             try
             {
-                kisitli = Giris("t12kul", "t12sifre");
-                Assert.Equal("T12-Kul", Zalsatia.kullanici);
+                kisitli = Giris("ayrkul", "ayrsifre");
+                Assert.Equal("AYR-Kul", Zalsatia.kullanici);
                 AxCommandBars cubuk = Ekran.Alan<AxCommandBars>(kisitli, "CommandBars");
                 Assert.False(cubuk.FindControl(XTPControlType.xtpControlButton, ID.ID_RAPOR_KARZAR, false, false).Enabled);
                 Assert.True(cubuk.FindControl(XTPControlType.xtpControlButton, ID.ID_RAPOR_HAR, false, false).Enabled);
@@ -344,7 +344,7 @@ namespace WeldaFen.Tests
                 try
                 {
                     Ekran.Alan<CheckBox>(rapor, "checkBox1").Checked = false;
-                    Ekran.Alan<TextBox>(rapor, "textBox_yerkod").Text = "T12-CARI3";
+                    Ekran.Alan<TextBox>(rapor, "textBox_yerkod").Text = "AYR-CARI3";
                     Ekran.Tikla(rapor, "button_rap_goster");
                     C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
                     using (var ekran = new Ekran { Cevap = DialogResult.Yes })
@@ -376,7 +376,7 @@ namespace WeldaFen.Tests
         [Fact]
         public void SirketOlusturulurKullanilirSilinir()
         {
-            UrunGir("T12-URUN3", "T12 Aktarılan Ürün", 2);
+            UrunGir("AYR-URUN3", "AYR Aktarılan Ürün", 2);
             Form sir = Ac(ID.ID_AYAR_SIR);
             try
             {
@@ -384,16 +384,16 @@ namespace WeldaFen.Tests
                 using (var ekran = new Ekran())
                 {
                     Ekran.Tikla(sir, "button_yeniekle");
-                    Ekran.Alan<TextBox>(sir, "textBox_kodu").Text = "T12-SIR";
-                    Ekran.Alan<TextBox>(sir, "textBox_adi").Text = "T12 Şirketi";
+                    Ekran.Alan<TextBox>(sir, "textBox_kodu").Text = "AYR-SIR";
+                    Ekran.Alan<TextBox>(sir, "textBox_adi").Text = "AYR Şirketi";
                     Ekran.Tikla(sir, "button_kaydet");
                     Application.DoEvents();
                     Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarSir", "mesaj5") }, ekran.Mesajlar);
                 }
-                int satir = Satir(liste, "kod", "T12-SIR");
+                int satir = Satir(liste, "kod", "AYR-SIR");
                 Assert.True(satir > 0);
-                Assert.Equal("ttd_T12-SIR.mdf", liste[satir, "dosyaadi"]);
-                Assert.Equal(Zalsatia.paraBirimleriList.Count, Sorgu("ttd_T12-SIR.mdf", "select kodno from kasa").Rows.Count);
+                Assert.Equal("ttd_AYR-SIR.mdf", liste[satir, "dosyaadi"]);
+                Assert.Equal(Zalsatia.paraBirimleriList.Count, Sorgu("ttd_AYR-SIR.mdf", "select kodno from kasa").Rows.Count);
 
                 using (var ekran = new Ekran())
                 {
@@ -406,19 +406,19 @@ namespace WeldaFen.Tests
                     Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarSir", "mesaj10") }, ekran.Mesajlar);
                     Ekran.Tikla(sir, "buttonva_menudencik");
                 }
-                Assert.Equal("T12 Aktarılan Ürün", Sorgu("ttd_T12-SIR.mdf", "select adi from urunler where kodno='T12-URUN3'").Rows[0][0]);
+                Assert.Equal("AYR Aktarılan Ürün", Sorgu("ttd_AYR-SIR.mdf", "select adi from urunler where kodno='AYR-URUN3'").Rows[0][0]);
 
                 string acik = Zalsatia.sirketklasorkodu;
                 MdiForm yeni = null;
                 try
                 {
-                    yeni = Giris("Admin", "admin", "T12-SIR");
-                    Assert.Equal("ttd_T12-SIR.mdf", Zalsatia.sirketdosyaadi);
+                    yeni = Giris("Admin", "admin", "AYR-SIR");
+                    Assert.Equal("ttd_AYR-SIR.mdf", Zalsatia.sirketdosyaadi);
                     Form rapor = Ac(ID.ID_RAPOR_STOKTANDEG, yeni);
-                    Ekran.Alan<TextBox>(rapor, "textBox_kodno").Text = "T12-URUN3";
+                    Ekran.Alan<TextBox>(rapor, "textBox_kodno").Text = "AYR-URUN3";
                     Ekran.Tikla(rapor, "button_rap_goster");
                     C1FlexGrid urunler = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
-                    Assert.Equal("T12 Aktarılan Ürün", urunler[Satir(urunler, "kodno", "T12-URUN3"), "adi"]);
+                    Assert.Equal("AYR Aktarılan Ürün", urunler[Satir(urunler, "kodno", "AYR-URUN3"), "adi"]);
                     rapor.Close();
                 }
                 finally
@@ -429,25 +429,25 @@ namespace WeldaFen.Tests
 
                 using (var ekran = new Ekran())
                 {
-                    liste.Row = Satir(liste, "kod", "T12-SIR");
+                    liste.Row = Satir(liste, "kod", "AYR-SIR");
                     Ekran.Tikla(sir, "button_secdevret");
-                    Ekran.Alan<TextBox>(sir, "textBox_kodu").Text = "T12-DEV";
-                    Ekran.Alan<TextBox>(sir, "textBox_adi").Text = "T12 Devir";
+                    Ekran.Alan<TextBox>(sir, "textBox_kodu").Text = "AYR-DEV";
+                    Ekran.Alan<TextBox>(sir, "textBox_adi").Text = "AYR Devir";
                     Ekran.Tikla(sir, "button_devret");
                     Application.DoEvents();
                     Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarSir", "mesaj11") }, ekran.Mesajlar);
                 }
-                Assert.Equal("T12 Aktarılan Ürün", Sorgu("ttd_T12-DEV.mdf", "select adi from urunler where kodno='T12-URUN3'").Rows[0][0]);
+                Assert.Equal("AYR Aktarılan Ürün", Sorgu("ttd_AYR-DEV.mdf", "select adi from urunler where kodno='AYR-URUN3'").Rows[0][0]);
 
                 using (new Ekran())
                 {
-                    liste.Row = Satir(liste, "kod", "T12-SIR");
+                    liste.Row = Satir(liste, "kod", "AYR-SIR");
                     Ekran.Tikla(sir, "button_secduzenle");
-                    Ekran.Alan<TextBox>(sir, "textBox_adi").Text = "T12 Yeni Adı";
+                    Ekran.Alan<TextBox>(sir, "textBox_adi").Text = "AYR Yeni Adı";
                     Ekran.Tikla(sir, "button_kaydetcik");
                 }
-                satir = Satir(liste, "kod", "T12-SIR");
-                Assert.Equal("T12 Yeni Adı", liste[satir, "adi"]);
+                satir = Satir(liste, "kod", "AYR-SIR");
+                Assert.Equal("AYR Yeni Adı", liste[satir, "adi"]);
 
                 using (var ekran = new Ekran { Cevap = DialogResult.Yes })
                 {
@@ -458,11 +458,11 @@ namespace WeldaFen.Tests
                 }
                 using (new Ekran { Cevap = DialogResult.Yes })
                 {
-                    liste.Row = Satir(liste, "kod", "T12-DEV");
+                    liste.Row = Satir(liste, "kod", "AYR-DEV");
                     Ekran.Tikla(sir, "button_secsil");
                 }
-                Assert.Equal(-1, Satir(liste, "kod", "T12-SIR"));
-                Assert.Equal(0, Sorgu("tt_base0.mdf", "select kod from klasorler where kod like 'T12-%'").Rows.Count);
+                Assert.Equal(-1, Satir(liste, "kod", "AYR-SIR"));
+                Assert.Equal(0, Sorgu("tt_base0.mdf", "select kod from klasorler where kod like 'AYR-%'").Rows.Count);
             }
             finally
             {
@@ -483,8 +483,8 @@ namespace WeldaFen.Tests
                 using (var ekran = new Ekran())
                 {
                     Ekran.Tikla(sir, "button_yeniekle");
-                    Ekran.Alan<TextBox>(sir, "textBox_kodu").Text = "T12-Bİ";
-                    Ekran.Alan<TextBox>(sir, "textBox_adi").Text = "T12 Harf";
+                    Ekran.Alan<TextBox>(sir, "textBox_kodu").Text = "AYR-Bİ";
+                    Ekran.Alan<TextBox>(sir, "textBox_adi").Text = "AYR Harf";
                     Ekran.Tikla(sir, "button_kaydet");
                     Application.DoEvents();
                     Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarSir", "mesaj5") }, ekran.Mesajlar);
@@ -493,15 +493,15 @@ namespace WeldaFen.Tests
                 using (var ekran = new Ekran())
                 {
                     Ekran.Tikla(sir, "button_yeniekle");
-                    Ekran.Alan<TextBox>(sir, "textBox_kodu").Text = "t12-bi";
-                    Ekran.Alan<TextBox>(sir, "textBox_adi").Text = "T12 Harf";
+                    Ekran.Alan<TextBox>(sir, "textBox_kodu").Text = "ayr-bi";
+                    Ekran.Alan<TextBox>(sir, "textBox_adi").Text = "AYR Harf";
                     Ekran.Tikla(sir, "button_kaydet");
                     Application.DoEvents();
                     Ekran.Tikla(sir, "button_menudencik");
                     liste.Row = Satir(liste, "kod", Zalsatia.sirketklasorkodu);
                     Ekran.Tikla(sir, "button_secdevret");
                     Ekran.Alan<TextBox>(sir, "textBox_kodu").Text = Zalsatia.sirketklasorkodu.ToUpperInvariant();
-                    Ekran.Alan<TextBox>(sir, "textBox_adi").Text = "T12 Harf";
+                    Ekran.Alan<TextBox>(sir, "textBox_adi").Text = "AYR Harf";
                     Ekran.Tikla(sir, "button_devret");
                     Application.DoEvents();
                     Ekran.Tikla(sir, "button_menudencik");
@@ -514,7 +514,7 @@ namespace WeldaFen.Tests
                 using (new Ekran { Cevap = DialogResult.Yes })
                 {
                     C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(sir, "c1FlexGrid1");
-                    liste.Row = Satir(liste, "kod", "T12-Bİ");
+                    liste.Row = Satir(liste, "kod", "AYR-Bİ");
                     if (liste.Row > 0) Ekran.Tikla(sir, "button_secsil");
                 }
                 sir.Close();
@@ -528,7 +528,7 @@ namespace WeldaFen.Tests
         public void SirketKoduDegisemezseDosyasiYerindeKalir()
         {
             Form sir = Ac(ID.ID_AYAR_SIR);
-            string artik = System.IO.Path.Combine(Application.StartupPath, "data", "ttd_T12-ADB_log.ldf");
+            string artik = System.IO.Path.Combine(Application.StartupPath, "data", "ttd_AYR-ADB_log.ldf");
             System.IO.File.WriteAllBytes(artik, new byte[0]);
             try
             {
@@ -536,27 +536,27 @@ namespace WeldaFen.Tests
                 using (var ekran = new Ekran())
                 {
                     Ekran.Tikla(sir, "button_yeniekle");
-                    Ekran.Alan<TextBox>(sir, "textBox_kodu").Text = "T12-ADA";
-                    Ekran.Alan<TextBox>(sir, "textBox_adi").Text = "T12 Ad";
+                    Ekran.Alan<TextBox>(sir, "textBox_kodu").Text = "AYR-ADA";
+                    Ekran.Alan<TextBox>(sir, "textBox_adi").Text = "AYR Ad";
                     Ekran.Tikla(sir, "button_kaydet");
                     Application.DoEvents();
-                    liste.Row = Satir(liste, "kod", "T12-ADA");
+                    liste.Row = Satir(liste, "kod", "AYR-ADA");
                     Ekran.Tikla(sir, "button_secduzenle");
-                    Ekran.Alan<TextBox>(sir, "textBox_kodu").Text = "T12-ADB";
+                    Ekran.Alan<TextBox>(sir, "textBox_kodu").Text = "AYR-ADB";
                     Ekran.Tikla(sir, "button_kaydetcik");
                     Application.DoEvents();
                     Ekran.Tikla(sir, "button_menudencik");
                     Assert.StartsWith(Zalsatia.dil.Get("Standart", "mesaj3"), ekran.Mesajlar.Last());
                 }
-                Assert.True(Satir(liste, "kod", "T12-ADA") > 0);
-                Assert.Equal(Zalsatia.paraBirimleriList.Count, Sorgu("ttd_T12-ADA.mdf", "select kodno from kasa").Rows.Count);
+                Assert.True(Satir(liste, "kod", "AYR-ADA") > 0);
+                Assert.Equal(Zalsatia.paraBirimleriList.Count, Sorgu("ttd_AYR-ADA.mdf", "select kodno from kasa").Rows.Count);
             }
             finally
             {
                 using (new Ekran { Cevap = DialogResult.Yes })
                 {
                     C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(sir, "c1FlexGrid1");
-                    liste.Row = Satir(liste, "kod", "T12-ADA");
+                    liste.Row = Satir(liste, "kod", "AYR-ADA");
                     if (liste.Row > 0) Ekran.Tikla(sir, "button_secsil");
                 }
                 System.IO.File.Delete(artik);
@@ -570,14 +570,14 @@ namespace WeldaFen.Tests
         public void DosyasizSirketeAktarimMesajlaBiter()
         {
             Oturum.Ac();
-            Sorgu("tt_base0.mdf", "insert into klasorler (kod,adi,satir1,satir2,satir3,resim,dosyaadi) values ('T12-YOK','T12 Dosyasız','','','','','ttd_T12-YOK.mdf')");
+            Sorgu("tt_base0.mdf", "insert into klasorler (kod,adi,satir1,satir2,satir3,resim,dosyaadi) values ('AYR-YOK','AYR Dosyasız','','','','','ttd_AYR-YOK.mdf')");
             Form sir = Ac(ID.ID_AYAR_SIR);
             try
             {
                 C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(sir, "c1FlexGrid1");
                 using (var ekran = new Ekran())
                 {
-                    liste.Row = Satir(liste, "kod", "T12-YOK");
+                    liste.Row = Satir(liste, "kod", "AYR-YOK");
                     Ekran.Tikla(sir, "button_veriaktar");
                     Ekran.Alan<ComboBox>(sir, "comboBox_alinklas").Text = Zalsatia.sirketklasorkodu;
                     Ekran.Alan<CheckBox>(sir, "checkBoxva_urunler").Checked = true;
@@ -589,7 +589,7 @@ namespace WeldaFen.Tests
             }
             finally
             {
-                Sorgu("tt_base0.mdf", "delete from klasorler where kod='T12-YOK'");
+                Sorgu("tt_base0.mdf", "delete from klasorler where kod='AYR-YOK'");
                 sir.Close();
             }
         }
@@ -635,16 +635,16 @@ namespace WeldaFen.Tests
         [Fact]
         public void StokRaporuGosterilirYazdirilir()
         {
-            UrunGir("T12-URUN1", "T12 Deneme Ürünü", 7);
+            UrunGir("AYR-URUN1", "AYR Deneme Ürünü", 7);
             Form rapor = Ac(ID.ID_RAPOR_STOKTANDEG);
             try
             {
-                Ekran.Alan<TextBox>(rapor, "textBox_kodno").Text = "T12-";
+                Ekran.Alan<TextBox>(rapor, "textBox_kodno").Text = "AYR-";
                 Ekran.Tikla(rapor, "button_rap_goster");
                 C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
-                int satir = Satir(liste, "kodno", "T12-URUN1");
+                int satir = Satir(liste, "kodno", "AYR-URUN1");
                 Assert.True(satir > 0);
-                Assert.Equal("T12 Deneme Ürünü", liste[satir, "adi"]);
+                Assert.Equal("AYR Deneme Ürünü", liste[satir, "adi"]);
                 Assert.Equal(7m, Convert.ToDecimal(liste[satir, "miktar"]));
 
                 Ekran.Tikla(rapor, "button_yazdir");
@@ -665,7 +665,7 @@ namespace WeldaFen.Tests
         [Fact]
         public void ListeDuzeniDegistirilirYazdirmadaKullanilir()
         {
-            UrunGir("T12-URUN2", "T12 Düzen Ürünü", 1);
+            UrunGir("AYR-URUN2", "AYR Düzen Ürünü", 1);
             Form lis = Ac(ID.ID_AYAR_LIS);
             string yeni;
             try
@@ -720,17 +720,17 @@ namespace WeldaFen.Tests
         [Fact]
         public void BakiyeRaporuHesaplar()
         {
-            CariGir("T12-CARI", "T12 Bakiye Carisi");
+            CariGir("AYR-CARI", "AYR Bakiye Carisi");
             Form rapor = Ac(ID.ID_RAPOR_BAKIYE);
             try
             {
                 Ekran.Alan<CheckBox>(rapor, "checkBox1").Checked = false;
                 Ekran.Tikla(rapor, "button_rap_goster");
                 C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
-                int satir = Satir(liste, "kodno", "T12-CARI");
+                int satir = Satir(liste, "kodno", "AYR-CARI");
                 Assert.True(satir > 0);
                 Assert.Equal(new[] { 100m, 30m, 70m, 0m }, new[] { "borc", "alacak", "bakiyeborc", "bakiyealacak" }.Select(s => Convert.ToDecimal(liste[satir, s])));
-                Assert.Contains("T12-CARI", Onizle(rapor, "button_rap_yazdir"));
+                Assert.Contains("AYR-CARI", Onizle(rapor, "button_rap_yazdir"));
             }
             finally
             {
@@ -825,7 +825,7 @@ namespace WeldaFen.Tests
         {
             foreach (var tasarim in Tasarimlar)
             {
-                string adi = "T12-" + tasarim.Sayfa.Substring(11);
+                string adi = "AYR-" + tasarim.Sayfa.Substring(11);
                 Form form = Ac(tasarim.Komut);
                 try
                 {
@@ -883,18 +883,18 @@ namespace WeldaFen.Tests
         [Fact]
         public void HareketRaporuListelerSiler()
         {
-            CariGir("T12-CARI2", "T12 Hareket Carisi");
+            CariGir("AYR-CARI2", "AYR Hareket Carisi");
             Form rapor = Ac(ID.ID_RAPOR_HAR);
             try
             {
                 Ekran.Alan<CheckBox>(rapor, "checkBox1").Checked = false;
-                Ekran.Alan<TextBox>(rapor, "textBox_yerkod").Text = "T12-CARI2";
+                Ekran.Alan<TextBox>(rapor, "textBox_yerkod").Text = "AYR-CARI2";
                 Ekran.Tikla(rapor, "button_rap_goster");
                 C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
                 Assert.Equal(3, liste.Rows.Count);
                 int satir = Satir(liste, "islem", Zalsatia.dil.Get("Standart", "alacakdekont"));
                 Assert.Equal(30m, Convert.ToDecimal(liste[satir, "tutar"]));
-                Assert.Contains("T12-CARI2", Onizle(rapor, "button_yazdir"));
+                Assert.Contains("AYR-CARI2", Onizle(rapor, "button_yazdir"));
 
                 MdiForm ana = Oturum.Ac();
                 var once = ana.MdiChildren.ToList();
@@ -902,7 +902,7 @@ namespace WeldaFen.Tests
                 Ekran.Tikla(rapor, "button_duzenle");
                 Form duzenle = ana.MdiChildren.Except(once).Single();
                 Assert.IsType<FormDekontDuz>(duzenle);
-                Assert.Equal("T12-CARI2", Ekran.Alan<TextBox>(duzenle, "textBox_kodno").Text);
+                Assert.Equal("AYR-CARI2", Ekran.Alan<TextBox>(duzenle, "textBox_kodno").Text);
                 Assert.Equal(Zalsatia.dil.Get("Standart", "alacak"), Ekran.Alan<ComboBox>(duzenle, "comboBox_islem").Text);
                 duzenle.Close();
 
@@ -915,7 +915,7 @@ namespace WeldaFen.Tests
                 }
                 Ekran.Tikla(rapor, "button_rap_goster");
                 Assert.Equal(2, liste.Rows.Count);
-                Assert.Equal(100m, Convert.ToDecimal(Sorgu(Zalsatia.sirketdosyaadi, "select bakiye from cariler where kodno='T12-CARI2'").Rows[0][0]));
+                Assert.Equal(100m, Convert.ToDecimal(Sorgu(Zalsatia.sirketdosyaadi, "select bakiye from cariler where kodno='AYR-CARI2'").Rows[0][0]));
             }
             finally
             {
@@ -928,8 +928,8 @@ namespace WeldaFen.Tests
         [Fact]
         public void KarZararRaporuHesaplar()
         {
-            UrunGir("T12-KZ", "T12 Kar Ürünü", 0);
-            object urunid = Sorgu(Zalsatia.sirketdosyaadi, "select id from urunler where kodno='T12-KZ'").Rows[0][0];
+            UrunGir("AYR-KZ", "AYR Kar Ürünü", 0);
+            object urunid = Sorgu(Zalsatia.sirketdosyaadi, "select id from urunler where kodno='AYR-KZ'").Rows[0][0];
             if (Sorgu(Zalsatia.sirketdosyaadi, "select id from hareketdetay where urunid=@urunid", "@urunid", urunid).Rows.Count == 0)
                 foreach (var satir in new[] { new object[] { 2, 10m, 5m, DateTime.Today.AddDays(-1) }, new object[] { 3, 4m, 8m, DateTime.Today } })
                     Sorgu(Zalsatia.sirketdosyaadi, "insert into hareketdetay (islem,tarih,miktar,birimfiyat3,urunid) values (@islem,@tarih,@miktar,@fiyat,@urunid)",
@@ -938,14 +938,14 @@ namespace WeldaFen.Tests
             try
             {
                 Ekran.Alan<CheckBox>(rapor, "checkBox1").Checked = false;
-                Ekran.Alan<TextBox>(rapor, "textBoxfrap_urunkod").Text = "T12-KZ";
+                Ekran.Alan<TextBox>(rapor, "textBoxfrap_urunkod").Text = "AYR-KZ";
                 Ekran.Tikla(rapor, "button_rap_goster");
                 C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
-                int r = Satir(liste, "kodno", "T12-KZ");
+                int r = Satir(liste, "kodno", "AYR-KZ");
                 Assert.True(r > 0);
                 Assert.Equal(new[] { 10m, 4m, 6m, 32m, 20m, 12m },
                     new[] { "eklenen", "satilan", "kalan", "toplamsatisdegeri", "satmaltopalisdegeri", "brutkar" }.Select(s => Convert.ToDecimal(liste[r, s])));
-                Assert.Contains("T12-KZ", Onizle(rapor, "button_rap_yazdir"));
+                Assert.Contains("AYR-KZ", Onizle(rapor, "button_rap_yazdir"));
             }
             finally
             {
@@ -959,10 +959,10 @@ namespace WeldaFen.Tests
         public void BabsRaporuHesaplar()
         {
             Oturum.Ac();
-            if (Sorgu(Zalsatia.sirketdosyaadi, "select id from cariler where kodno='T12-BABS'").Rows.Count == 0)
+            if (Sorgu(Zalsatia.sirketdosyaadi, "select id from cariler where kodno='AYR-BABS'").Rows.Count == 0)
             {
-                Sorgu(Zalsatia.sirketdosyaadi, "insert into cariler (kodno,adi,ht,pt,bakiye,aktif) values ('T12-BABS','T12 Babs Carisi','a','TRY',0,1)");
-                object cariid = Sorgu(Zalsatia.sirketdosyaadi, "select id from cariler where kodno='T12-BABS'").Rows[0][0];
+                Sorgu(Zalsatia.sirketdosyaadi, "insert into cariler (kodno,adi,ht,pt,bakiye,aktif) values ('AYR-BABS','AYR Babs Carisi','a','TRY',0,1)");
+                object cariid = Sorgu(Zalsatia.sirketdosyaadi, "select id from cariler where kodno='AYR-BABS'").Rows[0][0];
                 foreach (var fatura in new[] { new object[] { 2, 3m, 20m }, new object[] { 3, 2m, 50m }, new object[] { 3, 1m, 25m } })
                 {
                     Sorgu(Zalsatia.sirketdosyaadi, "insert into hareket (islem,tarih,yer,yerid,tutar,pt,kur,kurislem,belge) values (@islem,@tarih,'m',@yerid,@tutar,'TRY',1,'*','f')",
@@ -978,10 +978,10 @@ namespace WeldaFen.Tests
                 Ekran.Alan<CheckBox>(rapor, "checkBox1").Checked = false;
                 Ekran.Tikla(rapor, "button_rap_goster");
                 C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
-                int r = Satir(liste, "kodno", "T12-BABS");
+                int r = Satir(liste, "kodno", "AYR-BABS");
                 Assert.True(r > 0);
                 Assert.Equal(new[] { 60m, 1m, 125m, 2m }, new[] { "alfatmatrah", "alfatadet", "satfatmatrah", "satfatadet" }.Select(s => Convert.ToDecimal(liste[r, s])));
-                Assert.Contains("T12-BABS", Onizle(rapor, "button_rap_yazdir"));
+                Assert.Contains("AYR-BABS", Onizle(rapor, "button_rap_yazdir"));
             }
             finally
             {
@@ -994,7 +994,7 @@ namespace WeldaFen.Tests
         [Fact]
         public void MakbuzVeEtiketDuzeniOlusturulur()
         {
-            foreach (var tasarim in new[] { new { Komut = ID.ID_AYAR_MAK, Sayfa = "FormAyarYazMak", Adi = "T12-Makbuz" }, new { Komut = ID.ID_AYAR_BAR, Sayfa = "FormAyarYazBar", Adi = "T12-Etiket" } })
+            foreach (var tasarim in new[] { new { Komut = ID.ID_AYAR_MAK, Sayfa = "FormAyarYazMak", Adi = "AYR-Makbuz" }, new { Komut = ID.ID_AYAR_BAR, Sayfa = "FormAyarYazBar", Adi = "AYR-Etiket" } })
             {
                 Form form = Ac(tasarim.Komut);
                 try
@@ -1062,7 +1062,7 @@ namespace WeldaFen.Tests
         {
             foreach (var tasarim in Tasarimlar)
             {
-                string adi = "T12-Stil" + tasarim.Sayfa.Substring(11);
+                string adi = "AYR-Stil" + tasarim.Sayfa.Substring(11);
                 Form form = Ac(tasarim.Komut);
                 try
                 {
@@ -1105,7 +1105,7 @@ namespace WeldaFen.Tests
         {
             foreach (var tasarim in Tasarimlar)
             {
-                string adi = "T12-Kalin" + tasarim.Sayfa.Substring(11);
+                string adi = "AYR-Kalin" + tasarim.Sayfa.Substring(11);
                 Form form = Ac(tasarim.Komut);
                 try
                 {
@@ -1230,22 +1230,22 @@ namespace WeldaFen.Tests
                     Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarKul", "mesaj8") }, ekran.Mesajlar);
 
                     Ekran.Tikla(kul, "button_yeniekle");
-                    Ekran.Alan<TextBox>(kul, "textBox_kullanici").Text = "T12-Kul2";
-                    Ekran.Alan<TextBox>(kul, "textBox_kadi").Text = "t12kul2";
-                    Ekran.Alan<TextBox>(kul, "textBox_sifre").Text = "t12sifre2";
+                    Ekran.Alan<TextBox>(kul, "textBox_kullanici").Text = "AYR-Kul2";
+                    Ekran.Alan<TextBox>(kul, "textBox_kadi").Text = "ayrkul2";
+                    Ekran.Alan<TextBox>(kul, "textBox_sifre").Text = "ayrsifre2";
                     Ekran.Tikla(kul, "button_kaydet");
                     Ekran.Tikla(kul, "button_menudencik");
 
-                    kullanicilar.Row = Satir(kullanicilar, "kullanici", "T12-Kul2");
+                    kullanicilar.Row = Satir(kullanicilar, "kullanici", "AYR-Kul2");
                     int kid = Convert.ToInt32(kullanicilar[kullanicilar.Row, "id"]);
                     Ekran.Tikla(kul, "button_secduzenle");
-                    Assert.Equal("t12kul2", Ekran.Alan<TextBox>(kul, "textBox_kadi").Text);
-                    Ekran.Alan<TextBox>(kul, "textBox_kullanici").Text = "T12-Kul3";
+                    Assert.Equal("ayrkul2", Ekran.Alan<TextBox>(kul, "textBox_kadi").Text);
+                    Ekran.Alan<TextBox>(kul, "textBox_kullanici").Text = "AYR-Kul3";
                     Ekran.Alan<TextBox>(kul, "textBox_sifre").Text = "yeni12";
                     Ekran.Tikla(kul, "button_kaydetcik");
                     Ekran.Tikla(kul, "button_menudencik");
-                    Assert.Equal(-1, Satir(kullanicilar, "kullanici", "T12-Kul2"));
-                    int satir = Satir(kullanicilar, "kullanici", "T12-Kul3");
+                    Assert.Equal(-1, Satir(kullanicilar, "kullanici", "AYR-Kul2"));
+                    int satir = Satir(kullanicilar, "kullanici", "AYR-Kul3");
                     Assert.Equal(kid, Convert.ToInt32(kullanicilar[satir, "id"]));
                     Assert.Equal("yeni12", Zalsatia.Decrypt(Sorgu("tt_base0.mdf", "select sifre from kullanicilar where id=@id", "@id", kid).Rows[0][0].ToString()));
 
@@ -1254,7 +1254,7 @@ namespace WeldaFen.Tests
                     Ekran.Tikla(kul, "button_secsil");
                     Application.DoEvents();
                     Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarKul", "mesaj7") }, ekran.Mesajlar);
-                    Assert.Equal(-1, Satir(kullanicilar, "kullanici", "T12-Kul3"));
+                    Assert.Equal(-1, Satir(kullanicilar, "kullanici", "AYR-Kul3"));
                     Assert.Equal(0, Sorgu("tt_base0.mdf", "select kid from yetkiler where kid=@kid", "@kid", kid).Rows.Count);
                 }
             }
@@ -1270,7 +1270,7 @@ namespace WeldaFen.Tests
         public void AccessAktarimiReddedilir()
         {
             Form sir = Ac(ID.ID_AYAR_SIR);
-            string dosya = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "T12-aktar.mdb");
+            string dosya = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "AYR-aktar.mdb");
             try
             {
                 int sirketler = Ekran.Alan<C1FlexGrid>(sir, "c1FlexGrid1").Rows.Count;
@@ -1310,7 +1310,7 @@ namespace WeldaFen.Tests
                 using (var ekran = new Ekran())
                 {
                     Ekran.Tikla(bel, "button_yeni");
-                    Ekran.Alan<TextBox>(bel, "textBox_ayaradi").Text = "T12-Fatura";
+                    Ekran.Alan<TextBox>(bel, "textBox_ayaradi").Text = "AYR-Fatura";
                     Ekran.Alan<TextBox>(bel, "textBox_genislik").Text = "150";
                     Ekran.Tikla(bel, "button_objeekle");
                     Ekran.Alan<ComboBox>(bel, "cbMakro").SelectedIndex = 0;
@@ -1319,7 +1319,7 @@ namespace WeldaFen.Tests
                     Application.DoEvents();
                     Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarYazBel", "mesaj3") }, ekran.Mesajlar);
                 }
-                Assert.True(Satir(Ekran.Alan<C1FlexGrid>(bel, "c1FlexGrid1"), "adi", "T12-Fatura") > 0);
+                Assert.True(Satir(Ekran.Alan<C1FlexGrid>(bel, "c1FlexGrid1"), "adi", "AYR-Fatura") > 0);
             }
             finally
             {
@@ -1330,14 +1330,14 @@ namespace WeldaFen.Tests
             try
             {
                 Ekran.Alan<CheckBox>(rapor, "checkBox1").Checked = false;
-                Ekran.Alan<TextBox>(rapor, "textBox_yerkod").Text = "T12-FAT";
+                Ekran.Alan<TextBox>(rapor, "textBox_yerkod").Text = "AYR-FAT";
                 Ekran.Tikla(rapor, "button_rap_goster");
                 C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
                 liste.Row = Satir(liste, "islem", Zalsatia.dil.Get("Standart", "satışyapıldı"));
                 using (var ekran = new Ekran())
                 {
                     Ekran.Tikla(rapor, "button_secyazdir");
-                    Ekran.Alan<ComboBox>(rapor, "comboBoxy_yazdir_ayar").Text = "T12-Fatura";
+                    Ekran.Alan<ComboBox>(rapor, "comboBoxy_yazdir_ayar").Text = "AYR-Fatura";
                     Ekran.Tikla(rapor, "buttony_yazdir");
                     Application.DoEvents();
                     Assert.Empty(ekran.Mesajlar);
@@ -1359,14 +1359,14 @@ namespace WeldaFen.Tests
         [Fact]
         public void MakbuzDuzeniTahsilatYazdirmadaKullanilir()
         {
-            CariGir("T12-MAK", "T12 Makbuz Carisi");
+            CariGir("AYR-MAK", "AYR Makbuz Carisi");
             string kasa = Convert.ToString(Sorgu(Zalsatia.sirketdosyaadi, "select kodno from kasa where pt='TRY' and varsayilan=1").Rows[0][0]);
             Form liste = Ac(ID.ID_CARI_ISL);
             try
             {
                 using (var ekran = new Ekran())
                 {
-                    Sec(liste, "textBoxs1", "c1FlexGrids1", "kodno", "T12-MAK");
+                    Sec(liste, "textBoxs1", "c1FlexGrids1", "kodno", "AYR-MAK");
                     Ekran.Tikla(liste, "button_kartac");
                     Application.DoEvents();
                     FormCariKart kart = Oturum.Ac().MdiChildren.OfType<FormCariKart>().Single();
@@ -1397,7 +1397,7 @@ namespace WeldaFen.Tests
                 using (var ekran = new Ekran())
                 {
                     Ekran.Tikla(mak, "button_yeni");
-                    Ekran.Alan<TextBox>(mak, "textBox_ayaradi").Text = "T12-Tahsilat";
+                    Ekran.Alan<TextBox>(mak, "textBox_ayaradi").Text = "AYR-Tahsilat";
                     Ekran.Alan<TextBox>(mak, "textBox_genislik").Text = "80";
                     Ekran.Tikla(mak, "button_objeekle");
                     Ekran.Alan<ComboBox>(mak, "cbMakro").SelectedIndex = 0;
@@ -1416,7 +1416,7 @@ namespace WeldaFen.Tests
             try
             {
                 Ekran.Alan<CheckBox>(rapor, "checkBox1").Checked = false;
-                Ekran.Alan<TextBox>(rapor, "textBox_yerkod").Text = "T12-MAK";
+                Ekran.Alan<TextBox>(rapor, "textBox_yerkod").Text = "AYR-MAK";
                 Ekran.Tikla(rapor, "button_rap_goster");
                 C1FlexGrid hareketler = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
                 hareketler.Row = Satir(hareketler, "islem", Zalsatia.dil.Get("Standart", "ödemealındı"));
@@ -1429,7 +1429,7 @@ namespace WeldaFen.Tests
                     Application.DoEvents();
                     Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj33") }, ekran.Mesajlar);
                     ekran.Mesajlar.Clear();
-                    Ekran.Alan<ComboBox>(rapor, "comboBoxm_yazdir_ayar").Text = "T12-Tahsilat";
+                    Ekran.Alan<ComboBox>(rapor, "comboBoxm_yazdir_ayar").Text = "AYR-Tahsilat";
                     Ekran.Tikla(rapor, "buttonm_yazdir");
                     Application.DoEvents();
                     Assert.Empty(ekran.Mesajlar);
@@ -1455,12 +1455,12 @@ namespace WeldaFen.Tests
             {
                 Ekran.Tikla(rapor, "button_rap_goster");
                 C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
-                int r = Satir(liste, "kodno", "T12-FAT");
+                int r = Satir(liste, "kodno", "AYR-FAT");
                 Assert.True(r > 0);
                 Assert.Equal(Zalsatia.dil.Get("Standart", "satışyapıldı"), liste[r, "sonislem"]);
                 Assert.Equal(120m, Convert.ToDecimal(liste[r, "sonislemtutar"]));
                 Assert.Equal(0, Convert.ToInt32(liste[r, "gecengun"]));
-                Assert.Contains("T12-FAT", Onizle(rapor, "button_rap_yazdir"));
+                Assert.Contains("AYR-FAT", Onizle(rapor, "button_rap_yazdir"));
             }
             finally
             {
@@ -1480,9 +1480,9 @@ namespace WeldaFen.Tests
                 Ekran.Alan<CheckBox>(rapor, "checkBox1").Checked = false;
                 Ekran.Tikla(rapor, "button_rap_goster");
                 C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
-                int r = Enumerable.Range(1, liste.Rows.Count - 1).First(i => Convert.ToString(liste[i, "kodno"]) == "T12-URUN4" && Convert.ToString(liste[i, "islem"]) == Zalsatia.dil.Get("Standart", "satışyapıldı"));
+                int r = Enumerable.Range(1, liste.Rows.Count - 1).First(i => Convert.ToString(liste[i, "kodno"]) == "AYR-URUN4" && Convert.ToString(liste[i, "islem"]) == Zalsatia.dil.Get("Standart", "satışyapıldı"));
                 Assert.Equal(new[] { 20m, 100m }, new[] { "kdvtutar", "toplam" }.Select(s => Convert.ToDecimal(liste[r, s])));
-                Assert.Contains("T12-URUN4", Onizle(rapor, "button_rap_yazdir"));
+                Assert.Contains("AYR-URUN4", Onizle(rapor, "button_rap_yazdir"));
             }
             finally
             {
@@ -1499,12 +1499,12 @@ namespace WeldaFen.Tests
             try
             {
                 Ekran.Alan<CheckBox>(rapor, "checkBox1").Checked = false;
-                Ekran.Alan<TextBox>(rapor, "textBox_yerkod").Text = "T12-FAT";
+                Ekran.Alan<TextBox>(rapor, "textBox_yerkod").Text = "AYR-FAT";
                 Ekran.Tikla(rapor, "button_rap_goster");
                 C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
                 Assert.Equal(2, liste.Rows.Count);
                 Assert.Equal(new[] { 100m, 20m }, new[] { "toplam", "vergi" }.Select(s => Convert.ToDecimal(liste[1, s])));
-                Assert.Contains("T12-FAT", Onizle(rapor, "button_yazdir"));
+                Assert.Contains("AYR-FAT", Onizle(rapor, "button_yazdir"));
             }
             finally
             {
@@ -1517,16 +1517,16 @@ namespace WeldaFen.Tests
         [Fact]
         public void DepoVeErkenUyariRaporlari()
         {
-            UrunGir("T12-AZ", "T12 Azalan Ürün", 2, 5);
+            UrunGir("AYR-AZ", "AYR Azalan Ürün", 2, 5);
             Form rapor = Ac(ID.ID_RAPOR_DEPO);
             try
             {
                 Ekran.Tikla(rapor, "button_rap_goster");
                 C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
-                int r = Satir(liste, "kodno", "T12-AZ");
+                int r = Satir(liste, "kodno", "AYR-AZ");
                 Assert.True(r > 0);
                 Assert.Equal(2m, Convert.ToDecimal(liste[r, "miktar"]));
-                Assert.Contains("T12-AZ", Onizle(rapor, "button_rap_yazdir"));
+                Assert.Contains("AYR-AZ", Onizle(rapor, "button_rap_yazdir"));
             }
             finally
             {
@@ -1537,11 +1537,11 @@ namespace WeldaFen.Tests
             try
             {
                 C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(uyari, "c1FlexGridus1");
-                int r = Satir(liste, "kodno", "T12-AZ");
+                int r = Satir(liste, "kodno", "AYR-AZ");
                 Assert.True(r > 0);
                 Assert.Equal(2m, Convert.ToDecimal(liste[r, "miktar"]));
-                Assert.Equal(-1, Satir(liste, "kodno", "T12-URUN1"));
-                Assert.Contains("T12-AZ", Onizle(uyari, "button_yazdir"));
+                Assert.Equal(-1, Satir(liste, "kodno", "AYR-URUN1"));
+                Assert.Contains("AYR-AZ", Onizle(uyari, "button_yazdir"));
             }
             finally
             {
@@ -1555,8 +1555,8 @@ namespace WeldaFen.Tests
         [Fact]
         public void UrunHareketRaporuDevirDuzenlenirSilinir()
         {
-            UrunGir("T12-DEVIR", "T12 Devir Ürünü", 10);
-            object urunid = Sorgu(Zalsatia.sirketdosyaadi, "select id from urunler where kodno='T12-DEVIR'").Rows[0][0];
+            UrunGir("AYR-DEVIR", "AYR Devir Ürünü", 10);
+            object urunid = Sorgu(Zalsatia.sirketdosyaadi, "select id from urunler where kodno='AYR-DEVIR'").Rows[0][0];
             if (Sorgu(Zalsatia.sirketdosyaadi, "select id from hareketdetay where urunid=@urunid", "@urunid", urunid).Rows.Count == 0)
                 Sorgu(Zalsatia.sirketdosyaadi, "insert into hareketdetay (islem,tarih,urunid,depoid,miktar,kdv,birimfiyat1,birimfiyat2,birimfiyat3,pt,aciklama,anaislemid) values (6,@tarih,@urunid,0,10,20,5,6,5,'TRY','',0)",
                     "@tarih", DateTime.Today, "@urunid", urunid);
@@ -1564,12 +1564,12 @@ namespace WeldaFen.Tests
             try
             {
                 Ekran.Alan<CheckBox>(rapor, "checkBox1").Checked = false;
-                Ekran.Alan<TextBox>(rapor, "textBox_urunkod").Text = "T12-DEVIR";
+                Ekran.Alan<TextBox>(rapor, "textBox_urunkod").Text = "AYR-DEVIR";
                 Ekran.Tikla(rapor, "button_rap_goster");
                 C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGridhars1");
                 Assert.Equal(2, liste.Rows.Count);
                 Assert.Equal(Zalsatia.dil.Get("Standart", "devirgirdi"), liste[1, "islem"]);
-                Assert.Contains("T12-DEVIR", Onizle(rapor, "button_hare_yazdir"));
+                Assert.Contains("AYR-DEVIR", Onizle(rapor, "button_hare_yazdir"));
                 using (var ekran = new Ekran { Cevap = DialogResult.Yes })
                 {
                     liste.Row = 1;
@@ -1614,25 +1614,25 @@ namespace WeldaFen.Tests
                 {
                     Ekran.Tikla(gen, "button_efefaser");
                     TextBox seri = Ekran.Alan<TextBox>(gen, "textBox_efekle");
-                    foreach (string s in new[] { "", "T12", "T12" })
+                    foreach (string s in new[] { "", "AYR", "AYR" })
                     {
                         seri.Text = s;
                         Ekran.Tikla(gen, "button_efekle");
                         Application.DoEvents();
                     }
                     Assert.Equal(new[] { "mesaj9", "mesaj11", "mesaj10" }.Select(k => Zalsatia.dil.Get("FormAyarGen", k)), ekran.Mesajlar);
-                    int r = Satir(seriler, "seri", "T12");
+                    int r = Satir(seriler, "seri", "AYR");
                     Assert.True(r > 0);
 
                     ekran.Mesajlar.Clear();
-                    Ekran.Alan<TextBox>(gen, "textBoxsd_seri").Text = "T12";
+                    Ekran.Alan<TextBox>(gen, "textBoxsd_seri").Text = "AYR";
                     Ekran.Alan<TextBox>(gen, "textBoxsd_no").Text = "-1";
                     Ekran.Tikla(gen, "buttonsd_kaydetcik");
                     Application.DoEvents();
                     Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj1") }, ekran.Mesajlar);
                     Ekran.Alan<TextBox>(gen, "textBoxsd_no").Text = "41";
                     Ekran.Tikla(gen, "buttonsd_kaydetcik");
-                    r = Satir(seriler, "seri", "T12");
+                    r = Satir(seriler, "seri", "AYR");
                     Assert.Equal(41, Convert.ToInt32(seriler[r, "numara"]));
 
                     ekran.Mesajlar.Clear();
@@ -1640,7 +1640,7 @@ namespace WeldaFen.Tests
                     Ekran.Tikla(gen, "button_efsil");
                     Application.DoEvents();
                     Assert.Equal(new[] { Zalsatia.dil.Get("FormAyarGen", "mesaj12") }, ekran.Mesajlar);
-                    Assert.Equal(-1, Satir(seriler, "seri", "T12"));
+                    Assert.Equal(-1, Satir(seriler, "seri", "AYR"));
                 }
             }
             finally
@@ -1655,8 +1655,8 @@ namespace WeldaFen.Tests
         public void AlinacakVerilecekRaporuGosterir()
         {
             Oturum.Ac();
-            if (Sorgu(Zalsatia.sirketdosyaadi, "select id from hareket where yerkod='T12-CEK'").Rows.Count == 0)
-                Sorgu(Zalsatia.sirketdosyaadi, "insert into hareket (islem,tarih,yer,yerid,yerkod,yeradi,yer2,cs_alver,cs_tah,cs_tarih,cs_no,tutar,pt,kur,kurislem,aciklama) values (5,@tarih,'m',0,'T12-CEK','T12 Çek Carisi','c','a','n',@vade,'T12-0001',250,'TRY',1,'*','')",
+            if (Sorgu(Zalsatia.sirketdosyaadi, "select id from hareket where yerkod='AYR-CEK'").Rows.Count == 0)
+                Sorgu(Zalsatia.sirketdosyaadi, "insert into hareket (islem,tarih,yer,yerid,yerkod,yeradi,yer2,cs_alver,cs_tah,cs_tarih,cs_no,tutar,pt,kur,kurislem,aciklama) values (5,@tarih,'m',0,'AYR-CEK','AYR Çek Carisi','c','a','n',@vade,'AYR-0001',250,'TRY',1,'*','')",
                     "@tarih", DateTime.Today, "@vade", DateTime.Today.AddDays(30));
             Form rapor = Ac(ID.ID_RAPOR_ALVER);
             try
@@ -1664,12 +1664,12 @@ namespace WeldaFen.Tests
                 Ekran.Alan<CheckBox>(rapor, "checkBox1").Checked = false;
                 Ekran.Tikla(rapor, "button_rap_goster");
                 C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
-                int r = Satir(liste, "yerkod", "T12-CEK");
+                int r = Satir(liste, "yerkod", "AYR-CEK");
                 Assert.True(r > 0);
                 Assert.Equal(Zalsatia.dil.Get("Standart", "alınacak"), liste[r, "cs_alver"]);
                 Assert.Equal(Zalsatia.dil.Get("Standart", "yerturu_cek"), liste[r, "tur"]);
                 Assert.Equal(250m, Convert.ToDecimal(liste[r, "tutar"]));
-                Assert.Contains("T12-CEK", Onizle(rapor, "button_rap_yazdir"));
+                Assert.Contains("AYR-CEK", Onizle(rapor, "button_rap_yazdir"));
             }
             finally
             {
@@ -1682,12 +1682,12 @@ namespace WeldaFen.Tests
         [Fact]
         public void SevkiyatRaporlariGosterir()
         {
-            UrunGir("T12-SEV", "T12 Sevk Ürünü", 3);
-            if (Sorgu(Zalsatia.sirketdosyaadi, "select id from sevkiyat where aciklama='T12-SEV'").Rows.Count == 0)
+            UrunGir("AYR-SEV", "AYR Sevk Ürünü", 3);
+            if (Sorgu(Zalsatia.sirketdosyaadi, "select id from sevkiyat where aciklama='AYR-SEV'").Rows.Count == 0)
             {
-                Sorgu(Zalsatia.sirketdosyaadi, "insert into sevkiyat (cikisdepoid,girisdepoid,tarih,aciklama,kadi) values (0,0,@tarih,'T12-SEV','Admin')", "@tarih", DateTime.Today);
-                object id = Sorgu(Zalsatia.sirketdosyaadi, "select id from sevkiyat where aciklama='T12-SEV'").Rows[0][0];
-                object urunid = Sorgu(Zalsatia.sirketdosyaadi, "select id from urunler where kodno='T12-SEV'").Rows[0][0];
+                Sorgu(Zalsatia.sirketdosyaadi, "insert into sevkiyat (cikisdepoid,girisdepoid,tarih,aciklama,kadi) values (0,0,@tarih,'AYR-SEV','Admin')", "@tarih", DateTime.Today);
+                object id = Sorgu(Zalsatia.sirketdosyaadi, "select id from sevkiyat where aciklama='AYR-SEV'").Rows[0][0];
+                object urunid = Sorgu(Zalsatia.sirketdosyaadi, "select id from urunler where kodno='AYR-SEV'").Rows[0][0];
                 Sorgu(Zalsatia.sirketdosyaadi, "insert into hareketdetay (islem,tarih,urunid,depoid,miktar,anaislemid,aciklama) values (1,@tarih,@urunid,0,3,@anaislemid,'')",
                     "@tarih", DateTime.Today, "@urunid", urunid, "@anaislemid", id);
             }
@@ -1695,18 +1695,18 @@ namespace WeldaFen.Tests
             try
             {
                 Ekran.Alan<CheckBox>(rapor, "checkBox1").Checked = false;
-                Ekran.Alan<TextBox>(rapor, "textBoxs_aciklama").Text = "T12-SEV";
+                Ekran.Alan<TextBox>(rapor, "textBoxs_aciklama").Text = "AYR-SEV";
                 Ekran.Tikla(rapor, "button_rap_goster");
                 C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
                 Assert.Equal(2, liste.Rows.Count);
                 liste.Row = 1;
-                Assert.Contains("T12-SEV", Onizle(rapor, "button_rap_yazdir"));
+                Assert.Contains("AYR-SEV", Onizle(rapor, "button_rap_yazdir"));
                 Ekran.Tikla(rapor, "button_incele");
                 C1FlexGrid kalemler = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid2");
-                int r = Satir(kalemler, "kodno", "T12-SEV");
+                int r = Satir(kalemler, "kodno", "AYR-SEV");
                 Assert.True(r > 0);
                 Assert.Equal(3m, Convert.ToDecimal(kalemler[r, "miktar"]));
-                Assert.Contains("T12-SEV", Onizle(rapor, "button_isl_yazdir"));
+                Assert.Contains("AYR-SEV", Onizle(rapor, "button_isl_yazdir"));
             }
             finally
             {
@@ -1716,12 +1716,12 @@ namespace WeldaFen.Tests
             try
             {
                 Ekran.Alan<CheckBox>(rapor, "checkBox1").Checked = false;
-                Ekran.Alan<TextBox>(rapor, "textBox_urunkod").Text = "T12-SEV";
+                Ekran.Alan<TextBox>(rapor, "textBox_urunkod").Text = "AYR-SEV";
                 Ekran.Tikla(rapor, "button_rap_goster");
                 C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGridhars1");
                 Assert.Equal(2, liste.Rows.Count);
                 Assert.Equal(3m, Convert.ToDecimal(liste[1, "miktar"]));
-                Assert.Contains("T12-SEV", Onizle(rapor, "button_hare_yazdir"));
+                Assert.Contains("AYR-SEV", Onizle(rapor, "button_hare_yazdir"));
             }
             finally
             {
@@ -1742,7 +1742,7 @@ namespace WeldaFen.Tests
                 {
                     TextBox ad = Ekran.Alan<TextBox>(gen, "textBox_yedekintsunadi");
                     TextBox sifre = Ekran.Alan<TextBox>(gen, "textBox_yedekintsunsif");
-                    foreach (var giris in new[] { new[] { "", "" }, new[] { "t12yedek001", "" }, new[] { "t12yedek001", "t12" } })
+                    foreach (var giris in new[] { new[] { "", "" }, new[] { "ayryedek001", "" }, new[] { "ayryedek001", "ayr" } })
                     {
                         ad.Text = giris[0];
                         sifre.Text = giris[1];
@@ -1856,8 +1856,8 @@ namespace WeldaFen.Tests
         [Fact]
         public void SimdiYedekAlinirGeriYuklenir()
         {
-            UrunGir("T12-YEDEK", "T12 Yedek Ürünü", 1);
-            string zip = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "T12-yedek.zip");
+            UrunGir("AYR-YEDEK", "AYR Yedek Ürünü", 1);
+            string zip = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "AYR-yedek.zip");
             System.IO.File.Delete(zip);
             Form gen = Ac(ID.ID_AYAR_GEN);
             try
@@ -1877,10 +1877,10 @@ namespace WeldaFen.Tests
             yedek.Open(zip);
             var girdiler = yedek.Entries.ToDictionary(g => g.FileName);
             Assert.Contains("tt_base0.bak", girdiler.Keys);
-            string geri = System.IO.Path.Combine(Application.StartupPath, "data", "T12-geri.mdf");
+            string geri = System.IO.Path.Combine(Application.StartupPath, "data", "AYR-geri.mdf");
             System.IO.File.Delete(geri);
             girdiler[Zalsatia.sirketdosyaadi.Replace(".mdf", ".bak")].Extract(geri);
-            Assert.Equal("T12 Yedek Ürünü", Sorgu("T12-geri.mdf", "select adi from urunler where kodno='T12-YEDEK'").Rows[0][0]);
+            Assert.Equal("AYR Yedek Ürünü", Sorgu("AYR-geri.mdf", "select adi from urunler where kodno='AYR-YEDEK'").Rows[0][0]);
         }
 
         // Companies: a logo chosen in the open dialog is set on the open company and saved, which
@@ -1888,7 +1888,7 @@ namespace WeldaFen.Tests
         [Fact]
         public void SirketLogosuEklenirKaldirilir()
         {
-            string logo = Resim("T12-logo.png");
+            string logo = Resim("AYR-logo.png");
             Form sir = Ac(ID.ID_AYAR_SIR);
             try
             {
@@ -1926,7 +1926,7 @@ namespace WeldaFen.Tests
         [Fact]
         public void EbelgeTasarimlariYuklenirSilinir()
         {
-            string xslt = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "T12-tasarim.xslt");
+            string xslt = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "AYR-tasarim.xslt");
             System.IO.File.WriteAllText(xslt, "<xsl:stylesheet version=\"1.0\" xmlns:xsl=\"http://www.w3.org/1999/XSL/Transform\"/>");
             Form gen = Ac(ID.ID_AYAR_GEN);
             try
@@ -1960,11 +1960,11 @@ namespace WeldaFen.Tests
         [Fact]
         public void BaskiDuzenleriDisaVeIceAktarilir()
         {
-            string resim = Resim("T12-duzen.png");
-            string psf = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "T12-duzen.psf");
+            string resim = Resim("AYR-duzen.png");
+            string psf = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "AYR-duzen.psf");
             foreach (var tasarim in new[] { new { Komut = ID.ID_AYAR_BEL, Sayfa = "FormAyarYazBel", Resim = "button_resimyukle" }, new { Komut = ID.ID_AYAR_MAK, Sayfa = "FormAyarYazMak", Resim = "button_resimyukle" }, new { Komut = ID.ID_AYAR_BAR, Sayfa = "FormAyarYazBar", Resim = "button_resimekle" } })
             {
-                string adi = "T12-Psf" + tasarim.Sayfa.Substring(11);
+                string adi = "AYR-Psf" + tasarim.Sayfa.Substring(11);
                 System.IO.File.Delete(psf);
                 Form form = Ac(tasarim.Komut);
                 try
@@ -2007,25 +2007,25 @@ namespace WeldaFen.Tests
         }
 
 
-        // A warehouse transfer of 3 of product T12-SEV (note "T12-SEV") and a cheque of 250 to
-        // collect from T12-CEK in 30 days, as the transfer and cheque report tests enter them.
+        // A warehouse transfer of 3 of product AYR-SEV (note "AYR-SEV") and a cheque of 250 to
+        // collect from AYR-CEK in 30 days, as the transfer and cheque report tests enter them.
         static void SevkiyatVeCekGir()
         {
-            UrunGir("T12-SEV", "T12 Sevk Ürünü", 3);
-            if (Sorgu(Zalsatia.sirketdosyaadi, "select id from sevkiyat where aciklama='T12-SEV'").Rows.Count == 0)
+            UrunGir("AYR-SEV", "AYR Sevk Ürünü", 3);
+            if (Sorgu(Zalsatia.sirketdosyaadi, "select id from sevkiyat where aciklama='AYR-SEV'").Rows.Count == 0)
             {
-                Sorgu(Zalsatia.sirketdosyaadi, "insert into sevkiyat (cikisdepoid,girisdepoid,tarih,aciklama,kadi) values (0,0,@tarih,'T12-SEV','Admin')", "@tarih", DateTime.Today);
-                object id = Sorgu(Zalsatia.sirketdosyaadi, "select id from sevkiyat where aciklama='T12-SEV'").Rows[0][0];
-                object urunid = Sorgu(Zalsatia.sirketdosyaadi, "select id from urunler where kodno='T12-SEV'").Rows[0][0];
+                Sorgu(Zalsatia.sirketdosyaadi, "insert into sevkiyat (cikisdepoid,girisdepoid,tarih,aciklama,kadi) values (0,0,@tarih,'AYR-SEV','Admin')", "@tarih", DateTime.Today);
+                object id = Sorgu(Zalsatia.sirketdosyaadi, "select id from sevkiyat where aciklama='AYR-SEV'").Rows[0][0];
+                object urunid = Sorgu(Zalsatia.sirketdosyaadi, "select id from urunler where kodno='AYR-SEV'").Rows[0][0];
                 Sorgu(Zalsatia.sirketdosyaadi, "insert into hareketdetay (islem,tarih,urunid,depoid,miktar,anaislemid,aciklama) values (1,@tarih,@urunid,0,3,@anaislemid,'')",
                     "@tarih", DateTime.Today, "@urunid", urunid, "@anaislemid", id);
             }
-            if (Sorgu(Zalsatia.sirketdosyaadi, "select id from hareket where yerkod='T12-CEK'").Rows.Count == 0)
-                Sorgu(Zalsatia.sirketdosyaadi, "insert into hareket (islem,tarih,yer,yerid,yerkod,yeradi,yer2,cs_alver,cs_tah,cs_tarih,cs_no,tutar,pt,kur,kurislem,aciklama) values (5,@tarih,'m',0,'T12-CEK','T12 Çek Carisi','c','a','n',@vade,'T12-0001',250,'TRY',1,'*','')",
+            if (Sorgu(Zalsatia.sirketdosyaadi, "select id from hareket where yerkod='AYR-CEK'").Rows.Count == 0)
+                Sorgu(Zalsatia.sirketdosyaadi, "insert into hareket (islem,tarih,yer,yerid,yerkod,yeradi,yer2,cs_alver,cs_tah,cs_tarih,cs_no,tutar,pt,kur,kurislem,aciklama) values (5,@tarih,'m',0,'AYR-CEK','AYR Çek Carisi','c','a','n',@vade,'AYR-0001',250,'TRY',1,'*','')",
                     "@tarih", DateTime.Today, "@vade", DateTime.Today.AddDays(30));
         }
 
-        // Reports: each report is shown for the entries above (a sale to T12-FAT of T12-URUN4, a
+        // Reports: each report is shown for the entries above (a sale to AYR-FAT of AYR-URUN4, a
         // product at its warning level, a transfer, a cheque) with all dates, and exported to Excel
         // through its Excel button; each file holds the report's row of them. The transfer report
         // also exports the items of its selected transfer.
@@ -2033,23 +2033,23 @@ namespace WeldaFen.Tests
         public void RaporlarExceleAktarilir()
         {
             SatisGir();
-            UrunGir("T12-AZ", "T12 Azalan Ürün", 2, 5);
+            UrunGir("AYR-AZ", "AYR Azalan Ürün", 2, 5);
             SevkiyatVeCekGir();
             foreach (var r in new[] {
-                new { Komut = ID.ID_RAPOR_HAR, Dugme = "button_excel", Kutu = "", Deger = "T12-FAT" },
-                new { Komut = ID.ID_RAPOR_ALIMSATIM, Dugme = "button_excel", Kutu = "textBox_yerkod", Deger = "T12-FAT" },
-                new { Komut = ID.ID_RAPOR_URUHAR, Dugme = "button_hare_excel", Kutu = "textBox_urunkod", Deger = "T12-URUN4" },
-                new { Komut = ID.ID_RAPOR_URUSEVHAR, Dugme = "button_hare_excel", Kutu = "textBox_urunkod", Deger = "T12-SEV" },
-                new { Komut = ID.ID_RAPOR_KARZAR, Dugme = "button_rap_excel", Kutu = "textBoxfrap_urunkod", Deger = "T12-URUN4" },
-                new { Komut = ID.ID_RAPOR_BAKIYE, Dugme = "button_rap_excel", Kutu = "", Deger = "T12-FAT" },
-                new { Komut = ID.ID_RAPOR_BABS, Dugme = "button_rap_excel", Kutu = "", Deger = "T12-FAT" },
-                new { Komut = ID.ID_RAPOR_ALVER, Dugme = "button_rap_excel", Kutu = "", Deger = "T12-CEK" },
-                new { Komut = ID.ID_RAPOR_DEPO, Dugme = "button_rap_excel", Kutu = "", Deger = "T12-URUN4" },
-                new { Komut = ID.ID_RAPOR_DEPOSEV, Dugme = "button_rap_excel", Kutu = "textBoxs_aciklama", Deger = "T12-SEV" },
-                new { Komut = ID.ID_RAPOR_KDV, Dugme = "button_rap_excel", Kutu = "", Deger = "T12-URUN4" },
-                new { Komut = ID.ID_RAPOR_SONISL, Dugme = "button_rap_excel", Kutu = "", Deger = "T12-FAT" },
-                new { Komut = ID.ID_RAPOR_STOKERKUYR, Dugme = "button_excel", Kutu = "", Deger = "T12-AZ" },
-                new { Komut = ID.ID_RAPOR_STOKTANDEG, Dugme = "button_excel", Kutu = "textBox_kodno", Deger = "T12-URUN4" } })
+                new { Komut = ID.ID_RAPOR_HAR, Dugme = "button_excel", Kutu = "", Deger = "AYR-FAT" },
+                new { Komut = ID.ID_RAPOR_ALIMSATIM, Dugme = "button_excel", Kutu = "textBox_yerkod", Deger = "AYR-FAT" },
+                new { Komut = ID.ID_RAPOR_URUHAR, Dugme = "button_hare_excel", Kutu = "textBox_urunkod", Deger = "AYR-URUN4" },
+                new { Komut = ID.ID_RAPOR_URUSEVHAR, Dugme = "button_hare_excel", Kutu = "textBox_urunkod", Deger = "AYR-SEV" },
+                new { Komut = ID.ID_RAPOR_KARZAR, Dugme = "button_rap_excel", Kutu = "textBoxfrap_urunkod", Deger = "AYR-URUN4" },
+                new { Komut = ID.ID_RAPOR_BAKIYE, Dugme = "button_rap_excel", Kutu = "", Deger = "AYR-FAT" },
+                new { Komut = ID.ID_RAPOR_BABS, Dugme = "button_rap_excel", Kutu = "", Deger = "AYR-FAT" },
+                new { Komut = ID.ID_RAPOR_ALVER, Dugme = "button_rap_excel", Kutu = "", Deger = "AYR-CEK" },
+                new { Komut = ID.ID_RAPOR_DEPO, Dugme = "button_rap_excel", Kutu = "", Deger = "AYR-URUN4" },
+                new { Komut = ID.ID_RAPOR_DEPOSEV, Dugme = "button_rap_excel", Kutu = "textBoxs_aciklama", Deger = "AYR-SEV" },
+                new { Komut = ID.ID_RAPOR_KDV, Dugme = "button_rap_excel", Kutu = "", Deger = "AYR-URUN4" },
+                new { Komut = ID.ID_RAPOR_SONISL, Dugme = "button_rap_excel", Kutu = "", Deger = "AYR-FAT" },
+                new { Komut = ID.ID_RAPOR_STOKERKUYR, Dugme = "button_excel", Kutu = "", Deger = "AYR-AZ" },
+                new { Komut = ID.ID_RAPOR_STOKTANDEG, Dugme = "button_excel", Kutu = "textBox_kodno", Deger = "AYR-URUN4" } })
             {
                 foreach (Form f in Oturum.Ac().MdiChildren.OfType<FormRaporStokErkUyr>().ToList()) f.Close();
                 Form rapor = Ac(r.Komut);
@@ -2059,11 +2059,11 @@ namespace WeldaFen.Tests
                     if (tarih != null) tarih.Checked = false;
                     if (r.Kutu != "") Ekran.Alan<TextBox>(rapor, r.Kutu).Text = r.Deger;
                     if (r.Komut != ID.ID_RAPOR_STOKERKUYR) Ekran.Tikla(rapor, "button_rap_goster");
-                    Assert.Contains(r.Deger, Ekran.ExceleAktar(rapor, r.Dugme, "T12-rapor" + r.Komut));
+                    Assert.Contains(r.Deger, Ekran.ExceleAktar(rapor, r.Dugme, "AYR-rapor" + r.Komut));
                     if (r.Komut != ID.ID_RAPOR_DEPOSEV) continue;
                     Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1").Row = 1;
                     Ekran.Tikla(rapor, "button_incele");
-                    Assert.Contains(r.Deger, Ekran.ExceleAktar(rapor, "button_isl_excel", "T12-rapor-kalemler"));
+                    Assert.Contains(r.Deger, Ekran.ExceleAktar(rapor, "button_isl_excel", "AYR-rapor-kalemler"));
                 }
                 finally
                 {

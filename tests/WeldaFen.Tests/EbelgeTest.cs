@@ -35,7 +35,7 @@ namespace WeldaFen.Tests
         // The integrator settings as FormAyarGen saves them, then read back as at start-up.
         static void EntegratorSec(string hizsag, string adres, string kuladi)
         {
-            foreach (var a in new[] { new[] { "ef_hizsag", hizsag }, new[] { "ef_seradr", adres }, new[] { "ef_kuladi", kuladi }, new[] { "ef_sifre", "T13-sifre" } })
+            foreach (var a in new[] { new[] { "ef_hizsag", hizsag }, new[] { "ef_seradr", adres }, new[] { "ef_kuladi", kuladi }, new[] { "ef_sifre", "EBL-sifre" } })
                 Deger("tt_base0.mdf", "update ayarlar set degstr=@p0 where ayar = @p1", a[1], a[0]);
             Zalsatia.ayarlariOku();
             Assert.Equal(hizsag, Ayar.ef_hizsag);
@@ -50,7 +50,7 @@ namespace WeldaFen.Tests
         {
             string klasor = Path.Combine(Application.StartupPath, "servers", "incoming");
             string ornek = File.ReadAllText(Directory.GetFiles(klasor, "6f1c2b7e-*.xml").Single());
-            string no = "T13" + DateTime.Now.ToString("yyMMddHHmmss") + (++faturaSayaci);
+            string no = "EBL" + DateTime.Now.ToString("yyMMddHHmmss") + (++faturaSayaci);
             string ettn = Guid.NewGuid().ToString();
             ornek = ornek.Replace("ABC2026000000001", no).Replace("6f1c2b7e-3a55-4c1e-9d0a-2b8e5f4a7c10", ettn)
                 .Replace("2026-12-01", DateTime.Today.ToString("yyyy-MM-dd")).Replace("1234567890", vkn).Replace(">VD-M6<", ">" + kodOnEk + "VD<").Replace(">CV-01<", ">" + kodOnEk + "CV<");
@@ -98,7 +98,7 @@ namespace WeldaFen.Tests
         [Fact]
         public void UcEntegratordenGelenFaturalarListelenir()
         {
-            string no = GelenFaturaKoy("1313000001", "T13L-");
+            string no = GelenFaturaKoy("1313000001", "EBLL-");
             var entegratorler = new[]
             {
                 new[] { "GYazılım", Sunucu + "postbox" },
@@ -107,7 +107,7 @@ namespace WeldaFen.Tests
             };
             foreach (var e in entegratorler)
             {
-                EntegratorSec(e[0], e[1], "T13-kullanici");
+                EntegratorSec(e[0], e[1], "EBL-kullanici");
                 var form = Ac<FormEbelgeGel>(ID.ID_EBELGE_GEL);
                 var grid = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrid1");
                 using (var ekran = new Ekran())
@@ -140,8 +140,8 @@ namespace WeldaFen.Tests
         [Fact]
         public void GelenFaturaninPdfiKaydedilir()
         {
-            string no = GelenFaturaKoy("1313000002", "T13P-");
-            EntegratorSec("EDM", Sunucu + "edm/EFaturaEDM.svc", "T13-kullanici");
+            string no = GelenFaturaKoy("1313000002", "EBLP-");
+            EntegratorSec("EDM", Sunucu + "edm/EFaturaEDM.svc", "EBL-kullanici");
             var form = Ac<FormEbelgeGel>(ID.ID_EBELGE_GEL);
             var grid = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrid1");
             using (var ekran = new Ekran())
@@ -189,11 +189,11 @@ namespace WeldaFen.Tests
         public void GelenFaturaAlisOlarakIslenir()
         {
             const string vkn = "1313000003";
-            Deger(Zalsatia.sirketdosyaadi, "insert into cariler (kodno, adi, ht, pt, fatvn, aktif, bakiye, isaret, limit, sfg) values (@p0, @p1, 's', @p3, @p2, 1, 0, '', 0, '1')", "T13-C1", "T13 Tedarik", vkn, Zalsatia.anaParaTuru);
-            foreach (var u in new[] { new[] { "T13I-VD", "Vida M6" }, new[] { "T13I-CV", "Civi" } })
+            Deger(Zalsatia.sirketdosyaadi, "insert into cariler (kodno, adi, ht, pt, fatvn, aktif, bakiye, isaret, limit, sfg) values (@p0, @p1, 's', @p3, @p2, 1, 0, '', 0, '1')", "EBL-C1", "EBL Tedarik", vkn, Zalsatia.anaParaTuru);
+            foreach (var u in new[] { new[] { "EBLI-VD", "Vida M6" }, new[] { "EBLI-CV", "Civi" } })
                 Deger(Zalsatia.sirketdosyaadi, "insert into urunler (kodno, adi, aktif, uretim, olcu, kdv, miktar, anadepo, fiyat1, fiyat2, fiyat1pt, fiyat2pt) values (@p0, @p1, 1, 0, 'Adet', 20, 0, 0, 0, 0, @p2, @p2)", u[0], u[1], Zalsatia.anaParaTuru);
-            string no = GelenFaturaKoy(vkn, "T13I-");
-            EntegratorSec("EDM", Sunucu + "edm/EFaturaEDM.svc", "T13-kullanici");
+            string no = GelenFaturaKoy(vkn, "EBLI-");
+            EntegratorSec("EDM", Sunucu + "edm/EFaturaEDM.svc", "EBL-kullanici");
             var form = Ac<FormEbelgeGel>(ID.ID_EBELGE_GEL);
             var grid = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrid1");
             using (var ekran = new Ekran())
@@ -203,7 +203,7 @@ namespace WeldaFen.Tests
                 Assert.Empty(ekran.Mesajlar);
                 grid.Row = Satir(grid, "InvoiceNumber", no);
                 Ekran.Tikla(form, "button_faturaisle");
-                Assert.Equal("T13-C1", Ekran.Alan<TextBox>(form, "textBox_caheko").Text);
+                Assert.Equal("EBL-C1", Ekran.Alan<TextBox>(form, "textBox_caheko").Text);
 
                 Ekran.Tikla(form, "buttona_otomatiksec");
                 Ekran.Alan<ComboBox>(form, "comboBox_otosecmeyontem").Text = Zalsatia.dil.Get("FormEbelgeGel", "osy_saticikod");
@@ -213,15 +213,15 @@ namespace WeldaFen.Tests
 
                 var alis = Oturum.Ac().MdiChildren.OfType<FormAlisYap>().Single();
                 Ekran.Tikla(alis, "button_satisyap");
-                Assert.Equal("T13-C1", Ekran.Alan<TextBox>(alis, "textBox_caheko").Text);
+                Assert.Equal("EBL-C1", Ekran.Alan<TextBox>(alis, "textBox_caheko").Text);
                 Ekran.Tikla(alis, "button_satisyapson");
                 Application.DoEvents();
                 Assert.Equal(new[] { "2 " + Zalsatia.dil.Get("FormEbelgeGel", "mesaj5"), Zalsatia.dil.Get("FormAlisYap", "mesaj4") }, ekran.Mesajlar);
                 if (!alis.IsDisposed) alis.Close();
             }
             if (!form.IsDisposed) form.Close();
-            Assert.Equal(1, Convert.ToInt32(Deger(Zalsatia.sirketdosyaadi, "select count(*) from hareket where faturano = @p0 and yerkod = 'T13-C1'", no)));
-            Assert.Equal(10m, Convert.ToDecimal(Deger(Zalsatia.sirketdosyaadi, "select miktar from urunler where kodno = 'T13I-VD'")));
+            Assert.Equal(1, Convert.ToInt32(Deger(Zalsatia.sirketdosyaadi, "select count(*) from hareket where faturano = @p0 and yerkod = 'EBL-C1'", no)));
+            Assert.Equal(10m, Convert.ToDecimal(Deger(Zalsatia.sirketdosyaadi, "select miktar from urunler where kodno = 'EBLI-VD'")));
         }
 
         // FormEbelgeGid lists the sales waiting to be sent as e-documents and approves the
@@ -229,19 +229,19 @@ namespace WeldaFen.Tests
         [Fact]
         public void GidenSatisOnaylanir()
         {
-            Deger(Zalsatia.sirketdosyaadi, "insert into hareket (islem, tarih, faturano, yerkod, yeradi, tutar, pt, ebelge, ebelgeno, ebonay) values (3, @p0, 'T13-S1', 'T13-C2', 'T13 Musteri', 120, 'TL', 'e', '', '')", DateTime.Today);
+            Deger(Zalsatia.sirketdosyaadi, "insert into hareket (islem, tarih, faturano, yerkod, yeradi, tutar, pt, ebelge, ebelgeno, ebonay) values (3, @p0, 'EBL-S1', 'EBL-C2', 'EBL Musteri', 120, 'TL', 'e', '', '')", DateTime.Today);
             var form = Ac<FormEbelgeGid>(ID.ID_EBELGE_GID);
             var grid = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrid1");
-            grid.Row = Satir(grid, "faturano", "T13-S1");
+            grid.Row = Satir(grid, "faturano", "EBL-S1");
             Ekran.Cagir(form, "c1FlexGrid1_SelChange", grid, EventArgs.Empty);
             using (var ekran = new Ekran { Cevap = DialogResult.Yes })
             {
                 Ekran.Tikla(form, "button_onay");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormEbelgeGid", "mesaj93") }, ekran.Mesajlar);
             }
-            Assert.Equal("e", Convert.ToString(grid[Satir(grid, "faturano", "T13-S1"), "ebonay"]));
+            Assert.Equal("e", Convert.ToString(grid[Satir(grid, "faturano", "EBL-S1"), "ebonay"]));
             form.Close();
-            Assert.Equal("e", Convert.ToString(Deger(Zalsatia.sirketdosyaadi, "select ebonay from hareket where faturano = 'T13-S1'")));
+            Assert.Equal("e", Convert.ToString(Deger(Zalsatia.sirketdosyaadi, "select ebonay from hareket where faturano = 'EBL-S1'")));
         }
 
         // The exchange rates screen updates its rates from the feed stand-in (the central bank's
@@ -283,11 +283,11 @@ namespace WeldaFen.Tests
         [Fact]
         public void SatisYapSatisiGidenEbelgedeOnaylanirVeKaldirilir()
         {
-            SatisTest.CariEkle("T13G-C");
-            SatisTest.UrunEkle("T13G-U", 100);
+            SatisTest.CariEkle("EBLG-C");
+            SatisTest.UrunEkle("EBLG-U", 100);
             using (new Ekran { Cevap = DialogResult.Yes })
-                SatisTest.SatisKaydet("T13G-C", "T13G-U", "1");
-            string id = Convert.ToString(Deger(Zalsatia.sirketdosyaadi, "select id from hareket where islem = 3 and yerkod = 'T13G-C'"));
+                SatisTest.SatisKaydet("EBLG-C", "EBLG-U", "1");
+            string id = Convert.ToString(Deger(Zalsatia.sirketdosyaadi, "select id from hareket where islem = 3 and yerkod = 'EBLG-C'"));
             Assert.NotEqual("", id);
 
             var form = Ac<FormEbelgeGid>(ID.ID_EBELGE_GID);
@@ -313,19 +313,19 @@ namespace WeldaFen.Tests
         [Fact]
         public void GenelAyarlarinIstisnaKoduGidenEbelgedeSecilir()
         {
-            SatisTest.CariEkle("T28-C");
-            SatisTest.UrunEkle("T28-U", 100);
-            Deger(Zalsatia.sirketdosyaadi, "update urunler set kdv = 0 where kodno = 'T28-U'");
+            SatisTest.CariEkle("EBI-C");
+            SatisTest.UrunEkle("EBI-U", 100);
+            Deger(Zalsatia.sirketdosyaadi, "update urunler set kdv = 0 where kodno = 'EBI-U'");
             using (new Ekran { Cevap = DialogResult.Yes })
-                SatisTest.SatisKaydet("T28-C", "T28-U", "1");
-            Zalsatia.ebelgeIstTevKaydet("T28", "T28 istisna", "vm");
+                SatisTest.SatisKaydet("EBI-C", "EBI-U", "1");
+            Zalsatia.ebelgeIstTevKaydet("EBI", "EBI istisna", "vm");
 
             var form = Ac<FormEbelgeGid>(ID.ID_EBELGE_GID);
             var grid = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrid1");
-            grid.Row = Satir(grid, "yerkod", "T28-C");
+            grid.Row = Satir(grid, "yerkod", "EBI-C");
             Ekran.Alan<ComboBox>(form, "comboBox_tip").Text = Zalsatia.dil.Get("Standart", "ebelge_tip_istisna");
-            Ekran.Alan<ComboBox>(form, "comboBox_ebelgeisttevkod").SelectedItem = "T28";
-            Assert.Equal("T28 istisna", Ekran.Alan<TextBox>(form, "textBox_ebelgeisttevacik").Text);
+            Ekran.Alan<ComboBox>(form, "comboBox_ebelgeisttevkod").SelectedItem = "EBI";
+            Assert.Equal("EBI istisna", Ekran.Alan<TextBox>(form, "textBox_ebelgeisttevacik").Text);
             form.Close();
         }
     }

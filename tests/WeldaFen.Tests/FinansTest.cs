@@ -12,7 +12,7 @@ namespace WeldaFen.Tests
     public class FinansTest
     {
         // Each test's accounts, boxes and documents carry this prefix and a code of their own.
-        const string On = "T11-";
+        const string On = "FIN-";
 
         // The login runs before any test opens its message watcher, so its messages stay its own.
         public FinansTest()
@@ -205,7 +205,7 @@ namespace WeldaFen.Tests
                 Yaz(form, "textBox_carikod", musteri);
                 Ekran.Cagir(form, "textBox_carikod_Leave", form, EventArgs.Empty);
                 Yaz(form, "textBox_cekno", no);
-                if (form is FormCekAl) Yaz(form, "comboBox_banka", "T11 Bankası");
+                if (form is FormCekAl) Yaz(form, "comboBox_banka", "FIN Bankası");
                 Yaz(form, "textBox_tutar", tutar);
                 Ekran.Alan<DateTimePicker>(form, "dateTimePicker_duztarih").Value = DateTime.Today;
                 Ekran.Alan<DateTimePicker>(form, "dateTimePicker_kestarih").Value = DateTime.Today.AddDays(30);

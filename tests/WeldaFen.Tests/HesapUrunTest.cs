@@ -186,12 +186,12 @@ namespace WeldaFen.Tests
             using (var ekran = new Ekran())
             {
                 Yaz(form, "textBox1", "");
-                Yaz(form, "textBox2", "T8 Cari Bir");
+                Yaz(form, "textBox2", "HU Cari Bir");
                 Ekran.Tikla(form, "button_kaydet");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormCariTan", "mesaj3") }, ekran.Mesajlar);
                 ekran.Mesajlar.Clear();
 
-                Yaz(form, "textBox1", "T8-C1");
+                Yaz(form, "textBox1", "HU-C1");
                 Yaz(form, "textBox17", "0");
                 Yaz(form, "textBox_bakiyesi", "150");
                 Yaz(form, "comboBox_borcalacak", Zalsatia.dil.Get("Standart", "borc"));
@@ -199,9 +199,9 @@ namespace WeldaFen.Tests
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormCariTan", "mesaj6") }, ekran.Mesajlar);
             }
             form.Close();
-            Assert.Equal("T8 Cari Bir", Oku("select adi from cariler where kodno=@p0", "T8-C1"));
-            Assert.Equal(150m, Convert.ToDecimal(Oku("select bakiye from cariler where kodno=@p0", "T8-C1")));
-            Assert.Equal(1, Convert.ToInt32(Oku("select count(*) from hareket where yer='m' and yerkod=@p0 and islem=6", "T8-C1")));
+            Assert.Equal("HU Cari Bir", Oku("select adi from cariler where kodno=@p0", "HU-C1"));
+            Assert.Equal(150m, Convert.ToDecimal(Oku("select bakiye from cariler where kodno=@p0", "HU-C1")));
+            Assert.Equal(1, Convert.ToInt32(Oku("select count(*) from hareket where yer='m' and yerkod=@p0 and islem=6", "HU-C1")));
         }
 
         // A new product is saved from FormUrunTan with an opening quantity in the main warehouse:
@@ -209,10 +209,10 @@ namespace WeldaFen.Tests
         [Fact]
         public void UrunTanimlanir()
         {
-            UrunTanimla("T8-U1", "T8 Urun Bir", "10");
-            Assert.Equal(10m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-U1")));
-            Assert.Equal(10m, Convert.ToDecimal(Oku("select anadepo from urunler where kodno=@p0", "T8-U1")));
-            Assert.Equal(1, Convert.ToInt32(Oku("select count(*) from hareketdetay d join urunler u on u.id=d.urunid where u.kodno=@p0", "T8-U1")));
+            UrunTanimla("HU-U1", "HU Urun Bir", "10");
+            Assert.Equal(10m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "HU-U1")));
+            Assert.Equal(10m, Convert.ToDecimal(Oku("select anadepo from urunler where kodno=@p0", "HU-U1")));
+            Assert.Equal(1, Convert.ToInt32(Oku("select count(*) from hareketdetay d join urunler u on u.id=d.urunid where u.kodno=@p0", "HU-U1")));
         }
 
         // A new employee is saved from FormPersTan.
@@ -222,13 +222,13 @@ namespace WeldaFen.Tests
             var form = Ac<FormPersTan>(ID.ID_PERSONEL_TAN);
             using (var ekran = new Ekran())
             {
-                Yaz(form, "textBox_perskodu", "T8-P1");
-                Yaz(form, "textBox_adsoyad", "T8 Personel Bir");
+                Yaz(form, "textBox_perskodu", "HU-P1");
+                Yaz(form, "textBox_adsoyad", "HU Personel Bir");
                 Ekran.Tikla(form, "button_kaydet");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormPersTan", "mesaj3") }, ekran.Mesajlar);
             }
             form.Close();
-            Assert.Equal("T8 Personel Bir", Oku("select adi from personel where kodno=@p0", "T8-P1"));
+            Assert.Equal("HU Personel Bir", Oku("select adi from personel where kodno=@p0", "HU-P1"));
         }
 
         // The user adds a reminder note in FormHatirlat, then edits it (new text, reminder off)
@@ -240,26 +240,26 @@ namespace WeldaFen.Tests
             using (var ekran = new Ekran())
             {
                 Ekran.Tikla(form, "button_yeninot");
-                Yaz(form, "textBox_not", "T8 not");
+                Yaz(form, "textBox_not", "HU not");
                 Ekran.Tikla(form, "button_kaydet");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormHatirlat", "mesaj2") }, ekran.Mesajlar);
-                Assert.Equal(1, Convert.ToInt32(VeritabanindanOku("tt_base0.mdf", "select durum from hatirlat where noth=@p0 and kid=@p1", "T8 not", Zalsatia.kullaniciid)));
+                Assert.Equal(1, Convert.ToInt32(VeritabanindanOku("tt_base0.mdf", "select durum from hatirlat where noth=@p0 and kid=@p1", "HU not", Zalsatia.kullaniciid)));
                 ekran.Mesajlar.Clear();
 
-                Sec(form, "c1FlexGrids1", "noth", "T8 not");
+                Sec(form, "c1FlexGrids1", "noth", "HU not");
                 Ekran.Tikla(form, "button_secduzenle");
-                Yaz(form, "textBox_not", "T8 not yeni");
+                Yaz(form, "textBox_not", "HU not yeni");
                 Yaz(form, "comboBox_hatirlat", Zalsatia.dil.Get("Standart", "hayır"));
                 Ekran.Tikla(form, "button_kaydetcik");
-                Assert.Equal(0, Convert.ToInt32(VeritabanindanOku("tt_base0.mdf", "select durum from hatirlat where noth=@p0 and kid=@p1", "T8 not yeni", Zalsatia.kullaniciid)));
+                Assert.Equal(0, Convert.ToInt32(VeritabanindanOku("tt_base0.mdf", "select durum from hatirlat where noth=@p0 and kid=@p1", "HU not yeni", Zalsatia.kullaniciid)));
 
                 ekran.Cevap = DialogResult.Yes;
-                Sec(form, "c1FlexGrids1", "noth", "T8 not yeni");
+                Sec(form, "c1FlexGrids1", "noth", "HU not yeni");
                 Ekran.Tikla(form, "button_secsil");
                 Assert.Contains(Zalsatia.dil.Get("FormHatirlat", "mesaj3"), ekran.Mesajlar);
             }
             form.Close();
-            Assert.Equal(0, Convert.ToInt32(VeritabanindanOku("tt_base0.mdf", "select count(*) from hatirlat where noth like @p0", "T8 not%")));
+            Assert.Equal(0, Convert.ToInt32(VeritabanindanOku("tt_base0.mdf", "select count(*) from hatirlat where noth like @p0", "HU not%")));
         }
 
         // A debit voucher is posted to an account from the account list (FormCariLis): the
@@ -267,12 +267,12 @@ namespace WeldaFen.Tests
         [Fact]
         public void CariyeDekontIslenir()
         {
-            CariTanimla("T8-C2", "T8 Cari Iki");
+            CariTanimla("HU-C2", "HU Cari Iki");
             var form = Ac<FormCariLis>(ID.ID_CARI_ISL);
             using (var ekran = new Ekran())
             {
-                Ara(form, "textBoxs1", "T8-C2");
-                Sec(form, "c1FlexGrids1", "kodno", "T8-C2");
+                Ara(form, "textBoxs1", "HU-C2");
+                Sec(form, "c1FlexGrids1", "kodno", "HU-C2");
                 Ekran.Tikla(form, "button_borcalacak");
                 Yaz(form, "textBox_tutar", "40");
                 Yaz(form, "comboBox_islem", Zalsatia.dil.Get("Standart", "borc"));
@@ -280,8 +280,8 @@ namespace WeldaFen.Tests
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormCariLis", "mesaj1") }, ekran.Mesajlar);
             }
             form.Close();
-            Assert.Equal(40m, Convert.ToDecimal(Oku("select bakiye from cariler where kodno=@p0", "T8-C2")));
-            Assert.Equal(1, Convert.ToInt32(Oku("select count(*) from hareket where yer='m' and yerkod=@p0 and islem=6", "T8-C2")));
+            Assert.Equal(40m, Convert.ToDecimal(Oku("select bakiye from cariler where kodno=@p0", "HU-C2")));
+            Assert.Equal(1, Convert.ToInt32(Oku("select count(*) from hareket where yer='m' and yerkod=@p0 and islem=6", "HU-C2")));
         }
 
         // An account is opened for editing in FormCariDuz, renamed and saved: the new name is in
@@ -289,19 +289,19 @@ namespace WeldaFen.Tests
         [Fact]
         public void CariDuzenlenir()
         {
-            CariTanimla("T8-C3", "T8 Cari Uc");
+            CariTanimla("HU-C3", "HU Cari Uc");
             var form = Ac<FormCariDuz>(ID.ID_CARI_DUZ);
             using (var ekran = new Ekran())
             {
-                Ara(form, "textBoxs1", "T8-C3");
-                Sec(form, "c1FlexGrids1", "kodno", "T8-C3");
+                Ara(form, "textBoxs1", "HU-C3");
+                Sec(form, "c1FlexGrids1", "kodno", "HU-C3");
                 Ekran.Tikla(form, "button_duzenle");
-                Assert.Equal("T8 Cari Uc", Ekran.Alan<Control>(form, "textBox2").Text);
-                Yaz(form, "textBox2", "T8 Cari Uc Yeni");
+                Assert.Equal("HU Cari Uc", Ekran.Alan<Control>(form, "textBox2").Text);
+                Yaz(form, "textBox2", "HU Cari Uc Yeni");
                 Ekran.Tikla(form, "button_kaydet_cik");
             }
             form.Close();
-            Assert.Equal("T8 Cari Uc Yeni", Oku("select adi from cariler where kodno=@p0", "T8-C3"));
+            Assert.Equal("HU Cari Uc Yeni", Oku("select adi from cariler where kodno=@p0", "HU-C3"));
         }
 
         // A product is opened for editing in FormUrunDuz, renamed and saved: the new name is in
@@ -309,19 +309,19 @@ namespace WeldaFen.Tests
         [Fact]
         public void UrunDuzenlenir()
         {
-            UrunTanimla("T8-U2", "T8 Urun Iki", "0");
+            UrunTanimla("HU-U2", "HU Urun Iki", "0");
             var form = Ac<FormUrunDuz>(ID.ID_URUN_DUZ);
             using (var ekran = new Ekran())
             {
-                Ara(form, "textBoxs1", "T8-U2");
-                Sec(form, "c1FlexGrids1", "kodno", "T8-U2");
+                Ara(form, "textBoxs1", "HU-U2");
+                Sec(form, "c1FlexGrids1", "kodno", "HU-U2");
                 Ekran.Tikla(form, "button_duzenle");
-                Assert.Equal("T8 Urun Iki", Ekran.Alan<Control>(form, "textBox2").Text);
-                Yaz(form, "textBox2", "T8 Urun Iki Yeni");
+                Assert.Equal("HU Urun Iki", Ekran.Alan<Control>(form, "textBox2").Text);
+                Yaz(form, "textBox2", "HU Urun Iki Yeni");
                 Ekran.Tikla(form, "button_kaydet_cik");
             }
             form.Close();
-            Assert.Equal("T8 Urun Iki Yeni", Oku("select adi from urunler where kodno=@p0", "T8-U2"));
+            Assert.Equal("HU Urun Iki Yeni", Oku("select adi from urunler where kodno=@p0", "HU-U2"));
         }
 
         // A stock entry is posted for a product in FormUrunIsl: the product's stock and its main
@@ -330,35 +330,35 @@ namespace WeldaFen.Tests
         [Fact]
         public void StokGirisiYapilirVeHareketiSilinir()
         {
-            UrunTanimla("T8-U3", "T8 Urun Uc", "0");
+            UrunTanimla("HU-U3", "HU Urun Uc", "0");
             var form = Ac<FormUrunIsl>(ID.ID_URUN_ISL);
             using (var ekran = new Ekran())
             {
-                Ara(form, "textBoxs1", "T8-U3");
-                Sec(form, "c1FlexGrids1", "kodno", "T8-U3");
+                Ara(form, "textBoxs1", "HU-U3");
+                Sec(form, "c1FlexGrids1", "kodno", "HU-U3");
                 Ekran.Tikla(form, "button_devir");
                 Yaz(form, "comboBox_islem", Zalsatia.dil.Get("Standart", "girdi"));
                 Yaz(form, "textBox_miktar", "7");
                 Yaz(form, "textBox_birimfiyat", "3");
-                Yaz(form, "comboBox_aciklama", "T8 giris");
+                Yaz(form, "comboBox_aciklama", "HU giris");
                 Ekran.Tikla(form, "button_kaydet");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormUrunIsl", "mesaj1") }, ekran.Mesajlar);
                 Ekran.Tikla(form, "button_menuden_cik");
-                Assert.Equal(7m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-U3")));
-                Assert.Equal(7m, Convert.ToDecimal(Oku("select anadepo from urunler where kodno=@p0", "T8-U3")));
-                Assert.Equal(1, Convert.ToInt32(Oku("select count(*) from hareketdetay d join urunler u on u.id=d.urunid where u.kodno=@p0 and d.islem=6", "T8-U3")));
+                Assert.Equal(7m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "HU-U3")));
+                Assert.Equal(7m, Convert.ToDecimal(Oku("select anadepo from urunler where kodno=@p0", "HU-U3")));
+                Assert.Equal(1, Convert.ToInt32(Oku("select count(*) from hareketdetay d join urunler u on u.id=d.urunid where u.kodno=@p0 and d.islem=6", "HU-U3")));
                 ekran.Mesajlar.Clear();
 
                 ekran.Cevap = DialogResult.Yes;
-                Sec(form, "c1FlexGrids1", "kodno", "T8-U3");
+                Sec(form, "c1FlexGrids1", "kodno", "HU-U3");
                 Ekran.Tikla(form, "button_sechareketleri");
-                Sec(form, "c1FlexGridhars1", "aciklama", "T8 giris");
+                Sec(form, "c1FlexGridhars1", "aciklama", "HU giris");
                 Ekran.Tikla(form, "button_hare_sil");
                 Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj19") }, ekran.Mesajlar);
             }
             form.Close();
-            Assert.Equal(0m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-U3")));
-            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from hareketdetay d join urunler u on u.id=d.urunid where u.kodno=@p0 and d.islem=6", "T8-U3")));
+            Assert.Equal(0m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "HU-U3")));
+            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from hareketdetay d join urunler u on u.id=d.urunid where u.kodno=@p0 and d.islem=6", "HU-U3")));
         }
     
         // An amount is credited to an employee in FormPersIsl: the employee's balance goes down
@@ -367,32 +367,32 @@ namespace WeldaFen.Tests
         [Fact]
         public void PersoneleAlacakIslenirDuzenlenir()
         {
-            PersonelTanimla("T8-P2", "T8 Personel Iki");
+            PersonelTanimla("HU-P2", "HU Personel Iki");
             var form = Ac<FormPersIsl>(ID.ID_PERSONEL_ISL);
             using (var ekran = new Ekran())
             {
-                Ara(form, "textBoxf_perskodu", "T8-P2");
-                Sec(form, "c1FlexGridps1", "kodno", "T8-P2");
+                Ara(form, "textBoxf_perskodu", "HU-P2");
+                Sec(form, "c1FlexGridps1", "kodno", "HU-P2");
                 Ekran.Tikla(form, "button_alacaklandir");
                 Yaz(form, "textBoxa_tutar", "100");
                 Ekran.Tikla(form, "buttona_kaydet");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormPersIsl", "mesaj1") }, ekran.Mesajlar);
-                Assert.Equal(-100m, Convert.ToDecimal(Oku("select bakiye from personel where kodno=@p0", "T8-P2")));
-                Assert.Equal(1, Convert.ToInt32(Oku("select count(*) from hareket where yerkod=@p0", "T8-P2")));
+                Assert.Equal(-100m, Convert.ToDecimal(Oku("select bakiye from personel where kodno=@p0", "HU-P2")));
+                Assert.Equal(1, Convert.ToInt32(Oku("select count(*) from hareket where yerkod=@p0", "HU-P2")));
                 ekran.Mesajlar.Clear();
 
                 Ekran.Tikla(form, "buttona_menudencik");
-                Sec(form, "c1FlexGridps1", "kodno", "T8-P2");
+                Sec(form, "c1FlexGridps1", "kodno", "HU-P2");
                 Ekran.Tikla(form, "button_harincele");
-                Sec(form, "c1FlexGridhars1", "kodno", "T8-P2");
+                Sec(form, "c1FlexGridhars1", "kodno", "HU-P2");
                 Ekran.Tikla(form, "button_hare_duzenle");
                 Yaz(form, "textBoxa_tutar", "60");
                 Ekran.Tikla(form, "buttona_kaydetcik");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormPersIsl", "mesaj1") }, ekran.Mesajlar);
             }
             form.Close();
-            Assert.Equal(-60m, Convert.ToDecimal(Oku("select bakiye from personel where kodno=@p0", "T8-P2")));
-            Assert.Equal(60m, Convert.ToDecimal(Oku("select tutar from hareket where yerkod=@p0", "T8-P2")));
+            Assert.Equal(-60m, Convert.ToDecimal(Oku("select bakiye from personel where kodno=@p0", "HU-P2")));
+            Assert.Equal(60m, Convert.ToDecimal(Oku("select tutar from hareket where yerkod=@p0", "HU-P2")));
         }
 
         // A production item with its bill of materials is saved in FormUretimTan: the item is a
@@ -400,10 +400,10 @@ namespace WeldaFen.Tests
         [Fact]
         public void UretimTanimlanir()
         {
-            UrunTanimla("T8-U4", "T8 Urun Dort", "0");
-            UretimTanimla("T8-R1", "T8 Uretim Bir", "T8-U4", "2");
-            Assert.Equal(1, Convert.ToInt32(Oku("select uretim from urunler where kodno=@p0", "T8-R1")));
-            Assert.Equal(2m, Convert.ToDecimal(Oku("select r.miktar from uretimler r join urunler u on u.id=r.uretimid join urunler k on k.id=r.kulurunid where u.kodno=@p0 and k.kodno=@p1", "T8-R1", "T8-U4")));
+            UrunTanimla("HU-U4", "HU Urun Dort", "0");
+            UretimTanimla("HU-R1", "HU Uretim Bir", "HU-U4", "2");
+            Assert.Equal(1, Convert.ToInt32(Oku("select uretim from urunler where kodno=@p0", "HU-R1")));
+            Assert.Equal(2m, Convert.ToDecimal(Oku("select r.miktar from uretimler r join urunler u on u.id=r.uretimid join urunler k on k.id=r.kulurunid where u.kodno=@p0 and k.kodno=@p1", "HU-R1", "HU-U4")));
         }
 
         // A production run of 3 is saved in FormUretimIsl: the item's stock grows by 3 and its
@@ -412,41 +412,41 @@ namespace WeldaFen.Tests
         [Fact]
         public void UretimYapilirDuzenlenirSilinir()
         {
-            UrunTanimla("T8-U5", "T8 Urun Bes", "20");
-            UretimTanimla("T8-R2", "T8 Uretim Iki", "T8-U5", "2");
+            UrunTanimla("HU-U5", "HU Urun Bes", "20");
+            UretimTanimla("HU-R2", "HU Uretim Iki", "HU-U5", "2");
             var form = Ac<FormUretimIsl>(ID.ID_URETIM_ISL);
             using (var ekran = new Ekran())
             {
                 Ekran.Tikla(form, "button_uretim_yap");
                 Ekran.Tikla(form, "button_urun_bul");
-                Ara(form, "textBoxs1", "T8-R2");
-                Sec(form, "c1FlexGridus1", "kodno", "T8-R2");
+                Ara(form, "textBoxs1", "HU-R2");
+                Sec(form, "c1FlexGridus1", "kodno", "HU-R2");
                 Ekran.Tikla(form, "button_seciliyisec");
                 Yaz(form, "textBoxmi", "3");
                 Ekran.Tikla(form, "button_kaydet");
                 Assert.Empty(ekran.Mesajlar);
-                Assert.Equal(3m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-R2")));
-                Assert.Equal(14m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-U5")));
-                Assert.Equal(1, Convert.ToInt32(Oku("select count(*) from uretimisl i join urunler u on u.id=i.uretimid where u.kodno=@p0", "T8-R2")));
+                Assert.Equal(3m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "HU-R2")));
+                Assert.Equal(14m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "HU-U5")));
+                Assert.Equal(1, Convert.ToInt32(Oku("select count(*) from uretimisl i join urunler u on u.id=i.uretimid where u.kodno=@p0", "HU-R2")));
 
-                Ara(form, "textBoxfa_kodnum", "T8-R2");
-                Sec(form, "c1FlexGrid1", "kodno", "T8-R2");
+                Ara(form, "textBoxfa_kodnum", "HU-R2");
+                Sec(form, "c1FlexGrid1", "kodno", "HU-R2");
                 Ekran.Tikla(form, "button_duzenle");
                 Yaz(form, "textBoxmi", "4");
                 Ekran.Tikla(form, "button_kaydet_cik");
                 Assert.Empty(ekran.Mesajlar);
-                Assert.Equal(4m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-R2")));
-                Assert.Equal(12m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-U5")));
+                Assert.Equal(4m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "HU-R2")));
+                Assert.Equal(12m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "HU-U5")));
 
                 ekran.Cevap = DialogResult.Yes;
-                Sec(form, "c1FlexGrid1", "kodno", "T8-R2");
+                Sec(form, "c1FlexGrid1", "kodno", "HU-R2");
                 Ekran.Tikla(form, "button_sil");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormUretimIsl", "mesaj3") }, ekran.Mesajlar);
             }
             form.Close();
-            Assert.Equal(0m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-R2")));
-            Assert.Equal(20m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-U5")));
-            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from uretimisl i join urunler u on u.id=i.uretimid where u.kodno=@p0", "T8-R2")));
+            Assert.Equal(0m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "HU-R2")));
+            Assert.Equal(20m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "HU-U5")));
+            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from uretimisl i join urunler u on u.id=i.uretimid where u.kodno=@p0", "HU-R2")));
         }
     
         // Goods are moved from the main warehouse to another one in FormDepoIsl (a new transfer
@@ -456,54 +456,54 @@ namespace WeldaFen.Tests
         [Fact]
         public void DepoTransferiYapilirDuzenlenirSilinir()
         {
-            UrunTanimla("T8-U6", "T8 Urun Alti", "10");
+            UrunTanimla("HU-U6", "HU Urun Alti", "10");
             var depoTan = Ac<FormDepoTan>(ID.ID_DEPO_TAN);
             using (var ekran = new Ekran())
             {
-                Yaz(depoTan, "textBox_depoadi", "T8 Depo");
+                Yaz(depoTan, "textBox_depoadi", "HU Depo");
                 Ekran.Tikla(depoTan, "button_kaydet");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormDepoTan", "mesaj3") }, ekran.Mesajlar);
             }
             depoTan.Close();
-            int depoid = Convert.ToInt32(Oku("select id from depolar where adi=@p0", "T8 Depo"));
+            int depoid = Convert.ToInt32(Oku("select id from depolar where adi=@p0", "HU Depo"));
 
             var form = Ac<FormDepoIsl>(ID.ID_DEPO_ISL);
             using (var ekran = new Ekran())
             {
                 Ekran.Tikla(form, "button_sevkiyat_yap");
                 Ekran.Tikla(form, "button_urun_bul");
-                Ara(form, "textBoxs1", "T8-U6");
-                Sec(form, "c1FlexGridus1", "kodno", "T8-U6");
+                Ara(form, "textBoxs1", "HU-U6");
+                Sec(form, "c1FlexGridus1", "kodno", "HU-U6");
                 Ekran.Tikla(form, "button_seciliyisec");
                 Yaz(form, "textBoxmi", "4");
                 Ekran.Tikla(form, "button_ekle");
                 Yaz(form, "comboBox1", Zalsatia.dil.Get("Standart", "anadepo"));
-                Yaz(form, "comboBox2", "T8 Depo");
-                Yaz(form, "comboBox_acik", "T8 sevk");
+                Yaz(form, "comboBox2", "HU Depo");
+                Yaz(form, "comboBox_acik", "HU sevk");
                 Ekran.Tikla(form, "button_kaydet");
                 Assert.Empty(ekran.Mesajlar);
-                Assert.Equal(6m, Convert.ToDecimal(Oku("select anadepo from urunler where kodno=@p0", "T8-U6")));
-                Assert.Equal(4m, Convert.ToDecimal(Oku("select depo" + depoid + " from urunler where kodno=@p0", "T8-U6")));
-                Assert.Equal(10m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-U6")));
+                Assert.Equal(6m, Convert.ToDecimal(Oku("select anadepo from urunler where kodno=@p0", "HU-U6")));
+                Assert.Equal(4m, Convert.ToDecimal(Oku("select depo" + depoid + " from urunler where kodno=@p0", "HU-U6")));
+                Assert.Equal(10m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "HU-U6")));
 
-                Ara(form, "textBoxs_aciklama", "T8 sevk");
-                Sec(form, "c1FlexGrid1", "aciklama", "T8 sevk");
+                Ara(form, "textBoxs_aciklama", "HU sevk");
+                Sec(form, "c1FlexGrid1", "aciklama", "HU sevk");
                 Ekran.Tikla(form, "button_duzenle");
                 Ekran.Alan<C1FlexGrid>(form, "c1FlexGrid2")[1, "miktar"] = "5";
                 Ekran.Tikla(form, "button_kaydet_cik");
                 Assert.Empty(ekran.Mesajlar);
-                Assert.Equal(5m, Convert.ToDecimal(Oku("select anadepo from urunler where kodno=@p0", "T8-U6")));
-                Assert.Equal(5m, Convert.ToDecimal(Oku("select depo" + depoid + " from urunler where kodno=@p0", "T8-U6")));
+                Assert.Equal(5m, Convert.ToDecimal(Oku("select anadepo from urunler where kodno=@p0", "HU-U6")));
+                Assert.Equal(5m, Convert.ToDecimal(Oku("select depo" + depoid + " from urunler where kodno=@p0", "HU-U6")));
 
                 ekran.Cevap = DialogResult.Yes;
-                Sec(form, "c1FlexGrid1", "aciklama", "T8 sevk");
+                Sec(form, "c1FlexGrid1", "aciklama", "HU sevk");
                 Ekran.Tikla(form, "button_sil");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormDepoIsl", "mesaj9") }, ekran.Mesajlar);
             }
             form.Close();
-            Assert.Equal(10m, Convert.ToDecimal(Oku("select anadepo from urunler where kodno=@p0", "T8-U6")));
-            Assert.Equal(0m, Convert.ToDecimal(Oku("select depo" + depoid + " from urunler where kodno=@p0", "T8-U6")));
-            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from sevkiyat where aciklama=@p0", "T8 sevk")));
+            Assert.Equal(10m, Convert.ToDecimal(Oku("select anadepo from urunler where kodno=@p0", "HU-U6")));
+            Assert.Equal(0m, Convert.ToDecimal(Oku("select depo" + depoid + " from urunler where kodno=@p0", "HU-U6")));
+            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from sevkiyat where aciklama=@p0", "HU sevk")));
         }
 
         // An account's card is opened from the account list (FormCariLis): it shows the opening
@@ -512,14 +512,14 @@ namespace WeldaFen.Tests
         [Fact]
         public void CariKartiAcilir()
         {
-            CariTanimla("T8-C4", "T8 Cari Dort", "75");
-            int cariid = Convert.ToInt32(Oku("select id from cariler where kodno=@p0", "T8-C4"));
+            CariTanimla("HU-C4", "HU Cari Dort", "75");
+            int cariid = Convert.ToInt32(Oku("select id from cariler where kodno=@p0", "HU-C4"));
             var form = Ac<FormCariLis>(ID.ID_CARI_ISL);
             FormCariKart kart;
             using (var ekran = new Ekran())
             {
-                Ara(form, "textBoxs1", "T8-C4");
-                Sec(form, "c1FlexGrids1", "kodno", "T8-C4");
+                Ara(form, "textBoxs1", "HU-C4");
+                Sec(form, "c1FlexGrids1", "kodno", "HU-C4");
                 Ekran.Tikla(form, "button_kartac");
                 Application.DoEvents();
                 kart = Oturum.Ac().MdiChildren.OfType<FormCariKart>().Single();
@@ -542,40 +542,40 @@ namespace WeldaFen.Tests
         [Fact]
         public void UrunSilinir()
         {
-            UrunTanimla("T8-U7", "T8 Urun Yedi", "0");
-            UrunTanimla("T8-U8", "T8 Urun Sekiz", "3");
+            UrunTanimla("HU-U7", "HU Urun Yedi", "0");
+            UrunTanimla("HU-U8", "HU Urun Sekiz", "3");
             var form = Ac<FormUrunDuz>(ID.ID_URUN_DUZ);
             using (var ekran = new Ekran { Cevap = DialogResult.Yes })
             {
-                Ara(form, "textBoxs1", "T8-U");
-                Sec(form, "c1FlexGrids1", "kodno", "T8-U8");
+                Ara(form, "textBoxs1", "HU-U");
+                Sec(form, "c1FlexGrids1", "kodno", "HU-U8");
                 Ekran.Tikla(form, "button_sil");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormUrunDuz", "mesaj4") }, ekran.Mesajlar);
                 ekran.Mesajlar.Clear();
-                Sec(form, "c1FlexGrids1", "kodno", "T8-U7");
+                Sec(form, "c1FlexGrids1", "kodno", "HU-U7");
                 Ekran.Tikla(form, "button_sil");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormUrunDuz", "mesaj1") }, ekran.Mesajlar);
             }
             form.Close();
-            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from urunler where kodno=@p0", "T8-U7")));
-            Assert.Equal(1, Convert.ToInt32(Oku("select count(*) from urunler where kodno=@p0", "T8-U8")));
+            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from urunler where kodno=@p0", "HU-U7")));
+            Assert.Equal(1, Convert.ToInt32(Oku("select count(*) from urunler where kodno=@p0", "HU-U8")));
         }
 
         // A product is made passive in FormUrunDuz after the confirmation.
         [Fact]
         public void UrunPasifYapilir()
         {
-            UrunTanimla("T8-U9", "T8 Urun Dokuz", "0");
+            UrunTanimla("HU-U9", "HU Urun Dokuz", "0");
             var form = Ac<FormUrunDuz>(ID.ID_URUN_DUZ);
             using (var ekran = new Ekran { Cevap = DialogResult.Yes })
             {
-                Ara(form, "textBoxs1", "T8-U9");
-                Sec(form, "c1FlexGrids1", "kodno", "T8-U9");
+                Ara(form, "textBoxs1", "HU-U9");
+                Sec(form, "c1FlexGrids1", "kodno", "HU-U9");
                 Ekran.Tikla(form, "button_aktifpasif");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormUrunDuz", "mesaj3") }, ekran.Mesajlar);
             }
             form.Close();
-            Assert.Equal(0, Convert.ToInt32(Oku("select aktif from urunler where kodno=@p0", "T8-U9")));
+            Assert.Equal(0, Convert.ToInt32(Oku("select aktif from urunler where kodno=@p0", "HU-U9")));
         }
 
         // An account without movements is deleted in FormCariDuz after the confirmation; one with
@@ -583,40 +583,40 @@ namespace WeldaFen.Tests
         [Fact]
         public void CariSilinir()
         {
-            CariTanimla("T8-C5", "T8 Cari Bes");
-            CariTanimla("T8-C6", "T8 Cari Alti", "20");
+            CariTanimla("HU-C5", "HU Cari Bes");
+            CariTanimla("HU-C6", "HU Cari Alti", "20");
             var form = Ac<FormCariDuz>(ID.ID_CARI_DUZ);
             using (var ekran = new Ekran { Cevap = DialogResult.Yes })
             {
-                Ara(form, "textBoxs1", "T8-C");
-                Sec(form, "c1FlexGrids1", "kodno", "T8-C6");
+                Ara(form, "textBoxs1", "HU-C");
+                Sec(form, "c1FlexGrids1", "kodno", "HU-C6");
                 Ekran.Tikla(form, "button_sil");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormCariDuz", "mesaj3") }, ekran.Mesajlar);
                 ekran.Mesajlar.Clear();
-                Sec(form, "c1FlexGrids1", "kodno", "T8-C5");
+                Sec(form, "c1FlexGrids1", "kodno", "HU-C5");
                 Ekran.Tikla(form, "button_sil");
                 Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj19") }, ekran.Mesajlar);
             }
             form.Close();
-            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from cariler where kodno=@p0", "T8-C5")));
-            Assert.Equal(1, Convert.ToInt32(Oku("select count(*) from cariler where kodno=@p0", "T8-C6")));
+            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from cariler where kodno=@p0", "HU-C5")));
+            Assert.Equal(1, Convert.ToInt32(Oku("select count(*) from cariler where kodno=@p0", "HU-C6")));
         }
 
         // An account is made passive in FormCariDuz after the confirmation.
         [Fact]
         public void CariPasifYapilir()
         {
-            CariTanimla("T8-C7", "T8 Cari Yedi");
+            CariTanimla("HU-C7", "HU Cari Yedi");
             var form = Ac<FormCariDuz>(ID.ID_CARI_DUZ);
             using (var ekran = new Ekran { Cevap = DialogResult.Yes })
             {
-                Ara(form, "textBoxs1", "T8-C7");
-                Sec(form, "c1FlexGrids1", "kodno", "T8-C7");
+                Ara(form, "textBoxs1", "HU-C7");
+                Sec(form, "c1FlexGrids1", "kodno", "HU-C7");
                 Ekran.Tikla(form, "button_aktifpasif");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormCariDuz", "mesaj2") }, ekran.Mesajlar);
             }
             form.Close();
-            Assert.Equal(0, Convert.ToInt32(Oku("select aktif from cariler where kodno=@p0", "T8-C7")));
+            Assert.Equal(0, Convert.ToInt32(Oku("select aktif from cariler where kodno=@p0", "HU-C7")));
         }
     
         // An employee is paid from a cash box in FormPersIsl: the employee's balance and the cash
@@ -625,37 +625,37 @@ namespace WeldaFen.Tests
         [Fact]
         public void PersoneleOdemeYapilirVeSilinir()
         {
-            PersonelTanimla("T8-P3", "T8 Personel Uc");
-            KasaTanimla("T8-K1", "T8 Kasa Bir");
+            PersonelTanimla("HU-P3", "HU Personel Uc");
+            KasaTanimla("HU-K1", "HU Kasa Bir");
 
             var form = Ac<FormPersIsl>(ID.ID_PERSONEL_ISL);
             using (var ekran = new Ekran())
             {
-                Ara(form, "textBoxf_perskodu", "T8-P3");
-                Sec(form, "c1FlexGridps1", "kodno", "T8-P3");
+                Ara(form, "textBoxf_perskodu", "HU-P3");
+                Sec(form, "c1FlexGridps1", "kodno", "HU-P3");
                 Ekran.Tikla(form, "button_odemeyap");
                 Yaz(form, "comboBoxp_yer", Zalsatia.dil.Get("Standart", "yerturu_kasa"));
-                Yaz(form, "textBoxp_heko", "T8-K1");
+                Yaz(form, "textBoxp_heko", "HU-K1");
                 Ekran.Cagir(form, "textBoxp_heko_Leave", Ekran.Alan<Control>(form, "textBoxp_heko"), EventArgs.Empty);
                 Yaz(form, "textBoxp_tutar", "30");
                 Ekran.Tikla(form, "buttonp_kaydet");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormPersIsl", "mesaj3") }, ekran.Mesajlar);
-                Assert.Equal(30m, Convert.ToDecimal(Oku("select bakiye from personel where kodno=@p0", "T8-P3")));
-                Assert.Equal(-30m, Convert.ToDecimal(Oku("select bakiye from kasa where kodno=@p0", "T8-K1")));
+                Assert.Equal(30m, Convert.ToDecimal(Oku("select bakiye from personel where kodno=@p0", "HU-P3")));
+                Assert.Equal(-30m, Convert.ToDecimal(Oku("select bakiye from kasa where kodno=@p0", "HU-K1")));
                 ekran.Mesajlar.Clear();
 
                 ekran.Cevap = DialogResult.Yes;
                 Ekran.Tikla(form, "buttonp_menudencik");
-                Sec(form, "c1FlexGridps1", "kodno", "T8-P3");
+                Sec(form, "c1FlexGridps1", "kodno", "HU-P3");
                 Ekran.Tikla(form, "button_harincele");
-                Sec(form, "c1FlexGridhars1", "kodno", "T8-P3");
+                Sec(form, "c1FlexGridhars1", "kodno", "HU-P3");
                 Ekran.Tikla(form, "button_hare_sil");
                 Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj19") }, ekran.Mesajlar);
             }
             form.Close();
-            Assert.Equal(0m, Convert.ToDecimal(Oku("select bakiye from personel where kodno=@p0", "T8-P3")));
-            Assert.Equal(0m, Convert.ToDecimal(Oku("select bakiye from kasa where kodno=@p0", "T8-K1")));
-            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from hareket where yer='p' and yerkod=@p0", "T8-P3")));
+            Assert.Equal(0m, Convert.ToDecimal(Oku("select bakiye from personel where kodno=@p0", "HU-P3")));
+            Assert.Equal(0m, Convert.ToDecimal(Oku("select bakiye from kasa where kodno=@p0", "HU-K1")));
+            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from hareket where yer='p' and yerkod=@p0", "HU-P3")));
         }
     
         // From an account's card (opened from FormCariLis) money is collected into a cash box: the
@@ -664,25 +664,25 @@ namespace WeldaFen.Tests
         [Fact]
         public void CariKartindanTahsilatYapilirVeSilinir()
         {
-            CariTanimla("T8-C8", "T8 Cari Sekiz", "50");
-            KasaTanimla("T8-K2", "T8 Kasa Iki");
+            CariTanimla("HU-C8", "HU Cari Sekiz", "50");
+            KasaTanimla("HU-K2", "HU Kasa Iki");
             var liste = Ac<FormCariLis>(ID.ID_CARI_ISL);
             using (var ekran = new Ekran())
             {
-                Ara(liste, "textBoxs1", "T8-C8");
-                Sec(liste, "c1FlexGrids1", "kodno", "T8-C8");
+                Ara(liste, "textBoxs1", "HU-C8");
+                Sec(liste, "c1FlexGrids1", "kodno", "HU-C8");
                 Ekran.Tikla(liste, "button_kartac");
                 Application.DoEvents();
                 FormCariKart kart = Oturum.Ac().MdiChildren.OfType<FormCariKart>().Single();
 
                 Ekran.Tikla(kart, "button_paraalver");
-                Yaz(kart, "textBoxp_heko", "T8-K2");
+                Yaz(kart, "textBoxp_heko", "HU-K2");
                 Ekran.Cagir(kart, "textBoxp_heko_Leave", Ekran.Alan<Control>(kart, "textBoxp_heko"), EventArgs.Empty);
                 Yaz(kart, "textBoxp_tutar", "50");
                 Ekran.Tikla(kart, "buttonp_kaydet");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormCariKart", "paraalındı") }, ekran.Mesajlar);
-                Assert.Equal(0m, Convert.ToDecimal(Oku("select bakiye from cariler where kodno=@p0", "T8-C8")));
-                Assert.Equal(50m, Convert.ToDecimal(Oku("select bakiye from kasa where kodno=@p0", "T8-K2")));
+                Assert.Equal(0m, Convert.ToDecimal(Oku("select bakiye from cariler where kodno=@p0", "HU-C8")));
+                Assert.Equal(50m, Convert.ToDecimal(Oku("select bakiye from kasa where kodno=@p0", "HU-K2")));
                 ekran.Mesajlar.Clear();
 
                 ekran.Cevap = DialogResult.Yes;
@@ -693,9 +693,9 @@ namespace WeldaFen.Tests
                 kart.Close();
             }
             liste.Close();
-            Assert.Equal(50m, Convert.ToDecimal(Oku("select bakiye from cariler where kodno=@p0", "T8-C8")));
-            Assert.Equal(0m, Convert.ToDecimal(Oku("select bakiye from kasa where kodno=@p0", "T8-K2")));
-            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from hareket where yer='m' and yerkod=@p0 and islem=5", "T8-C8")));
+            Assert.Equal(50m, Convert.ToDecimal(Oku("select bakiye from cariler where kodno=@p0", "HU-C8")));
+            Assert.Equal(0m, Convert.ToDecimal(Oku("select bakiye from kasa where kodno=@p0", "HU-K2")));
+            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from hareket where yer='m' and yerkod=@p0 and islem=5", "HU-C8")));
         }
     
         // In FormCariDuz's edit panel two shipping addresses are added, the first is changed and
@@ -703,14 +703,14 @@ namespace WeldaFen.Tests
         [Fact]
         public void CariAdresleriDuzenlenir()
         {
-            CariTanimla("T8-C9", "T8 Cari Dokuz");
+            CariTanimla("HU-C9", "HU Cari Dokuz");
             var form = Ac<FormCariDuz>(ID.ID_CARI_DUZ);
             using (var ekran = new Ekran { Cevap = DialogResult.Yes })
             {
-                Ara(form, "textBoxs1", "T8-C9");
-                Sec(form, "c1FlexGrids1", "kodno", "T8-C9");
+                Ara(form, "textBoxs1", "HU-C9");
+                Sec(form, "c1FlexGrids1", "kodno", "HU-C9");
                 Ekran.Tikla(form, "button_duzenle");
-                foreach (string adres in new[] { "T8 adres 1", "T8 adres 2" })
+                foreach (string adres in new[] { "HU adres 1", "HU adres 2" })
                 {
                     Ekran.Tikla(form, "button_adresekle");
                     Yaz(form, "textBox16", adres);
@@ -719,7 +719,7 @@ namespace WeldaFen.Tests
                 ListBox adresler = Ekran.Alan<ListBox>(form, "listBox1");
                 adresler.SelectedIndex = 0;
                 Ekran.Tikla(form, "button_adresduz");
-                Yaz(form, "textBox16", "T8 adres 1b");
+                Yaz(form, "textBox16", "HU adres 1b");
                 Ekran.Tikla(form, "button_tamam");
                 adresler.SelectedIndex = 1;
                 Ekran.Tikla(form, "button_adressil");
@@ -727,8 +727,8 @@ namespace WeldaFen.Tests
                 Ekran.Tikla(form, "button_kaydet_cik");
             }
             form.Close();
-            Assert.Equal(1, Convert.ToInt32(Oku("select count(*) from adresler a join cariler c on c.id=a.cariid where c.kodno=@p0", "T8-C9")));
-            Assert.Equal("T8 adres 1b", Oku("select a.adres from adresler a join cariler c on c.id=a.cariid where c.kodno=@p0", "T8-C9"));
+            Assert.Equal(1, Convert.ToInt32(Oku("select count(*) from adresler a join cariler c on c.id=a.cariid where c.kodno=@p0", "HU-C9")));
+            Assert.Equal("HU adres 1b", Oku("select a.adres from adresler a join cariler c on c.id=a.cariid where c.kodno=@p0", "HU-C9"));
         }
 
         // An account opened in FormCariDuz is saved under a new code and name as a new account;
@@ -736,21 +736,21 @@ namespace WeldaFen.Tests
         [Fact]
         public void CariFarkliKaydedilir()
         {
-            CariTanimla("T8-C10", "T8 Cari On");
+            CariTanimla("HU-C10", "HU Cari On");
             var form = Ac<FormCariDuz>(ID.ID_CARI_DUZ);
             using (var ekran = new Ekran())
             {
-                Ara(form, "textBoxs1", "T8-C10");
-                Sec(form, "c1FlexGrids1", "kodno", "T8-C10");
+                Ara(form, "textBoxs1", "HU-C10");
+                Sec(form, "c1FlexGrids1", "kodno", "HU-C10");
                 Ekran.Tikla(form, "button_duzenle");
-                Yaz(form, "textBox1", "T8-C11");
-                Yaz(form, "textBox2", "T8 Cari On Bir");
+                Yaz(form, "textBox1", "HU-C11");
+                Yaz(form, "textBox2", "HU Cari On Bir");
                 Ekran.Tikla(form, "button_farkli_kaydet");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormCariTan", "mesaj6") }, ekran.Mesajlar);
             }
             form.Close();
-            Assert.Equal("T8 Cari On", Oku("select adi from cariler where kodno=@p0", "T8-C10"));
-            Assert.Equal("T8 Cari On Bir", Oku("select adi from cariler where kodno=@p0", "T8-C11"));
+            Assert.Equal("HU Cari On", Oku("select adi from cariler where kodno=@p0", "HU-C10"));
+            Assert.Equal("HU Cari On Bir", Oku("select adi from cariler where kodno=@p0", "HU-C11"));
         }
 
         // A product opened in FormUrunDuz is saved under a new code and name as a new product;
@@ -758,21 +758,21 @@ namespace WeldaFen.Tests
         [Fact]
         public void UrunFarkliKaydedilir()
         {
-            UrunTanimla("T8-U10", "T8 Urun On", "0");
+            UrunTanimla("HU-U10", "HU Urun On", "0");
             var form = Ac<FormUrunDuz>(ID.ID_URUN_DUZ);
             using (var ekran = new Ekran())
             {
-                Ara(form, "textBoxs1", "T8-U10");
-                Sec(form, "c1FlexGrids1", "kodno", "T8-U10");
+                Ara(form, "textBoxs1", "HU-U10");
+                Sec(form, "c1FlexGrids1", "kodno", "HU-U10");
                 Ekran.Tikla(form, "button_duzenle");
-                Yaz(form, "textBox1", "T8-U11");
-                Yaz(form, "textBox2", "T8 Urun On Bir");
+                Yaz(form, "textBox1", "HU-U11");
+                Yaz(form, "textBox2", "HU Urun On Bir");
                 Ekran.Tikla(form, "button_farkli_kaydet");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormUrunTan", "mesaj6") }, ekran.Mesajlar);
             }
             form.Close();
-            Assert.Equal("T8 Urun On", Oku("select adi from urunler where kodno=@p0", "T8-U10"));
-            Assert.Equal("T8 Urun On Bir", Oku("select adi from urunler where kodno=@p0", "T8-U11"));
+            Assert.Equal("HU Urun On", Oku("select adi from urunler where kodno=@p0", "HU-U10"));
+            Assert.Equal("HU Urun On Bir", Oku("select adi from urunler where kodno=@p0", "HU-U11"));
         }
     
         // A production item is opened in FormUretimDuz, renamed and saved: the new name is in the
@@ -780,22 +780,22 @@ namespace WeldaFen.Tests
         [Fact]
         public void UretimDuzenlenir()
         {
-            UrunTanimla("T8-U12", "T8 Urun On Iki", "0");
-            UretimTanimla("T8-R3", "T8 Uretim Uc", "T8-U12", "2");
+            UrunTanimla("HU-U12", "HU Urun On Iki", "0");
+            UretimTanimla("HU-R3", "HU Uretim Uc", "HU-U12", "2");
             var form = Ac<FormUretimDuz>(ID.ID_URETIM_DUZ);
             using (var ekran = new Ekran())
             {
-                Ara(form, "textBoxs1", "T8-R3");
-                Sec(form, "c1FlexGrid1", "kodno", "T8-R3");
+                Ara(form, "textBoxs1", "HU-R3");
+                Sec(form, "c1FlexGrid1", "kodno", "HU-R3");
                 Ekran.Tikla(form, "button_duzenle");
-                Assert.Equal("T8 Uretim Uc", Ekran.Alan<Control>(form, "textBox2").Text);
-                Yaz(form, "textBox2", "T8 Uretim Uc Yeni");
+                Assert.Equal("HU Uretim Uc", Ekran.Alan<Control>(form, "textBox2").Text);
+                Yaz(form, "textBox2", "HU Uretim Uc Yeni");
                 Ekran.Tikla(form, "button_kaydet_cik");
                 Assert.Empty(ekran.Mesajlar);
             }
             form.Close();
-            Assert.Equal("T8 Uretim Uc Yeni", Oku("select adi from urunler where kodno=@p0", "T8-R3"));
-            Assert.Equal(2m, Convert.ToDecimal(Oku("select r.miktar from uretimler r join urunler u on u.id=r.uretimid where u.kodno=@p0", "T8-R3")));
+            Assert.Equal("HU Uretim Uc Yeni", Oku("select adi from urunler where kodno=@p0", "HU-R3"));
+            Assert.Equal(2m, Convert.ToDecimal(Oku("select r.miktar from uretimler r join urunler u on u.id=r.uretimid where u.kodno=@p0", "HU-R3")));
         }
     
         // With a due note of the user (today, reminder on), the main window's reminder check opens
@@ -808,7 +808,7 @@ namespace WeldaFen.Tests
             using (var ekran = new Ekran())
             {
                 Ekran.Tikla(hatirlat, "button_yeninot");
-                Yaz(hatirlat, "textBox_not", "T8 vade");
+                Yaz(hatirlat, "textBox_not", "HU vade");
                 Ekran.Tikla(hatirlat, "button_kaydet");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormHatirlat", "mesaj2") }, ekran.Mesajlar);
             }
@@ -820,22 +820,22 @@ namespace WeldaFen.Tests
             FormHatirlat2 form = ana.MdiChildren.OfType<FormHatirlat2>().Single();
             using (var ekran = new Ekran())
             {
-                Sec(form, "c1FlexGrids1", "noth", "T8 vade");
+                Sec(form, "c1FlexGrids1", "noth", "HU vade");
                 Ekran.Tikla(form, "button_yeninot");
-                Yaz(form, "textBox_not", "T8 vade iki");
+                Yaz(form, "textBox_not", "HU vade iki");
                 Ekran.Tikla(form, "button_kaydet");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormHatirlat", "mesaj2") }, ekran.Mesajlar);
-                Assert.Equal(1, Convert.ToInt32(VeritabanindanOku("tt_base0.mdf", "select count(*) from hatirlat where noth=@p0 and kid=@p1", "T8 vade iki", Zalsatia.kullaniciid)));
+                Assert.Equal(1, Convert.ToInt32(VeritabanindanOku("tt_base0.mdf", "select count(*) from hatirlat where noth=@p0 and kid=@p1", "HU vade iki", Zalsatia.kullaniciid)));
 
                 ekran.Cevap = DialogResult.Yes;
-                foreach (string not in new[] { "T8 vade", "T8 vade iki" })
+                foreach (string not in new[] { "HU vade", "HU vade iki" })
                 {
                     Sec(form, "c1FlexGrids1", "noth", not);
                     Ekran.Tikla(form, "button_secsil");
                 }
             }
             form.Close();
-            Assert.Equal(0, Convert.ToInt32(VeritabanindanOku("tt_base0.mdf", "select count(*) from hatirlat where noth like @p0", "T8 vade%")));
+            Assert.Equal(0, Convert.ToInt32(VeritabanindanOku("tt_base0.mdf", "select count(*) from hatirlat where noth like @p0", "HU vade%")));
         }
     
         // In FormUrunDuz the purchase price of the listed products (one, by the filter) is set to
@@ -843,11 +843,11 @@ namespace WeldaFen.Tests
         [Fact]
         public void UrunFiyatlariDegistirilir()
         {
-            UrunTanimla("T8-U13", "T8 Urun On Uc", "0");
+            UrunTanimla("HU-U13", "HU Urun On Uc", "0");
             var form = Ac<FormUrunDuz>(ID.ID_URUN_DUZ);
             using (var ekran = new Ekran { Cevap = DialogResult.Yes })
             {
-                Ara(form, "textBoxs1", "T8-U13");
+                Ara(form, "textBoxs1", "HU-U13");
                 Ekran.Tikla(form, "button_fiyatdegistir");
                 Yaz(form, "comboBoxfd_fiyat", Zalsatia.dil.Get("Standart", "fiydeg_alifiy"));
                 Yaz(form, "comboBoxfd_tur", Zalsatia.dil.Get("Standart", "fiydeg_turesitle"));
@@ -856,7 +856,7 @@ namespace WeldaFen.Tests
                 Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj56"), Zalsatia.dil.Get("Standart", "mesaj58") }, ekran.Mesajlar);
             }
             form.Close();
-            Assert.Equal(12m, Convert.ToDecimal(Oku("select fiyat1 from urunler where kodno=@p0", "T8-U13")));
+            Assert.Equal(12m, Convert.ToDecimal(Oku("select fiyat1 from urunler where kodno=@p0", "HU-U13")));
         }
 
         // In FormUrunDuz every product with the VAT rate chosen from the list (3, used only here)
@@ -864,7 +864,7 @@ namespace WeldaFen.Tests
         [Fact]
         public void UrunKdvOraniDegistirilir()
         {
-            UrunTanimla("T8-U14", "T8 Urun On Dort", "0", "3");
+            UrunTanimla("HU-U14", "HU Urun On Dort", "0", "3");
             var form = Ac<FormUrunDuz>(ID.ID_URUN_DUZ);
             using (var ekran = new Ekran { Cevap = DialogResult.Yes })
             {
@@ -876,7 +876,7 @@ namespace WeldaFen.Tests
                 Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj77"), Zalsatia.dil.Get("Standart", "mesaj79") }, ekran.Mesajlar);
             }
             form.Close();
-            Assert.Equal(4m, Convert.ToDecimal(Oku("select kdv from urunler where kodno=@p0", "T8-U14")));
+            Assert.Equal(4m, Convert.ToDecimal(Oku("select kdv from urunler where kodno=@p0", "HU-U14")));
         }
     
         // In FormExcelVeriAl a product import profile (code from column A, name from column B) is
@@ -892,19 +892,19 @@ namespace WeldaFen.Tests
                 Ekran.Bekle(() => !yukle.Enabled);
                 Ekran.Tikla(form, "button_yeni");
                 Yaz(form, "comboBox_tur", Zalsatia.dil.Get("FormExcelVeriAl", "tur_urun"));
-                Yaz(form, "textBox_ayaradi", "T8 profil");
+                Yaz(form, "textBox_ayaradi", "HU profil");
                 Yaz(form, "comboBoxu_kodnum", "A");
                 Yaz(form, "comboBoxu_uruadi", "B");
                 Ekran.Tikla(form, "button_kaydetcik");
                 Assert.Empty(ekran.Mesajlar);
-                Assert.Equal(2, Convert.ToInt32(VeritabanindanOku("tt_base0.mdf", "select count(*) from verialayar2 d join verialayar a on a.id=d.anaid where a.adi=@p0", "T8 profil")));
+                Assert.Equal(2, Convert.ToInt32(VeritabanindanOku("tt_base0.mdf", "select count(*) from verialayar2 d join verialayar a on a.id=d.anaid where a.adi=@p0", "HU profil")));
 
-                Sec(form, "c1FlexGrid1", "adi", "T8 profil");
+                Sec(form, "c1FlexGrid1", "adi", "HU profil");
                 Ekran.Tikla(form, "button_sil");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormExcelVeriAl", "mesaj3") }, ekran.Mesajlar);
             }
             form.Close();
-            Assert.Equal(0, Convert.ToInt32(VeritabanindanOku("tt_base0.mdf", "select count(*) from verialayar where adi=@p0", "T8 profil")));
+            Assert.Equal(0, Convert.ToInt32(VeritabanindanOku("tt_base0.mdf", "select count(*) from verialayar where adi=@p0", "HU profil")));
         }
     
         // The account list (FormCariLis), filtered to one account, is printed: its default print
@@ -912,11 +912,11 @@ namespace WeldaFen.Tests
         [Fact]
         public void CariListesiYazdirilir()
         {
-            CariTanimla("T8-C13", "T8 Cari On Uc");
+            CariTanimla("HU-C13", "HU Cari On Uc");
             var form = Ac<FormCariLis>(ID.ID_CARI_ISL);
             using (var ekran = new Ekran())
             {
-                Ara(form, "textBoxs1", "T8-C13");
+                Ara(form, "textBoxs1", "HU-C13");
                 Ekran.Tikla(form, "button_yazdir");
                 Assert.Empty(ekran.Mesajlar);
                 Assert.IsType<C1.C1Preview.C1PrintDocument>(Ekran.Alan<C1.Win.C1Preview.C1PrintPreviewControl>(form, "c1PrintPreviewControl1").Document);
@@ -931,18 +931,18 @@ namespace WeldaFen.Tests
         [Fact]
         public void UrunNotuYazilir()
         {
-            UrunTanimla("T8-U15", "T8 Urun On Bes", "0");
+            UrunTanimla("HU-U15", "HU Urun On Bes", "0");
             var form = Ac<FormUrunIsl>(ID.ID_URUN_ISL);
             using (var ekran = new Ekran())
             {
-                Ara(form, "textBoxs1", "T8-U15");
-                Sec(form, "c1FlexGrids1", "kodno", "T8-U15");
+                Ara(form, "textBoxs1", "HU-U15");
+                Sec(form, "c1FlexGrids1", "kodno", "HU-U15");
                 Ekran.Tikla(form, "button_sechareketleri");
-                Yaz(form, "textBox_not", "T8 urun notu");
+                Yaz(form, "textBox_not", "HU urun notu");
                 Assert.Empty(ekran.Mesajlar);
             }
             form.Close();
-            Assert.Equal("T8 urun notu", Oku("select uknot from urunler where kodno=@p0", "T8-U15"));
+            Assert.Equal("HU urun notu", Oku("select uknot from urunler where kodno=@p0", "HU-U15"));
         }
     
         // From the account list (FormCariLis) a sale and then a purchase are started for the
@@ -950,23 +950,23 @@ namespace WeldaFen.Tests
         [Fact]
         public void CaridenSatisVeAlisBaslatilir()
         {
-            CariTanimla("T8-C14", "T8 Cari On Dort");
+            CariTanimla("HU-C14", "HU Cari On Dort");
             MdiForm ana = Oturum.Ac();
             var form = Ac<FormCariLis>(ID.ID_CARI_ISL);
             using (var ekran = new Ekran())
             {
-                Ara(form, "textBoxs1", "T8-C14");
-                Sec(form, "c1FlexGrids1", "kodno", "T8-C14");
+                Ara(form, "textBoxs1", "HU-C14");
+                Sec(form, "c1FlexGrids1", "kodno", "HU-C14");
                 Ekran.Tikla(form, "button_satisyap");
                 Application.DoEvents();
                 FormSatisYap satis = ana.MdiChildren.OfType<FormSatisYap>().Single();
-                Assert.Equal("T8-C14" + Environment.NewLine + "T8 Cari On Dort", Ekran.Alan<Control>(satis, "label_secilencari").Text);
+                Assert.Equal("HU-C14" + Environment.NewLine + "HU Cari On Dort", Ekran.Alan<Control>(satis, "label_secilencari").Text);
                 satis.Close();
 
                 Ekran.Tikla(form, "button_alisyap");
                 Application.DoEvents();
                 FormAlisYap alis = ana.MdiChildren.OfType<FormAlisYap>().Single();
-                Assert.Equal("T8-C14" + Environment.NewLine + "T8 Cari On Dort", Ekran.Alan<Control>(alis, "label_secilencari").Text);
+                Assert.Equal("HU-C14" + Environment.NewLine + "HU Cari On Dort", Ekran.Alan<Control>(alis, "label_secilencari").Text);
                 alis.Close();
                 Assert.Empty(ekran.Mesajlar);
             }
@@ -977,19 +977,19 @@ namespace WeldaFen.Tests
         [Fact]
         public void CariIsaretlenir()
         {
-            CariTanimla("T8-C15", "T8 Cari On Bes");
+            CariTanimla("HU-C15", "HU Cari On Bes");
             var form = Ac<FormCariDuz>(ID.ID_CARI_DUZ);
             using (var ekran = new Ekran())
             {
-                Ara(form, "textBoxs1", "T8-C15");
-                Sec(form, "c1FlexGrids1", "kodno", "T8-C15");
+                Ara(form, "textBoxs1", "HU-C15");
+                Sec(form, "c1FlexGrids1", "kodno", "HU-C15");
                 Ekran.Tikla(form, "button_isaret");
                 Yaz(form, "comboBox_isaret", Zalsatia.dil.Get("FormCariDuz", "isaret_1"));
                 Ekran.Tikla(form, "button_isaretkaydetcik");
                 Assert.Empty(ekran.Mesajlar);
             }
             form.Close();
-            Assert.Equal("1", Oku("select isaret from cariler where kodno=@p0", "T8-C15"));
+            Assert.Equal("1", Oku("select isaret from cariler where kodno=@p0", "HU-C15"));
         }
 
         // In FormDepoIsl's new transfer, of two product lines one is removed after the
@@ -997,13 +997,13 @@ namespace WeldaFen.Tests
         [Fact]
         public void DepoTransferSatirlariCikarilir()
         {
-            UrunTanimla("T8-U16", "T8 Urun On Alti", "5");
-            UrunTanimla("T8-U17", "T8 Urun On Yedi", "5");
+            UrunTanimla("HU-U16", "HU Urun On Alti", "5");
+            UrunTanimla("HU-U17", "HU Urun On Yedi", "5");
             var form = Ac<FormDepoIsl>(ID.ID_DEPO_ISL);
             using (var ekran = new Ekran { Cevap = DialogResult.Yes })
             {
                 Ekran.Tikla(form, "button_sevkiyat_yap");
-                foreach (string kod in new[] { "T8-U16", "T8-U17" })
+                foreach (string kod in new[] { "HU-U16", "HU-U17" })
                 {
                     Ekran.Tikla(form, "button_urun_bul");
                     Ara(form, "textBoxs1", kod);
@@ -1014,10 +1014,10 @@ namespace WeldaFen.Tests
                 }
                 C1FlexGrid satirlar = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrid2");
                 Assert.Equal(2, satirlar.Rows.Count - satirlar.Rows.Fixed);
-                Sec(form, "c1FlexGrid2", "kodno", "T8-U16");
+                Sec(form, "c1FlexGrid2", "kodno", "HU-U16");
                 Ekran.Tikla(form, "button_securunsil");
                 Assert.Equal(1, satirlar.Rows.Count - satirlar.Rows.Fixed);
-                Assert.Equal("T8-U17", Convert.ToString(satirlar[satirlar.Rows.Fixed, "kodno"]));
+                Assert.Equal("HU-U17", Convert.ToString(satirlar[satirlar.Rows.Fixed, "kodno"]));
                 Ekran.Tikla(form, "button_tumunusil");
                 Assert.Equal(0, satirlar.Rows.Count - satirlar.Rows.Fixed);
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormDepoIsl", "mesaj4"), Zalsatia.dil.Get("FormDepoIsl", "mesaj5") }, ekran.Mesajlar);
@@ -1031,25 +1031,25 @@ namespace WeldaFen.Tests
         [Fact]
         public void UretimPasifYapilirSilinir()
         {
-            UrunTanimla("T8-U18", "T8 Urun On Sekiz", "0");
-            UretimTanimla("T8-R4", "T8 Uretim Dort", "T8-U18", "1");
+            UrunTanimla("HU-U18", "HU Urun On Sekiz", "0");
+            UretimTanimla("HU-R4", "HU Uretim Dort", "HU-U18", "1");
             var form = Ac<FormUretimDuz>(ID.ID_URETIM_DUZ);
             using (var ekran = new Ekran { Cevap = DialogResult.Yes })
             {
-                Ara(form, "textBoxs1", "T8-R4");
-                Sec(form, "c1FlexGrid1", "kodno", "T8-R4");
+                Ara(form, "textBoxs1", "HU-R4");
+                Sec(form, "c1FlexGrid1", "kodno", "HU-R4");
                 Ekran.Tikla(form, "button_aktifpasif");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormUretimDuz", "mesaj3") }, ekran.Mesajlar);
-                Assert.Equal(0, Convert.ToInt32(Oku("select aktif from urunler where kodno=@p0", "T8-R4")));
+                Assert.Equal(0, Convert.ToInt32(Oku("select aktif from urunler where kodno=@p0", "HU-R4")));
                 ekran.Mesajlar.Clear();
 
-                Sec(form, "c1FlexGrid1", "kodno", "T8-R4");
+                Sec(form, "c1FlexGrid1", "kodno", "HU-R4");
                 Ekran.Tikla(form, "button_sil");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormUretimDuz", "mesaj1") }, ekran.Mesajlar);
             }
             form.Close();
-            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from urunler where kodno=@p0", "T8-R4")));
-            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from uretimler r join urunler k on k.id=r.kulurunid where k.kodno=@p0", "T8-U18")));
+            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from urunler where kodno=@p0", "HU-R4")));
+            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from uretimler r join urunler k on k.id=r.kulurunid where k.kodno=@p0", "HU-U18")));
         }
 
         // The account list (FormCariLis), filtered to one account, is exported to Excel: the file
@@ -1057,20 +1057,20 @@ namespace WeldaFen.Tests
         [Fact]
         public void CariListesiExceleAktarilir()
         {
-            CariTanimla("T8-C16", "T8 Cari On Alti");
-            string dosya = Path.Combine(Path.GetTempPath(), "T8-cariler.xls");
+            CariTanimla("HU-C16", "HU Cari On Alti");
+            string dosya = Path.Combine(Path.GetTempPath(), "HU-cariler.xls");
             File.Delete(dosya);
             var form = Ac<FormCariLis>(ID.ID_CARI_ISL);
             using (var ekran = new Ekran { Dosya = dosya })
             {
-                Ara(form, "textBoxs1", "T8-C16");
+                Ara(form, "textBoxs1", "HU-C16");
                 Ekran.Tikla(form, "button_excel");
                 Assert.Empty(ekran.Mesajlar);
             }
             form.Close();
             List<string> hucreler = Ekran.ExcelMetinleri(dosya);
-            Assert.Contains("T8-C16", hucreler);
-            Assert.Contains("T8 Cari On Alti", hucreler);
+            Assert.Contains("HU-C16", hucreler);
+            Assert.Contains("HU Cari On Alti", hucreler);
         }
 
         // In FormExcelVeriAl a new-product profile (code A, name B, unit "piece", VAT 10) is run
@@ -1079,14 +1079,14 @@ namespace WeldaFen.Tests
         [Fact]
         public void ExceldenUrunAktarilir()
         {
-            string dosya = Path.Combine(Path.GetTempPath(), "T8-urunler.xls");
+            string dosya = Path.Combine(Path.GetTempPath(), "HU-urunler.xls");
             var kitap = new NPOI.HSSF.UserModel.HSSFWorkbook();
             NPOI.SS.UserModel.ISheet sayfa = kitap.CreateSheet("Urunler");
             for (int i = 0; i < 2; i++)
             {
                 NPOI.SS.UserModel.IRow satir = sayfa.CreateRow(i);
-                satir.CreateCell(0).SetCellValue("T8-U" + (19 + i));
-                satir.CreateCell(1).SetCellValue("T8 Excel Urun " + (19 + i));
+                satir.CreateCell(0).SetCellValue("HU-U" + (19 + i));
+                satir.CreateCell(1).SetCellValue("HU Excel Urun " + (19 + i));
             }
             using (var akis = File.Create(dosya)) kitap.Write(akis);
 
@@ -1097,14 +1097,14 @@ namespace WeldaFen.Tests
                 Ekran.Bekle(() => !yukle.Enabled);
                 Ekran.Tikla(form, "button_yeni");
                 Yaz(form, "comboBox_tur", Zalsatia.dil.Get("FormExcelVeriAl", "tur_urun"));
-                Yaz(form, "textBox_ayaradi", "T8 urun aktarimi");
+                Yaz(form, "textBox_ayaradi", "HU urun aktarimi");
                 Yaz(form, "comboBoxu_kodnum", "A");
                 Yaz(form, "comboBoxu_uruadi", "B");
                 Yaz(form, "comboBoxu_olcbir", Zalsatia.dil.Get("FormExcelVeriAl", "olcu_adet"));
                 Yaz(form, "comboBoxu_kdvora", "10");
                 Ekran.Tikla(form, "button_kaydetcik");
 
-                Sec(form, "c1FlexGrid1", "adi", "T8 urun aktarimi");
+                Sec(form, "c1FlexGrid1", "adi", "HU urun aktarimi");
                 Ekran.Tikla(form, "button_verial");
                 ekran.Dosya = dosya;
                 Ekran.Tikla(form, "buttonva_exceldosyabul");
@@ -1114,8 +1114,8 @@ namespace WeldaFen.Tests
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormExcelVeriAl", "rapor_basariliislem") + "2" + Environment.NewLine + Zalsatia.dil.Get("FormExcelVeriAl", "rapor_basarisizislem") + "0" }, ekran.Mesajlar);
             }
             form.Close();
-            Assert.Equal("T8 Excel Urun 20", Oku("select adi from urunler where kodno=@p0", "T8-U20"));
-            Assert.Equal(10m, Convert.ToDecimal(Oku("select kdv from urunler where kodno=@p0", "T8-U19")));
+            Assert.Equal("HU Excel Urun 20", Oku("select adi from urunler where kodno=@p0", "HU-U20"));
+            Assert.Equal(10m, Convert.ToDecimal(Oku("select kdv from urunler where kodno=@p0", "HU-U19")));
         }
 
         // In FormUrunDuz's edit panel a photo chosen in the open dialog is added to a product and
@@ -1123,21 +1123,21 @@ namespace WeldaFen.Tests
         [Fact]
         public void UruneResimEklenir()
         {
-            UrunTanimla("T8-U21", "T8 Urun Yirmi Bir", "0");
-            string resim = Path.Combine(Path.GetTempPath(), "T8-urun.png");
+            UrunTanimla("HU-U21", "HU Urun Yirmi Bir", "0");
+            string resim = Path.Combine(Path.GetTempPath(), "HU-urun.png");
             using (var bitmap = new System.Drawing.Bitmap(8, 8)) bitmap.Save(resim, System.Drawing.Imaging.ImageFormat.Png);
             var form = Ac<FormUrunDuz>(ID.ID_URUN_DUZ);
             using (var ekran = new Ekran { Dosya = resim })
             {
-                Ara(form, "textBoxs1", "T8-U21");
-                Sec(form, "c1FlexGrids1", "kodno", "T8-U21");
+                Ara(form, "textBoxs1", "HU-U21");
+                Sec(form, "c1FlexGrids1", "kodno", "HU-U21");
                 Ekran.Tikla(form, "button_duzenle");
                 Ekran.Tikla(form, "button_fotoyuk");
                 Assert.Equal(resim, Ekran.Alan<PictureBox>(form, "pictureBox1").ImageLocation);
                 Ekran.Tikla(form, "button_kaydet_cik");
                 Assert.Empty(ekran.Mesajlar);
 
-                Sec(form, "c1FlexGrids1", "kodno", "T8-U21");
+                Sec(form, "c1FlexGrids1", "kodno", "HU-U21");
                 Ekran.Alan<CheckBox>(form, "check_resgos").Checked = true;
                 PictureBox kucuk = Ekran.Alan<PictureBox>(form, "pictureBoxs1");
                 Assert.Equal(resim, kucuk.ImageLocation);
@@ -1146,7 +1146,7 @@ namespace WeldaFen.Tests
                 Ekran.Alan<CheckBox>(form, "check_resgos").Checked = false;
             }
             form.Close();
-            Assert.Equal(resim, Oku("select resim1 from urunler where kodno=@p0", "T8-U21"));
+            Assert.Equal(resim, Oku("select resim1 from urunler where kodno=@p0", "HU-U21"));
         }
 
         // With logging on, a new account leaves a log row: FormLogKayit lists it under its
@@ -1159,16 +1159,16 @@ namespace WeldaFen.Tests
             Ayar.logkaydet = true;
             try
             {
-                CariTanimla("T8-C17", "T8 Cari On Yedi");
+                CariTanimla("HU-C17", "HU Cari On Yedi");
                 var form = Ac<FormLogKayit>(ID.ID_ARAC_LOGKAY);
                 using (var ekran = new Ekran { Cevap = DialogResult.Yes })
                 {
                     Yaz(form, "comboBoxs1", Zalsatia.dil.Get("FormLogKayit", "islem_ct"));
-                    Yaz(form, "textBox_acik", "T8-C17");
+                    Yaz(form, "textBox_acik", "HU-C17");
                     Ekran.Tikla(form, "button_goster");
                     C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrids1");
                     Assert.Equal(1, liste.Rows.Count - liste.Rows.Fixed);
-                    Assert.Equal("T8-C17 - T8 Cari On Yedi", Convert.ToString(liste[1, "aciklama"]));
+                    Assert.Equal("HU-C17 - HU Cari On Yedi", Convert.ToString(liste[1, "aciklama"]));
 
                     Ekran.Tikla(form, "button_sil");
                     Ekran.Tikla(form, "button_silsil");
@@ -1181,7 +1181,7 @@ namespace WeldaFen.Tests
             {
                 Ayar.logkaydet = logkaydet;
             }
-            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from logs where aciklama like @p0", "T8-C17%")));
+            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from logs where aciklama like @p0", "HU-C17%")));
         }
 
         // In FormBarkodYaz the print panel of a product's labels lists the default label layout;
@@ -1190,12 +1190,12 @@ namespace WeldaFen.Tests
         [Fact]
         public void BarkodEtiketiYazicisizYazdirilmaz()
         {
-            UrunTanimla("T8-U22", "T8 Urun Yirmi Iki", "0");
+            UrunTanimla("HU-U22", "HU Urun Yirmi Iki", "0");
             var form = Ac<FormBarkodYaz>(ID.ID_ARAC_BARYAZ);
             using (var ekran = new Ekran())
             {
-                Ara(form, "textBoxus1", "T8-U22");
-                Sec(form, "c1FlexGridus1", "kodno", "T8-U22");
+                Ara(form, "textBoxus1", "HU-U22");
+                Sec(form, "c1FlexGridus1", "kodno", "HU-U22");
                 Ekran.Tikla(form, "button_secyazdir");
                 ComboBox yerlesim = Ekran.Alan<ComboBox>(form, "comboBoxy_yazayar");
                 Assert.Contains("Barkod", yerlesim.Items.Cast<string>());
@@ -1215,20 +1215,20 @@ namespace WeldaFen.Tests
         [Fact]
         public void AlisCariKartindanIadeEdilir()
         {
-            CariTanimla("T8-C18", "T8 Cari On Sekiz");
-            UrunTanimla("T8-U23", "T8 Urun Yirmi Uc", "0", "0");
-            BelgeKaydet<FormAlisYap>(ID.ID_ALIS_ISL, "T8-C18", "T8-U23", "3", "4", Zalsatia.dil.Get("FormAlisYap", "mesaj4"));
-            Assert.Equal(3m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-U23")));
-            Assert.Equal(-12m, Convert.ToDecimal(Oku("select bakiye from cariler where kodno=@p0", "T8-C18")));
+            CariTanimla("HU-C18", "HU Cari On Sekiz");
+            UrunTanimla("HU-U23", "HU Urun Yirmi Uc", "0", "0");
+            BelgeKaydet<FormAlisYap>(ID.ID_ALIS_ISL, "HU-C18", "HU-U23", "3", "4", Zalsatia.dil.Get("FormAlisYap", "mesaj4"));
+            Assert.Equal(3m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "HU-U23")));
+            Assert.Equal(-12m, Convert.ToDecimal(Oku("select bakiye from cariler where kodno=@p0", "HU-C18")));
             FormCariLis liste;
-            FormCariKart kart = KartAc("T8-C18", out liste);
+            FormCariKart kart = KartAc("HU-C18", out liste);
             using (var ekran = new Ekran())
             {
                 Sec(kart, "c1FlexGrid1", "islem", Zalsatia.dil.Get("Standart", "alışyapıldı"));
                 Ekran.Tikla(kart, "button_iade");
                 FormSatisYap satis = Oturum.Ac().MdiChildren.OfType<FormSatisYap>().Single();
                 C1FlexGrid satirlar = Ekran.Alan<C1FlexGrid>(satis, "c1FlexGrid1");
-                Assert.Equal("T8-U23", Convert.ToString(satirlar[1, "kodno"]));
+                Assert.Equal("HU-U23", Convert.ToString(satirlar[1, "kodno"]));
                 Ekran.Tikla(satis, "button_satisyap");
                 Ekran.Tikla(satis, "button_satisyapson");
                 Assert.Empty(ekran.Mesajlar);
@@ -1236,8 +1236,8 @@ namespace WeldaFen.Tests
                 kart.Close();
             }
             liste.Close();
-            Assert.Equal(0m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-U23")));
-            Assert.Equal(0m, Convert.ToDecimal(Oku("select bakiye from cariler where kodno=@p0", "T8-C18")));
+            Assert.Equal(0m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "HU-U23")));
+            Assert.Equal(0m, Convert.ToDecimal(Oku("select bakiye from cariler where kodno=@p0", "HU-C18")));
         }
 
         // Two sales of an account (the second over its risk limit, after the confirmation) are
@@ -1247,12 +1247,12 @@ namespace WeldaFen.Tests
         [Fact]
         public void SatislarCariKartindanBirlestirilir()
         {
-            CariTanimla("T8-C19", "T8 Cari On Dokuz");
-            UrunTanimla("T8-U24", "T8 Urun Yirmi Dort", "10", "0");
-            BelgeKaydet<FormSatisYap>(ID.ID_SATIS_ISL, "T8-C19", "T8-U24", "1", "5");
-            BelgeKaydet<FormSatisYap>(ID.ID_SATIS_ISL, "T8-C19", "T8-U24", "2", "5", Zalsatia.dil.Get("Standart", "mesaj34"));
+            CariTanimla("HU-C19", "HU Cari On Dokuz");
+            UrunTanimla("HU-U24", "HU Urun Yirmi Dort", "10", "0");
+            BelgeKaydet<FormSatisYap>(ID.ID_SATIS_ISL, "HU-C19", "HU-U24", "1", "5");
+            BelgeKaydet<FormSatisYap>(ID.ID_SATIS_ISL, "HU-C19", "HU-U24", "2", "5", Zalsatia.dil.Get("Standart", "mesaj34"));
             FormCariLis liste;
-            FormCariKart kart = KartAc("T8-C19", out liste);
+            FormCariKart kart = KartAc("HU-C19", out liste);
             using (var ekran = new Ekran())
             {
                 C1FlexGrid ekstre = Ekran.Alan<C1FlexGrid>(kart, "c1FlexGrid1");
@@ -1284,16 +1284,16 @@ namespace WeldaFen.Tests
         [Fact]
         public void CariEkstresiSuzulur()
         {
-            CariTanimla("T8-C20", "T8 Cari Yirmi", "75");
+            CariTanimla("HU-C20", "HU Cari Yirmi", "75");
             var form = Ac<FormCariLis>(ID.ID_CARI_ISL);
             using (var ekran = new Ekran())
             {
-                Ara(form, "textBoxs1", "T8-C20");
-                Sec(form, "c1FlexGrids1", "kodno", "T8-C20");
+                Ara(form, "textBoxs1", "HU-C20");
+                Sec(form, "c1FlexGrids1", "kodno", "HU-C20");
                 Ekran.Tikla(form, "button_borcalacak");
                 Yaz(form, "textBox_tutar", "25");
                 Yaz(form, "comboBox_islem", Zalsatia.dil.Get("Standart", "alacak"));
-                Yaz(form, "comboBox_aciklama", "T8 eski dekont");
+                Yaz(form, "comboBox_aciklama", "HU eski dekont");
                 Ekran.Alan<DateTimePicker>(form, "dateTimePicker1").Value = DateTime.Today.AddMonths(-1);
                 Ekran.Tikla(form, "button_kaydet");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormCariLis", "mesaj1") }, ekran.Mesajlar);
@@ -1301,12 +1301,12 @@ namespace WeldaFen.Tests
             form.Close();
 
             FormCariLis liste;
-            FormCariKart kart = KartAc("T8-C20", out liste);
+            FormCariKart kart = KartAc("HU-C20", out liste);
             using (var ekran = new Ekran())
             {
                 C1FlexGrid ekstre = Ekran.Alan<C1FlexGrid>(kart, "c1FlexGrid1");
                 Assert.Equal(2, ekstre.Rows.Count - ekstre.Rows.Fixed);
-                Yaz(kart, "textBox_aciklama", "T8 eski");
+                Yaz(kart, "textBox_aciklama", "HU eski");
                 Assert.Equal(1, ekstre.Rows.Count - ekstre.Rows.Fixed);
                 Assert.Equal(Zalsatia.dil.Get("Standart", "alacakdekont"), Convert.ToString(ekstre[ekstre.Rows.Fixed, "islem"]));
                 Yaz(kart, "textBox_aciklama", "");
@@ -1327,9 +1327,9 @@ namespace WeldaFen.Tests
         [Fact]
         public void CariEkstresi4Yazdirilir()
         {
-            CariTanimla("T8-C21", "T8 Cari Yirmi Bir", "30");
+            CariTanimla("HU-C21", "HU Cari Yirmi Bir", "30");
             FormCariLis liste;
-            FormCariKart kart = KartAc("T8-C21", out liste);
+            FormCariKart kart = KartAc("HU-C21", out liste);
             using (var ekran = new Ekran())
             {
                 Yaz(kart, "comboBox_ekstur", Zalsatia.dil.Get("Standart", "ekstre4"));
@@ -1349,30 +1349,30 @@ namespace WeldaFen.Tests
         [Fact]
         public void PerakendeSatistanIadeAlinir()
         {
-            UrunTanimla("T8-U25", "T8 Urun Yirmi Bes", "5", "0", "T8-U25");
-            KasaTanimla("T8-K3", "T8 Kasa Uc");
+            UrunTanimla("HU-U25", "HU Urun Yirmi Bes", "5", "0", "HU-U25");
+            KasaTanimla("HU-K3", "HU Kasa Uc");
             var satis = Ac<FormPeraSatis>(ID.ID_PERA_SATIS);
             using (var ekran = new Ekran { Cevap = DialogResult.Yes })
             {
-                Yaz(satis, "textBox_barkodno", "T8-U25");
+                Yaz(satis, "textBox_barkodno", "HU-U25");
                 Yaz(satis, "textBox_miktar", "2");
                 Ekran.Tikla(satis, "button_ekle");
                 Ekran.Tikla(satis, "button_nakitsatis");
                 if (Ekran.Alan<Control>(satis, "groupBox3").Visible)
                 {
-                    Yaz(satis, "comboBox_kasa_hesapkodu", "T8-K3");
+                    Yaz(satis, "comboBox_kasa_hesapkodu", "HU-K3");
                     Ekran.Tikla(satis, "button_kasa_tamam");
                 }
                 Assert.Empty(ekran.Mesajlar);
             }
             satis.Close();
-            Assert.Equal(3m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-U25")));
+            Assert.Equal(3m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "HU-U25")));
 
             var form = Ac<FormUrunIsl>(ID.ID_URUN_ISL);
             using (var ekran = new Ekran())
             {
-                Ara(form, "textBoxs1", "T8-U25");
-                Sec(form, "c1FlexGrids1", "kodno", "T8-U25");
+                Ara(form, "textBoxs1", "HU-U25");
+                Sec(form, "c1FlexGrids1", "kodno", "HU-U25");
                 Ekran.Tikla(form, "button_periade");
                 C1FlexGrid satirlar = Ekran.Alan<C1FlexGrid>(form, "c1FlexGridhars2");
                 Assert.Equal(1, satirlar.Rows.Count - satirlar.Rows.Fixed);
@@ -1388,7 +1388,7 @@ namespace WeldaFen.Tests
                 Ekran.Tikla(form, "button_iade_menudencik");
             }
             form.Close();
-            Assert.Equal(4m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "T8-U25")));
+            Assert.Equal(4m, Convert.ToDecimal(Oku("select miktar from urunler where kodno=@p0", "HU-U25")));
         }
 
         // A product picked from FormPeraSatis's product list and deleted (from another window)
@@ -1396,15 +1396,15 @@ namespace WeldaFen.Tests
         [Fact]
         public void PerakendeListedenSecilenSilinmisUrunEklenmez()
         {
-            UrunTanimla("T8-U40", "T8 Urun Kirk", "5");
+            UrunTanimla("HU-U40", "HU Urun Kirk", "5");
             var satis = Ac<FormPeraSatis>(ID.ID_PERA_SATIS);
             using (var ekran = new Ekran())
             {
                 Ekran.Tikla(satis, "button_urun_bul");
-                Ara(satis, "textBoxus1", "T8-U40");
-                Sec(satis, "c1FlexGridus1", "kodno", "T8-U40");
+                Ara(satis, "textBoxus1", "HU-U40");
+                Sec(satis, "c1FlexGridus1", "kodno", "HU-U40");
                 Ekran.Tikla(satis, "button_urun_seciliyisec");
-                Oku("delete from urunler where kodno=@p0", "T8-U40");
+                Oku("delete from urunler where kodno=@p0", "HU-U40");
                 Ekran.Tikla(satis, "button_ekle");
                 Assert.Empty(ekran.Mesajlar);
             }
@@ -1418,18 +1418,18 @@ namespace WeldaFen.Tests
         [Fact]
         public void UrunListesiVeHareketleriYazdirilir()
         {
-            UrunTanimla("T8-U26", "T8 Urun Yirmi Alti", "4");
+            UrunTanimla("HU-U26", "HU Urun Yirmi Alti", "4");
             var form = Ac<FormUrunIsl>(ID.ID_URUN_ISL);
             using (var ekran = new Ekran())
             {
                 var onizleme = Ekran.Alan<C1.Win.C1Preview.C1PrintPreviewControl>(form, "c1PrintPreviewControl1");
-                Ara(form, "textBoxs1", "T8-U26");
+                Ara(form, "textBoxs1", "HU-U26");
                 Ekran.Tikla(form, "button_yazdir");
                 Assert.True(Ekran.Alan<Control>(form, "groupBox_priview").Visible);
                 var liste = Assert.IsType<C1.C1Preview.C1PrintDocument>(onizleme.Document);
                 Ekran.Tikla(form, "button_priview");
 
-                Sec(form, "c1FlexGrids1", "kodno", "T8-U26");
+                Sec(form, "c1FlexGrids1", "kodno", "HU-U26");
                 Ekran.Tikla(form, "button_sechareketleri");
                 Ekran.Tikla(form, "button_hare_yazdir");
                 Assert.True(Ekran.Alan<Control>(form, "groupBox_priview").Visible);
@@ -1447,18 +1447,18 @@ namespace WeldaFen.Tests
         [Fact]
         public void UretimBileseniMiktariDuzenlenir()
         {
-            UrunTanimla("T8-U27", "T8 Urun Yirmi Yedi", "0");
+            UrunTanimla("HU-U27", "HU Urun Yirmi Yedi", "0");
             var form = Ac<FormUretimTan>(ID.ID_URETIM_TAN);
             using (var ekran = new Ekran())
             {
-                Yaz(form, "textBox1", "T8-R5");
-                Yaz(form, "textBox2", "T8 Uretim Bes");
+                Yaz(form, "textBox1", "HU-R5");
+                Yaz(form, "textBox2", "HU Uretim Bes");
                 Yaz(form, "comboBox1", "Adet");
                 Yaz(form, "textBox3", "18");
                 foreach (string kutu in new[] { "textBox6", "textBox7", "textBox8", "textBox9" }) Yaz(form, kutu, "0");
                 Ekran.Tikla(form, "button_urunekle");
-                Ara(form, "textBoxs1", "T8-U27");
-                Sec(form, "c1FlexGridus1", "kodno", "T8-U27");
+                Ara(form, "textBoxs1", "HU-U27");
+                Sec(form, "c1FlexGridus1", "kodno", "HU-U27");
                 Ekran.Tikla(form, "button_seciliyisec");
                 Ekran.Alan<Button>(form, "button_miktarcik").PerformClick();
                 Assert.False(Ekran.Alan<Control>(form, "groupBoxus3").Visible);
@@ -1487,7 +1487,7 @@ namespace WeldaFen.Tests
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormUretimTan", "mesaj6") }, ekran.Mesajlar);
             }
             form.Close();
-            Assert.Equal(3m, Convert.ToDecimal(Oku("select r.miktar from uretimler r join urunler u on u.id=r.uretimid where u.kodno=@p0", "T8-R5")));
+            Assert.Equal(3m, Convert.ToDecimal(Oku("select r.miktar from uretimler r join urunler u on u.id=r.uretimid where u.kodno=@p0", "HU-R5")));
         }
 
         // In FormUretimDuz the first sale price of the listed production items (one, by the
@@ -1496,12 +1496,12 @@ namespace WeldaFen.Tests
         [Fact]
         public void UretimFiyatlariDegistirilir()
         {
-            UrunTanimla("T8-U28", "T8 Urun Yirmi Sekiz", "0");
-            UretimTanimla("T8-R6", "T8 Uretim Alti", "T8-U28", "1");
+            UrunTanimla("HU-U28", "HU Urun Yirmi Sekiz", "0");
+            UretimTanimla("HU-R6", "HU Uretim Alti", "HU-U28", "1");
             var form = Ac<FormUretimDuz>(ID.ID_URETIM_DUZ);
             using (var ekran = new Ekran { Cevap = DialogResult.Yes })
             {
-                Ara(form, "textBoxs1", "T8-R6");
+                Ara(form, "textBoxs1", "HU-R6");
                 Ekran.Tikla(form, "button_fiyatdegistir");
                 Yaz(form, "comboBoxfd_fiyat", Zalsatia.dil.Get("Standart", "fiydeg_satfi1"));
                 Yaz(form, "comboBoxfd_tur", Zalsatia.dil.Get("Standart", "fiydeg_turesitle"));
@@ -1514,7 +1514,7 @@ namespace WeldaFen.Tests
                 Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj57"), Zalsatia.dil.Get("Standart", "mesaj59") }, ekran.Mesajlar);
             }
             form.Close();
-            Assert.Equal(12m, Convert.ToDecimal(Oku("select fiyat2 from urunler where kodno=@p0", "T8-R6")));
+            Assert.Equal(12m, Convert.ToDecimal(Oku("select fiyat2 from urunler where kodno=@p0", "HU-R6")));
         }
 
         // A new transfer in FormDepoIsl whose target warehouse was renamed after the list was
@@ -1523,11 +1523,11 @@ namespace WeldaFen.Tests
         [Fact]
         public void DepoTransferiBulunamayanDepoyaYapilmaz()
         {
-            UrunTanimla("T8-U29", "T8 Urun Yirmi Dokuz", "5");
+            UrunTanimla("HU-U29", "HU Urun Yirmi Dokuz", "5");
             var depoTan = Ac<FormDepoTan>(ID.ID_DEPO_TAN);
             using (var ekran = new Ekran())
             {
-                Yaz(depoTan, "textBox_depoadi", "T8 Depo Iki");
+                Yaz(depoTan, "textBox_depoadi", "HU Depo Iki");
                 Ekran.Tikla(depoTan, "button_kaydet");
             }
             depoTan.Close();
@@ -1537,19 +1537,19 @@ namespace WeldaFen.Tests
             {
                 Ekran.Tikla(form, "button_sevkiyat_yap");
                 Ekran.Tikla(form, "button_urun_bul");
-                Ara(form, "textBoxs1", "T8-U29");
-                Sec(form, "c1FlexGridus1", "kodno", "T8-U29");
+                Ara(form, "textBoxs1", "HU-U29");
+                Sec(form, "c1FlexGridus1", "kodno", "HU-U29");
                 Ekran.Tikla(form, "button_seciliyisec");
                 Yaz(form, "textBoxmi", "2");
                 Ekran.Tikla(form, "button_ekle");
                 Yaz(form, "comboBox1", Zalsatia.dil.Get("Standart", "anadepo"));
-                Yaz(form, "comboBox2", "T8 Depo Iki");
-                Oku("update depolar set adi=@p0 where adi=@p1", "T8 Depo Iki eski", "T8 Depo Iki");
+                Yaz(form, "comboBox2", "HU Depo Iki");
+                Oku("update depolar set adi=@p0 where adi=@p1", "HU Depo Iki eski", "HU Depo Iki");
                 Ekran.Tikla(form, "button_kaydet");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormDepoIsl", "mesaj2") }, ekran.Mesajlar);
             }
             form.Close();
-            Assert.Equal(5m, Convert.ToDecimal(Oku("select anadepo from urunler where kodno=@p0", "T8-U29")));
+            Assert.Equal(5m, Convert.ToDecimal(Oku("select anadepo from urunler where kodno=@p0", "HU-U29")));
         }
 
         // In FormExcelVeriAl a new-account profile is checked (dry run) against an .xls whose
@@ -1558,14 +1558,14 @@ namespace WeldaFen.Tests
         [Fact]
         public void ExcelCariAktarimiDenenirRaporKaydedilir()
         {
-            string dosya = Path.Combine(Path.GetTempPath(), "T8-cariler-aktar.xls");
-            string rapor = Path.Combine(Path.GetTempPath(), "T8-rapor.txt");
+            string dosya = Path.Combine(Path.GetTempPath(), "HU-cariler-aktar.xls");
+            string rapor = Path.Combine(Path.GetTempPath(), "HU-rapor.txt");
             File.Delete(rapor);
             var kitap = new NPOI.HSSF.UserModel.HSSFWorkbook();
             NPOI.SS.UserModel.ISheet sayfa = kitap.CreateSheet("Cariler");
-            sayfa.CreateRow(0).CreateCell(0).SetCellValue("T8-C22");
-            sayfa.GetRow(0).CreateCell(1).SetCellValue("T8 Cari Yirmi Iki");
-            sayfa.CreateRow(1).CreateCell(0).SetCellValue("T8-C23");
+            sayfa.CreateRow(0).CreateCell(0).SetCellValue("HU-C22");
+            sayfa.GetRow(0).CreateCell(1).SetCellValue("HU Cari Yirmi Iki");
+            sayfa.CreateRow(1).CreateCell(0).SetCellValue("HU-C23");
             using (var akis = File.Create(dosya)) kitap.Write(akis);
 
             var form = Ac<FormExcelVeriAl>(ID.ID_ARAC_VERIAL);
@@ -1575,7 +1575,7 @@ namespace WeldaFen.Tests
                 Ekran.Bekle(() => !yukle.Enabled);
                 Ekran.Tikla(form, "button_yeni");
                 Yaz(form, "comboBox_tur", Zalsatia.dil.Get("FormExcelVeriAl", "tur_cari"));
-                Yaz(form, "textBox_ayaradi", "T8 cari aktarimi");
+                Yaz(form, "textBox_ayaradi", "HU cari aktarimi");
                 Yaz(form, "comboBoxc_kodnum", "A");
                 Yaz(form, "comboBoxc_caradi", "B");
                 Yaz(form, "comboBoxc_hestur", Zalsatia.dil.Get("Standart", "alıcı"));
@@ -1583,7 +1583,7 @@ namespace WeldaFen.Tests
                 Yaz(form, "comboBoxc_safigr", "1");
                 Ekran.Tikla(form, "button_kaydetcik");
 
-                Sec(form, "c1FlexGrid1", "adi", "T8 cari aktarimi");
+                Sec(form, "c1FlexGrid1", "adi", "HU cari aktarimi");
                 Ekran.Tikla(form, "button_verial");
                 ekran.Dosya = dosya;
                 Ekran.Tikla(form, "buttonva_exceldosyabul");
@@ -1599,7 +1599,7 @@ namespace WeldaFen.Tests
             }
             form.Close();
             Assert.Equal(new[] { "2   -   " + Zalsatia.dil.Get("FormExcelVeriAl", "rapor_cariadiyok") }, File.ReadAllLines(rapor));
-            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from cariler where kodno=@p0", "T8-C22")));
+            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from cariler where kodno=@p0", "HU-C22")));
         }
 
         // With "show products" on, an account's statement (FormCariKart) lists under its
@@ -1608,19 +1608,19 @@ namespace WeldaFen.Tests
         [Fact]
         public void CariEkstresindeUrunlerGosterilir()
         {
-            CariTanimla("T8-C24", "T8 Cari Yirmi Dort");
-            UrunTanimla("T8-U30", "T8 Urun Otuz", "0", "0");
-            BelgeKaydet<FormAlisYap>(ID.ID_ALIS_ISL, "T8-C24", "T8-U30", "2", "3", Zalsatia.dil.Get("FormAlisYap", "mesaj4"));
+            CariTanimla("HU-C24", "HU Cari Yirmi Dort");
+            UrunTanimla("HU-U30", "HU Urun Otuz", "0", "0");
+            BelgeKaydet<FormAlisYap>(ID.ID_ALIS_ISL, "HU-C24", "HU-U30", "2", "3", Zalsatia.dil.Get("FormAlisYap", "mesaj4"));
             FormCariLis liste;
-            FormCariKart kart = KartAc("T8-C24", out liste);
+            FormCariKart kart = KartAc("HU-C24", out liste);
             using (var ekran = new Ekran())
             {
                 C1FlexGrid ekstre = Ekran.Alan<C1FlexGrid>(kart, "c1FlexGrid1");
                 Assert.Equal(1, ekstre.Rows.Count - ekstre.Rows.Fixed);
                 Yaz(kart, "comboBox_urunlerigoster", Zalsatia.dil.Get("Standart", "evet"));
                 Assert.Equal(3, ekstre.Rows.Count - ekstre.Rows.Fixed);
-                int urun = Enumerable.Range(ekstre.Rows.Fixed, ekstre.Rows.Count - ekstre.Rows.Fixed).Single(i => Convert.ToString(ekstre[i, "tarih"]) == "T8-U30");
-                Assert.Equal("T8 Urun Otuz", Convert.ToString(ekstre[urun, "tutar"]));
+                int urun = Enumerable.Range(ekstre.Rows.Fixed, ekstre.Rows.Count - ekstre.Rows.Fixed).Single(i => Convert.ToString(ekstre[i, "tarih"]) == "HU-U30");
+                Assert.Equal("HU Urun Otuz", Convert.ToString(ekstre[urun, "tutar"]));
                 Yaz(kart, "comboBox_urunlerigoster", Zalsatia.dil.Get("Standart", "hayır"));
                 Assert.Equal(1, ekstre.Rows.Count - ekstre.Rows.Fixed);
                 Assert.Empty(ekran.Mesajlar);
@@ -1634,18 +1634,18 @@ namespace WeldaFen.Tests
         [Fact]
         public void CariEkstresindeAramaKapanincaIsaretKalmaz()
         {
-            CariTanimla("T8-A-C", "T8 Arama Cari");
-            UrunTanimla("T8-A-U", "T8 Arama Urun", "0", "0");
-            BelgeKaydet<FormAlisYap>(ID.ID_ALIS_ISL, "T8-A-C", "T8-A-U", "2", "3", Zalsatia.dil.Get("FormAlisYap", "mesaj4"));
+            CariTanimla("HU-A-C", "HU Arama Cari");
+            UrunTanimla("HU-A-U", "HU Arama Urun", "0", "0");
+            BelgeKaydet<FormAlisYap>(ID.ID_ALIS_ISL, "HU-A-C", "HU-A-U", "2", "3", Zalsatia.dil.Get("FormAlisYap", "mesaj4"));
             FormCariLis liste;
-            FormCariKart kart = KartAc("T8-A-C", out liste);
+            FormCariKart kart = KartAc("HU-A-C", out liste);
             using (var ekran = new Ekran())
             {
                 C1FlexGrid ekstre = Ekran.Alan<C1FlexGrid>(kart, "c1FlexGrid1");
                 Func<IEnumerable<CellStyle>> stiller = () => from i in Enumerable.Range(0, ekstre.Rows.Count) from j in Enumerable.Range(0, ekstre.Cols.Count) select ekstre.GetCellRange(i, j, i, j).Style;
                 Yaz(kart, "comboBox_urunlerigoster", Zalsatia.dil.Get("Standart", "evet"));
                 Ekran.Tikla(kart, "button_urunara");
-                Yaz(kart, "textBox_urunara", "T8-A-U");
+                Yaz(kart, "textBox_urunara", "HU-A-U");
                 Assert.Contains(ekstre.Styles["bulkırmızı"], stiller());
                 Ekran.Tikla(kart, "button_urunara_kapat");
                 Assert.DoesNotContain(ekstre.Styles["bulkırmızı"], stiller());
@@ -1668,18 +1668,18 @@ namespace WeldaFen.Tests
         [Fact]
         public void CariEkstresiVeUrunToplamlariExceleAktarilir()
         {
-            CariTanimla("T8-C26", "T8 Cari Yirmi Alti");
-            UrunTanimla("T8-U31", "T8 Urun Otuz Bir", "0", "0");
-            BelgeKaydet<FormAlisYap>(ID.ID_ALIS_ISL, "T8-C26", "T8-U31", "2", "3", Zalsatia.dil.Get("FormAlisYap", "mesaj4"));
+            CariTanimla("HU-C26", "HU Cari Yirmi Alti");
+            UrunTanimla("HU-U31", "HU Urun Otuz Bir", "0", "0");
+            BelgeKaydet<FormAlisYap>(ID.ID_ALIS_ISL, "HU-C26", "HU-U31", "2", "3", Zalsatia.dil.Get("FormAlisYap", "mesaj4"));
             FormCariLis liste;
-            FormCariKart kart = KartAc("T8-C26", out liste);
-            List<string> ekstre = Ekran.ExceleAktar(kart, "button_excel", "T8-ekstre");
-            Assert.Contains("T8 Cari Yirmi Alti", ekstre);
+            FormCariKart kart = KartAc("HU-C26", out liste);
+            List<string> ekstre = Ekran.ExceleAktar(kart, "button_excel", "HU-ekstre");
+            Assert.Contains("HU Cari Yirmi Alti", ekstre);
             Assert.Contains(6m.ToString("N2"), ekstre);
             Ekran.Tikla(kart, "button_uruntoplam");
-            List<string> urunler = Ekran.ExceleAktar(kart, "buttonut_excel", "T8-ekstre-urunler");
-            Assert.Contains("T8-U31", urunler);
-            Assert.Contains("T8 Urun Otuz Bir", urunler);
+            List<string> urunler = Ekran.ExceleAktar(kart, "buttonut_excel", "HU-ekstre-urunler");
+            Assert.Contains("HU-U31", urunler);
+            Assert.Contains("HU Urun Otuz Bir", urunler);
             kart.Close();
             liste.Close();
         }
@@ -1689,15 +1689,15 @@ namespace WeldaFen.Tests
         [Fact]
         public void UrunListesiVeHareketleriExceleAktarilir()
         {
-            UrunTanimla("T8-U32", "T8 Urun Otuz Iki", "7");
+            UrunTanimla("HU-U32", "HU Urun Otuz Iki", "7");
             var form = Ac<FormUrunIsl>(ID.ID_URUN_ISL);
-            Ara(form, "textBoxs1", "T8-U32");
-            List<string> urunler = Ekran.ExceleAktar(form, "button_excel", "T8-urunlistesi");
-            Assert.Contains("T8-U32", urunler);
-            Assert.Contains("T8 Urun Otuz Iki", urunler);
-            Sec(form, "c1FlexGrids1", "kodno", "T8-U32");
+            Ara(form, "textBoxs1", "HU-U32");
+            List<string> urunler = Ekran.ExceleAktar(form, "button_excel", "HU-urunlistesi");
+            Assert.Contains("HU-U32", urunler);
+            Assert.Contains("HU Urun Otuz Iki", urunler);
+            Sec(form, "c1FlexGrids1", "kodno", "HU-U32");
             Ekran.Tikla(form, "button_sechareketleri");
-            List<string> hareketler = Ekran.ExceleAktar(form, "button_hare_excel", "T8-urunhareketleri");
+            List<string> hareketler = Ekran.ExceleAktar(form, "button_hare_excel", "HU-urunhareketleri");
             Assert.Contains("7", hareketler);
             form.Close();
         }
@@ -1711,16 +1711,16 @@ namespace WeldaFen.Tests
             Ayar.logkaydet = true;
             try
             {
-                CariTanimla("T8-C27", "T8 Cari Yirmi Yedi");
+                CariTanimla("HU-C27", "HU Cari Yirmi Yedi");
             }
             finally
             {
                 Ayar.logkaydet = logkaydet;
             }
             var form = Ac<FormLogKayit>(ID.ID_ARAC_LOGKAY);
-            Yaz(form, "textBox_acik", "T8-C27");
+            Yaz(form, "textBox_acik", "HU-C27");
             Ekran.Tikla(form, "button_goster");
-            Assert.Contains("T8-C27 - T8 Cari Yirmi Yedi", Ekran.ExceleAktar(form, "button_excel", "T8-loglar"));
+            Assert.Contains("HU-C27 - HU Cari Yirmi Yedi", Ekran.ExceleAktar(form, "button_excel", "HU-loglar"));
             form.Close();
         }
 
@@ -1729,12 +1729,12 @@ namespace WeldaFen.Tests
         [Fact]
         public void CariTanimindaResimEklenir()
         {
-            string resim = Resim("T8-cari.png");
+            string resim = Resim("HU-cari.png");
             var form = Ac<FormCariTan>(ID.ID_CARI_TAN);
             using (var ekran = new Ekran { Dosya = resim })
             {
-                Yaz(form, "textBox1", "T8-C25");
-                Yaz(form, "textBox2", "T8 Cari Yirmi Bes");
+                Yaz(form, "textBox1", "HU-C25");
+                Yaz(form, "textBox2", "HU Cari Yirmi Bes");
                 Yaz(form, "textBox17", "0");
                 Yaz(form, "textBox_bakiyesi", "0");
                 Ekran.Tikla(form, "button_fotoyuk");
@@ -1743,7 +1743,7 @@ namespace WeldaFen.Tests
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormCariTan", "mesaj6") }, ekran.Mesajlar);
             }
             form.Close();
-            Assert.Equal(resim, Oku("select resim1 from cariler where kodno=@p0", "T8-C25"));
+            Assert.Equal(resim, Oku("select resim1 from cariler where kodno=@p0", "HU-C25"));
         }
 
         // In FormUretimTan a photo chosen in the open dialog is shown and saved with the new
@@ -1751,21 +1751,21 @@ namespace WeldaFen.Tests
         [Fact]
         public void UretimTanimindaResimEklenir()
         {
-            UrunTanimla("T8-U33", "T8 Urun Otuz Uc", "0");
-            string resim = Resim("T8-uretim.png");
+            UrunTanimla("HU-U33", "HU Urun Otuz Uc", "0");
+            string resim = Resim("HU-uretim.png");
             var form = Ac<FormUretimTan>(ID.ID_URETIM_TAN);
             using (var ekran = new Ekran { Dosya = resim })
             {
-                Yaz(form, "textBox1", "T8-R7");
-                Yaz(form, "textBox2", "T8 Uretim Yedi");
+                Yaz(form, "textBox1", "HU-R7");
+                Yaz(form, "textBox2", "HU Uretim Yedi");
                 Yaz(form, "comboBox1", "Adet");
                 Yaz(form, "textBox3", "18");
                 foreach (string kutu in new[] { "textBox6", "textBox7", "textBox8", "textBox9" }) Yaz(form, kutu, "0");
                 Ekran.Tikla(form, "button_fotoyuk");
                 Assert.Equal(resim, Ekran.Alan<PictureBox>(form, "pictureBox1").ImageLocation);
                 Ekran.Tikla(form, "button_urunekle");
-                Ara(form, "textBoxs1", "T8-U33");
-                Sec(form, "c1FlexGridus1", "kodno", "T8-U33");
+                Ara(form, "textBoxs1", "HU-U33");
+                Sec(form, "c1FlexGridus1", "kodno", "HU-U33");
                 Ekran.Tikla(form, "button_seciliyisec");
                 Yaz(form, "textBoxus1", "1");
                 Ekran.Cagir(form, "button2_Click", Ekran.Alan<Control>(form, "button_miktartamam"), EventArgs.Empty);
@@ -1773,7 +1773,7 @@ namespace WeldaFen.Tests
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormUretimTan", "mesaj6") }, ekran.Mesajlar);
             }
             form.Close();
-            Assert.Equal(resim, Oku("select resim1 from urunler where kodno=@p0", "T8-R7"));
+            Assert.Equal(resim, Oku("select resim1 from urunler where kodno=@p0", "HU-R7"));
         }
 
         // From a buyer's card (FormCariKart) money is paid to the account from a bank: "Para Ver"
@@ -1782,17 +1782,17 @@ namespace WeldaFen.Tests
         [Fact]
         public void CariKartindanBankadanParaVerilir()
         {
-            CariTanimla("T8-C28", "T8 Cari Yirmi Sekiz");
+            CariTanimla("HU-C28", "HU Cari Yirmi Sekiz");
             using (var ekran = new Ekran())
             {
                 var banka = Ac<FormBankaTan>(ID.ID_BANKA_TAN);
-                Yaz(banka, "textBox_bankakod", "T8-B1");
-                Yaz(banka, "textBox_bankaadi", "T8 Banka Bir");
+                Yaz(banka, "textBox_bankakod", "HU-B1");
+                Yaz(banka, "textBox_bankaadi", "HU Banka Bir");
                 Ekran.Tikla(banka, "button_kaydet");
                 banka.Close();
             }
             FormCariLis liste;
-            FormCariKart kart = KartAc("T8-C28", out liste);
+            FormCariKart kart = KartAc("HU-C28", out liste);
             using (var ekran = new Ekran())
             {
                 Ekran.Tikla(kart, "button_paraalver");
@@ -1800,7 +1800,7 @@ namespace WeldaFen.Tests
                 islem.SelectedIndex = islem.Items.IndexOf(Zalsatia.dil.Get("Standart", "paraver"));
                 ComboBox yer = Ekran.Alan<ComboBox>(kart, "comboBoxp_yer");
                 yer.SelectedIndex = yer.Items.IndexOf(Zalsatia.dil.Get("Standart", "yerturu_banka"));
-                Yaz(kart, "textBoxp_heko", "T8-B1");
+                Yaz(kart, "textBoxp_heko", "HU-B1");
                 Ekran.Cagir(kart, "textBoxp_heko_Leave", Ekran.Alan<Control>(kart, "textBoxp_heko"), EventArgs.Empty);
                 Yaz(kart, "textBoxp_tutar", "40");
                 Ekran.Tikla(kart, "buttonp_kaydet");
@@ -1808,8 +1808,8 @@ namespace WeldaFen.Tests
                 kart.Close();
             }
             liste.Close();
-            Assert.Equal(40m, Convert.ToDecimal(Oku("select bakiye from cariler where kodno=@p0", "T8-C28")));
-            Assert.Equal(-40m, Convert.ToDecimal(Oku("select bakiye from banka where kodno=@p0", "T8-B1")));
+            Assert.Equal(40m, Convert.ToDecimal(Oku("select bakiye from cariler where kodno=@p0", "HU-C28")));
+            Assert.Equal(-40m, Convert.ToDecimal(Oku("select bakiye from banka where kodno=@p0", "HU-B1")));
         }
 
         // The movement list of FormPersIsl is printed: the preview panel shows the document, and
@@ -1838,9 +1838,9 @@ namespace WeldaFen.Tests
         [Fact]
         public void CariTakvimeKayitEklenir()
         {
-            CariTanimla("T8-C29", "T8 Cari Yirmi Dokuz");
+            CariTanimla("HU-C29", "HU Cari Yirmi Dokuz");
             FormCariLis liste;
-            FormCariKart kart = KartAc("T8-C29", out liste);
+            FormCariKart kart = KartAc("HU-C29", out liste);
             using (var ekran = new Ekran())
             {
                 Ekran.Bekle(() => Ekran.Alan<Control>(kart, "groupBox1").Visible);

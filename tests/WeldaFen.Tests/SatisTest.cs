@@ -200,34 +200,34 @@ namespace WeldaFen.Tests
         [Fact]
         public void IkiSatirliSatisCariyeKaydedilir()
         {
-            CariEkle("T9-C1");
-            UrunEkle("T9-U1", 100);
-            UrunEkle("T9-U2", 50);
-            YazdirmaAyariEkle("T9-Y1");
+            CariEkle("ST-C1");
+            UrunEkle("ST-U1", 100);
+            UrunEkle("ST-U2", 50);
+            YazdirmaAyariEkle("ST-Y1");
             using (var ekran = new Ekran { Cevap = DialogResult.Yes })
             {
                 FormSatisYap form = Ac<FormSatisYap>(ID.ID_SATIS_ISL);
-                SatirEkle(form, "T9-U1", "2", "10 5");
-                SatirEkle(form, "T9-U2", "1", "");
+                SatirEkle(form, "ST-U1", "2", "10 5");
+                SatirEkle(form, "ST-U2", "1", "");
                 C1FlexGrid grid = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrid1");
                 Assert.Equal(3, grid.Rows.Count);
                 Assert.Equal(29m, Convert.ToDecimal(grid[1, "iskontotutar"]));
 
-                SatisaGec(form, "T9-C1");
+                SatisaGec(form, "ST-C1");
                 Ekran.Tikla(form, "button_satisyapson");
 
-                Ekran.Alan<ComboBox>(form, "comboBoxy_yazdir_ayar").Text = "T9-Y1";
+                Ekran.Alan<ComboBox>(form, "comboBoxy_yazdir_ayar").Text = "ST-Y1";
                 Ekran.Tikla(form, "buttony_yazdir");
                 Assert.True(Ekran.Alan<GroupBox>(form, "groupBox_priview").Visible);
                 Assert.NotNull(Ekran.Alan<C1PrintPreviewControl>(form, "c1PrintPreviewControl1").Document);
                 form.Close();
                 Assert.Empty(ekran.Mesajlar);
             }
-            Assert.Equal(1, Convert.ToInt32(Deger("select count(*) from hareket where islem = 3 and yerkod = @p0", "T9-C1")));
-            Assert.Equal(2, Convert.ToInt32(Deger("select count(*) from hareketdetay where anaislemid = (select id from hareket where islem = 3 and yerkod = @p0)", "T9-C1")));
-            Assert.Equal(265.20m, Convert.ToDecimal(Deger("select bakiye from cariler where kodno = @p0", "T9-C1")));
-            Assert.Equal(8m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U1")));
-            Assert.Equal(9m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U2")));
+            Assert.Equal(1, Convert.ToInt32(Deger("select count(*) from hareket where islem = 3 and yerkod = @p0", "ST-C1")));
+            Assert.Equal(2, Convert.ToInt32(Deger("select count(*) from hareketdetay where anaislemid = (select id from hareket where islem = 3 and yerkod = @p0)", "ST-C1")));
+            Assert.Equal(265.20m, Convert.ToDecimal(Deger("select bakiye from cariler where kodno = @p0", "ST-C1")));
+            Assert.Equal(8m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "ST-U1")));
+            Assert.Equal(9m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "ST-U2")));
         }
 
         // A retail sale paid in cash with the fiscal register on: the product is rung up by its
@@ -236,30 +236,30 @@ namespace WeldaFen.Tests
         [Fact]
         public void PerakendeNakitSatisYazarkasadanGecer()
         {
-            UrunEkle("T9-U3", 40);
-            KasaEkle("T9-K1");
+            UrunEkle("ST-U3", 40);
+            KasaEkle("ST-K1");
             using (var ekran = new Ekran { Cevap = DialogResult.Yes })
             {
                 YazarkasaIle(delegate
                 {
                     FormPeraSatis form = Ac<FormPeraSatis>(ID.ID_PERA_SATIS);
-                    Ekran.Alan<TextBox>(form, "textBox_barkodno").Text = "T9-U3";
+                    Ekran.Alan<TextBox>(form, "textBox_barkodno").Text = "ST-U3";
                     Ekran.Alan<TextBox>(form, "textBox_miktar").Text = "2";
                     Ekran.Tikla(form, "button_ekle");
                     Ekran.Tikla(form, "button_nakitsatis");
                     if (Ekran.Alan<GroupBox>(form, "groupBox3").Visible)
                     {
-                        Ekran.Alan<ComboBox>(form, "comboBox_kasa_hesapkodu").Text = "T9-K1";
+                        Ekran.Alan<ComboBox>(form, "comboBox_kasa_hesapkodu").Text = "ST-K1";
                         Ekran.Tikla(form, "button_kasa_tamam");
                     }
                     form.Close();
                 });
                 Assert.Empty(ekran.Mesajlar);
             }
-            Assert.Equal(96.00m, Convert.ToDecimal(Deger("select bakiye from kasa where kodno = @p0", "T9-K1")));
-            Assert.Equal(8m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U3")));
+            Assert.Equal(96.00m, Convert.ToDecimal(Deger("select bakiye from kasa where kodno = @p0", "ST-K1")));
+            Assert.Equal(8m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "ST-U3")));
             string fis = YazarkasaKaydi();
-            Assert.Contains("T9-U3 adı", fis);
+            Assert.Contains("ST-U3 adı", fis);
             Assert.Contains("ÖDEME NAKİT  96.00", fis);
         }
 
@@ -296,33 +296,33 @@ namespace WeldaFen.Tests
         [Fact]
         public void PerakendeVeresiyeSatisSatirSilinerek()
         {
-            CariEkle("T9-C4");
-            UrunEkle("T9-U8", 30);
-            UrunEkle("T9-U9", 20);
+            CariEkle("ST-C4");
+            UrunEkle("ST-U8", 30);
+            UrunEkle("ST-U9", 20);
             using (var ekran = new Ekran { Cevap = DialogResult.Yes })
             {
                 FormPeraSatis form = Ac<FormPeraSatis>(ID.ID_PERA_SATIS);
-                foreach (string barkod in new[] { "T9-U8", "T9-U9" })
+                foreach (string barkod in new[] { "ST-U8", "ST-U9" })
                 {
                     Ekran.Alan<TextBox>(form, "textBox_barkodno").Text = barkod;
                     Ekran.Tikla(form, "button_ekle");
                 }
                 C1FlexGrid grid = Ekran.Alan<C1FlexGrid>(form, "c1FlexGrid1");
                 Assert.Equal(3, grid.Rows.Count);
-                grid.Row = Enumerable.Range(1, 2).Single(r => Convert.ToString(grid[r, "adi"]) == "T9-U9 adı");
+                grid.Row = Enumerable.Range(1, 2).Single(r => Convert.ToString(grid[r, "adi"]) == "ST-U9 adı");
                 Ekran.Tikla(form, "button_secsil");
                 Assert.Equal(2, grid.Rows.Count);
                 Assert.Equal(Zalsatia.dil.Get("FormPeraSatis", "mesaj3"), ekran.Mesajlar.First());
 
                 Ekran.Tikla(form, "button_veresiye");
-                Ekran.Alan<TextBox>(form, "textBox_cari_hesapkodu").Text = "T9-C4";
+                Ekran.Alan<TextBox>(form, "textBox_cari_hesapkodu").Text = "ST-C4";
                 Ekran.Cagir(form, "textBox_cari_hesapkodu_Leave", form, EventArgs.Empty);
                 Ekran.Tikla(form, "button_cari_tamam");
                 form.Close();
             }
-            Assert.Equal(36.00m, Convert.ToDecimal(Deger("select bakiye from cariler where kodno = @p0", "T9-C4")));
-            Assert.Equal(9m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U8")));
-            Assert.Equal(10m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U9")));
+            Assert.Equal(36.00m, Convert.ToDecimal(Deger("select bakiye from cariler where kodno = @p0", "ST-C4")));
+            Assert.Equal(9m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "ST-U8")));
+            Assert.Equal(10m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "ST-U9")));
         }
 
         // A quote for an account is prepared, saved (siptek tur 't', durum 4) and shown in the
@@ -333,22 +333,22 @@ namespace WeldaFen.Tests
         [Fact]
         public void TeklifKaydedilirDuzenlenirSatisaDoner()
         {
-            CariEkle("T9-C2");
-            UrunEkle("T9-U4", 30);
-            UrunEkle("T9-U5", 20);
-            YazdirmaAyariEkle("T9-Y2");
+            CariEkle("ST-C2");
+            UrunEkle("ST-U4", 30);
+            UrunEkle("ST-U5", 20);
+            YazdirmaAyariEkle("ST-Y2");
             using (var ekran = new Ekran { Cevap = DialogResult.Yes })
             {
                 FormTeklifHaz teklif = Ac<FormTeklifHaz>(ID.ID_TEKLIF_HAZ);
-                SatirEkle(teklif, "T9-U4", "3", "");
-                SatisaGec(teklif, "T9-C2");
+                SatirEkle(teklif, "ST-U4", "3", "");
+                SatisaGec(teklif, "ST-C2");
                 Ekran.Tikla(teklif, "button_satisyapson");
-                Ekran.Alan<ComboBox>(teklif, "comboBoxy_yazdir_ayar").Text = "T9-Y2";
+                Ekran.Alan<ComboBox>(teklif, "comboBoxy_yazdir_ayar").Text = "ST-Y2";
                 Ekran.Tikla(teklif, "buttony_yazdir");
                 Assert.True(Ekran.Alan<GroupBox>(teklif, "groupBox_priview").Visible);
                 Assert.NotNull(Ekran.Alan<C1PrintPreviewControl>(teklif, "c1PrintPreviewControl1").Document);
                 teklif.Close();
-                int id = Convert.ToInt32(Deger("select id from siptek where tur = 't' and durum = 4 and yerkod = @p0", "T9-C2"));
+                int id = Convert.ToInt32(Deger("select id from siptek where tur = 't' and durum = 4 and yerkod = @p0", "ST-C2"));
                 Assert.Equal(1, Convert.ToInt32(Deger("select count(*) from siptekdetay where anaislemid = @p0", id)));
 
                 FormSipTekIsl liste = Ac<FormSipTekIsl>(ID.ID_SIPTEK_ISL);
@@ -356,11 +356,11 @@ namespace WeldaFen.Tests
                 Ekran.Tikla(liste, "button_duzenle");
                 FormTeklifDuz duzen = Oturum.Ac().MdiChildren.OfType<FormTeklifDuz>().Single();
                 Assert.Equal(2, Ekran.Alan<C1FlexGrid>(duzen, "c1FlexGrid1").Rows.Count);
-                SatirEkle(duzen, "T9-U5", "1", "");
+                SatirEkle(duzen, "ST-U5", "1", "");
                 Ekran.Tikla(duzen, "button_satisyap");
                 Ekran.Tikla(duzen, "button_satisyapson");
                 Assert.Empty(Oturum.Ac().MdiChildren.OfType<FormTeklifDuz>());
-                Assert.Equal(1, Convert.ToInt32(Deger("select count(*) from siptek where yerkod = @p0", "T9-C2")));
+                Assert.Equal(1, Convert.ToInt32(Deger("select count(*) from siptek where yerkod = @p0", "ST-C2")));
                 Assert.Equal(2, Convert.ToInt32(Deger("select count(*) from siptekdetay where anaislemid = @p0", id)));
 
                 liste.Activate();
@@ -371,16 +371,16 @@ namespace WeldaFen.Tests
                 FormSatisYap satis = Oturum.Ac().MdiChildren.OfType<FormSatisYap>().Single();
                 Assert.Equal(3, Ekran.Alan<C1FlexGrid>(satis, "c1FlexGrid1").Rows.Count);
                 Ekran.Tikla(satis, "button_satisyap");
-                Assert.Equal("T9-C2", Ekran.Alan<TextBox>(satis, "textBox_caheko").Text);
+                Assert.Equal("ST-C2", Ekran.Alan<TextBox>(satis, "textBox_caheko").Text);
                 Ekran.Tikla(satis, "button_satisyapson");
                 satis.Close();
                 liste.Close();
                 Assert.Empty(ekran.Mesajlar);
                 Assert.Equal(2, Convert.ToInt32(Deger("select durum from siptek where id = @p0", id)));
             }
-            Assert.Equal(1, Convert.ToInt32(Deger("select count(*) from hareket where islem = 3 and yerkod = @p0", "T9-C2")));
-            Assert.Equal(7m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U4")));
-            Assert.Equal(9m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U5")));
+            Assert.Equal(1, Convert.ToInt32(Deger("select count(*) from hareket where islem = 3 and yerkod = @p0", "ST-C2")));
+            Assert.Equal(7m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "ST-U4")));
+            Assert.Equal(9m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "ST-U5")));
         }
 
         // The invoice-level discount (10 TRY off a 100 TRY line: 90, with VAT 108), a rounding of
@@ -390,32 +390,32 @@ namespace WeldaFen.Tests
         [Fact]
         public void FaturaAltiIskontoYuvarlamaVeNakitTahsilat()
         {
-            CariEkle("T9-C3");
-            UrunEkle("T9-U7", 100);
-            KasaEkle("T9-K2");
+            CariEkle("ST-C3");
+            UrunEkle("ST-U7", 100);
+            KasaEkle("ST-K2");
             using (var ekran = new Ekran { Cevap = DialogResult.Yes })
             {
                 FormSatisYap form = Ac<FormSatisYap>(ID.ID_SATIS_ISL);
-                SatirEkle(form, "T9-U7", "1", "");
+                SatirEkle(form, "ST-U7", "1", "");
                 Ekran.Tikla(form, "button_fataltiskonto");
                 Ekran.Alan<TextBox>(form, "textBoxait").Text = "10";
                 Ekran.Tikla(form, "button_altisktuttamam");
-                SatisaGec(form, "T9-C3");
+                SatisaGec(form, "ST-C3");
                 Ekran.Alan<TextBox>(form, "textBox_yu").Text = "-0,50";
                 Ekran.Cagir(form, "textBox_yu_Leave", Ekran.Alan<TextBox>(form, "textBox_yu"), EventArgs.Empty);
                 Assert.Equal(Zalsatia.paraformatliGosterim2(107.50m), Ekran.Alan<TextBox>(form, "textBox_sogeto").Text);
                 Ekran.Alan<ComboBox>(form, "comboBox_aoyer").Text = Zalsatia.dil.Get("Standart", "yerturu_kasa");
                 Ekran.Alan<TextBox>(form, "textBox_alode_tutar").Text = "107,50";
-                Ekran.Alan<TextBox>(form, "textBox_aoyerkod").Text = "T9-K2";
+                Ekran.Alan<TextBox>(form, "textBox_aoyerkod").Text = "ST-K2";
                 Ekran.Cagir(form, "textBox_aoyerkod_Leave", form, EventArgs.Empty);
                 Ekran.Tikla(form, "button_satisyapson");
                 form.Close();
                 Assert.Empty(ekran.Mesajlar);
             }
-            Assert.Equal(10d, Convert.ToDouble(Deger("select faiskonto from hareket where islem = 3 and yerkod = @p0", "T9-C3")));
-            Assert.Equal(-0.5d, Convert.ToDouble(Deger("select yuvarlama from hareket where islem = 3 and yerkod = @p0", "T9-C3")));
-            Assert.Equal(107.50m, Convert.ToDecimal(Deger("select bakiye from kasa where kodno = @p0", "T9-K2")));
-            Assert.Equal(0m, Convert.ToDecimal(Deger("select bakiye from cariler where kodno = @p0", "T9-C3")));
+            Assert.Equal(10d, Convert.ToDouble(Deger("select faiskonto from hareket where islem = 3 and yerkod = @p0", "ST-C3")));
+            Assert.Equal(-0.5d, Convert.ToDouble(Deger("select yuvarlama from hareket where islem = 3 and yerkod = @p0", "ST-C3")));
+            Assert.Equal(107.50m, Convert.ToDecimal(Deger("select bakiye from kasa where kodno = @p0", "ST-K2")));
+            Assert.Equal(0m, Convert.ToDecimal(Deger("select bakiye from cariler where kodno = @p0", "ST-C3")));
         }
 
         // The only line of a sale with an invoice-level discount is deleted: the grid keeps its
@@ -423,11 +423,11 @@ namespace WeldaFen.Tests
         [Fact]
         public void FaturaAltiIskontoluTekSatirSilinir()
         {
-            UrunEkle("T9-U23", 100);
+            UrunEkle("ST-U23", 100);
             using (var ekran = new Ekran { Cevap = DialogResult.Yes })
             {
                 FormSatisYap form = Ac<FormSatisYap>(ID.ID_SATIS_ISL);
-                SatirEkle(form, "T9-U23", "1", "");
+                SatirEkle(form, "ST-U23", "1", "");
                 Ekran.Tikla(form, "button_fataltiskonto");
                 Ekran.Alan<TextBox>(form, "textBoxait").Text = "10";
                 Ekran.Tikla(form, "button_altisktuttamam");
@@ -445,17 +445,17 @@ namespace WeldaFen.Tests
         [Fact]
         public void CarisizSatisReddedilir()
         {
-            UrunEkle("T9-U6", 10);
+            UrunEkle("ST-U6", 10);
             using (var ekran = new Ekran { Cevap = DialogResult.Yes })
             {
                 FormSatisYap form = Ac<FormSatisYap>(ID.ID_SATIS_ISL);
-                SatirEkle(form, "T9-U6", "1", "");
+                SatirEkle(form, "ST-U6", "1", "");
                 SatisaGec(form, "");
                 Ekran.Tikla(form, "button_satisyapson");
                 Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj10") }, ekran.Mesajlar);
                 form.Close();
             }
-            Assert.Equal(10m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U6")));
+            Assert.Equal(10m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "ST-U6")));
         }
 
         // A saved sale opened from its account's statement in FormSatisDuz: the line's quantity
@@ -465,32 +465,32 @@ namespace WeldaFen.Tests
         [Fact]
         public void SatisCariEkstresindenDuzenlenir()
         {
-            CariEkle("T9-C5");
-            UrunEkle("T9-U10", 10);
-            UrunEkle("T9-U11", 5);
+            CariEkle("ST-C5");
+            UrunEkle("ST-U10", 10);
+            UrunEkle("ST-U11", 5);
             using (var ekran = new Ekran { Cevap = DialogResult.Yes })
             {
-                SatisKaydet("T9-C5", "T9-U10", "2");
-                FormCariKart kart = KartAc("T9-C5");
+                SatisKaydet("ST-C5", "ST-U10", "2");
+                FormCariKart kart = KartAc("ST-C5");
                 SatisiSec(kart);
                 Ekran.Tikla(kart, "button_duzenle");
                 FormSatisDuz duzen = Oturum.Ac().MdiChildren.OfType<FormSatisDuz>().Single();
                 C1FlexGrid grid = Ekran.Alan<C1FlexGrid>(duzen, "c1FlexGrid1");
                 Assert.Equal(2, grid.Rows.Count);
                 HucreyeYaz(grid, 1, "miktar", '3');
-                SatirEkle(duzen, "T9-U11", "1", "");
+                SatirEkle(duzen, "ST-U11", "1", "");
                 Ekran.Tikla(duzen, "button_satisyap");
-                Assert.Equal("T9-C5", Ekran.Alan<TextBox>(duzen, "textBox_caheko").Text);
+                Assert.Equal("ST-C5", Ekran.Alan<TextBox>(duzen, "textBox_caheko").Text);
                 Ekran.Tikla(duzen, "button_satisyapson");
                 Assert.DoesNotContain(duzen, Oturum.Ac().MdiChildren);
                 kart.Close();
                 Assert.Empty(ekran.Mesajlar);
             }
-            Assert.Equal(1, Convert.ToInt32(Deger("select count(*) from hareket where islem = 3 and yerkod = @p0", "T9-C5")));
-            Assert.Equal(42.00m, Convert.ToDecimal(Deger("select tutar from hareket where islem = 3 and yerkod = @p0", "T9-C5")));
-            Assert.Equal(42.00m, Convert.ToDecimal(Deger("select bakiye from cariler where kodno = @p0", "T9-C5")));
-            Assert.Equal(7m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U10")));
-            Assert.Equal(9m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U11")));
+            Assert.Equal(1, Convert.ToInt32(Deger("select count(*) from hareket where islem = 3 and yerkod = @p0", "ST-C5")));
+            Assert.Equal(42.00m, Convert.ToDecimal(Deger("select tutar from hareket where islem = 3 and yerkod = @p0", "ST-C5")));
+            Assert.Equal(42.00m, Convert.ToDecimal(Deger("select bakiye from cariler where kodno = @p0", "ST-C5")));
+            Assert.Equal(7m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "ST-U10")));
+            Assert.Equal(9m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "ST-U11")));
         }
 
         // A saved sale deleted from the movements report, after the code's question: the sale
@@ -499,26 +499,26 @@ namespace WeldaFen.Tests
         [Fact]
         public void SatisHareketRaporundanSilinir()
         {
-            CariEkle("T9-C6");
-            UrunEkle("T9-U12", 10);
+            CariEkle("ST-C6");
+            UrunEkle("ST-U12", 10);
             using (var ekran = new Ekran { Cevap = DialogResult.Yes })
             {
-                SatisKaydet("T9-C6", "T9-U12", "4");
-                Assert.Equal(48.00m, Convert.ToDecimal(Deger("select bakiye from cariler where kodno = @p0", "T9-C6")));
-                int id = Convert.ToInt32(Deger("select id from hareket where islem = 3 and yerkod = @p0", "T9-C6"));
+                SatisKaydet("ST-C6", "ST-U12", "4");
+                Assert.Equal(48.00m, Convert.ToDecimal(Deger("select bakiye from cariler where kodno = @p0", "ST-C6")));
+                int id = Convert.ToInt32(Deger("select id from hareket where islem = 3 and yerkod = @p0", "ST-C6"));
                 FormRaporHar rapor = Ac<FormRaporHar>(ID.ID_RAPOR_HAR);
                 Ekran.Tikla(rapor, "button_rap_goster");
                 C1FlexGrid grid = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
-                grid.Row = Enumerable.Range(1, grid.Rows.Count - 1).Single(r => Convert.ToString(grid[r, "yerkod"]) == "T9-C6");
+                grid.Row = Enumerable.Range(1, grid.Rows.Count - 1).Single(r => Convert.ToString(grid[r, "yerkod"]) == "ST-C6");
                 Ekran.Tikla(rapor, "button_sil");
-                Assert.DoesNotContain(Enumerable.Range(1, grid.Rows.Count - 1), r => Convert.ToString(grid[r, "yerkod"]) == "T9-C6");
+                Assert.DoesNotContain(Enumerable.Range(1, grid.Rows.Count - 1), r => Convert.ToString(grid[r, "yerkod"]) == "ST-C6");
                 rapor.Close();
                 Assert.Equal(new[] { Zalsatia.dil.Get("Standart", "mesaj19") }, ekran.Mesajlar);
                 Assert.Equal(0, Convert.ToInt32(Deger("select count(*) from hareketdetay where anaislemid = @p0", id)));
             }
-            Assert.Equal(0, Convert.ToInt32(Deger("select count(*) from hareket where islem = 3 and yerkod = @p0", "T9-C6")));
-            Assert.Equal(0m, Convert.ToDecimal(Deger("select bakiye from cariler where kodno = @p0", "T9-C6")));
-            Assert.Equal(10m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U12")));
+            Assert.Equal(0, Convert.ToInt32(Deger("select count(*) from hareket where islem = 3 and yerkod = @p0", "ST-C6")));
+            Assert.Equal(0m, Convert.ToDecimal(Deger("select bakiye from cariler where kodno = @p0", "ST-C6")));
+            Assert.Equal(10m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "ST-U12")));
         }
 
         // A sale's date, saved with no time, shows in Alım Satım Raporu as the short date alone
@@ -526,12 +526,12 @@ namespace WeldaFen.Tests
         [Fact]
         public void AlimSatimRaporundaTarihSaatsizGorunur()
         {
-            CariEkle("T9-C10");
-            UrunEkle("T9-U22", 10);
+            CariEkle("ST-C10");
+            UrunEkle("ST-U22", 10);
             using (new Ekran { Cevap = DialogResult.Yes })
-                SatisKaydet("T9-C10", "T9-U22", "1");
+                SatisKaydet("ST-C10", "ST-U22", "1");
             FormRaporAlSatHar rapor = Ac<FormRaporAlSatHar>(ID.ID_RAPOR_ALIMSATIM);
-            Ekran.Alan<TextBox>(rapor, "textBox_yerkod").Text = "T9-C10";
+            Ekran.Alan<TextBox>(rapor, "textBox_yerkod").Text = "ST-C10";
             Ekran.Tikla(rapor, "button_rap_goster");
             C1FlexGrid grid = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
             Assert.Equal(2, grid.Rows.Count);
@@ -546,14 +546,14 @@ namespace WeldaFen.Tests
         [Fact]
         public void IkiSatisTekFaturadaBirlesir()
         {
-            CariEkle("T9-C7");
-            UrunEkle("T9-U13", 10);
-            UrunEkle("T9-U14", 5);
+            CariEkle("ST-C7");
+            UrunEkle("ST-U13", 10);
+            UrunEkle("ST-U14", 5);
             using (var ekran = new Ekran { Cevap = DialogResult.Yes })
             {
-                SatisKaydet("T9-C7", "T9-U13", "2");
-                SatisKaydet("T9-C7", "T9-U14", "3");
-                FormCariKart kart = KartAc("T9-C7");
+                SatisKaydet("ST-C7", "ST-U13", "2");
+                SatisKaydet("ST-C7", "ST-U14", "3");
+                FormCariKart kart = KartAc("ST-C7");
                 C1FlexGrid ekstre = Ekran.Alan<C1FlexGrid>(kart, "c1FlexGrid1");
                 foreach (int satir in Enumerable.Range(1, ekstre.Rows.Count - 1).Where(i => Convert.ToString(ekstre[i, "islem"]) == Zalsatia.dil.Get("Standart", "satışyapıldı")).ToList())
                 {
@@ -567,19 +567,19 @@ namespace WeldaFen.Tests
                 FormSatisBir birles = Oturum.Ac().MdiChildren.OfType<FormSatisBir>().Single();
                 Assert.Equal(3, Ekran.Alan<C1FlexGrid>(birles, "c1FlexGrid1").Rows.Count);
                 Ekran.Tikla(birles, "button_satisyap");
-                Assert.Equal("T9-C7", Ekran.Alan<TextBox>(birles, "textBox_caheko").Text);
+                Assert.Equal("ST-C7", Ekran.Alan<TextBox>(birles, "textBox_caheko").Text);
                 Ekran.Alan<CheckBox>(birles, "checkBox1").Checked = true;
                 Ekran.Tikla(birles, "button_satisyapson");
                 Assert.DoesNotContain(birles, Oturum.Ac().MdiChildren);
                 kart.Close();
                 Assert.Single(ekran.Mesajlar);
             }
-            Assert.Equal(1, Convert.ToInt32(Deger("select count(*) from hareket where islem = 3 and yerkod = @p0", "T9-C7")));
-            Assert.Equal(2, Convert.ToInt32(Deger("select count(*) from hareketdetay where anaislemid = (select id from hareket where islem = 3 and yerkod = @p0)", "T9-C7")));
-            Assert.Equal(42.00m, Convert.ToDecimal(Deger("select tutar from hareket where islem = 3 and yerkod = @p0", "T9-C7")));
-            Assert.Equal(42.00m, Convert.ToDecimal(Deger("select bakiye from cariler where kodno = @p0", "T9-C7")));
-            Assert.Equal(8m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U13")));
-            Assert.Equal(7m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U14")));
+            Assert.Equal(1, Convert.ToInt32(Deger("select count(*) from hareket where islem = 3 and yerkod = @p0", "ST-C7")));
+            Assert.Equal(2, Convert.ToInt32(Deger("select count(*) from hareketdetay where anaislemid = (select id from hareket where islem = 3 and yerkod = @p0)", "ST-C7")));
+            Assert.Equal(42.00m, Convert.ToDecimal(Deger("select tutar from hareket where islem = 3 and yerkod = @p0", "ST-C7")));
+            Assert.Equal(42.00m, Convert.ToDecimal(Deger("select bakiye from cariler where kodno = @p0", "ST-C7")));
+            Assert.Equal(8m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "ST-U13")));
+            Assert.Equal(7m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "ST-U14")));
         }
 
         // A retail sale paid by credit card through the fiscal register (the card account is asked
@@ -589,28 +589,28 @@ namespace WeldaFen.Tests
         [Fact]
         public void PerakendeKrediKartiSatisYazarkasadanGecer()
         {
-            UrunEkle("T9-U15", 50);
-            KkartiEkle("T9-R1");
+            UrunEkle("ST-U15", 50);
+            KkartiEkle("ST-R1");
             using (var ekran = new Ekran { Cevap = DialogResult.Yes })
             {
                 YazarkasaIle(delegate
                 {
-                    FormPeraSatis form = PerakendeAc("T9-U15", "1");
+                    FormPeraSatis form = PerakendeAc("ST-U15", "1");
                     Assert.True(Ekran.Alan<Button>(form, "button_kkartisatis").Enabled);
                     Ekran.Tikla(form, "button_kkartisatis");
                     if (Ekran.Alan<GroupBox>(form, "groupBox4").Visible)
                     {
-                        Ekran.Alan<ComboBox>(form, "comboBox_kkarti_hesapkodu").Text = "T9-R1";
+                        Ekran.Alan<ComboBox>(form, "comboBox_kkarti_hesapkodu").Text = "ST-R1";
                         Ekran.Tikla(form, "button_kkarti_tamam");
                     }
                     form.Close();
                 });
                 Assert.Empty(ekran.Mesajlar);
             }
-            Assert.Equal(60.00m, Convert.ToDecimal(Deger("select bakiye from banka where kodno = @p0", "T9-R1")));
-            Assert.Equal(9m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U15")));
+            Assert.Equal(60.00m, Convert.ToDecimal(Deger("select bakiye from banka where kodno = @p0", "ST-R1")));
+            Assert.Equal(9m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "ST-U15")));
             string fis = YazarkasaKaydi();
-            Assert.Contains("T9-U15 adı", fis);
+            Assert.Contains("ST-U15 adı", fis);
             Assert.Contains("KREDİ KARTI  60.00", fis);
         }
 
@@ -620,14 +620,14 @@ namespace WeldaFen.Tests
         [Fact]
         public void PerakendeParcaliOdemeYazarkasadanGecer()
         {
-            UrunEkle("T9-U16", 50);
-            KasaEkle("T9-K3");
-            KkartiEkle("T9-R2");
+            UrunEkle("ST-U16", 50);
+            KasaEkle("ST-K3");
+            KkartiEkle("ST-R2");
             using (var ekran = new Ekran { Cevap = DialogResult.Yes })
             {
                 YazarkasaIle(delegate
                 {
-                    FormPeraSatis form = PerakendeAc("T9-U16", "2");
+                    FormPeraSatis form = PerakendeAc("ST-U16", "2");
                     Assert.True(Ekran.Alan<Button>(form, "button_parcali").Enabled);
                     Ekran.Tikla(form, "button_parcali");
                     Assert.True(Ekran.Alan<GroupBox>(form, "groupBox7").Visible);
@@ -635,12 +635,12 @@ namespace WeldaFen.Tests
                     ComboBox hesap = Ekran.Alan<ComboBox>(form, "comboBox_parca_hesapkodu");
                     TextBox tutar = Ekran.Alan<TextBox>(form, "textBox_parca_tutar");
                     yer.Text = Zalsatia.dil.Get("Standart", "yerturu_kasa");
-                    hesap.Text = "T9-K3";
+                    hesap.Text = "ST-K3";
                     tutar.Text = "20";
                     Ekran.Tikla(form, "button_parca_ekle");
                     Assert.Equal(100m, Convert.ToDecimal(tutar.Text));
                     yer.Text = Zalsatia.dil.Get("Standart", "yerturu_kredikarti");
-                    hesap.Text = "T9-R2";
+                    hesap.Text = "ST-R2";
                     Ekran.Tikla(form, "button_parca_ekle");
                     Assert.Equal(3, Ekran.Alan<C1FlexGrid>(form, "c1FlexGridParca").Rows.Count);
                     Ekran.Tikla(form, "button_parca_tamam");
@@ -648,9 +648,9 @@ namespace WeldaFen.Tests
                 });
                 Assert.Empty(ekran.Mesajlar);
             }
-            Assert.Equal(20.00m, Convert.ToDecimal(Deger("select bakiye from kasa where kodno = @p0", "T9-K3")));
-            Assert.Equal(100.00m, Convert.ToDecimal(Deger("select bakiye from banka where kodno = @p0", "T9-R2")));
-            Assert.Equal(8m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U16")));
+            Assert.Equal(20.00m, Convert.ToDecimal(Deger("select bakiye from kasa where kodno = @p0", "ST-K3")));
+            Assert.Equal(100.00m, Convert.ToDecimal(Deger("select bakiye from banka where kodno = @p0", "ST-R2")));
+            Assert.Equal(8m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "ST-U16")));
             string fis = YazarkasaKaydi();
             Assert.Contains("ÖDEME NAKİT  20.00", fis);
             Assert.Contains("KREDİ KARTI  100.00", fis);
@@ -662,14 +662,14 @@ namespace WeldaFen.Tests
         [Fact]
         public void TeklifFarkliKaydedilir()
         {
-            CariEkle("T9-C8");
-            UrunEkle("T9-U17", 30);
-            UrunEkle("T9-U18", 20);
+            CariEkle("ST-C8");
+            UrunEkle("ST-U17", 30);
+            UrunEkle("ST-U18", 20);
             using (var ekran = new Ekran { Cevap = DialogResult.Yes })
             {
                 FormTeklifDuz duzen;
                 int id;
-                FormSipTekIsl liste = TeklifDuzenle("T9-C8", "T9-U17", "T9-U18", out duzen, out id);
+                FormSipTekIsl liste = TeklifDuzenle("ST-C8", "ST-U17", "ST-U18", out duzen, out id);
                 Assert.True(Ekran.Alan<Button>(duzen, "button_satisyapsonfarklikaydet").Visible);
                 Ekran.Tikla(duzen, "button_satisyapsonfarklikaydet");
                 Assert.Empty(Oturum.Ac().MdiChildren.OfType<FormTeklifDuz>());
@@ -677,10 +677,10 @@ namespace WeldaFen.Tests
                 Assert.Empty(ekran.Mesajlar);
                 Assert.Equal(1, Convert.ToInt32(Deger("select count(*) from siptekdetay where anaislemid = @p0", id)));
             }
-            Assert.Equal(2, Convert.ToInt32(Deger("select count(*) from siptek where tur = 't' and durum = 4 and yerkod = @p0", "T9-C8")));
-            Assert.Equal(2, Convert.ToInt32(Deger("select count(*) from siptekdetay where anaislemid = (select max(id) from siptek where yerkod = @p0)", "T9-C8")));
-            Assert.Equal(132.00m, Convert.ToDecimal(Deger("select tutar from siptek where id = (select max(id) from siptek where yerkod = @p0)", "T9-C8")));
-            Assert.Equal(10m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U17")));
+            Assert.Equal(2, Convert.ToInt32(Deger("select count(*) from siptek where tur = 't' and durum = 4 and yerkod = @p0", "ST-C8")));
+            Assert.Equal(2, Convert.ToInt32(Deger("select count(*) from siptekdetay where anaislemid = (select max(id) from siptek where yerkod = @p0)", "ST-C8")));
+            Assert.Equal(132.00m, Convert.ToDecimal(Deger("select tutar from siptek where id = (select max(id) from siptek where yerkod = @p0)", "ST-C8")));
+            Assert.Equal(10m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "ST-U17")));
         }
 
         // A quote edited from the orders and quotes list is saved: the edit screen closes itself
@@ -689,14 +689,14 @@ namespace WeldaFen.Tests
         [Fact]
         public void DuzenlenenTeklifListedeHemenGorunur()
         {
-            CariEkle("T9-C9");
-            UrunEkle("T9-U20", 30);
-            UrunEkle("T9-U21", 20);
+            CariEkle("ST-C9");
+            UrunEkle("ST-U20", 30);
+            UrunEkle("ST-U21", 20);
             using (var ekran = new Ekran())
             {
                 FormTeklifDuz duzen;
                 int id;
-                FormSipTekIsl liste = TeklifDuzenle("T9-C9", "T9-U20", "T9-U21", out duzen, out id);
+                FormSipTekIsl liste = TeklifDuzenle("ST-C9", "ST-U20", "ST-U21", out duzen, out id);
                 Ekran.Tikla(duzen, "button_satisyapson");
                 Assert.Same(liste, Oturum.Ac().ActiveMdiChild);
                 C1FlexGrid grid = Ekran.Alan<C1FlexGrid>(liste, "c1FlexGrids1");
@@ -712,22 +712,22 @@ namespace WeldaFen.Tests
         [Fact]
         public void ParcaliOdemeEksikReddedilir()
         {
-            UrunEkle("T9-U19", 50);
-            KasaEkle("T9-K4");
+            UrunEkle("ST-U19", 50);
+            KasaEkle("ST-K4");
             using (var ekran = new Ekran { Cevap = DialogResult.Yes })
             {
-                FormPeraSatis form = PerakendeAc("T9-U19", "1");
+                FormPeraSatis form = PerakendeAc("ST-U19", "1");
                 Ekran.Tikla(form, "button_parcali");
                 Ekran.Alan<ComboBox>(form, "comboBox_parca_yer").Text = Zalsatia.dil.Get("Standart", "yerturu_kasa");
-                Ekran.Alan<ComboBox>(form, "comboBox_parca_hesapkodu").Text = "T9-K4";
+                Ekran.Alan<ComboBox>(form, "comboBox_parca_hesapkodu").Text = "ST-K4";
                 Ekran.Alan<TextBox>(form, "textBox_parca_tutar").Text = "20";
                 Ekran.Tikla(form, "button_parca_ekle");
                 Ekran.Tikla(form, "button_parca_tamam");
                 Assert.Equal(new[] { Zalsatia.dil.Get("FormPeraSatis", "mesaj16") }, ekran.Mesajlar);
                 form.Close();
             }
-            Assert.Equal(0m, Convert.ToDecimal(Deger("select bakiye from kasa where kodno = @p0", "T9-K4")));
-            Assert.Equal(10m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "T9-U19")));
+            Assert.Equal(0m, Convert.ToDecimal(Deger("select bakiye from kasa where kodno = @p0", "ST-K4")));
+            Assert.Equal(10m, Convert.ToDecimal(Deger("select miktar from urunler where kodno = @p0", "ST-U19")));
         }
 
         // Scaled to Mono's font, each total's name on the order, quote, sale-edit and merge
@@ -758,7 +758,7 @@ namespace WeldaFen.Tests
         [Fact]
         public void PerakendeParaUstuGosterilir()
         {
-            UrunEkle("T9-PU1", 100);
+            UrunEkle("ST-PU1", 100);
             string ustu1 = Ayar.para_ustu1, ustu2 = Ayar.para_ustu2;
             Ayar.para_ustu1 = "100";
             Ayar.para_ustu2 = "200";
@@ -766,7 +766,7 @@ namespace WeldaFen.Tests
             {
                 using (new Ekran { Cevap = DialogResult.Yes })
                 {
-                    FormPeraSatis form = PerakendeAc("T9-PU1", "1");
+                    FormPeraSatis form = PerakendeAc("ST-PU1", "1");
                     Ekran.Bekle(() => Ekran.Alan<GroupBox>(form, "groupBox1").Visible);
                     Assert.False(Ekran.Alan<Label>(form, "label_pausba1").Visible);
                     Assert.True(Ekran.Alan<Label>(form, "label_pausba2").Visible);
