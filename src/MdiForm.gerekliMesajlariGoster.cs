@@ -75,7 +75,7 @@ namespace WeldaFen
             if (xxx)
             {
                 FormHatirlat2 form = new FormHatirlat2();
-                ((Form)(form)).MdiParent = this;
+                form.MdiParent = this;
                 form.Show();
                 FormOnOff.FormHatirlat2 = true;
             }

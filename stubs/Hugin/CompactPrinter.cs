@@ -286,8 +286,8 @@ namespace Hugin.POS.CompactPrinter.FP300
                 int z, no;
                 if (ParseReceiptStart(line, out z, out no))
                 {
-                    long key = (long)z * 100000000L + no;
-                    copying = key >= (long)firstZNo * 100000000L + firstDocNo && key <= (long)lastZNo * 100000000L + lastDocNo;
+                    long key = z * 100000000L + no;
+                    copying = key >= firstZNo * 100000000L + firstDocNo && key <= lastZNo * 100000000L + lastDocNo;
                     if (copying) found++;
                 }
                 if (copying) report.Add("  " + line);
