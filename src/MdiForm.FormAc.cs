@@ -1246,9 +1246,9 @@ namespace WeldaFen
 			}
 			// The count is read once and then kept in step by hand, because OpenForms changes
 			// while the loop runs.
-			int num = Application.OpenForms.Count;
+			int acikFormSayisi = Application.OpenForms.Count;
 			int i = 0;
-			while (i < num)
+			while (i < acikFormSayisi)
 			{
 				// Any exception while reading or closing one form is swallowed. The loop still
 				// moves on with i++, so one failing window does not stop the rest from closing.
@@ -1263,7 +1263,7 @@ namespace WeldaFen
 						// Closing a form removes it from Application.OpenForms, so the rest shift
 						// down one place. Lowering the count keeps the loop bound matched to the
 						// shrinking collection.
-						num--;
+						acikFormSayisi--;
 						// This step back cancels the i++ below, so the form that moved into slot i
 						// is checked next. Without it every form after a closed one would be
 						// skipped.

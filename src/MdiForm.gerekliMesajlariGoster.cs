@@ -69,10 +69,10 @@ namespace WeldaFen
             da.SelectCommand.Parameters.AddWithValue("@kid", Zalsatia.kullaniciid);
             da.SelectCommand.Parameters.AddWithValue("@bugun", DateTime.Now.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture));
             da.Fill(dt);
-            bool xxx = false;
-            if (dt.Rows.Count > 0) xxx = true;
+            bool hatirlatmaVar = false;
+            if (dt.Rows.Count > 0) hatirlatmaVar = true;
             dt.Dispose(); da.Dispose(); my_connection.Close();
-            if (xxx)
+            if (hatirlatmaVar)
             {
                 FormHatirlat2 form = new FormHatirlat2();
                 form.MdiParent = this;
