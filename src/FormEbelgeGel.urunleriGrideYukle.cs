@@ -33,20 +33,20 @@ namespace WeldaFen
       this.c1FlexGrida1.Cols[11].Name = "miktar";
       this.c1FlexGrida1.Cols[12].Name = "olcu";
       this.c1FlexGrida1.Cols[13].Name = "prgid";
-      this.c1FlexGrida1[0, "prgkod"] = (object) Zalsatia.dil.Get("FormEbelgeGel_Grid", "gra1_prgkod");
-      this.c1FlexGrida1[0, "prgadi"] = (object) Zalsatia.dil.Get("FormEbelgeGel_Grid", "gra1_prgadi");
-      this.c1FlexGrida1[0, "alicikod"] = (object) Zalsatia.dil.Get("FormEbelgeGel_Grid", "gra1_alicikod");
-      this.c1FlexGrida1[0, "saticikod"] = (object) Zalsatia.dil.Get("FormEbelgeGel_Grid", "gra1_saticikod");
-      this.c1FlexGrida1[0, "adi"] = (object) Zalsatia.dil.Get("FormEbelgeGel_Grid", "gra1_adi");
-      this.c1FlexGrida1[0, "aciklama"] = (object) Zalsatia.dil.Get("FormEbelgeGel_Grid", "gra1_aciklama");
-      this.c1FlexGrida1[0, "kdv"] = (object) Zalsatia.dil.Get("FormEbelgeGel_Grid", "gra1_kdv");
-      this.c1FlexGrida1[0, "tevkifat"] = (object) Zalsatia.dil.Get("FormEbelgeGel_Grid", "gra1_tevkifat");
-      this.c1FlexGrida1[0, "birimfiyat"] = (object) Zalsatia.dil.Get("FormEbelgeGel_Grid", "gra1_birimfiyat");
-      this.c1FlexGrida1[0, "pt"] = (object) "";
-      this.c1FlexGrida1[0, "iskonto"] = (object) Zalsatia.dil.Get("FormEbelgeGel_Grid", "gra1_iskonto");
-      this.c1FlexGrida1[0, "miktar"] = (object) Zalsatia.dil.Get("FormEbelgeGel_Grid", "gra1_miktar");
-      this.c1FlexGrida1[0, "olcu"] = (object) Zalsatia.dil.Get("FormEbelgeGel_Grid", "gra1_olcu");
-      this.c1FlexGrida1[0, "prgid"] = (object) "";
+      this.c1FlexGrida1[0, "prgkod"] = Zalsatia.dil.Get("FormEbelgeGel_Grid", "gra1_prgkod");
+      this.c1FlexGrida1[0, "prgadi"] = Zalsatia.dil.Get("FormEbelgeGel_Grid", "gra1_prgadi");
+      this.c1FlexGrida1[0, "alicikod"] = Zalsatia.dil.Get("FormEbelgeGel_Grid", "gra1_alicikod");
+      this.c1FlexGrida1[0, "saticikod"] = Zalsatia.dil.Get("FormEbelgeGel_Grid", "gra1_saticikod");
+      this.c1FlexGrida1[0, "adi"] = Zalsatia.dil.Get("FormEbelgeGel_Grid", "gra1_adi");
+      this.c1FlexGrida1[0, "aciklama"] = Zalsatia.dil.Get("FormEbelgeGel_Grid", "gra1_aciklama");
+      this.c1FlexGrida1[0, "kdv"] = Zalsatia.dil.Get("FormEbelgeGel_Grid", "gra1_kdv");
+      this.c1FlexGrida1[0, "tevkifat"] = Zalsatia.dil.Get("FormEbelgeGel_Grid", "gra1_tevkifat");
+      this.c1FlexGrida1[0, "birimfiyat"] = Zalsatia.dil.Get("FormEbelgeGel_Grid", "gra1_birimfiyat");
+      this.c1FlexGrida1[0, "pt"] = "";
+      this.c1FlexGrida1[0, "iskonto"] = Zalsatia.dil.Get("FormEbelgeGel_Grid", "gra1_iskonto");
+      this.c1FlexGrida1[0, "miktar"] = Zalsatia.dil.Get("FormEbelgeGel_Grid", "gra1_miktar");
+      this.c1FlexGrida1[0, "olcu"] = Zalsatia.dil.Get("FormEbelgeGel_Grid", "gra1_olcu");
+      this.c1FlexGrida1[0, "prgid"] = "";
       // Resets to only the header row so reloading does not keep earlier lines.
       this.c1FlexGrida1.Rows.Count = 1;
       this.c1FlexGrida1.Styles["Fixed"].Font = new Font("Microsoft Sans Serif", 8f);
@@ -61,60 +61,60 @@ namespace WeldaFen
             for (int index = 0; index < this.fSatirlar.Rows.Count; ++index)
             {
                 this.c1FlexGrida1.Rows.Add();
-                this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "prgkod"] = (object)"";
-                this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "prgadi"] = (object)"";
-                this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "alicikod"] = (object)this.fSatirlar.Rows[index]["alicikod"].ToString();
-                this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "saticikod"] = (object)this.fSatirlar.Rows[index]["saticikod"].ToString();
-                this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "adi"] = (object)this.fSatirlar.Rows[index]["adi"].ToString();
-                this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "aciklama"] = (object)this.fSatirlar.Rows[index]["aciklama"].ToString();
-                this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "kdv"] = (object)this.fSatirlar.Rows[index]["kdv"].ToString();
-                this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"] = (object)this.fSatirlar.Rows[index]["tevkifat"].ToString();
+                this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "prgkod"] = "";
+                this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "prgadi"] = "";
+                this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "alicikod"] = this.fSatirlar.Rows[index]["alicikod"].ToString();
+                this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "saticikod"] = this.fSatirlar.Rows[index]["saticikod"].ToString();
+                this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "adi"] = this.fSatirlar.Rows[index]["adi"].ToString();
+                this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "aciklama"] = this.fSatirlar.Rows[index]["aciklama"].ToString();
+                this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "kdv"] = this.fSatirlar.Rows[index]["kdv"].ToString();
+                this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"] = this.fSatirlar.Rows[index]["tevkifat"].ToString();
                 // birimfiyat is stored as a decimal so the numeric format set after the loop
                 // applies; a null or non-numeric value here throws.
-                this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "birimfiyat"] = (object)Convert.ToDecimal(this.fSatirlar.Rows[index]["birimfiyat"]);
-                this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "pt"] = (object)this.fSatirlar.Rows[index]["pt"].ToString();
-                this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "iskonto"] = (object)this.fSatirlar.Rows[index]["iskonto"].ToString();
-                this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "miktar"] = (object)this.fSatirlar.Rows[index]["miktar"].ToString();
+                this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "birimfiyat"] = Convert.ToDecimal(this.fSatirlar.Rows[index]["birimfiyat"]);
+                this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "pt"] = this.fSatirlar.Rows[index]["pt"].ToString();
+                this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "iskonto"] = this.fSatirlar.Rows[index]["iskonto"].ToString();
+                this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "miktar"] = this.fSatirlar.Rows[index]["miktar"].ToString();
                 // Unit codes are turned into local unit names; a code not listed in unitCodeOlcu
                 // becomes an empty string, not the original code.
-                this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "olcu"] = (object)this.unitCodeOlcu(this.fSatirlar.Rows[index]["olcu"].ToString());
-                this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "prgid"] = (object)"";
+                this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "olcu"] = this.unitCodeOlcu(this.fSatirlar.Rows[index]["olcu"].ToString());
+                this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "prgid"] = "";
                 // The withholding rate arrives as tens of a percent-like code; each known value
                 // from 10 to 100 is rewritten as a tenth fraction, e.g. "30" becomes "3/10". An
                 // empty rate becomes the localized "tevkifatyok" text, and any other value is left
                 // exactly as received.
                 if (this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"].ToString() == "")
-                    this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"] = (object)Zalsatia.dil.Get("Standart", "tevkifatyok");
+                    this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"] = Zalsatia.dil.Get("Standart", "tevkifatyok");
                 if (this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"].ToString() == "10")
-                    this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"] = (object)"1/10";
+                    this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"] = "1/10";
                 if (this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"].ToString() == "20")
-                    this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"] = (object)"2/10";
+                    this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"] = "2/10";
                 if (this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"].ToString() == "30")
-                    this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"] = (object)"3/10";
+                    this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"] = "3/10";
                 if (this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"].ToString() == "40")
-                    this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"] = (object)"4/10";
+                    this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"] = "4/10";
                 if (this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"].ToString() == "50")
-                    this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"] = (object)"5/10";
+                    this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"] = "5/10";
                 if (this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"].ToString() == "60")
-                    this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"] = (object)"6/10";
+                    this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"] = "6/10";
                 if (this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"].ToString() == "70")
-                    this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"] = (object)"7/10";
+                    this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"] = "7/10";
                 if (this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"].ToString() == "80")
-                    this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"] = (object)"8/10";
+                    this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"] = "8/10";
                 if (this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"].ToString() == "90")
-                    this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"] = (object)"9/10";
+                    this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"] = "9/10";
                 if (this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"].ToString() == "100")
-                    this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"] = (object)"10/10";
+                    this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "tevkifat"] = "10/10";
                 // A zero discount is blanked so the grid shows nothing instead of 0; this must run
                 // before the percentage step below, which only handles values above zero.
                 if (this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "iskonto"].ToString() == "0")
-                    this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "iskonto"] = (object)"";
+                    this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "iskonto"] = "";
                 // By now an iskonto of "0" is already blank, so only positive values reach here;
                 // they are treated as fractions and shown as percentages, e.g. 0.15 becomes "15".
                 // The check uses decimalZorla but the multiply uses Convert.ToDecimal, so a
                 // positive value must also parse with the current culture.
                 if (Zalsatia.decimalZorla(this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "iskonto"].ToString()) > 0.0M)
-                    this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "iskonto"] = (object)Convert.ToDouble(Convert.ToDecimal(this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "iskonto"]) * 100M).ToString();
+                    this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "iskonto"] = Convert.ToDouble(Convert.ToDecimal(this.c1FlexGrida1[this.c1FlexGrida1.Rows.Count - 1, "iskonto"]) * 100M).ToString();
             }
             // Price decimals follow the money precision setting, e.g. 2 gives format "N2".
             this.c1FlexGrida1.Cols["birimfiyat"].Format = "N" + Ayar.paraOndalikBasamak.ToString();
@@ -224,15 +224,15 @@ namespace WeldaFen
       // price kd labels are localized text built into the query; only the filter values are
       // parameters.
       SqlDataAdapter sqlDataAdapter = new SqlDataAdapter("select (CASE uretim WHEN 1 THEN '" + Zalsatia.dil.Get("Standart", "urunuretim_uretim") + "' WHEN 0 THEN '" + Zalsatia.dil.Get("Standart", "urunuretim_urun") + "' END) AS uretim, kodno,adi,miktar, " + this.deposorgutext + " olcu,kdv,barkodno,grubu,fiyat1,fiyat1pt, (CASE fiyat1kd WHEN 'd' THEN '" + Zalsatia.dil.Get("Standart", "kdvdahil") + "' WHEN 'h' THEN '" + Zalsatia.dil.Get("Standart", "kdvharic") + "' END) AS fiyat1kd ,fiyat2,fiyat2pt, (CASE fiyat2kd WHEN 'd' THEN '" + Zalsatia.dil.Get("Standart", "kdvdahil") + "' WHEN 'h' THEN '" + Zalsatia.dil.Get("Standart", "kdvharic") + "' END) AS fiyat2kd ,fiyat3,fiyat3pt, (CASE fiyat3kd WHEN 'd' THEN '" + Zalsatia.dil.Get("Standart", "kdvdahil") + "' WHEN 'h' THEN '" + Zalsatia.dil.Get("Standart", "kdvharic") + "' END) AS fiyat3kd ,fiyat4,fiyat4pt, (CASE fiyat4kd WHEN 'd' THEN '" + Zalsatia.dil.Get("Standart", "kdvdahil") + "' WHEN 'h' THEN '" + Zalsatia.dil.Get("Standart", "kdvharic") + "' END) AS fiyat4kd ,eumiktar,ozellik1,ozellik2,ozellik3,ozellik4,ozellik5,resim1,resim2,resim3,resim4,resim5,id from urunler where aktif=1 and kodno like @kodno and adi like @adi and barkodno like @barkodno and grubu like @grubu and ozellik1 like @ozellik1 and ozellik2 like @ozellik2 and ozellik3 like @ozellik3 and ozellik4 like @ozellik4 and ozellik5 like @ozellik5 and uretim = 0 order by adi", selectConnection);
-      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@kodno", (object) ("%" + this.textBoxus1.Text + "%"));
-      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@adi", (object) ("%" + this.textBoxus2.Text + "%"));
-      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@barkodno", (object) ("%" + this.textBoxus3.Text + "%"));
-      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@grubu", (object) ("%" + this.comboBoxus1.Text + "%"));
-      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@ozellik1", (object) ("%" + this.comboBoxus2.Text + "%"));
-      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@ozellik2", (object) ("%" + this.comboBoxus3.Text + "%"));
-      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@ozellik3", (object) ("%" + this.comboBoxus4.Text + "%"));
-      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@ozellik4", (object) ("%" + this.comboBoxus5.Text + "%"));
-      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@ozellik5", (object) ("%" + this.comboBoxus6.Text + "%"));
+      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@kodno", "%" + this.textBoxus1.Text + "%");
+      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@adi", "%" + this.textBoxus2.Text + "%");
+      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@barkodno", "%" + this.textBoxus3.Text + "%");
+      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@grubu", "%" + this.comboBoxus1.Text + "%");
+      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@ozellik1", "%" + this.comboBoxus2.Text + "%");
+      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@ozellik2", "%" + this.comboBoxus3.Text + "%");
+      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@ozellik3", "%" + this.comboBoxus4.Text + "%");
+      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@ozellik4", "%" + this.comboBoxus5.Text + "%");
+      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@ozellik5", "%" + this.comboBoxus6.Text + "%");
       sqlDataAdapter.Fill(dataTable);
             // When product codes are set to sort numerically, the table is reordered by kodno
             // after the SQL ordering by name.
@@ -240,7 +240,7 @@ namespace WeldaFen
                 Zalsatia.sayisalsiralaIslem1(dataTable, "kodno", "sayisalsirala");
             // grus1haz is called after the DataSource is set, since it formats the columns the new
             // table creates.
-            this.c1FlexGridus1.DataSource = (object) dataTable;
+            this.c1FlexGridus1.DataSource = dataTable;
       this.grus1haz();
       sqlDataAdapter.Dispose();
       selectConnection.Close();
