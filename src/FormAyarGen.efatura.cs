@@ -15,27 +15,27 @@ namespace WeldaFen
         /// </summary>
         private void comboBox_kolurunsatacik_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void comboBox_kolalisyapacik1_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void comboBox_kolalisyapacik2_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void comboBox_kolsatisyapacik1_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void comboBox_kolsatisyapacik2_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void comboBox_kolodemeacik_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void c1Flexvarpar1_MouseHover(object sender, EventArgs e)
         {
@@ -49,7 +49,7 @@ namespace WeldaFen
         
         private void comboBox_karzaruretyontem_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         /// <summary>
         /// Sets field colours, the service address and template control visibility for the chosen
@@ -157,115 +157,115 @@ namespace WeldaFen
         }
         private void comboBox_efhizsag_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void textBox_efseradr_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void textBox_efkuladi_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void textBox_efsifre_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void textBox_efunvan_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void textBox_efadres_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void textBox_efil_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void textBox_efilce_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void textBox_eftcknvkn_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void textBox_efverdai_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void textBox_efurnmaigb_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void textBox_efurnmaipk_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void comboBox_efsenaryo_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void comboBox_effattip_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void textBox_efvermuaaci_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void textBox_eftevaci_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void comboBox_efirsnotyaz_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void comboBox_efurukodekl_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void comboBox_efgentoptryyaz_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void textBox_efnot1_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void textBox_efnot2_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void textBox_efnot3_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void textBox_efnot4_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void textBox_efnot5_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void textBox_efnot6_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void textBox_efnot7_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void comboBox_efefaser_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void comboBox_efearser_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         /// <summary>
         /// Each series button sets efseri_menu before gresyukle so the list loads for that kind:
@@ -505,11 +505,11 @@ namespace WeldaFen
         }
         private void textBox_efekle_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void comboBox_efeirser_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void button_efeirser_Click(object sender, EventArgs e)
         {
@@ -524,7 +524,7 @@ namespace WeldaFen
         }
         private void comboBox_efeihser_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void button_efeihser_Click(object sender, EventArgs e)
         {
@@ -539,51 +539,51 @@ namespace WeldaFen
         }
         private void textBox_efticsicno_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void textBox_efmerno_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void textBox_eftelefon_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void textBox_efeposta_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void textBox_efwebadr_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void comboBox_varurunsecme_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void comboBox_arakulyon_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void comboBox_yedekpopupgos_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void textBox_eiurnmaigb_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void textBox_eiurnmaipk_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void comboBox_efkurhas_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void comboBox_efmailgon_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         /// <summary>
         /// The rate display option only applies when automatic currency rates are on; comparing
@@ -621,11 +621,11 @@ namespace WeldaFen
         }
         private void comboBox_efsonbak_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void comboBox_efkurbil_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         /// <summary>
         /// Shift+double-click opens the series detail box for the selected row and disables the
@@ -663,11 +663,11 @@ namespace WeldaFen
         }
         private void textBoxsd_seri_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         private void dateTimePickersd_KeyDown(object sender, KeyEventArgs e)
         {
-            Zalsatia.sonrakiKontrolKeyDown(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyDown(sender, e, this);
         }
         /// <summary>
         /// Accepts only digits in the number box; the digit filter runs before the Enter handling.
@@ -675,7 +675,7 @@ namespace WeldaFen
         private void textBoxsd_no_KeyPress(object sender, KeyPressEventArgs e)
         {
             Zalsatia.sadeceSayi(sender, e);
-            Zalsatia.sonrakiKontrolKeyPress(sender, e, (Form)this);
+            Zalsatia.sonrakiKontrolKeyPress(sender, e, this);
         }
     }
 }
