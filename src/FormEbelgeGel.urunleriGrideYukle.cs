@@ -250,11 +250,11 @@ namespace WeldaFen
       this.button_urun_seciliyisec.Enabled = false;
       Cursor.Current = Cursors.Default;
       // The preview images belong to the old selection and are cleared with it.
-      this.pictureBoxus1.Image = (Image) null;
-      this.pictureBoxus2.Image = (Image) null;
-      this.pictureBoxus3.Image = (Image) null;
-      this.pictureBoxus4.Image = (Image) null;
-      this.pictureBoxus5.Image = (Image) null;
+      this.pictureBoxus1.Image = null;
+      this.pictureBoxus2.Image = null;
+      this.pictureBoxus3.Image = null;
+      this.pictureBoxus4.Image = null;
+      this.pictureBoxus5.Image = null;
     }
   }
 }
