@@ -102,7 +102,7 @@ namespace WeldaFen
                     c1FlexGridAlSat[i, "toplamfiyat"] = tempToplamFiyat;
                     // A zero "miktar" here throws DivideByZeroException. The unit price is rounded
                     // to the configured currency decimals.
-                    decimal birimFiyat = Math.Round(tempToplamFiyat / miktar, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    decimal birimFiyat = Math.Round(tempToplamFiyat / miktar, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                     c1FlexGridAlSat[i, "birimfiyat"] = birimFiyat;
                     // For method 2 the line total is the discounted gross as entered, with no ÖTV,
                     // ÖİV or withholding.
@@ -117,7 +117,7 @@ namespace WeldaFen
                     decimal bf2 = 0;
                     // The net unit price is derived from the subtotal, so the converted price
                     // excludes taxes and reflects discounts.
-                    decimal bf = Math.Round(Convert.ToDecimal(c1FlexGridAlSat[i, "aratoplam"].ToString()) / Convert.ToDecimal(c1FlexGridAlSat[i, "miktar"].ToString()), (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    decimal bf = Math.Round(Convert.ToDecimal(c1FlexGridAlSat[i, "aratoplam"].ToString()) / Convert.ToDecimal(c1FlexGridAlSat[i, "miktar"].ToString()), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                     if (c1FlexGridAlSat[i, "pt"].ToString() == "TRY")
                     {
                         // The "kurdo" rate is paired with USD and "kureu" with EUR throughout.

@@ -1163,7 +1163,7 @@ namespace WeldaFen
                                 // When the history has no usable rows, tkulmiktar stays 0 and the
                                 // opening unit price remains 0, which also avoids dividing by
                                 // zero.
-                                if (tkulmiktar > 0) birimfiyat = Math.Round(birimfiyat / tkulmiktar, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                                if (tkulmiktar > 0) birimfiyat = Math.Round(birimfiyat / tkulmiktar, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                             }
 
                             // Negative stock is priced the same way, but from outgoing rows (islem
@@ -1214,7 +1214,7 @@ namespace WeldaFen
                                 dthard.Dispose();
                                 dahard.Dispose();
 
-                                if (tkulmiktar > 0) birimfiyat = Math.Round(birimfiyat / tkulmiktar, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                                if (tkulmiktar > 0) birimfiyat = Math.Round(birimfiyat / tkulmiktar, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                             }
 
                             decimal fiyat = birimfiyat;
@@ -1224,7 +1224,7 @@ namespace WeldaFen
                             // Despite its name, kdvtutar is the unit price including VAT, not the
                             // tax amount. For example, fiyat 10 with kdv 18 gives 10 + 1.8 =
                             // 11.80.
-                            kdvtutar = Math.Round(fiyat + ((fiyat * Convert.ToDecimal(dteurunm.Rows[i2]["kdv"].ToString())) / 100), (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                            kdvtutar = Math.Round(fiyat + ((fiyat * Convert.ToDecimal(dteurunm.Rows[i2]["kdv"].ToString())) / 100), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                             // The line total is rounded to two decimals regardless of the money
                             // precision setting. For example, 11.80 × 3 = 35.40.
                             toplamtutar = Math.Round((kdvtutar * kulmiktar), 2, MidpointRounding.AwayFromZero);

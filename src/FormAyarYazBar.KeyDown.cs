@@ -115,7 +115,7 @@ namespace WeldaFen
                             Label lbl = c as Label;
                             if (lbl.BackColor == secilirenk)
                             {
-                                if (tbSol.Text.ToString() != "" && tbUst.Text.ToString() != "") lbl.Location = new Point((int)Convert.ToInt16(lbl.Location.X.ToString()), (Zalsatia.cevir_mmtopixel(Convert.ToDecimal(tbUst.Text))));
+                                if (tbSol.Text.ToString() != "" && tbUst.Text.ToString() != "") lbl.Location = new Point(Convert.ToInt16(lbl.Location.X.ToString()), (Zalsatia.cevir_mmtopixel(Convert.ToDecimal(tbUst.Text))));
 
                             }
                         }
@@ -154,7 +154,7 @@ namespace WeldaFen
                             Label lbl = c as Label;
                             if (lbl.BackColor == secilirenk)
                             {
-                                if (tbSol.Text.ToString() != "" && tbUst.Text.ToString() != "") lbl.Location = new Point((int)Convert.ToInt16(Zalsatia.cevir_mmtopixel(Convert.ToDecimal(tbSol.Text))), (int)Convert.ToInt16(lbl.Location.Y.ToString()));
+                                if (tbSol.Text.ToString() != "" && tbUst.Text.ToString() != "") lbl.Location = new Point(Convert.ToInt16(Zalsatia.cevir_mmtopixel(Convert.ToDecimal(tbSol.Text))), Convert.ToInt16(lbl.Location.Y.ToString()));
                             }
                         }
                     }

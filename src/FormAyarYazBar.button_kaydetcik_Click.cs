@@ -189,8 +189,8 @@ namespace WeldaFen
 
             // Preview is sized in pixels from millimetres, e.g. 80 mm wide becomes
             // cevir_mmtopixel(80) pixels.
-            pictureBox1.Width = (int)Zalsatia.cevir_mmtopixel(Convert.ToDecimal(textBox_genislik.Text));
-            pictureBox1.Height = (int)Zalsatia.cevir_mmtopixel(Convert.ToDecimal(textBox_yukseklik.Text));
+            pictureBox1.Width = Zalsatia.cevir_mmtopixel(Convert.ToDecimal(textBox_genislik.Text));
+            pictureBox1.Height = Zalsatia.cevir_mmtopixel(Convert.ToDecimal(textBox_yukseklik.Text));
 
             tbUst.Text = "";
             tbSol.Text = "";
@@ -593,7 +593,7 @@ namespace WeldaFen
 
             textBox_genislik.Text = Math.Round(Convert.ToDecimal(textBox_genislik.Text), 0, MidpointRounding.AwayFromZero).ToString();
 
-            pictureBox1.Width = (int)Zalsatia.cevir_mmtopixel(Convert.ToDecimal(textBox_genislik.Text));
+            pictureBox1.Width = Zalsatia.cevir_mmtopixel(Convert.ToDecimal(textBox_genislik.Text));
         }
 
         /// <summary>
@@ -628,7 +628,7 @@ namespace WeldaFen
 
             textBox_yukseklik.Text = Math.Round(Convert.ToDecimal(textBox_yukseklik.Text), 0, MidpointRounding.AwayFromZero).ToString();
 
-            pictureBox1.Height = (int)Zalsatia.cevir_mmtopixel(Convert.ToDecimal(textBox_yukseklik.Text));
+            pictureBox1.Height = Zalsatia.cevir_mmtopixel(Convert.ToDecimal(textBox_yukseklik.Text));
         }
 
         private void button_objeekle_Click(object sender, EventArgs e)

@@ -149,10 +149,10 @@ namespace WeldaFen
                     Label lbl = new Label();
                     // Convert.ToInt16 limits each value to -32768..32767. Anything outside that
                     // range throws, and the field is skipped.
-                    lbl.Width = (int)Convert.ToInt16(d);
-                    lbl.Height = (int)Convert.ToInt16(boy);
-                    lbl.Left = (int)Convert.ToInt16(c);
-                    lbl.Top = (int)Convert.ToInt16(b);
+                    lbl.Width = Convert.ToInt16(d);
+                    lbl.Height = Convert.ToInt16(boy);
+                    lbl.Left = Convert.ToInt16(c);
+                    lbl.Top = Convert.ToInt16(b);
                     // The visible text comes from the field-list lookup by name. The name itself
                     // is kept in lbl.Name to identify the field.
                     lbl.Text = Zalsatia.yazdirObjeListBul(a, 1, "b");
@@ -213,10 +213,10 @@ namespace WeldaFen
                     string l = bol[10];
                     string m = dt3.Rows[i]["deger"].ToString();
                     Label lbl = new Label();
-                    lbl.Width = (int)Convert.ToInt16(d);
-                    lbl.Height = (int)Convert.ToInt16(boy);
-                    lbl.Left = (int)Convert.ToInt16(c);
-                    lbl.Top = (int)Convert.ToInt16(b);
+                    lbl.Width = Convert.ToInt16(d);
+                    lbl.Height = Convert.ToInt16(boy);
+                    lbl.Left = Convert.ToInt16(c);
+                    lbl.Top = Convert.ToInt16(b);
                     lbl.Text = m;
                     lbl.Name = a;
                     lbl.Tag = j + "/" + k + "/" + l;
@@ -313,14 +313,14 @@ namespace WeldaFen
                         if (lbl.BackColor == backcolor)
                         {
                             // The label keeps its own style (bold) at the new size.
-                            lbl.Font = new Font(comboBox_yazifont.Text, (float)Convert.ToInt16(cbYaziBoyutu.SelectedItem.ToString()), lbl.Font.Style);
+                            lbl.Font = new Font(comboBox_yazifont.Text, Convert.ToInt16(cbYaziBoyutu.SelectedItem.ToString()), lbl.Font.Style);
                         }
                     }
                 }
             }
             else
             {
-                labelHafiza.Font = new Font(comboBox_yazifont.Text, (float)Convert.ToInt16(cbYaziBoyutu.SelectedItem.ToString()), labelHafiza.Font.Style);
+                labelHafiza.Font = new Font(comboBox_yazifont.Text, Convert.ToInt16(cbYaziBoyutu.SelectedItem.ToString()), labelHafiza.Font.Style);
             }
         }
 

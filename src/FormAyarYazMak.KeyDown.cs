@@ -71,8 +71,8 @@ namespace WeldaFen
 
             // If the style or alignment text matches none of the listed translations, the label
             // keeps the default Label font or alignment.
-            if (cbIlkTip.SelectedItem.ToString() == Zalsatia.dil.Get("Standart", "faturaayar_yazıtip_kalın")) kutu.Font = new Font(comboBox_yazifont.Text, (float)Convert.ToInt32(cbIlkBoyut.SelectedItem.ToString()), System.Drawing.FontStyle.Bold);
-            else if (cbIlkTip.SelectedItem.ToString() == Zalsatia.dil.Get("Standart", "faturaayar_yazıtip_normal")) kutu.Font = new Font(comboBox_yazifont.Text, (float)Convert.ToInt32(cbIlkBoyut.SelectedItem.ToString()), System.Drawing.FontStyle.Regular);
+            if (cbIlkTip.SelectedItem.ToString() == Zalsatia.dil.Get("Standart", "faturaayar_yazıtip_kalın")) kutu.Font = new Font(comboBox_yazifont.Text, Convert.ToInt32(cbIlkBoyut.SelectedItem.ToString()), System.Drawing.FontStyle.Bold);
+            else if (cbIlkTip.SelectedItem.ToString() == Zalsatia.dil.Get("Standart", "faturaayar_yazıtip_normal")) kutu.Font = new Font(comboBox_yazifont.Text, Convert.ToInt32(cbIlkBoyut.SelectedItem.ToString()), System.Drawing.FontStyle.Regular);
             if (cbIlkHiza.SelectedItem.ToString() == Zalsatia.dil.Get("Standart", "faturaayar_hiza_sol")) kutu.TextAlign = ContentAlignment.MiddleLeft;
             else if (cbIlkHiza.SelectedItem.ToString() == Zalsatia.dil.Get("Standart", "faturaayar_hiza_sağ")) kutu.TextAlign = ContentAlignment.MiddleRight;
             else if (cbIlkHiza.SelectedItem.ToString() == Zalsatia.dil.Get("Standart", "faturaayar_hiza_orta")) kutu.TextAlign = ContentAlignment.MiddleCenter;

@@ -151,10 +151,10 @@ namespace WeldaFen
                 // The style and alignment are matched against localized display strings. When no
                 // entry matches, the label keeps its default font or alignment. The point size is
                 // read as an integer, so a fractional size in the combo would throw.
-                if (this.comboBoxbe_stil.SelectedItem.ToString() == Zalsatia.dil.Get("Standart", "faturaayar_yazıtip_kalın")) label.Font = new Font(this.comboBox_yazifont.Text, (float)Convert.ToInt32(this.comboBoxbe_punto.SelectedItem.ToString()), FontStyle.Bold);
+                if (this.comboBoxbe_stil.SelectedItem.ToString() == Zalsatia.dil.Get("Standart", "faturaayar_yazıtip_kalın")) label.Font = new Font(this.comboBox_yazifont.Text, Convert.ToInt32(this.comboBoxbe_punto.SelectedItem.ToString()), FontStyle.Bold);
                 else
                 {
-                    if (this.comboBoxbe_stil.SelectedItem.ToString() == Zalsatia.dil.Get("Standart", "faturaayar_yazıtip_normal")) label.Font = new Font(this.comboBox_yazifont.Text, (float)Convert.ToInt32(this.comboBoxbe_punto.SelectedItem.ToString()), FontStyle.Regular);
+                    if (this.comboBoxbe_stil.SelectedItem.ToString() == Zalsatia.dil.Get("Standart", "faturaayar_yazıtip_normal")) label.Font = new Font(this.comboBox_yazifont.Text, Convert.ToInt32(this.comboBoxbe_punto.SelectedItem.ToString()), FontStyle.Regular);
                 }
                 if (this.comboBoxbe_hizalama.SelectedItem.ToString() == Zalsatia.dil.Get("Standart", "faturaayar_hiza_sol")) label.TextAlign = ContentAlignment.MiddleLeft;
                 else
@@ -191,8 +191,8 @@ namespace WeldaFen
             if (this.labelHafiza.Name.ToString().Substring(0, 4) != "bas_")
             {
                 this.cbMakro.Text = Zalsatia.yazdirObjeListBul(this.labelHafiza.Name, 1, "m");
-                this.tbIlkGenislik.Text = Zalsatia.cevir_pixeltomm((Decimal)this.labelHafiza.Width).ToString();
-                this.tbIlkYukseklik.Text = Zalsatia.cevir_pixeltomm((Decimal)this.labelHafiza.Height).ToString();
+                this.tbIlkGenislik.Text = Zalsatia.cevir_pixeltomm(this.labelHafiza.Width).ToString();
+                this.tbIlkYukseklik.Text = Zalsatia.cevir_pixeltomm(this.labelHafiza.Height).ToString();
                 if (this.labelHafiza.TextAlign.ToString() == "MiddleRight") this.cbIlkHiza.Text = Zalsatia.dil.Get("Standart", "faturaayar_hiza_sağ");
                 if (this.labelHafiza.TextAlign.ToString() == "MiddleLeft") this.cbIlkHiza.Text = Zalsatia.dil.Get("Standart", "faturaayar_hiza_sol");
                 if (this.labelHafiza.TextAlign.ToString() == "MiddleCenter") this.cbIlkHiza.Text = Zalsatia.dil.Get("Standart", "faturaayar_hiza_orta");
@@ -220,8 +220,8 @@ namespace WeldaFen
                 // mapped back to the placement combo here. Other placements leave the combo at its
                 // previous text.
                 if (this.labelHafiza.Name.ToString().Substring(4).StartsWith("gen", StringComparison.Ordinal)) this.comboBoxbe_yer.Text = Zalsatia.dil.Get("Standart", "faturaayar_baslik_genel");
-                this.textBoxbe_genislik.Text = Zalsatia.cevir_pixeltomm((Decimal)this.labelHafiza.Width).ToString();
-                this.textBoxbe_yukseklik.Text = Zalsatia.cevir_pixeltomm((Decimal)this.labelHafiza.Height).ToString();
+                this.textBoxbe_genislik.Text = Zalsatia.cevir_pixeltomm(this.labelHafiza.Width).ToString();
+                this.textBoxbe_yukseklik.Text = Zalsatia.cevir_pixeltomm(this.labelHafiza.Height).ToString();
                 if (this.labelHafiza.TextAlign.ToString() == "MiddleRight") this.comboBoxbe_hizalama.Text = Zalsatia.dil.Get("Standart", "faturaayar_hiza_sağ");
                 if (this.labelHafiza.TextAlign.ToString() == "MiddleLeft") this.comboBoxbe_hizalama.Text = Zalsatia.dil.Get("Standart", "faturaayar_hiza_sol");
                 if (this.labelHafiza.TextAlign.ToString() == "MiddleCenter") this.comboBoxbe_hizalama.Text = Zalsatia.dil.Get("Standart", "faturaayar_hiza_orta");
@@ -255,10 +255,10 @@ namespace WeldaFen
             string str1 = "";
             if (this.comboBoxbe_ilisikobje.Text == Zalsatia.dil.Get("Standart", "faturaayar_iliskiliyok")) str1 = "y"; else str1 = Zalsatia.yazdirObjeListBul(this.comboBoxbe_ilisikobje.Text, 0, "m");
             this.labelHafiza.Tag = this.c1ColorPickerbe_yazirenk.Color.ToArgb().ToString() + "/" + this.c1ColorPickerbe_arkarenk.Color.ToArgb().ToString() + "/" + str1;
-            if (this.comboBoxbe_stil.SelectedItem.ToString() == Zalsatia.dil.Get("Standart", "faturaayar_yazıtip_kalın")) this.labelHafiza.Font = new Font(this.comboBox_yazifont.Text, (float)Convert.ToInt32(this.comboBoxbe_punto.SelectedItem.ToString()), FontStyle.Bold);
+            if (this.comboBoxbe_stil.SelectedItem.ToString() == Zalsatia.dil.Get("Standart", "faturaayar_yazıtip_kalın")) this.labelHafiza.Font = new Font(this.comboBox_yazifont.Text, Convert.ToInt32(this.comboBoxbe_punto.SelectedItem.ToString()), FontStyle.Bold);
             else
             {
-                if (this.comboBoxbe_stil.SelectedItem.ToString() == Zalsatia.dil.Get("Standart", "faturaayar_yazıtip_normal")) this.labelHafiza.Font = new Font(this.comboBox_yazifont.Text, (float)Convert.ToInt32(this.comboBoxbe_punto.SelectedItem.ToString()), FontStyle.Regular);
+                if (this.comboBoxbe_stil.SelectedItem.ToString() == Zalsatia.dil.Get("Standart", "faturaayar_yazıtip_normal")) this.labelHafiza.Font = new Font(this.comboBox_yazifont.Text, Convert.ToInt32(this.comboBoxbe_punto.SelectedItem.ToString()), FontStyle.Regular);
             }
             if (this.comboBoxbe_hizalama.SelectedItem.ToString() == Zalsatia.dil.Get("Standart", "faturaayar_hiza_sol")) this.labelHafiza.TextAlign = ContentAlignment.MiddleLeft;
             else
@@ -307,10 +307,10 @@ namespace WeldaFen
             }
             // The location and size are shown in millimetres, converted from the label's pixel
             // values, so the side panel matches the label as it now stands.
-            this.tbUst.Text = Zalsatia.cevir_pixeltomm((Decimal)this.labelHafiza.Location.Y).ToString();
-            this.tbSol.Text = Zalsatia.cevir_pixeltomm((Decimal)this.labelHafiza.Location.X).ToString();
-            this.tbGen.Text = Zalsatia.cevir_pixeltomm((Decimal)this.labelHafiza.Width).ToString();
-            this.tbUz.Text = Zalsatia.cevir_pixeltomm((Decimal)this.labelHafiza.Height).ToString();
+            this.tbUst.Text = Zalsatia.cevir_pixeltomm(this.labelHafiza.Location.Y).ToString();
+            this.tbSol.Text = Zalsatia.cevir_pixeltomm(this.labelHafiza.Location.X).ToString();
+            this.tbGen.Text = Zalsatia.cevir_pixeltomm(this.labelHafiza.Width).ToString();
+            this.tbUz.Text = Zalsatia.cevir_pixeltomm(this.labelHafiza.Height).ToString();
             // SelectedItem is set from Font.Size as text. If that text is not one of the combo's
             // items, the selection does not follow the label.
             this.cbYaziBoyutu.SelectedItem = this.labelHafiza.Font.Size.ToString();
@@ -357,10 +357,10 @@ namespace WeldaFen
             string str = "";
             if (this.comboBoxoe_ilisikobje.Text == Zalsatia.dil.Get("Standart", "faturaayar_iliskiliyok")) str = "y"; else str = Zalsatia.yazdirObjeListBul(this.comboBoxoe_ilisikobje.Text, 0, "m");
             this.labelHafiza.Tag = this.c1ColorPickeroe_yazirenk.Color.ToArgb().ToString() + "/" + this.c1ColorPickeroe_arkarenk.Color.ToArgb().ToString() + "/" + str;
-            if (this.cbIlkTip.SelectedItem.ToString() == Zalsatia.dil.Get("Standart", "faturaayar_yazıtip_kalın")) this.labelHafiza.Font = new Font(this.comboBox_yazifont.Text, (float)Convert.ToInt32(this.cbIlkBoyut.SelectedItem.ToString()), FontStyle.Bold);
+            if (this.cbIlkTip.SelectedItem.ToString() == Zalsatia.dil.Get("Standart", "faturaayar_yazıtip_kalın")) this.labelHafiza.Font = new Font(this.comboBox_yazifont.Text, Convert.ToInt32(this.cbIlkBoyut.SelectedItem.ToString()), FontStyle.Bold);
             else
             {
-                if (this.cbIlkTip.SelectedItem.ToString() == Zalsatia.dil.Get("Standart", "faturaayar_yazıtip_normal")) this.labelHafiza.Font = new Font(this.comboBox_yazifont.Text, (float)Convert.ToInt32(this.cbIlkBoyut.SelectedItem.ToString()), FontStyle.Regular);
+                if (this.cbIlkTip.SelectedItem.ToString() == Zalsatia.dil.Get("Standart", "faturaayar_yazıtip_normal")) this.labelHafiza.Font = new Font(this.comboBox_yazifont.Text, Convert.ToInt32(this.cbIlkBoyut.SelectedItem.ToString()), FontStyle.Regular);
             }
             if (this.cbIlkHiza.SelectedItem.ToString() == Zalsatia.dil.Get("Standart", "faturaayar_hiza_sol")) this.labelHafiza.TextAlign = ContentAlignment.MiddleLeft;
             else
@@ -405,10 +405,10 @@ namespace WeldaFen
                 C1.Win.C1Input.C1TextBox obDeger = this.textBoxob_deger;
                 obDeger.Text = obDeger.Text + " - " + Zalsatia.dil.Get("FormAyarYazMak_Obje", "labeloe_ilisikobje") + " " + Zalsatia.yazdirObjeListBul(strArray[2], 1, "m");
             }
-            this.tbUst.Text = Zalsatia.cevir_pixeltomm((Decimal)this.labelHafiza.Location.Y).ToString();
-            this.tbSol.Text = Zalsatia.cevir_pixeltomm((Decimal)this.labelHafiza.Location.X).ToString();
-            this.tbGen.Text = Zalsatia.cevir_pixeltomm((Decimal)this.labelHafiza.Width).ToString();
-            this.tbUz.Text = Zalsatia.cevir_pixeltomm((Decimal)this.labelHafiza.Height).ToString();
+            this.tbUst.Text = Zalsatia.cevir_pixeltomm(this.labelHafiza.Location.Y).ToString();
+            this.tbSol.Text = Zalsatia.cevir_pixeltomm(this.labelHafiza.Location.X).ToString();
+            this.tbGen.Text = Zalsatia.cevir_pixeltomm(this.labelHafiza.Width).ToString();
+            this.tbUz.Text = Zalsatia.cevir_pixeltomm(this.labelHafiza.Height).ToString();
             this.cbYaziBoyutu.SelectedItem = this.labelHafiza.Font.Size.ToString();
             if (this.labelHafiza.TextAlign.ToString() == "MiddleRight")
             {

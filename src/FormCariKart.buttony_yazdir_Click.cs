@@ -193,8 +193,8 @@ namespace WeldaFen
                 // Objects are placed with RenderDirect at absolute positions, so the page is laid
                 // out by hand rather than reflowed.
                 printDoc.AllowNonReflowableDocs = true;
-                printDoc.PageLayout.PageSettings.Width = new C1.C1Preview.Unit((double)sayfagenis, C1.C1Preview.UnitTypeEnum.Mm);
-                printDoc.PageLayout.PageSettings.Height = new C1.C1Preview.Unit((double)sayfaboyu, C1.C1Preview.UnitTypeEnum.Mm);
+                printDoc.PageLayout.PageSettings.Width = new C1.C1Preview.Unit(sayfagenis, C1.C1Preview.UnitTypeEnum.Mm);
+                printDoc.PageLayout.PageSettings.Height = new C1.C1Preview.Unit(sayfaboyu, C1.C1Preview.UnitTypeEnum.Mm);
                 // All four page margins are zero. The layout's own left and top offsets (solkenar,
                 // ustkenar) are added to every object's coordinates instead.
                 printDoc.PageLayout.PageSettings.LeftMargin = new C1.C1Preview.Unit(0, C1.C1Preview.UnitTypeEnum.Mm);

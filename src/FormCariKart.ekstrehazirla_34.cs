@@ -216,7 +216,7 @@ namespace WeldaFen
                 // The percentage is the number of rows done against the total, for example 3 of 12
                 // gives 25. When the grid holds only the header, the loop does not run, so this
                 // division never happens.
-                label_progbar.Text = "%" + ((int)((double)progressBar1.Value / (double)progressBar1.Maximum * (double)100)).ToString();
+                label_progbar.Text = "%" + ((int)((double)progressBar1.Value / (double)progressBar1.Maximum * 100)).ToString();
                 label_progbar.Left = groupBox_progbar.Width / 2 - label_progbar.Width / 2;
                 label_progbar.Refresh();
 

@@ -138,7 +138,7 @@ namespace WeldaFen
                     c1FlexGridYaz[i, "toplamfiyat"] = toplamtutarGelen;
                     // The unit price is rounded to the configured money decimals, not to 2. A zero
                     // quantity throws here.
-                    decimal gelenbirimfiyat = Math.Round(toplamtutarGelen / miktarYaz, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    decimal gelenbirimfiyat = Math.Round(toplamtutarGelen / miktarYaz, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                     c1FlexGridYaz[i, "birimfiyat"] = gelenbirimfiyat;
                     c1FlexGridYaz[i, "otvtutar"] = 0;
                     c1FlexGridYaz[i, "oivtutar"] = 0;

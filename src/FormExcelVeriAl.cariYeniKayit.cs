@@ -580,7 +580,7 @@ namespace WeldaFen
             }
             // The commit happens only in save mode. In any other mode, disposing the transaction
             // below discards everything written in this run.
-            if (kontrolislem == (Byte)2) sqltrans.Commit();
+            if (kontrolislem == 2) sqltrans.Commit();
             sqlkomut.Dispose();
             sqlkomut2.Dispose();
             sqlkomut1.Dispose();
@@ -592,13 +592,13 @@ namespace WeldaFen
             groupBox_progbar.Visible = false;
             groupBox_progbar.Refresh();
             // The account change counter is bumped only when data was actually committed.
-            if (kontrolislem == (Byte)2) Guncelle.cari++;
+            if (kontrolislem == 2) Guncelle.cari++;
             Cursor.Current = Cursors.Default;
             // Every row in the range that was not saved counts as faulty, including rows that
             // failed in the database. For example, 10 rows with 7 saved gives 3.
             hatali = System.Convert.ToInt32(textBoxva_satirarason.Text) - System.Convert.ToInt32(textBoxva_satirarabas.Text) + 1 - dg;
-            if (kontrolislem == (Byte)1) MessageBox.Show(Zalsatia.dil.Get("FormExcelVeriAl", "rapor_dogrusatir") + dg.ToString() + Environment.NewLine + Zalsatia.dil.Get("FormExcelVeriAl", "rapor_hatalisatir") + hatali.ToString(), Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Information);
-            if (kontrolislem == (Byte)2) MessageBox.Show(Zalsatia.dil.Get("FormExcelVeriAl", "rapor_basariliislem") + dg.ToString() + Environment.NewLine + Zalsatia.dil.Get("FormExcelVeriAl", "rapor_basarisizislem") + hatali.ToString(), Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            if (kontrolislem == 1) MessageBox.Show(Zalsatia.dil.Get("FormExcelVeriAl", "rapor_dogrusatir") + dg.ToString() + Environment.NewLine + Zalsatia.dil.Get("FormExcelVeriAl", "rapor_hatalisatir") + hatali.ToString(), Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            if (kontrolislem == 2) MessageBox.Show(Zalsatia.dil.Get("FormExcelVeriAl", "rapor_basariliislem") + dg.ToString() + Environment.NewLine + Zalsatia.dil.Get("FormExcelVeriAl", "rapor_basarisizislem") + hatali.ToString(), Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Information);
             if (excelVeriAlRapor.Count > 0)
             {
                 // Row 0 is the grid's header, so only the data rows are cleared and then rebuilt
