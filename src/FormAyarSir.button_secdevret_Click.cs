@@ -25,9 +25,9 @@ namespace WeldaFen
             SqlConnection baglanti = new SqlConnection("Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + "\\data\\" + c1FlexGrid1[c1FlexGrid1.Row, "dosyaadi"].ToString() + "'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
             baglanti.Open();
 
-            DataTable ddd = new DataTable();
-            SqlDataAdapter daa = new SqlDataAdapter("select kodno,adi,miktar,olcu,id from urunler where uretim = 1", baglanti);
-            daa.Fill(ddd);
+            DataTable dturetim = new DataTable();
+            SqlDataAdapter dauretim = new SqlDataAdapter("select kodno,adi,miktar,olcu,id from urunler where uretim = 1", baglanti);
+            dauretim.Fill(dturetim);
 
             DataTable urunl = new DataTable();
             urunl.Columns.Add("tur", typeof(string));
@@ -36,16 +36,16 @@ namespace WeldaFen
             urunl.Columns.Add("miktar", typeof(decimal));
             urunl.Columns.Add("olcu", typeof(string));
 
-            for (int i5 = 0; i5 < ddd.Rows.Count; i5++)
+            for (int i5 = 0; i5 < dturetim.Rows.Count; i5++)
             {
-                if (Convert.ToDecimal(ddd.Rows[i5]["miktar"]) < 0)
+                if (Convert.ToDecimal(dturetim.Rows[i5]["miktar"]) < 0)
                 {
                     DataRow drr = urunl.NewRow();
                     drr["tur"] = Zalsatia.dil.Get("Standart", "urunuretim_uretim");
-                    drr["kodno"] = ddd.Rows[i5]["kodno"].ToString();
-                    drr["adi"] = ddd.Rows[i5]["adi"].ToString();
-                    drr["miktar"] = Convert.ToDecimal(ddd.Rows[i5]["miktar"]);
-                    drr["olcu"] = ddd.Rows[i5]["olcu"].ToString();
+                    drr["kodno"] = dturetim.Rows[i5]["kodno"].ToString();
+                    drr["adi"] = dturetim.Rows[i5]["adi"].ToString();
+                    drr["miktar"] = Convert.ToDecimal(dturetim.Rows[i5]["miktar"]);
+                    drr["olcu"] = dturetim.Rows[i5]["olcu"].ToString();
                     urunl.Rows.Add(drr);
                 }
 
@@ -54,7 +54,7 @@ namespace WeldaFen
                 // stock is negative.
                 DataTable ddm = new DataTable();
                 SqlDataAdapter dam = new SqlDataAdapter("select kulurunid from uretimler where uretimid = @uretimid", baglanti);
-                dam.SelectCommand.Parameters.AddWithValue("@uretimid", ddd.Rows[i5]["id"]);
+                dam.SelectCommand.Parameters.AddWithValue("@uretimid", dturetim.Rows[i5]["id"]);
                 dam.Fill(ddm);
 
                 for (int i6 = 0; i6 < ddm.Rows.Count; i6++)
@@ -71,17 +71,17 @@ namespace WeldaFen
                         // One component can belong to several produced items, so it is listed only
                         // once. The match is on the component type label plus kodno, which means a
                         // produced item with the same kodno is not treated as a duplicate.
-                        bool bbb = false;
+                        bool listede = false;
                         for (int i12 = 0; i12 < urunl.Rows.Count; i12++)
                         {
                             if (urunl.Rows[i12]["tur"].ToString() == Zalsatia.dil.Get("Standart", "urunuretim_urun") && urunl.Rows[i12]["kodno"].ToString() == ddu.Rows[0]["kodno"].ToString())
                             {
-                                bbb = true;
+                                listede = true;
                                 break;
                             }
                         }
 
-                        if (!bbb)
+                        if (!listede)
                         {
                             DataRow drr = urunl.NewRow();
                             drr["tur"] = Zalsatia.dil.Get("Standart", "urunuretim_urun");
@@ -101,8 +101,8 @@ namespace WeldaFen
                 dam.Dispose();
             }
 
-            ddd.Dispose();
-            daa.Dispose();
+            dturetim.Dispose();
+            dauretim.Dispose();
 
             // The connection is closed only here, so an exception in the loops above leaves it
             // open and leaves the wait cursor showing.
