@@ -192,27 +192,27 @@ namespace WeldaFen
             // LocalDB instance named in Zalsatia.instanceName.
             SqlConnection baglanti1 = new SqlConnection(@"Data Source=(LocalDB)\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + "\\data\\" + Zalsatia.sirketdosyaadi + "'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
             baglanti1.Open();
-            DataTable oToday;
-            SqlDataAdapter olnowTbl;
+            DataTable dtHareket;
+            SqlDataAdapter daHareket;
 
             // Opens one connection for all rows and builds a fresh adapter per row; row 0 is the
             // header and is skipped.
             for (int i = 1; i < c1FlexGrid1.Rows.Count; i++)
             {
-                oToday = new DataTable();
+                dtHareket = new DataTable();
                 // A row counts as already booked when a movement with islem=2 and yer='m' has the
                 // same invoice number and belongs to an account whose fatvn, with spaces removed,
                 // equals the row's tcvkn. Both parts must match, so the same number from another
                 // supplier stays unmarked.
-                olnowTbl = new SqlDataAdapter("select id from hareket where islem=2 and yer='m' and faturano=@faturano and hareket.yerid in (select id from cariler where replace(cariler.fatvn, ' ', '') = @tcvkn) ", baglanti1);
-                olnowTbl.SelectCommand.Parameters.AddWithValue("@faturano", c1FlexGrid1[i, "InvoiceNumber"].ToString());
-                olnowTbl.SelectCommand.Parameters.AddWithValue("@tcvkn", c1FlexGrid1[i, "tcvkn"].ToString());
-                olnowTbl.Fill(oToday);
+                daHareket = new SqlDataAdapter("select id from hareket where islem=2 and yer='m' and faturano=@faturano and hareket.yerid in (select id from cariler where replace(cariler.fatvn, ' ', '') = @tcvkn) ", baglanti1);
+                daHareket.SelectCommand.Parameters.AddWithValue("@faturano", c1FlexGrid1[i, "InvoiceNumber"].ToString());
+                daHareket.SelectCommand.Parameters.AddWithValue("@tcvkn", c1FlexGrid1[i, "tcvkn"].ToString());
+                daHareket.Fill(dtHareket);
                 // Any non-"ok" result is written back as "", so rows booked elsewhere and later
                 // removed lose their highlight on the next refresh.
-                if (oToday.Rows.Count != 0) c1FlexGrid1[i, "islem"] = "ok"; else c1FlexGrid1[i, "islem"] = "";
-                oToday.Dispose();
-                olnowTbl.Dispose();
+                if (dtHareket.Rows.Count != 0) c1FlexGrid1[i, "islem"] = "ok"; else c1FlexGrid1[i, "islem"] = "";
+                dtHareket.Dispose();
+                daHareket.Dispose();
             }
             baglanti1.Close();
             // Colouring runs after the whole loop because gr1renk reads the "islem" cells this

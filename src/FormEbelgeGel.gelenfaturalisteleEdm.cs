@@ -240,11 +240,11 @@ namespace WeldaFen
                     {
                         // If UUID is null the value stays "", so the first invoice without a UUID
                         // is added and later ones without a UUID are dropped as duplicates of it.
-                        string deger_was = "";
+                        string uuid = "";
 
                         try
                         {
-                            deger_was = dataz[c].UUID.Value;
+                            uuid = dataz[c].UUID.Value;
                         }
                         catch
                         {
@@ -256,7 +256,7 @@ namespace WeldaFen
                         // quadratic in the result size.
                         for (int cs = 0; cs < dtgelen.Rows.Count; cs++)
                         {
-                            if (dtgelen.Rows[cs]["UUId"].ToString() == deger_was)
+                            if (dtgelen.Rows[cs]["UUId"].ToString() == uuid)
                             {
                                 sonuc = true;
                                 break;
