@@ -155,21 +155,21 @@ namespace WeldaFen
                     c1FlexGrid1[c1FlexGrid1.Row, "islem"].ToString() == Zalsatia.dil.Get("Standart", "ödemeyapıldı"))
                 {
                     Cursor.Current = Cursors.WaitCursor;
-                    SqlConnection nwindConn = new SqlConnection("Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='"
+                    SqlConnection baglanti = new SqlConnection("Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='"
                                                                 + Application.StartupPath + "\\data\\" + Zalsatia.sirketdosyaadi + "'" +
                                                                 "; Integrated Security=True; Connect Timeout=30; Encrypt=False");
 
-                    nwindConn.Open();
-                    DataTable Datatablem9 = new DataTable();
-                    SqlDataAdapter SQLquery9 = new SqlDataAdapter();
+                    baglanti.Open();
+                    DataTable dthareket = new DataTable();
+                    SqlDataAdapter dahareket = new SqlDataAdapter();
 
-                    SQLquery9 = new SqlDataAdapter("select yer2 from hareket where id = @id", nwindConn);
-                    SQLquery9.SelectCommand.Parameters.AddWithValue("@id", c1FlexGrid1[c1FlexGrid1.Row, "id"]);
-                    SQLquery9.Fill(Datatablem9);
-                    yer2 = Datatablem9.Rows[0]["yer2"].ToString();
-                    Datatablem9.Dispose();
-                    SQLquery9.Dispose();
-                    nwindConn.Close();
+                    dahareket = new SqlDataAdapter("select yer2 from hareket where id = @id", baglanti);
+                    dahareket.SelectCommand.Parameters.AddWithValue("@id", c1FlexGrid1[c1FlexGrid1.Row, "id"]);
+                    dahareket.Fill(dthareket);
+                    yer2 = dthareket.Rows[0]["yer2"].ToString();
+                    dthareket.Dispose();
+                    dahareket.Dispose();
+                    baglanti.Close();
                     Cursor.Current = Cursors.Default;
                 }
 
@@ -202,20 +202,20 @@ namespace WeldaFen
 
                 if (yer2 == "c" || yer2 == "s")
                 {
-                    SqlConnection nwindConn = new SqlConnection("Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='"
+                    SqlConnection baglanti = new SqlConnection("Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='"
                                                                + Application.StartupPath + "\\data\\" + Zalsatia.sirketdosyaadi + "'" +
                                                                 "; Integrated Security=True; Connect Timeout=30; Encrypt=False");
 
-                    nwindConn.Open();
-                    DataTable Datatablem9 = new DataTable();
-                    SqlDataAdapter SQLquery9 = new SqlDataAdapter();
-                    SQLquery9 = new SqlDataAdapter("select cs_tah from hareket where id = @id", nwindConn);
-                    SQLquery9.SelectCommand.Parameters.AddWithValue("@id", c1FlexGrid1[c1FlexGrid1.Row, "id"]);
-                    SQLquery9.Fill(Datatablem9);
-                    string cs_tah = Datatablem9.Rows[0]["cs_tah"].ToString();
-                    Datatablem9.Dispose();
-                    SQLquery9.Dispose();
-                    nwindConn.Close();
+                    baglanti.Open();
+                    DataTable dthareket = new DataTable();
+                    SqlDataAdapter dahareket = new SqlDataAdapter();
+                    dahareket = new SqlDataAdapter("select cs_tah from hareket where id = @id", baglanti);
+                    dahareket.SelectCommand.Parameters.AddWithValue("@id", c1FlexGrid1[c1FlexGrid1.Row, "id"]);
+                    dahareket.Fill(dthareket);
+                    string cs_tah = dthareket.Rows[0]["cs_tah"].ToString();
+                    dthareket.Dispose();
+                    dahareket.Dispose();
+                    baglanti.Close();
 
                     if (yer2 == "c")
                     {
