@@ -163,21 +163,21 @@ namespace WeldaFen
                 da2.Dispose();
             }
 
-            string gb = "";
-            string id = "";
+            string bankaisaret = "";
+            string karsiisaret = "";
             // islem 4 adds the amount back to the bank and takes it off the other side, and islem
             // 5 does the opposite. These signs are spliced straight into the SQL text below. Only
             // these two values set them.
-            int i = Convert.ToInt32(tablo.Rows[0]["islem"]);
-            if (i == 4)
+            int islemkodu = Convert.ToInt32(tablo.Rows[0]["islem"]);
+            if (islemkodu == 4)
             {
-                gb = "+";
-                id = "-";
+                bankaisaret = "+";
+                karsiisaret = "-";
             }
-            if (i == 5)
+            if (islemkodu == 5)
             {
-                gb = "-";
-                id = "+";
+                bankaisaret = "-";
+                karsiisaret = "+";
             }
 
             decimal tutar, tutar2;
@@ -221,7 +221,7 @@ namespace WeldaFen
                 komut.Connection = baglanti;
                 // The bank row is found through yerid2 and the other side through yerid. Swapping
                 // the two would reverse the wrong accounts.
-                komut.CommandText = "update banka set bakiye = bakiye " + gb + " @tutar where tur='b' and id = @id";
+                komut.CommandText = "update banka set bakiye = bakiye " + bankaisaret + " @tutar where tur='b' and id = @id";
                 komut.Parameters.AddWithValue("@tutar", tutar);
                 komut.Parameters.AddWithValue("@id", ykod);
                 komut.Transaction = eslem;
@@ -230,7 +230,7 @@ namespace WeldaFen
                 if (tur == "m")
                 {
                     komut2.Connection = baglanti;
-                    komut2.CommandText = "update cariler set bakiye = bakiye " + id + " @tutar where id = @id";
+                    komut2.CommandText = "update cariler set bakiye = bakiye " + karsiisaret + " @tutar where id = @id";
                     komut2.Parameters.AddWithValue("@tutar", tutar2);
                     komut2.Parameters.AddWithValue("@id", ykod2);
                     komut2.Transaction = eslem;
@@ -245,7 +245,7 @@ namespace WeldaFen
                 if (tur == "p")
                 {
                     komut2.Connection = baglanti;
-                    komut2.CommandText = "update personel set bakiye = bakiye " + id + " @tutar where id = @id";
+                    komut2.CommandText = "update personel set bakiye = bakiye " + karsiisaret + " @tutar where id = @id";
                     komut2.Parameters.AddWithValue("@tutar", tutar2);
                     komut2.Parameters.AddWithValue("@id", ykod2);
                     komut2.Transaction = eslem;
@@ -256,7 +256,7 @@ namespace WeldaFen
                 if (tur == "k")
                 {
                     komut2.Connection = baglanti;
-                    komut2.CommandText = "update kasa set bakiye = bakiye " + id + " @tutar where id = @id";
+                    komut2.CommandText = "update kasa set bakiye = bakiye " + karsiisaret + " @tutar where id = @id";
                     komut2.Parameters.AddWithValue("@tutar", tutar2);
                     komut2.Parameters.AddWithValue("@id", ykod2);
                     komut2.Transaction = eslem;
@@ -267,7 +267,7 @@ namespace WeldaFen
                 if (tur == "b")
                 {
                     komut2.Connection = baglanti;
-                    komut2.CommandText = "update banka set bakiye = bakiye " + id + " @tutar where tur='b' and id = @id";
+                    komut2.CommandText = "update banka set bakiye = bakiye " + karsiisaret + " @tutar where tur='b' and id = @id";
                     komut2.Parameters.AddWithValue("@tutar", tutar2);
                     komut2.Parameters.AddWithValue("@id", ykod2);
                     komut2.Transaction = eslem;
@@ -278,7 +278,7 @@ namespace WeldaFen
                 if (tur == "r")
                 {
                     komut2.Connection = baglanti;
-                    komut2.CommandText = "update banka set bakiye = bakiye " + id + " @tutar where tur='r' and id = @id";
+                    komut2.CommandText = "update banka set bakiye = bakiye " + karsiisaret + " @tutar where tur='r' and id = @id";
                     komut2.Parameters.AddWithValue("@tutar", tutar2);
                     komut2.Parameters.AddWithValue("@id", ykod2);
                     komut2.Transaction = eslem;

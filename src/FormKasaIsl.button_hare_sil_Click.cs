@@ -136,18 +136,18 @@ namespace WeldaFen
                 dt2.Dispose();
                 da2.Dispose();
             }
-            string dm = "";
-            string dm2 = "";
-            int tr = Convert.ToInt32(dt.Rows[0]["islem"]);
-            if (tr == 4)
+            string kasaisaret = "";
+            string karsiisaret = "";
+            int islemkodu = Convert.ToInt32(dt.Rows[0]["islem"]);
+            if (islemkodu == 4)
             {
-                dm = "+";
-                dm2 = "-";
+                kasaisaret = "+";
+                karsiisaret = "-";
             }
-            else if (tr == 5)
+            else if (islemkodu == 5)
             {
-                dm = "-";
-                dm2 = "+";
+                kasaisaret = "-";
+                karsiisaret = "+";
             }
             decimal tutar = Convert.ToDecimal(dt.Rows[0]["tutar"]);
             decimal TL = tutar;
@@ -193,9 +193,9 @@ namespace WeldaFen
                 // The cash box is reversed by the raw tutar in its own currency, while the linked
                 // record below is reversed by TL with the opposite sign. For islem 4 the cash box
                 // gets "+" and the linked record gets "-"; for islem 5 it is the other way round.
-                // For any other islem, dm and dm2 stay empty, the statement fails, and execution
-                // lands in the catch before anything is committed.
-                komut1.CommandText = "update kasa set bakiye = bakiye " + dm + " @tutar where id = @id";
+                // For any other islem, kasaisaret and karsiisaret stay empty, the statement fails,
+                // and execution lands in the catch before anything is committed.
+                komut1.CommandText = "update kasa set bakiye = bakiye " + kasaisaret + " @tutar where id = @id";
                 komut1.Parameters.AddWithValue("@tutar", tutar);
                 komut1.Parameters.AddWithValue("@id", yid2);
                 komut1.Transaction = islem;
@@ -204,7 +204,7 @@ namespace WeldaFen
                 if (tur == "m")
                 {
                     komut2.Connection = baglan;
-                    komut2.CommandText = "update cariler set bakiye = bakiye " + dm2 + " @tutar where id = @id";
+                    komut2.CommandText = "update cariler set bakiye = bakiye " + karsiisaret + " @tutar where id = @id";
                     komut2.Parameters.AddWithValue("@tutar", TL);
                     komut2.Parameters.AddWithValue("@id", yid);
                     komut2.Transaction = islem;
@@ -220,7 +220,7 @@ namespace WeldaFen
                 if (tur == "p")
                 {
                     komut2.Connection = baglan;
-                    komut2.CommandText = "update personel set bakiye = bakiye " + dm2 + " @tutar where id = @id";
+                    komut2.CommandText = "update personel set bakiye = bakiye " + karsiisaret + " @tutar where id = @id";
                     komut2.Parameters.AddWithValue("@tutar", TL);
                     komut2.Parameters.AddWithValue("@id", yid);
                     komut2.Transaction = islem;
@@ -232,7 +232,7 @@ namespace WeldaFen
                 if (tur == "k")
                 {
                     komut2.Connection = baglan;
-                    komut2.CommandText = "update kasa set bakiye = bakiye " + dm2 + " @tutar where id = @id";
+                    komut2.CommandText = "update kasa set bakiye = bakiye " + karsiisaret + " @tutar where id = @id";
                     komut2.Parameters.AddWithValue("@tutar", TL);
                     komut2.Parameters.AddWithValue("@id", yid);
                     komut2.Transaction = islem;
@@ -244,7 +244,7 @@ namespace WeldaFen
                 if (tur == "b")
                 {
                     komut2.Connection = baglan;
-                    komut2.CommandText = "update banka set bakiye = bakiye " + dm2 + " @tutar where tur='b' and id = @id";
+                    komut2.CommandText = "update banka set bakiye = bakiye " + karsiisaret + " @tutar where tur='b' and id = @id";
                     komut2.Parameters.AddWithValue("@tutar", TL);
                     komut2.Parameters.AddWithValue("@id", yid);
                     komut2.Transaction = islem;
@@ -256,7 +256,7 @@ namespace WeldaFen
                 if (tur == "r")
                 {
                     komut2.Connection = baglan;
-                    komut2.CommandText = "update banka set bakiye = bakiye " + dm2 + " @tutar where tur='r' and id = @id";
+                    komut2.CommandText = "update banka set bakiye = bakiye " + karsiisaret + " @tutar where tur='r' and id = @id";
                     komut2.Parameters.AddWithValue("@tutar", TL);
                     komut2.Parameters.AddWithValue("@id", yid);
                     komut2.Transaction = islem;

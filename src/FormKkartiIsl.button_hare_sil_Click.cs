@@ -140,31 +140,31 @@ namespace WeldaFen
                 da2.Dispose();
             }
 
-            string ss = "";
-            string sss = "";
+            string kartisaret = "";
+            string karsiisaret = "";
 
             // islem decides the direction of the reversal: 4 adds the amount back to the card and
             // subtracts it from the other side, 5 does the opposite. Only 4 and 5 set the signs.
-            int suru = Convert.ToInt32(dt_hareketcek.Rows[0]["islem"]);
-            if (suru == 4)
+            int islemkodu = Convert.ToInt32(dt_hareketcek.Rows[0]["islem"]);
+            if (islemkodu == 4)
             {
-                ss = "+";
-                sss = "-";
+                kartisaret = "+";
+                karsiisaret = "-";
             }
-            if (suru == 5)
+            if (islemkodu == 5)
             {
-                ss = "-";
-                sss = "+";
+                kartisaret = "-";
+                karsiisaret = "+";
             }
 
-            decimal metin = Convert.ToDecimal(dt_hareketcek.Rows[0]["tutar"]);
+            decimal tutar = Convert.ToDecimal(dt_hareketcek.Rows[0]["tutar"]);
 
-            // The card side is always reversed by the raw tutar (metin). Only the other account
+            // The card side is always reversed by the raw tutar. Only the other account
             // uses aktarilan, which may be converted into that account's currency.
-            decimal aktarilan = metin;
-            //aktarılan değer ile metro para kur eşit ise bu değer metinler (banklar kasa personel için)
+            decimal aktarilan = tutar;
+            //aktarılan değer ile hareketpt para kur eşit ise bu değer metinler (banklar kasa personel için)
             //eşit değil ise aktarılan dövüz işlem görmüş değer olacak. yani ; direk doviz evet kredi karti banka kasa personelden olanlar
-            string metro = dt_hareketcek.Rows[0]["pt"].ToString();
+            string hareketpt = dt_hareketcek.Rows[0]["pt"].ToString();
 
             //doviz ayarlama
             //birbirinden farklı paralar arası işlem
@@ -173,7 +173,7 @@ namespace WeldaFen
                 // Conversion applies only when the movement's currency differs from the other
                 // account's currency. When both match, the other account is reversed by the same
                 // tutar as the card.
-                if (metro != pt)
+                if (hareketpt != pt)
                 {
                     // Worked example: tutar 100 with kur 30 and kurislem "*" gives 3000.00. With
                     // kur 3 and "/" it gives 33.33, since 33.333… is rounded to 2 places.
@@ -207,12 +207,12 @@ namespace WeldaFen
             {
                 //kkartı bakiye tekrar düzelt
                 guncelle.Connection = baglanti;
-                // The card is the yerid2 side of the movement. If islem is neither 4 nor 5, ss is
-                // empty and the statement has no operator, so execution throws, the catch runs and
-                // nothing is committed.
-                guncelle.CommandText = "update banka set bakiye = bakiye " + ss + " @tutar where tur='r' and id = @id";
+                // The card is the yerid2 side of the movement. If islem is neither 4 nor 5,
+                // kartisaret is empty and the statement has no operator, so execution throws, the
+                // catch runs and nothing is committed.
+                guncelle.CommandText = "update banka set bakiye = bakiye " + kartisaret + " @tutar where tur='r' and id = @id";
 
-                guncelle.Parameters.AddWithValue("@tutar", metin);
+                guncelle.Parameters.AddWithValue("@tutar", tutar);
                 guncelle.Parameters.AddWithValue("@id", i_yb2);
                 guncelle.Transaction = tran;
                 guncelle.ExecuteNonQuery();
@@ -220,7 +220,7 @@ namespace WeldaFen
                 if (yer == "m")
                 {
                     guncelle2.Connection = baglanti;
-                    guncelle2.CommandText = "update cariler set bakiye = bakiye " + sss + " @tutar where id = @id";
+                    guncelle2.CommandText = "update cariler set bakiye = bakiye " + karsiisaret + " @tutar where id = @id";
                     guncelle2.Parameters.AddWithValue("@tutar", aktarilan);
                     guncelle2.Parameters.AddWithValue("@id", i_y);
                     guncelle2.Transaction = tran;
@@ -237,7 +237,7 @@ namespace WeldaFen
                 if (yer == "p")
                 {
                     guncelle2.Connection = baglanti;
-                    guncelle2.CommandText = "update personel set bakiye = bakiye " + sss + " @tutar where id = @id";
+                    guncelle2.CommandText = "update personel set bakiye = bakiye " + karsiisaret + " @tutar where id = @id";
                     guncelle2.Parameters.AddWithValue("@tutar", aktarilan);
                     guncelle2.Parameters.AddWithValue("@id", i_y);
                     guncelle2.Transaction = tran;
@@ -250,7 +250,7 @@ namespace WeldaFen
                 if (yer == "k")
                 {
                     guncelle2.Connection = baglanti;
-                    guncelle2.CommandText = "update kasa set bakiye = bakiye " + sss + " @tutar where id = @id";
+                    guncelle2.CommandText = "update kasa set bakiye = bakiye " + karsiisaret + " @tutar where id = @id";
                     guncelle2.Parameters.AddWithValue("@tutar", aktarilan);
                     guncelle2.Parameters.AddWithValue("@id", i_y);
                     guncelle2.Transaction = tran;
@@ -263,7 +263,7 @@ namespace WeldaFen
                 if (yer == "b")
                 {
                     guncelle2.Connection = baglanti;
-                    guncelle2.CommandText = "update banka set bakiye = bakiye " + sss + " @tutar where tur='b' and id = @id";
+                    guncelle2.CommandText = "update banka set bakiye = bakiye " + karsiisaret + " @tutar where tur='b' and id = @id";
                     guncelle2.Parameters.AddWithValue("@tutar", aktarilan);
                     guncelle2.Parameters.AddWithValue("@id", i_y);
                     guncelle2.Transaction = tran;
@@ -276,7 +276,7 @@ namespace WeldaFen
                 if (yer == "r")
                 {
                     guncelle2.Connection = baglanti;
-                    guncelle2.CommandText = "update banka set bakiye = bakiye " + sss + " @tutar where tur='r' and id = @id";
+                    guncelle2.CommandText = "update banka set bakiye = bakiye " + karsiisaret + " @tutar where tur='r' and id = @id";
                     guncelle2.Parameters.AddWithValue("@tutar", aktarilan);
                     guncelle2.Parameters.AddWithValue("@id", i_y);
                     guncelle2.Transaction = tran;
