@@ -87,18 +87,18 @@ namespace WeldaFen
 
         private void button_menuden_cik_Click(object sender, EventArgs e)
         {
-            bool flag = false;
+            bool yenile = false;
             // The grid is reloaded only if notes or accounts changed elsewhere since this form
             // last synced. This avoids a requery every time the edit panel closes.
             if (this.guncelle_cek != Guncelle.cek)
             {
-                flag = true;
+                yenile = true;
             }
             if (this.guncelle_cari != Guncelle.cari)
             {
-                flag = true;
+                yenile = true;
             }
-            if (flag)
+            if (yenile)
             {
                 this.sorgu();
                 this.guncelle_cek = Guncelle.cek;
@@ -120,19 +120,19 @@ namespace WeldaFen
             }
             else
             {
-                string text = "";
+                string mesaj = "";
                 // An endorsed note uses a different confirmation text, because deleting it also
                 // undoes the endorsement.
                 if (this.c1FlexGrid1[this.c1FlexGrid1.Row, "cs_tah"].ToString() == Zalsatia.dil.Get("Standart", "cs_ciroedildi"))
                 {
-                    text = Zalsatia.dil.Get("FormCekIsl", "mesaj10");
+                    mesaj = Zalsatia.dil.Get("FormCekIsl", "mesaj10");
                 }
                 else
                 {
-                    text = Zalsatia.dil.Get("FormCekIsl", "mesaj1");
+                    mesaj = Zalsatia.dil.Get("FormCekIsl", "mesaj1");
                 }
                 // No is the default button, so pressing Enter does not delete.
-                if (MessageBox.Show(text, Zalsatia.programadi, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.No)
+                if (MessageBox.Show(mesaj, Zalsatia.programadi, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.No)
                 {
                     Cursor.Current = Cursors.WaitCursor;
                     SqlConnection connection = new SqlConnection("Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + @"\data\" + Zalsatia.sirketdosyaadi + "'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
@@ -144,14 +144,14 @@ namespace WeldaFen
                     // with the note's currency to decide whether a rate conversion is needed.
                     adapter.SelectCommand.Parameters.AddWithValue("@id", this.c1FlexGrid1[this.c1FlexGrid1.Row, "yerid"].ToString());
                     adapter.Fill(dataTable);
-                    string str2 = dataTable.Rows[0]["pt"].ToString();
+                    string caript = dataTable.Rows[0]["pt"].ToString();
                     dataTable.Dispose();
                     adapter.Dispose();
-                    string str3 = "";
-                    decimal d = new decimal();
-                    int num = 0;
-                    int num2 = 0;
-                    string str4 = "";
+                    string tahsilatyer2 = "";
+                    decimal tahsilattutar = new decimal();
+                    int tahsilatyerid = 0;
+                    int baglihareketid = 0;
+                    string tahsilatisaret = "";
                     if (this.c1FlexGrid1[this.c1FlexGrid1.Row, "cs_tah"].ToString() == Zalsatia.dil.Get("Standart", "cs_yapıldı"))
                     {
                         DataTable table2 = new DataTable();
@@ -163,33 +163,32 @@ namespace WeldaFen
                         SqlDataAdapter adapter2 = new SqlDataAdapter("select islem,kur,tutar,pt,yer2,yerid2,id from hareket where yer='t' and yerid=@yerid", connection);
                         adapter2.SelectCommand.Parameters.AddWithValue("@yerid", this.c1FlexGrid1[this.c1FlexGrid1.Row, "id"].ToString());
                         adapter2.Fill(table2);
-                        str3 = table2.Rows[0]["yer2"].ToString();
-                        num = Convert.ToInt32(table2.Rows[0]["yerid2"]);
-                        num2 = Convert.ToInt32(table2.Rows[0]["id"]);
+                        tahsilatyer2 = table2.Rows[0]["yer2"].ToString();
+                        tahsilatyerid = Convert.ToInt32(table2.Rows[0]["yerid2"]);
+                        baglihareketid = Convert.ToInt32(table2.Rows[0]["id"]);
                         // Operation 4 is reversed with "+" and operation 5 with "-". If islem is
-                        // any other value, str4 stays empty and the later kasa or banka update
+                        // any other value, tahsilatisaret stays empty and the later kasa or banka update
                         // text ends up as "bakiye  @tutar", which fails and rolls the transaction
                         // back.
                         if (Convert.ToInt32(table2.Rows[0]["islem"]) == 4)
                         {
-                            str4 = "+";
+                            tahsilatisaret = "+";
                         }
                         if (Convert.ToInt32(table2.Rows[0]["islem"]) == 5)
                         {
-                            str4 = "-";
+                            tahsilatisaret = "-";
                         }
-                        d = Convert.ToDecimal(table2.Rows[0]["tutar"]);
+                        tahsilattutar = Convert.ToDecimal(table2.Rows[0]["tutar"]);
                         table2.Dispose();
                         adapter2.Dispose();
                     }
-                    decimal num3 = 0M;
-                    int num4 = 0;
-                    int num5 = 0;
-                    string str5 = "";
-                    decimal num6 = 0M;
-                    string str6 = "";
-                    decimal num7 = 0M;
-                    string str7 = "";
+                    decimal cirotutar = 0M;
+                    int ciroedilenid = 0;
+                    int cirocariid = 0;
+                    string cirocaript = "";
+                    decimal cirokur = 0M;
+                    string cirokurislem = "";
+                    string ciropt = "";
                     if (this.c1FlexGrid1[this.c1FlexGrid1.Row, "cs_tah"].ToString() == Zalsatia.dil.Get("Standart", "cs_ciroedildi"))
                     {
                         if (this.c1FlexGrid1[this.c1FlexGrid1.Row, "cs_alver"].ToString() == Zalsatia.dil.Get("Standart", "cs_verilen"))
@@ -201,7 +200,7 @@ namespace WeldaFen
                             SqlDataAdapter adapter3 = new SqlDataAdapter("select id2 from hareket where id=@id", connection);
                             adapter3.SelectCommand.Parameters.AddWithValue("@id", this.c1FlexGrid1[this.c1FlexGrid1.Row, "id"].ToString());
                             adapter3.Fill(table3);
-                            num4 = Convert.ToInt32(table3.Rows[0]["id2"]);
+                            ciroedilenid = Convert.ToInt32(table3.Rows[0]["id2"]);
                             table3.Dispose();
                             adapter3.Dispose();
                         }
@@ -213,39 +212,39 @@ namespace WeldaFen
                                 // An endorsed received note has a movement on the endorsee's
                                 // account that points back to the note through id2. Its account,
                                 // rate, rate direction, amount and currency are captured here so
-                                // the endorsement can be reversed. If anything fails, num5 stays 0
+                                // the endorsement can be reversed. If anything fails, cirocariid stays 0
                                 // and the endorsee reversal below is skipped.
                                 SqlDataAdapter adapter4 = new SqlDataAdapter("select islem,yerid,kur,kurislem,tutar,pt,id from hareket where id2=@id2", connection);
                                 adapter4.SelectCommand.Parameters.AddWithValue("@id2", this.c1FlexGrid1[this.c1FlexGrid1.Row, "id"].ToString());
                                 adapter4.Fill(table4);
-                                num5 = Convert.ToInt32(table4.Rows[0]["yerid"]);
-                                // num2 is shared with the collection path. For an endorsed note it
+                                cirocariid = Convert.ToInt32(table4.Rows[0]["yerid"]);
+                                // baglihareketid is shared with the collection path. For an endorsed note it
                                 // holds the endorsement movement's id, and for a collected note it
                                 // holds the collection movement's id. The two states are
                                 // exclusive, so only one of them sets it.
-                                num2 = Convert.ToInt32(table4.Rows[0]["id"]);
-                                num6 = Zalsatia.decimalZorla(table4.Rows[0]["kur"].ToString());
-                                str6 = table4.Rows[0]["kurislem"].ToString();
-                                num3 = Convert.ToDecimal(table4.Rows[0]["tutar"]);
-                                str7 = table4.Rows[0]["pt"].ToString();
+                                baglihareketid = Convert.ToInt32(table4.Rows[0]["id"]);
+                                cirokur = Zalsatia.decimalZorla(table4.Rows[0]["kur"].ToString());
+                                cirokurislem = table4.Rows[0]["kurislem"].ToString();
+                                cirotutar = Convert.ToDecimal(table4.Rows[0]["tutar"]);
+                                ciropt = table4.Rows[0]["pt"].ToString();
                                 DataTable table5 = new DataTable();
-                                SqlDataAdapter adapter5 = new SqlDataAdapter("select pt from cariler where id=" + num5, connection);
+                                SqlDataAdapter adapter5 = new SqlDataAdapter("select pt from cariler where id=" + cirocariid, connection);
                                 adapter5.Fill(table5);
-                                str5 = table5.Rows[0]["pt"].ToString();
+                                cirocaript = table5.Rows[0]["pt"].ToString();
                                 // The movement on the endorsee's account was stored in the
                                 // movement's currency. It is converted into that account's
                                 // currency the same way, so command6 subtracts a figure in the
                                 // account's unit. For example, 50.00 at rate 2 with "/" gives
                                 // 25.00.
-                                if (str7 != str5)
+                                if (ciropt != cirocaript)
                                 {
-                                    if (str6 == "*")
+                                    if (cirokurislem == "*")
                                     {
-                                        num3 = Math.Round(num3 * num6, 2, MidpointRounding.AwayFromZero);
+                                        cirotutar = Math.Round(cirotutar * cirokur, 2, MidpointRounding.AwayFromZero);
                                     }
-                                    if (str6 == "/")
+                                    if (cirokurislem == "/")
                                     {
-                                        num3 = Math.Round(num3 / num6, 2, MidpointRounding.AwayFromZero);
+                                        cirotutar = Math.Round(cirotutar / cirokur, 2, MidpointRounding.AwayFromZero);
                                     }
                                 }
                                 table4.Dispose();
@@ -280,38 +279,38 @@ namespace WeldaFen
                         command.ExecuteNonQuery();
                         // The grid shows the amount with digit grouping. The grouping is stripped
                         // first so that Convert.ToDecimal can parse it.
-                        decimal num8 = Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(this.c1FlexGrid1[this.c1FlexGrid1.Row, "tutar"].ToString()));
-                        string str8 = "";
+                        decimal tutar = Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(this.c1FlexGrid1[this.c1FlexGrid1.Row, "tutar"].ToString()));
+                        string caritutar = "";
                         // The amount must be expressed in the account's own currency before it is
                         // reversed. When the note's currency differs from the account's, it is
                         // converted with the stored rate and rounded to 2 places, half away from
                         // zero. For example, 100.00 at rate 32.5 with "*" gives 3250.00, and with
                         // "/" gives 3.08. When the currencies match, the amount is used as is. If
-                        // kurislem is neither "*" nor "/", str8 stays empty and Convert.ToDecimal
+                        // kurislem is neither "*" nor "/", caritutar stays empty and Convert.ToDecimal
                         // throws inside the try, which rolls the whole delete back.
-                        if (this.c1FlexGrid1[this.c1FlexGrid1.Row, "pt"].ToString() != str2)
+                        if (this.c1FlexGrid1[this.c1FlexGrid1.Row, "pt"].ToString() != caript)
                         {
                             if (this.c1FlexGrid1[this.c1FlexGrid1.Row, "kurislem"].ToString() == "*")
                             {
-                                str8 = Math.Round(num8 * Convert.ToDecimal(this.c1FlexGrid1[this.c1FlexGrid1.Row, "kur"].ToString()), 2, MidpointRounding.AwayFromZero).ToString();
+                                caritutar = Math.Round(tutar * Convert.ToDecimal(this.c1FlexGrid1[this.c1FlexGrid1.Row, "kur"].ToString()), 2, MidpointRounding.AwayFromZero).ToString();
                             }
                             if (this.c1FlexGrid1[this.c1FlexGrid1.Row, "kurislem"].ToString() == "/")
                             {
-                                str8 = Math.Round(num8 / Convert.ToDecimal(this.c1FlexGrid1[this.c1FlexGrid1.Row, "kur"].ToString()), 2, MidpointRounding.AwayFromZero).ToString();
+                                caritutar = Math.Round(tutar / Convert.ToDecimal(this.c1FlexGrid1[this.c1FlexGrid1.Row, "kur"].ToString()), 2, MidpointRounding.AwayFromZero).ToString();
                             }
                         }
                         else
                         {
-                            str8 = num8.ToString();
+                            caritutar = tutar.ToString();
                         }
-                        string str9 = "";
+                        string cariisaret = "";
                         if (this.c1FlexGrid1[this.c1FlexGrid1.Row, "cs_alver"].ToString() == Zalsatia.dil.Get("Standart", "cs_alınan"))
                         {
-                            str9 = "+";
+                            cariisaret = "+";
                         }
                         if (this.c1FlexGrid1[this.c1FlexGrid1.Row, "cs_alver"].ToString() == Zalsatia.dil.Get("Standart", "cs_verilen"))
                         {
-                            str9 = "-";
+                            cariisaret = "-";
                         }
                         // Rows flagged as carried over (cs_devir "e") were never posted to the
                         // account balance, so only non-carried-over notes have their balance
@@ -323,8 +322,8 @@ namespace WeldaFen
                             // The sign comes from the note direction. A received note is added
                             // back to the account balance and an issued note is subtracted, so
                             // deleting the note undoes its original effect on the account.
-                            command2.CommandText = "update cariler set bakiye = bakiye " + str9 + " @tutar where id = @cariid";
-                            command2.Parameters.AddWithValue("@tutar", Convert.ToDecimal(str8));
+                            command2.CommandText = "update cariler set bakiye = bakiye " + cariisaret + " @tutar where id = @cariid";
+                            command2.Parameters.AddWithValue("@tutar", Convert.ToDecimal(caritutar));
                             command2.Parameters.AddWithValue("@cariid", this.c1FlexGrid1[this.c1FlexGrid1.Row, "yerid"].ToString());
                             command2.Transaction = transaction;
                             command2.ExecuteNonQuery();
@@ -337,12 +336,12 @@ namespace WeldaFen
                             // Only one of the three targets matches yer2. If yer2 is something
                             // else, no balance is changed, but the collection movement is still
                             // deleted.
-                            if (str3 == "k")
+                            if (tahsilatyer2 == "k")
                             {
                                 command3.Connection = connection;
-                                command3.CommandText = "update kasa set bakiye = bakiye " + str4 + " @tutar where id = @id";
-                                command3.Parameters.AddWithValue("@tutar", d);
-                                command3.Parameters.AddWithValue("@id", num);
+                                command3.CommandText = "update kasa set bakiye = bakiye " + tahsilatisaret + " @tutar where id = @id";
+                                command3.Parameters.AddWithValue("@tutar", tahsilattutar);
+                                command3.Parameters.AddWithValue("@id", tahsilatyerid);
                                 command3.Transaction = transaction;
                                 command3.ExecuteNonQuery();
                                 // The shared Guncelle counters are bumped and copied to this form,
@@ -351,23 +350,23 @@ namespace WeldaFen
                                 Guncelle.kasa++;
                                 this.guncelle_kasa = Guncelle.kasa;
                             }
-                            if (str3 == "b")
+                            if (tahsilatyer2 == "b")
                             {
                                 command3.Connection = connection;
-                                command3.CommandText = "update banka set bakiye = bakiye " + str4 + " @tutar where tur='b' and id = @id";
-                                command3.Parameters.AddWithValue("@tutar", d);
-                                command3.Parameters.AddWithValue("@id", num);
+                                command3.CommandText = "update banka set bakiye = bakiye " + tahsilatisaret + " @tutar where tur='b' and id = @id";
+                                command3.Parameters.AddWithValue("@tutar", tahsilattutar);
+                                command3.Parameters.AddWithValue("@id", tahsilatyerid);
                                 command3.Transaction = transaction;
                                 command3.ExecuteNonQuery();
                                 Guncelle.banka++;
                                 this.guncelle_banka = Guncelle.banka;
                             }
-                            if (str3 == "r")
+                            if (tahsilatyer2 == "r")
                             {
                                 command3.Connection = connection;
-                                command3.CommandText = "update banka set bakiye = bakiye " + str4 + " @tutar where tur='r' and id = @id";
-                                command3.Parameters.AddWithValue("@tutar", d);
-                                command3.Parameters.AddWithValue("@id", num);
+                                command3.CommandText = "update banka set bakiye = bakiye " + tahsilatisaret + " @tutar where tur='r' and id = @id";
+                                command3.Parameters.AddWithValue("@tutar", tahsilattutar);
+                                command3.Parameters.AddWithValue("@id", tahsilatyerid);
                                 command3.Transaction = transaction;
                                 command3.ExecuteNonQuery();
                                 Guncelle.kkarti++;
@@ -375,7 +374,7 @@ namespace WeldaFen
                             }
                             command4.Connection = connection;
                             command4.CommandText = "delete from hareket where id=@id";
-                            command4.Parameters.AddWithValue("@id", num2);
+                            command4.Parameters.AddWithValue("@id", baglihareketid);
                             command4.Transaction = transaction;
                             command4.ExecuteNonQuery();
                         }
@@ -386,27 +385,27 @@ namespace WeldaFen
                                 command5.Connection = connection;
                                 command5.CommandText = "update hareket set cs_tah = @cs_tah where id = @id";
                                 command5.Parameters.AddWithValue("@cs_tah", "n");
-                                command5.Parameters.AddWithValue("@id", num4);
+                                command5.Parameters.AddWithValue("@id", ciroedilenid);
                                 command5.Transaction = transaction;
                                 command5.ExecuteNonQuery();
                             }
                             if (this.c1FlexGrid1[this.c1FlexGrid1.Row, "cs_alver"].ToString() == Zalsatia.dil.Get("Standart", "cs_alınan"))
                             {
-                                // num5 is 0 when the endorsement movement could not be found. In
+                                // cirocariid is 0 when the endorsement movement could not be found. In
                                 // that case neither the endorsee's balance nor its movement row is
                                 // touched, and only the note itself is removed.
-                                if (num5 != 0)
+                                if (cirocariid != 0)
                                 {
                                     command6.Connection = connection;
                                     command6.CommandText = "update cariler set bakiye = bakiye - @tutar where id = @id";
-                                    command6.Parameters.AddWithValue("@tutar", num3);
-                                    command6.Parameters.AddWithValue("@id", num5);
+                                    command6.Parameters.AddWithValue("@tutar", cirotutar);
+                                    command6.Parameters.AddWithValue("@id", cirocariid);
                                     command6.Transaction = transaction;
                                     command6.ExecuteNonQuery();
-                                    Zalsatia.guncellecarikartEkle(num5);
+                                    Zalsatia.guncellecarikartEkle(cirocariid);
                                     command7.Connection = connection;
                                     command7.CommandText = "delete from hareket where id=@id";
-                                    command7.Parameters.AddWithValue("@id", num2);
+                                    command7.Parameters.AddWithValue("@id", baglihareketid);
                                     command7.Transaction = transaction;
                                     command7.ExecuteNonQuery();
                                 }
