@@ -347,8 +347,8 @@ namespace WeldaFen
                 {
                     SqlConnection sqlConnection = new SqlConnection("Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + "\\data\\" + Zalsatia.sirketdosyaadi + "'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
                     sqlConnection.Open();
-                    int num = 0;
-                    int num2 = 0;
+                    int cikisdepoid = 0;
+                    int girisdepoid = 0;
                     DataTable dataTable = new DataTable();
                     SqlDataAdapter sqlDataAdapter = new SqlDataAdapter();
                     // Depot ids are read from the stored transfer, not from the grid text, because
@@ -356,30 +356,30 @@ namespace WeldaFen
                     sqlDataAdapter = new SqlDataAdapter("select cikisdepoid,girisdepoid from sevkiyat where id = @id", sqlConnection);
                     sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@id", c1FlexGrid1[c1FlexGrid1.Row, "id"].ToString());
                     sqlDataAdapter.Fill(dataTable);
-                    num = Convert.ToInt32(dataTable.Rows[0]["cikisdepoid"]);
-                    num2 = Convert.ToInt32(dataTable.Rows[0]["girisdepoid"]);
+                    cikisdepoid = Convert.ToInt32(dataTable.Rows[0]["cikisdepoid"]);
+                    girisdepoid = Convert.ToInt32(dataTable.Rows[0]["girisdepoid"]);
                     dataTable.Dispose();
                     sqlDataAdapter.Dispose();
                     // Depot id 0 maps to the column "anadepo". Any other id n maps to "depo" + n,
                     // so id 3 gives "depo3". The name is concatenated into the SQL because a
                     // parameter cannot name a column.
-                    string text = "";
-                    if (num2 == 0)
+                    string girissutun = "";
+                    if (girisdepoid == 0)
                     {
-                        text = "anadepo";
+                        girissutun = "anadepo";
                     }
                     else
                     {
-                        text = "depo" + num2;
+                        girissutun = "depo" + girisdepoid;
                     }
-                    string text2 = "";
-                    if (num == 0)
+                    string cikissutun = "";
+                    if (cikisdepoid == 0)
                     {
-                        text2 = "anadepo";
+                        cikissutun = "anadepo";
                     }
                     else
                     {
-                        text2 = "depo" + num;
+                        cikissutun = "depo" + cikisdepoid;
                     }
                     DataTable dataTable2 = new DataTable();
                     SqlDataAdapter sqlDataAdapter2 = new SqlDataAdapter();
@@ -418,12 +418,12 @@ namespace WeldaFen
                             // column and is taken out of the destination column. For example, 5
                             // units moved from anadepo to depo2 add 5 to anadepo and subtract 5
                             // from depo2.
-                            sqlCommand3.CommandText = "update urunler set " + text2 + "=" + text2 + " + @miktar where id = @urunid";
+                            sqlCommand3.CommandText = "update urunler set " + cikissutun + "=" + cikissutun + " + @miktar where id = @urunid";
                             sqlCommand3.Parameters["@miktar"].Value = Convert.ToDecimal(dataTable2.Rows[i]["miktar"].ToString());
                             sqlCommand3.Parameters["@urunid"].Value = Convert.ToInt32(dataTable2.Rows[i]["urunid"].ToString());
                             sqlCommand3.Transaction = sqlTransaction;
                             sqlCommand3.ExecuteNonQuery();
-                            sqlCommand3.CommandText = "update urunler set " + text + "=" + text + " - @miktar where id = @urunid";
+                            sqlCommand3.CommandText = "update urunler set " + girissutun + "=" + girissutun + " - @miktar where id = @urunid";
                             sqlCommand3.Parameters["@miktar"].Value = Convert.ToDecimal(dataTable2.Rows[i]["miktar"].ToString());
                             sqlCommand3.Parameters["@urunid"].Value = Convert.ToInt32(dataTable2.Rows[i]["urunid"].ToString());
                             sqlCommand3.Transaction = sqlTransaction;
@@ -471,8 +471,8 @@ namespace WeldaFen
             {
                 // Keeps the user's filter choice across the rebuild. If it comes back empty, the
                 // filter falls back to "all".
-                string text = comboBoxf_cik_yap_depo.Text;
-                string text2 = comboBoxf_gir_yap_depo.Text;
+                string secilicikis = comboBoxf_cik_yap_depo.Text;
+                string seciligiris = comboBoxf_gir_yap_depo.Text;
                 sorguyap = false;
                 comboBoxf_cik_yap_depo.Items.Clear();
                 comboBoxf_gir_yap_depo.Items.Clear();
@@ -480,8 +480,8 @@ namespace WeldaFen
                 comboBoxf_gir_yap_depo.Items.Add(Zalsatia.dil.Get("Standart", "tümü"));
                 Zalsatia.depocomboboxYukle(comboBoxf_cik_yap_depo);
                 Zalsatia.depocomboboxYukle(comboBoxf_gir_yap_depo);
-                comboBoxf_cik_yap_depo.Text = text;
-                comboBoxf_gir_yap_depo.Text = text2;
+                comboBoxf_cik_yap_depo.Text = secilicikis;
+                comboBoxf_gir_yap_depo.Text = seciligiris;
                 if (comboBoxf_cik_yap_depo.Text == "") comboBoxf_cik_yap_depo.Text = Zalsatia.dil.Get("Standart", "tümü");
                 if (comboBoxf_gir_yap_depo.Text == "") comboBoxf_gir_yap_depo.Text = Zalsatia.dil.Get("Standart", "tümü");
                 sorguyap = true;
