@@ -63,23 +63,23 @@ namespace WeldaFen
             // padding sets the gap above and below it.
             table.Style.Padding.Top = new Unit("110tw");
             table.Style.Padding.Bottom = new Unit("80tw");
-            RenderText text = new RenderText();
-            text.Text = DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToShortTimeString();
-            table.Cells[0, 0].RenderObject = text;
+            RenderText baslikText = new RenderText();
+            baslikText.Text = DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToShortTimeString();
+            table.Cells[0, 0].RenderObject = baslikText;
             table.Cells[0, 0].Style.Font = new Font("Arial", 9);
             table.Cells[0, 0].Style.TextAlignVert = AlignVertEnum.Bottom;
             // The outer columns are both fixed at 30mm, which keeps the middle title cell centred
             // on the page. Changing one width without the other moves the title off-centre.
             table.Cols[0].Width = "30mm";
-            text = new RenderText();
-            text.Text = Zalsatia.dil.Get("Yazdır", "kkartilistesi");
-            table.Cells[0, 1].RenderObject = text;
+            baslikText = new RenderText();
+            baslikText.Text = Zalsatia.dil.Get("Yazdır", "kkartilistesi");
+            table.Cells[0, 1].RenderObject = baslikText;
             table.Cells[0, 1].Style.Font = new Font(fontadi, 12, FontStyle.Bold);
             table.Cells[0, 1].Style.TextAlignHorz = AlignHorzEnum.Center;
             // The right cell is empty on purpose. It balances the timestamp cell on the left.
-            text = new RenderText();
-            text.Text = "";
-            table.Cells[0, 2].RenderObject = text;
+            baslikText = new RenderText();
+            baslikText.Text = "";
+            table.Cells[0, 2].RenderObject = baslikText;
             table.Cells[0, 2].Style.Font = new Font("Arial", 9);
             table.Cells[0, 2].Style.TextAlignVert = AlignVertEnum.Bottom;
             table.Cols[2].Width = "30mm";
@@ -88,7 +88,7 @@ namespace WeldaFen
             table2.Style.Font = new Font(fontadi, fontboy);
             table2.CellStyle.Padding.Right = "70tw";
             
-            RenderText text2 = new RenderText();
+            RenderText hucreText = new RenderText();
             // Each row of sutunliste is read as: column key, 1-based print position, width in
             // millimetres. The position becomes the table column index through satirbilgi - 1, so
             // a position of 0 or below would give a negative index.
@@ -98,10 +98,10 @@ namespace WeldaFen
                 int satirbilgi = Convert.ToInt32(sutunliste[i, 1]);
                 decimal genislik = Convert.ToDecimal(sutunliste[i, 2]);
                 
-                text2 = new RenderText(Zalsatia.sutunAdiGetirKkarti(kolonadi));
+                hucreText = new RenderText(Zalsatia.sutunAdiGetirKkarti(kolonadi));
                 // Row 0 of table2 holds the headers. Grid rows start at 1 because grid row 0 is
                 // the grid's own header, so grid row j lands on table row j.
-                table2.Cells[0, satirbilgi - 1].RenderObject = text2;
+                table2.Cells[0, satirbilgi - 1].RenderObject = hucreText;
 
                 for (int j = 1; j < c1FlexGrids1.Rows.Count; j++)
                 {
@@ -116,9 +116,9 @@ namespace WeldaFen
                     {
                         bilgi = Zalsatia.paraBirimiSimgesi(bilgi);
                     }
-                    text2 = new RenderText(bilgi);
-                    if (cizgi == "e") text2.Style.Borders.Bottom = LineDef.Default;
-                    table2.Cells[j, satirbilgi - 1].RenderObject = text2;
+                    hucreText = new RenderText(bilgi);
+                    if (cizgi == "e") hucreText.Style.Borders.Bottom = LineDef.Default;
+                    table2.Cells[j, satirbilgi - 1].RenderObject = hucreText;
                 }
                 // The cell's right padding of 70tw is taken off the width, so the printed column,
                 // padding included, keeps the millimetre width stored in the layout.
@@ -151,34 +151,34 @@ namespace WeldaFen
             // header, so totals row i goes to table3 row i-1.
             if (toplamyaz == "e")
             {
-                RenderText text3 = new RenderText(Zalsatia.dil.Get("Yazdır", "bakiyetoplam"));
-                text3.Style.Font = new Font(fontadi, fontboy, FontStyle.Bold);
-                text3.Style.TextAlignHorz = AlignHorzEnum.Right;
-                text3.Style.Borders.Bottom = LineDef.Default;
-                text3.Style.Padding.Top = "10mm";
-                doc.Body.Children.Add(text3);
+                RenderText toplamBaslik = new RenderText(Zalsatia.dil.Get("Yazdır", "bakiyetoplam"));
+                toplamBaslik.Style.Font = new Font(fontadi, fontboy, FontStyle.Bold);
+                toplamBaslik.Style.TextAlignHorz = AlignHorzEnum.Right;
+                toplamBaslik.Style.Borders.Bottom = LineDef.Default;
+                toplamBaslik.Style.Padding.Top = "10mm";
+                doc.Body.Children.Add(toplamBaslik);
                 RenderTable table3 = new RenderTable();
                 table3.Style.Font = new Font(fontadi, fontboy);
                 table3.CellStyle.Padding.Right = "70tw";
-                RenderText text4 = new RenderText();
+                RenderText toplamText = new RenderText();
                 for (int i = 1; i < c1FlexGridt1.Rows.Count; i++)
                 {
                     // Column 0 is left blank so the amounts are pushed toward the right edge,
                     // under the title.
-                    text4 = new RenderText("");
-                    table3.Cells[i - 1, 0].RenderObject = text4;
+                    toplamText = new RenderText("");
+                    table3.Cells[i - 1, 0].RenderObject = toplamText;
                     table3.Cells[i - 1, 0].Style.Font = new Font(fontadi, fontboy);
                     table3.Cells[i - 1, 0].Style.TextAlignHorz = AlignHorzEnum.Left;
 
                     // Unlike the list cells, the total is converted to a decimal without checking
                     // for empty, so an empty "toplam" cell throws here.
-                    text4 = new RenderText(Zalsatia.paraformatliGosterim2(Convert.ToDecimal(c1FlexGridt1[i, "toplam"].ToString())));
-                    table3.Cells[i - 1, 1].RenderObject = text4;
+                    toplamText = new RenderText(Zalsatia.paraformatliGosterim2(Convert.ToDecimal(c1FlexGridt1[i, "toplam"].ToString())));
+                    table3.Cells[i - 1, 1].RenderObject = toplamText;
                     table3.Cells[i - 1, 1].Style.Font = new Font(fontadi, fontboy);
                     table3.Cells[i - 1, 1].Style.TextAlignHorz = AlignHorzEnum.Right;
 
-                    text4 = new RenderText(Zalsatia.paraBirimiSimgesi(c1FlexGridt1[i, "pt"].ToString()));
-                    table3.Cells[i - 1, 2].RenderObject = text4;
+                    toplamText = new RenderText(Zalsatia.paraBirimiSimgesi(c1FlexGridt1[i, "pt"].ToString()));
+                    table3.Cells[i - 1, 2].RenderObject = toplamText;
                     table3.Cells[i - 1, 2].Style.Font = new Font(fontadi, fontboy);
                     table3.Cells[i - 1, 2].Style.TextAlignHorz = AlignHorzEnum.Left;
                 }
@@ -248,52 +248,52 @@ namespace WeldaFen
             RenderTable table = new RenderTable();
             table.Style.Padding.Top = new Unit("110tw");
             table.Style.Padding.Bottom = new Unit("80tw");
-            RenderText text = new RenderText();
-            text.Text = DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToShortTimeString();
-            table.Cells[0, 0].RenderObject = text;
+            RenderText baslikText = new RenderText();
+            baslikText.Text = DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToShortTimeString();
+            table.Cells[0, 0].RenderObject = baslikText;
             table.Cells[0, 0].Style.Font = new Font("Arial", 9);
             table.Cells[0, 0].Style.TextAlignVert = AlignVertEnum.Bottom;
             table.Cols[0].Width = "30mm";
-            text = new RenderText();
-            text.Text = Zalsatia.dil.Get("Yazdır", "kkartiharlistesi");
-            table.Cells[0, 1].RenderObject = text;
+            baslikText = new RenderText();
+            baslikText.Text = Zalsatia.dil.Get("Yazdır", "kkartiharlistesi");
+            table.Cells[0, 1].RenderObject = baslikText;
             table.Cells[0, 1].Style.Font = new Font(fontadi, 12, FontStyle.Bold);
             table.Cells[0, 1].Style.TextAlignHorz = AlignHorzEnum.Center;
-            text = new RenderText();
-            text.Text = "";
-            table.Cells[0, 2].RenderObject = text;
+            baslikText = new RenderText();
+            baslikText.Text = "";
+            table.Cells[0, 2].RenderObject = baslikText;
             table.Cells[0, 2].Style.Font = new Font("Arial", 9);
             table.Cells[0, 2].Style.TextAlignVert = AlignVertEnum.Bottom;
             table.Cols[2].Width = "30mm";
             doc.Body.Children.Add(table);
             // The date-range line has a negative top padding of -80tw, which cancels the title
             // table's 80tw bottom padding, so the line sits directly under the title.
-            text = new RenderText();
-            text.Style.Font = new Font("Arial", 9);
-            text.Style.TextAlignHorz = AlignHorzEnum.Left;
-            text.Style.Padding.Top = new Unit("-80tw");
-            text.Style.Padding.Bottom = new Unit("110tw");
+            baslikText = new RenderText();
+            baslikText.Style.Font = new Font("Arial", 9);
+            baslikText.Style.TextAlignHorz = AlignHorzEnum.Left;
+            baslikText.Style.Padding.Top = new Unit("-80tw");
+            baslikText.Style.Padding.Bottom = new Unit("110tw");
             string tarihshow = Zalsatia.dil.Get("Yazdır", "tariharaligi") + " : ";
             // The pickers appear in the text only while checkBox1 is ticked. Otherwise the
             // localized "all dates" text is printed.
             if (checkBox1.Checked) tarihshow = tarihshow + dateTimePicker1.Value.ToShortDateString() + " - " + dateTimePicker2.Value.ToShortDateString();
             else tarihshow += Zalsatia.dil.Get("Yazdır", "tarihhepsi");
-            text.Text = tarihshow;
-            doc.Body.Children.Add(text);
+            baslikText.Text = tarihshow;
+            doc.Body.Children.Add(baslikText);
 
             RenderTable table2 = new RenderTable();
             table2.Style.Font = new Font(fontadi, fontboy);
             table2.CellStyle.Padding.Right = "70tw";
 
-            RenderText text2 = new RenderText();
+            RenderText hucreText = new RenderText();
             for (int i = 0; i < sutunliste.GetLength(0); i++)
             {
                 string kolonadi = sutunliste[i, 0];
                 int satirbilgi = Convert.ToInt32(sutunliste[i, 1]);
                 decimal genislik = Convert.ToDecimal(sutunliste[i, 2]);
                 
-                text2 = new RenderText(Zalsatia.sutunAdiGetirKkartihar(kolonadi));
-                table2.Cells[0, satirbilgi - 1].RenderObject = text2;
+                hucreText = new RenderText(Zalsatia.sutunAdiGetirKkartihar(kolonadi));
+                table2.Cells[0, satirbilgi - 1].RenderObject = hucreText;
 
                 for (int j = 1; j < c1FlexGridhars1.Rows.Count; j++)
                 {
@@ -312,9 +312,9 @@ namespace WeldaFen
                     {
                         bilgi = Zalsatia.paraBirimiSimgesi(bilgi);
                     }
-                    text2 = new RenderText(bilgi);
-                    if (cizgi == "e") text2.Style.Borders.Bottom = LineDef.Default;
-                    table2.Cells[j, satirbilgi - 1].RenderObject = text2;
+                    hucreText = new RenderText(bilgi);
+                    if (cizgi == "e") hucreText.Style.Borders.Bottom = LineDef.Default;
+                    table2.Cells[j, satirbilgi - 1].RenderObject = hucreText;
                 }
                 table2.Cols[satirbilgi - 1].Width = Zalsatia.twipCikar(Zalsatia.cevir_mmtotwip(genislik), "70tw");
                 if (kolonadi == "tutar") table2.Cols[satirbilgi - 1].Style.TextAlignHorz = AlignHorzEnum.Right;
@@ -339,38 +339,38 @@ namespace WeldaFen
             label_progbar.Refresh();
             if (toplamyaz == "e")
             {
-                RenderText text3 = new RenderText(Zalsatia.dil.Get("Yazdır", "islemtoplam"));
-                text3.Style.Font = new Font(fontadi, fontboy, FontStyle.Bold);
-                text3.Style.TextAlignHorz = AlignHorzEnum.Right;
-                text3.Style.Borders.Bottom = LineDef.Default;
-                text3.Style.Padding.Top = "10mm";
-                doc.Body.Children.Add(text3);
+                RenderText toplamBaslik = new RenderText(Zalsatia.dil.Get("Yazdır", "islemtoplam"));
+                toplamBaslik.Style.Font = new Font(fontadi, fontboy, FontStyle.Bold);
+                toplamBaslik.Style.TextAlignHorz = AlignHorzEnum.Right;
+                toplamBaslik.Style.Borders.Bottom = LineDef.Default;
+                toplamBaslik.Style.Padding.Top = "10mm";
+                doc.Body.Children.Add(toplamBaslik);
                 RenderTable table3 = new RenderTable();
                 table3.Style.Font = new Font(fontadi, fontboy);
                 table3.CellStyle.Padding.Right = "70tw";
-                RenderText text4 = new RenderText();
+                RenderText toplamText = new RenderText();
                 // The transaction totals have four columns: a blank column, the "toplam" value as
                 // shown in the grid with no formatting, the formatted "tutar" amount, and the
                 // currency symbol.
                 for (int i = 1; i < c1FlexGridt2.Rows.Count; i++)
                 {
-                    text4 = new RenderText("");
-                    table3.Cells[i - 1, 0].RenderObject = text4;
+                    toplamText = new RenderText("");
+                    table3.Cells[i - 1, 0].RenderObject = toplamText;
                     table3.Cells[i - 1, 0].Style.Font = new Font(fontadi, fontboy);
                     table3.Cells[i - 1, 0].Style.TextAlignHorz = AlignHorzEnum.Left;
 
-                    text4 = new RenderText(c1FlexGridt2[i, "toplam"].ToString());
-                    table3.Cells[i - 1, 1].RenderObject = text4;
+                    toplamText = new RenderText(c1FlexGridt2[i, "toplam"].ToString());
+                    table3.Cells[i - 1, 1].RenderObject = toplamText;
                     table3.Cells[i - 1, 1].Style.Font = new Font(fontadi, fontboy);
                     table3.Cells[i - 1, 1].Style.TextAlignHorz = AlignHorzEnum.Right;
 
-                    text4 = new RenderText(Zalsatia.paraformatliGosterim2(Convert.ToDecimal(c1FlexGridt2[i, "tutar"].ToString())));
-                    table3.Cells[i - 1, 2].RenderObject = text4;
+                    toplamText = new RenderText(Zalsatia.paraformatliGosterim2(Convert.ToDecimal(c1FlexGridt2[i, "tutar"].ToString())));
+                    table3.Cells[i - 1, 2].RenderObject = toplamText;
                     table3.Cells[i - 1, 2].Style.Font = new Font(fontadi, fontboy);
                     table3.Cells[i - 1, 2].Style.TextAlignHorz = AlignHorzEnum.Right;
 
-                    text4 = new RenderText(Zalsatia.paraBirimiSimgesi(c1FlexGridt2[i, "pt"].ToString()));
-                    table3.Cells[i - 1, 3].RenderObject = text4;
+                    toplamText = new RenderText(Zalsatia.paraBirimiSimgesi(c1FlexGridt2[i, "pt"].ToString()));
+                    table3.Cells[i - 1, 3].RenderObject = toplamText;
                     table3.Cells[i - 1, 3].Style.Font = new Font(fontadi, fontboy);
                     table3.Cells[i - 1, 3].Style.TextAlignHorz = AlignHorzEnum.Left;
                 }
