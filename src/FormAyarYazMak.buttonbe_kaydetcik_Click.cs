@@ -129,19 +129,19 @@ namespace WeldaFen
                 // The caption name is "bas_", then "gen" only for the general placement, then a
                 // number from baslikAdiSayi. The prefix is what buttonob_degistir_Click and the
                 // summary code use to tell captions apart from fields.
-                string str = "bas_";
-                if (this.comboBoxbe_yer.Text == Zalsatia.dil.Get("Standart", "faturaayar_baslik_genel")) str = str + "gen";
-                string s = str + this.baslikAdiSayi().ToString();
+                string onek = "bas_";
+                if (this.comboBoxbe_yer.Text == Zalsatia.dil.Get("Standart", "faturaayar_baslik_genel")) onek = onek + "gen";
+                string s = onek + this.baslikAdiSayi().ToString();
                 label.Name = s;
-                string str1 = "";
+                string iliskilikod = "";
                 // The "no linked object" entry is stored as "y" rather than its display text. This
                 // keeps the Tag independent of the interface language, and every reader tests for
                 // "y".
-                if (this.comboBoxbe_ilisikobje.Text == Zalsatia.dil.Get("Standart", "faturaayar_iliskiliyok")) str1 = "y"; else str1 = Zalsatia.yazdirObjeListBul(this.comboBoxbe_ilisikobje.Text, 0, "m");
+                if (this.comboBoxbe_ilisikobje.Text == Zalsatia.dil.Get("Standart", "faturaayar_iliskiliyok")) iliskilikod = "y"; else iliskilikod = Zalsatia.yazdirObjeListBul(this.comboBoxbe_ilisikobje.Text, 0, "m");
                 // The Tag is built as text colour ARGB, "/", back colour ARGB, "/", then the
                 // linked code. Negative ARGB values such as -16777216 contain no "/", so splitting
                 // on "/" always gives three parts.
-                label.Tag = this.c1ColorPickerbe_yazirenk.Color.ToArgb().ToString() + "/" + this.c1ColorPickerbe_arkarenk.Color.ToArgb().ToString() + "/" + str1;
+                label.Tag = this.c1ColorPickerbe_yazirenk.Color.ToArgb().ToString() + "/" + this.c1ColorPickerbe_arkarenk.Color.ToArgb().ToString() + "/" + iliskilikod;
                 label.BorderStyle = BorderStyle.FixedSingle;
                 label.ContextMenuStrip = this.contextMenuStrip1;
                 label.MouseDown += new MouseEventHandler(this.lbl_MouseDown);
@@ -246,15 +246,15 @@ namespace WeldaFen
             this.labelHafiza.Width = Zalsatia.cevir_mmtopixel(Convert.ToDecimal(this.textBoxbe_genislik.Text.ToString()));
             this.labelHafiza.Height = Zalsatia.cevir_mmtopixel(Convert.ToDecimal(this.textBoxbe_yukseklik.Text.ToString()));
             this.labelHafiza.Text = this.textBoxbe_baslik.Text;
-            string str = "bas_";
-            if (this.comboBoxbe_yer.Text == Zalsatia.dil.Get("Standart", "faturaayar_baslik_genel")) str = str + "gen";
+            string onek = "bas_";
+            if (this.comboBoxbe_yer.Text == Zalsatia.dil.Get("Standart", "faturaayar_baslik_genel")) onek = onek + "gen";
             // Saving a caption builds a fresh name from baslikAdiSayi, so an edited caption gets a
             // new number rather than keeping its old one.
-            string s = str + this.baslikAdiSayi().ToString();
+            string s = onek + this.baslikAdiSayi().ToString();
             this.labelHafiza.Name = s;
-            string str1 = "";
-            if (this.comboBoxbe_ilisikobje.Text == Zalsatia.dil.Get("Standart", "faturaayar_iliskiliyok")) str1 = "y"; else str1 = Zalsatia.yazdirObjeListBul(this.comboBoxbe_ilisikobje.Text, 0, "m");
-            this.labelHafiza.Tag = this.c1ColorPickerbe_yazirenk.Color.ToArgb().ToString() + "/" + this.c1ColorPickerbe_arkarenk.Color.ToArgb().ToString() + "/" + str1;
+            string iliskilikod = "";
+            if (this.comboBoxbe_ilisikobje.Text == Zalsatia.dil.Get("Standart", "faturaayar_iliskiliyok")) iliskilikod = "y"; else iliskilikod = Zalsatia.yazdirObjeListBul(this.comboBoxbe_ilisikobje.Text, 0, "m");
+            this.labelHafiza.Tag = this.c1ColorPickerbe_yazirenk.Color.ToArgb().ToString() + "/" + this.c1ColorPickerbe_arkarenk.Color.ToArgb().ToString() + "/" + iliskilikod;
             if (this.comboBoxbe_stil.SelectedItem.ToString() == Zalsatia.dil.Get("Standart", "faturaayar_yazıtip_kalın")) this.labelHafiza.Font = new Font(this.comboBox_yazifont.Text, Convert.ToInt32(this.comboBoxbe_punto.SelectedItem.ToString()), FontStyle.Bold);
             else
             {
@@ -354,9 +354,9 @@ namespace WeldaFen
             // mode 0. Reading it back elsewhere uses mode 1 to turn the code into display text
             // again.
             this.labelHafiza.Name = Zalsatia.yazdirObjeListBul(this.cbMakro.Text, 0, "m");
-            string str = "";
-            if (this.comboBoxoe_ilisikobje.Text == Zalsatia.dil.Get("Standart", "faturaayar_iliskiliyok")) str = "y"; else str = Zalsatia.yazdirObjeListBul(this.comboBoxoe_ilisikobje.Text, 0, "m");
-            this.labelHafiza.Tag = this.c1ColorPickeroe_yazirenk.Color.ToArgb().ToString() + "/" + this.c1ColorPickeroe_arkarenk.Color.ToArgb().ToString() + "/" + str;
+            string iliskilikod = "";
+            if (this.comboBoxoe_ilisikobje.Text == Zalsatia.dil.Get("Standart", "faturaayar_iliskiliyok")) iliskilikod = "y"; else iliskilikod = Zalsatia.yazdirObjeListBul(this.comboBoxoe_ilisikobje.Text, 0, "m");
+            this.labelHafiza.Tag = this.c1ColorPickeroe_yazirenk.Color.ToArgb().ToString() + "/" + this.c1ColorPickeroe_arkarenk.Color.ToArgb().ToString() + "/" + iliskilikod;
             if (this.cbIlkTip.SelectedItem.ToString() == Zalsatia.dil.Get("Standart", "faturaayar_yazıtip_kalın")) this.labelHafiza.Font = new Font(this.comboBox_yazifont.Text, Convert.ToInt32(this.cbIlkBoyut.SelectedItem.ToString()), FontStyle.Bold);
             else
             {

@@ -441,7 +441,7 @@ namespace WeldaFen
                     {
                         // The chosen type is kept aside because the list is cleared and reloaded.
                         // That way the newly saved name appears in the list and stays selected.
-                        string text = comboBoxtakmat_tur.Text;
+                        string secilitur = comboBoxtakmat_tur.Text;
 
                         comboBoxtakmat_tur.Items.Clear();
                         comboBoxtakmat_tur.Items.Add(Zalsatia.dil.Get("Standart", "açıkhesap"));
@@ -457,7 +457,7 @@ namespace WeldaFen
                         dt_1.Dispose();
                         da_1.Dispose();
                         baglanti_1.Close();
-                        comboBoxtakmat_tur.Text = text;
+                        comboBoxtakmat_tur.Text = secilitur;
                     }
 
                     //collectiondan dolduruldu
@@ -466,12 +466,12 @@ namespace WeldaFen
                         // The description is handled the same way: suggestions are reloaded from
                         // hareket so the one just saved is included, then the typed text is put
                         // back.
-                        string text2 = comboBoxtakmat_acik.Text;
+                        string seciliaciklama = comboBoxtakmat_acik.Text;
 
                         Zalsatia.collectionYukleSartli(comboBoxtakmat_acik, "hareket", "aciklama", "(islem = 10 or islem = 11)");
                         MdiForm.skinFramework.RemoveWindow((int)groupBoxtak.Handle); MdiForm.skinFramework.ApplyWindow((int)groupBoxtak.Handle);
 
-                        comboBoxtakmat_acik.Text = text2;
+                        comboBoxtakmat_acik.Text = seciliaciklama;
                     }
 
                     Cursor.Current = Cursors.Default;

@@ -180,33 +180,33 @@ namespace WeldaFen
                     tur = split[0]; yukseklik = Convert.ToInt32(split[1]); soldangit = Convert.ToInt32(split[2]); width = Convert.ToInt32(split[3]); height = Convert.ToInt32(split[4]);
                     fontsize = Convert.ToInt32(split[5]); alingn = split[6]; fontbold = split[7]; fontcolor = Convert.ToInt32(split[8]); backcolor = Convert.ToInt32(split[9]);
                     boyut = split[10];
-                    C1.C1Preview.RenderText text2 = new C1.C1Preview.RenderText();
+                    C1.C1Preview.RenderText rt = new C1.C1Preview.RenderText();
                     // Stored positions are in pixels and are converted to millimetres, then
                     // shifted by the template's left offset (solgir) and top offset (ustgir). For
                     // example, a converted left of 20 mm with solgir 5 draws the object at 25 mm
                     // from the page edge.
                     Unit_KagitOlcusuX1 = new C1.C1Preview.Unit(Zalsatia.cevir_pixeltomm_do(soldangit) + yazma_kagit_x, C1.C1Preview.UnitTypeEnum.Mm);
                     Unit_KagitOlcusuY1 = new C1.C1Preview.Unit(Zalsatia.cevir_pixeltomm_do(yukseklik) + yazma_kagit_yuksekligi, C1.C1Preview.UnitTypeEnum.Mm);
-                    text2.Width = new C1.C1Preview.Unit(Zalsatia.cevir_pixeltomm_do(width), C1.C1Preview.UnitTypeEnum.Mm); ;
-                    text2.Height = new C1.C1Preview.Unit(Zalsatia.cevir_pixeltomm_do(height), C1.C1Preview.UnitTypeEnum.Mm); ;
-                    text2.Style.FontName = yazma_font;
-                    text2.Style.FontSize = fontsize;
+                    rt.Width = new C1.C1Preview.Unit(Zalsatia.cevir_pixeltomm_do(width), C1.C1Preview.UnitTypeEnum.Mm); ;
+                    rt.Height = new C1.C1Preview.Unit(Zalsatia.cevir_pixeltomm_do(height), C1.C1Preview.UnitTypeEnum.Mm); ;
+                    rt.Style.FontName = yazma_font;
+                    rt.Style.FontSize = fontsize;
                     if (alingn == "l")
-                        text2.Style.TextAlignHorz = C1.C1Preview.AlignHorzEnum.Left;
+                        rt.Style.TextAlignHorz = C1.C1Preview.AlignHorzEnum.Left;
                     if (alingn == "c")
-                        text2.Style.TextAlignHorz = C1.C1Preview.AlignHorzEnum.Center;
+                        rt.Style.TextAlignHorz = C1.C1Preview.AlignHorzEnum.Center;
                     if (alingn == "r")
-                        text2.Style.TextAlignHorz = C1.C1Preview.AlignHorzEnum.Right;
+                        rt.Style.TextAlignHorz = C1.C1Preview.AlignHorzEnum.Right;
                     // Only "k" and "n" set bold explicitly. Any other value keeps the style's
                     // default.
                     if (fontbold == "k")
-                        text2.Style.FontBold = true;
+                        rt.Style.FontBold = true;
                     if (fontbold == "n")
-                        text2.Style.FontBold = false;
+                        rt.Style.FontBold = false;
                     // Color.FromArgb(int) takes the stored integer as a packed ARGB value, so the
                     // alpha byte is part of what the template saved.
-                    text2.Style.TextColor = Color.FromArgb(fontcolor);
-                    text2.Style.BackColor = Color.FromArgb(backcolor);
+                    rt.Style.TextColor = Color.FromArgb(fontcolor);
+                    rt.Style.BackColor = Color.FromArgb(backcolor);
                     if (tur == "gen_antetr")
                     {
                         C1.C1Preview.RenderImage ren = new C1.C1Preview.RenderImage();
@@ -228,58 +228,58 @@ namespace WeldaFen
                         {
                         }
                     }
-                    if (tur == "gen_antet1") text2.Text = Zalsatia.antet_satir1;
-                    if (tur == "gen_antet2") text2.Text = Zalsatia.antet_satir2;
-                    if (tur == "gen_antet3") text2.Text = Zalsatia.antet_satir3;
-                    if (tur == "gen_carikod") text2.Text = carikodu_yaz;
-                    if (tur == "gen_cariadi") text2.Text = cariadi_yaz;
-                    if (tur == "gen_unvan") text2.Text = cariunvan_yaz;
+                    if (tur == "gen_antet1") rt.Text = Zalsatia.antet_satir1;
+                    if (tur == "gen_antet2") rt.Text = Zalsatia.antet_satir2;
+                    if (tur == "gen_antet3") rt.Text = Zalsatia.antet_satir3;
+                    if (tur == "gen_carikod") rt.Text = carikodu_yaz;
+                    if (tur == "gen_cariadi") rt.Text = cariadi_yaz;
+                    if (tur == "gen_unvan") rt.Text = cariunvan_yaz;
                     // The address box is two lines: street on the first, district and city joined
                     // by " / " on the second.
-                    if (tur == "gen_faturaadres") text2.Text = cariadres_yaz + Environment.NewLine + cariilce_yaz + " / " + carisehir_yaz;
-                    if (tur == "gen_vd") text2.Text = carivd_yaz;
-                    if (tur == "gen_vn") text2.Text = carivn_yaz;
-                    if (tur == "gen_tel1") text2.Text = caritel1_yaz;
-                    if (tur == "gen_tel2") text2.Text = caritel2_yaz;
-                    if (tur == "gen_eposta") text2.Text = cariemail_yaz;
-                    if (tur == "gen_web") text2.Text = cariweb_yaz;
-                    if (tur == "gen_bilgi1") text2.Text = caribilgi1_yaz;
-                    if (tur == "gen_bilgi2") text2.Text = caribilgi2_yaz;
-                    if (tur == "gen_bilgi3") text2.Text = caribilgi3_yaz;
-                    if (tur == "gen_bilgi4") text2.Text = caribilgi4_yaz;
-                    if (tur == "gen_bilgi5") text2.Text = caribilgi5_yaz;
+                    if (tur == "gen_faturaadres") rt.Text = cariadres_yaz + Environment.NewLine + cariilce_yaz + " / " + carisehir_yaz;
+                    if (tur == "gen_vd") rt.Text = carivd_yaz;
+                    if (tur == "gen_vn") rt.Text = carivn_yaz;
+                    if (tur == "gen_tel1") rt.Text = caritel1_yaz;
+                    if (tur == "gen_tel2") rt.Text = caritel2_yaz;
+                    if (tur == "gen_eposta") rt.Text = cariemail_yaz;
+                    if (tur == "gen_web") rt.Text = cariweb_yaz;
+                    if (tur == "gen_bilgi1") rt.Text = caribilgi1_yaz;
+                    if (tur == "gen_bilgi2") rt.Text = caribilgi2_yaz;
+                    if (tur == "gen_bilgi3") rt.Text = caribilgi3_yaz;
+                    if (tur == "gen_bilgi4") rt.Text = caribilgi4_yaz;
+                    if (tur == "gen_bilgi5") rt.Text = caribilgi5_yaz;
                     // Date, time, handover names and notes come from the form fields, so edits
                     // made before printing appear on the receipt.
-                    if (tur == "gen_tarih") text2.Text = dateTimePickerm_tarih.Value.ToShortDateString();
-                    if (tur == "gen_saat") text2.Text = textBoxm_saat.Text;
-                    if (tur == "gen_teslimeden") text2.Text = comboBoxm_teseden.Text;
-                    if (tur == "gen_teslimalan") text2.Text = comboBoxm_tesalan.Text;
-                    if (tur == "gen_aciklama1") text2.Text = comboBoxm_acik1.Text;
-                    if (tur == "gen_aciklama2") text2.Text = comboBoxm_acik2.Text;
-                    if (tur == "gen_aciklama3") text2.Text = comboBoxm_acik3.Text;
-                    if (tur == "gen_aciklama4") text2.Text = comboBoxm_acik4.Text;
-                    if (tur == "gen_aciklama5") text2.Text = comboBoxm_acik5.Text;
-                    if (tur == "gen_islem") text2.Text = formislem;
-                    if (tur == "gen_yer") text2.Text = formyer;
-                    if (tur == "gen_tutar") text2.Text = Zalsatia.paraformatliGosterim2(formtutar);
-                    if (tur == "gen_ceksenetno") text2.Text = csno;
+                    if (tur == "gen_tarih") rt.Text = dateTimePickerm_tarih.Value.ToShortDateString();
+                    if (tur == "gen_saat") rt.Text = textBoxm_saat.Text;
+                    if (tur == "gen_teslimeden") rt.Text = comboBoxm_teseden.Text;
+                    if (tur == "gen_teslimalan") rt.Text = comboBoxm_tesalan.Text;
+                    if (tur == "gen_aciklama1") rt.Text = comboBoxm_acik1.Text;
+                    if (tur == "gen_aciklama2") rt.Text = comboBoxm_acik2.Text;
+                    if (tur == "gen_aciklama3") rt.Text = comboBoxm_acik3.Text;
+                    if (tur == "gen_aciklama4") rt.Text = comboBoxm_acik4.Text;
+                    if (tur == "gen_aciklama5") rt.Text = comboBoxm_acik5.Text;
+                    if (tur == "gen_islem") rt.Text = formislem;
+                    if (tur == "gen_yer") rt.Text = formyer;
+                    if (tur == "gen_tutar") rt.Text = Zalsatia.paraformatliGosterim2(formtutar);
+                    if (tur == "gen_ceksenetno") rt.Text = csno;
                     // Convert.ToDateTime throws on an empty string, so an empty cheque or note
                     // date leaves the box blank instead.
-                    if (tur == "gen_ceksenetkestarih" && cskestarih != "") text2.Text = Convert.ToDateTime(cskestarih).ToShortDateString();
-                    if (tur == "gen_cekbanka") text2.Text = csbanka;
+                    if (tur == "gen_ceksenetkestarih" && cskestarih != "") rt.Text = Convert.ToDateTime(cskestarih).ToShortDateString();
+                    if (tur == "gen_cekbanka") rt.Text = csbanka;
                     // The amount in words and the currency symbol use islemptYaz. The balance
                     // fields below use oncekiBakiye_altYaz, sonBakiye_altYaz and bakiyept_altYaz.
                     // These values are read only after bilgileriYukleYazMak has run for the same
                     // id.
-                    if (tur == "gen_yazitutar") text2.Text = Zalsatia.yaziyaCevir(formtutar, islemptYaz);
-                    if (tur == "gen_paraturu") text2.Text = Zalsatia.paraBirimiSimgesi(islemptYaz);
-                    if (tur == "gen_oncekibakiye") text2.Text = Zalsatia.paraformatliGosterim2(oncekiBakiye_altYaz);
-                    if (tur == "gen_sonbakiye") text2.Text = Zalsatia.paraformatliGosterim2(sonBakiye_altYaz);
-                    if (tur == "gen_bakiyeparaturu") text2.Text = Zalsatia.paraBirimiSimgesi(bakiyept_altYaz);
+                    if (tur == "gen_yazitutar") rt.Text = Zalsatia.yaziyaCevir(formtutar, islemptYaz);
+                    if (tur == "gen_paraturu") rt.Text = Zalsatia.paraBirimiSimgesi(islemptYaz);
+                    if (tur == "gen_oncekibakiye") rt.Text = Zalsatia.paraformatliGosterim2(oncekiBakiye_altYaz);
+                    if (tur == "gen_sonbakiye") rt.Text = Zalsatia.paraformatliGosterim2(sonBakiye_altYaz);
+                    if (tur == "gen_bakiyeparaturu") rt.Text = Zalsatia.paraBirimiSimgesi(bakiyept_altYaz);
                     // The header image object has already been drawn as an image, so it is not
                     // drawn a second time as empty text.
                     if (tur != "gen_antetr")
-                        mydoc.RenderDirect(Unit_KagitOlcusuX1, Unit_KagitOlcusuY1, text2);
+                        mydoc.RenderDirect(Unit_KagitOlcusuX1, Unit_KagitOlcusuY1, rt);
                 }
                 for (int t = 0; t < ds3.Rows.Count; t++)
                 {
@@ -295,27 +295,27 @@ namespace WeldaFen
                     // characters.
                     if (tur2.Substring(0, 7) == "bas_gen")
                     {
-                        C1.C1Preview.RenderText text2 = new C1.C1Preview.RenderText();
+                        C1.C1Preview.RenderText rt = new C1.C1Preview.RenderText();
                         Unit_KagitOlcusuX1 = new C1.C1Preview.Unit(Zalsatia.cevir_pixeltomm_do(soldangit2) + yazma_kagit_x, C1.C1Preview.UnitTypeEnum.Mm);
                         Unit_KagitOlcusuY1 = new C1.C1Preview.Unit(Zalsatia.cevir_pixeltomm_do(yukseklik2) + yazma_kagit_yuksekligi, C1.C1Preview.UnitTypeEnum.Mm);
-                        text2.Width = new C1.C1Preview.Unit(Zalsatia.cevir_pixeltomm_do(width2), C1.C1Preview.UnitTypeEnum.Mm); ;
-                        text2.Height = new C1.C1Preview.Unit(Zalsatia.cevir_pixeltomm_do(height2), C1.C1Preview.UnitTypeEnum.Mm); ;
-                        text2.Style.FontName = yazma_font;
-                        text2.Style.FontSize = fontsize2;
+                        rt.Width = new C1.C1Preview.Unit(Zalsatia.cevir_pixeltomm_do(width2), C1.C1Preview.UnitTypeEnum.Mm); ;
+                        rt.Height = new C1.C1Preview.Unit(Zalsatia.cevir_pixeltomm_do(height2), C1.C1Preview.UnitTypeEnum.Mm); ;
+                        rt.Style.FontName = yazma_font;
+                        rt.Style.FontSize = fontsize2;
                         if (alingn2 == "l")
-                            text2.Style.TextAlignHorz = C1.C1Preview.AlignHorzEnum.Left;
+                            rt.Style.TextAlignHorz = C1.C1Preview.AlignHorzEnum.Left;
                         if (alingn2 == "c")
-                            text2.Style.TextAlignHorz = C1.C1Preview.AlignHorzEnum.Center;
+                            rt.Style.TextAlignHorz = C1.C1Preview.AlignHorzEnum.Center;
                         if (alingn2 == "r")
-                            text2.Style.TextAlignHorz = C1.C1Preview.AlignHorzEnum.Right;
+                            rt.Style.TextAlignHorz = C1.C1Preview.AlignHorzEnum.Right;
                         if (fontbold2 == "k")
-                            text2.Style.FontBold = true;
+                            rt.Style.FontBold = true;
                         if (fontbold2 == "n")
-                            text2.Style.FontBold = false;
-                        text2.Style.TextColor = Color.FromArgb(fontcolor2);
-                        text2.Style.BackColor = Color.FromArgb(backcolor2);
-                        text2.Text = deger;
-                        mydoc.RenderDirect(Unit_KagitOlcusuX1, Unit_KagitOlcusuY1, text2);
+                            rt.Style.FontBold = false;
+                        rt.Style.TextColor = Color.FromArgb(fontcolor2);
+                        rt.Style.BackColor = Color.FromArgb(backcolor2);
+                        rt.Text = deger;
+                        mydoc.RenderDirect(Unit_KagitOlcusuX1, Unit_KagitOlcusuY1, rt);
                     }
                 }
                 mydoc.EndDoc();

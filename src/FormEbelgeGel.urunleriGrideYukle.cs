@@ -140,70 +140,70 @@ namespace WeldaFen
     /// </summary>
     private string unitCodeOlcu(string unitCode)
     {
-      string str = "";
+      string olcu = "";
       if (unitCode == "C62")
-        str = "ADET";
+        olcu = "ADET";
       if (unitCode == "GRM")
-        str = "GR";
+        olcu = "GR";
       if (unitCode == "KGM")
-        str = "KG";
+        olcu = "KG";
       if (unitCode == "MTR")
-        str = "MTR";
+        olcu = "MTR";
       if (unitCode == "KTM")
-        str = "KM";
+        olcu = "KM";
       if (unitCode == "MTK")
-        str = "M2";
+        olcu = "M2";
       if (unitCode == "MTQ")
-        str = "M3";
+        olcu = "M3";
       if (unitCode == "LTR")
-        str = "LT";
+        olcu = "LT";
       if (unitCode == "PR")
-        str = "ÇİFT";
+        olcu = "ÇİFT";
       if (unitCode == "CTM")
-        str = "KARAT";
+        olcu = "KARAT";
       if (unitCode == "SET")
-        str = "SET";
+        olcu = "SET";
       if (unitCode == "TNE")
-        str = "TON";
+        olcu = "TON";
       if (unitCode == "LM")
-        str = "MTÜL";
+        olcu = "MTÜL";
       if (unitCode == "AA")
-        str = "TOP";
+        olcu = "TOP";
       if (unitCode == "KT")
-        str = "TAKIM";
+        olcu = "TAKIM";
       if (unitCode == "TN")
-        str = "TENEKE";
+        olcu = "TENEKE";
       if (unitCode == "PA")
-        str = "PAKET";
+        olcu = "PAKET";
       if (unitCode == "DR")
-        str = "BİDON";
+        olcu = "BİDON";
       if (unitCode == "HUR")
-        str = "SAAT";
+        olcu = "SAAT";
       if (unitCode == "D61")
-        str = "DAKİKA";
+        olcu = "DAKİKA";
       if (unitCode == "D62")
-        str = "SANİYE";
+        olcu = "SANİYE";
       if (unitCode == "DAY")
-        str = "GÜN";
+        olcu = "GÜN";
       if (unitCode == "WEE")
-        str = "HAFTA";
+        olcu = "HAFTA";
       if (unitCode == "MON")
-        str = "AY";
+        olcu = "AY";
       if (unitCode == "ANN")
-        str = "YIL";
+        olcu = "YIL";
       if (unitCode == "PK")
-        str = "KOLİ";
+        olcu = "KOLİ";
       if (unitCode == "BJ")
-        str = "KOVA";
+        olcu = "KOVA";
       if (unitCode == "BK")
-        str = "SEPET";
+        olcu = "SEPET";
       if (unitCode == "BX")
-        str = "KUTU";
+        olcu = "KUTU";
       if (unitCode == "GLL")
-        str = "GALON";
+        olcu = "GALON";
       if (unitCode == "DZN")
-        str = "DÜZİNE";
-      return str;
+        olcu = "DÜZİNE";
+      return olcu;
     }
 
     /// <summary>

@@ -697,7 +697,7 @@ namespace WeldaFen
                             // the transaction and then used as anaid for every row below.
                             command2.CommandText = "SELECT @@IDENTITY";
                             command2.Transaction = transaction;
-                            int num5 = Convert.ToInt32(command2.ExecuteScalar());
+                            int identity = Convert.ToInt32(command2.ExecuteScalar());
                             if (this.comboBoxc_kodnum.Text != Zalsatia.dil.Get("FormExcelVeriAl", "yok"))
                             {
                                 command3 = new SqlCommand();
@@ -714,7 +714,7 @@ namespace WeldaFen
                                 {
                                     command3.Parameters.AddWithValue("@sutun", this.comboBoxc_kodnum.Text);
                                 }
-                                command3.Parameters.AddWithValue("@anaid", num5);
+                                command3.Parameters.AddWithValue("@anaid", identity);
                                 command3.Transaction = transaction;
                                 command3.ExecuteNonQuery();
                             }
@@ -725,7 +725,7 @@ namespace WeldaFen
                                 command3.CommandText = "insert into verialayar2 (deger,sutun,anaid) values (@deger,@sutun,@anaid)";
                                 command3.Parameters.AddWithValue("@deger", "c_caradi");
                                 command3.Parameters.AddWithValue("@sutun", this.comboBoxc_caradi.Text);
-                                command3.Parameters.AddWithValue("@anaid", num5);
+                                command3.Parameters.AddWithValue("@anaid", identity);
                                 command3.Transaction = transaction;
                                 command3.ExecuteNonQuery();
                             }
@@ -753,7 +753,7 @@ namespace WeldaFen
                                 {
                                     command3.Parameters.AddWithValue("@sutun", this.comboBoxc_hestur.Text);
                                 }
-                                command3.Parameters.AddWithValue("@anaid", num5);
+                                command3.Parameters.AddWithValue("@anaid", identity);
                                 command3.Transaction = transaction;
                                 command3.ExecuteNonQuery();
                             }
@@ -774,7 +774,7 @@ namespace WeldaFen
                                 {
                                     command3.Parameters.AddWithValue("@sutun", this.comboBoxc_partur.Text);
                                 }
-                                command3.Parameters.AddWithValue("@anaid", num5);
+                                command3.Parameters.AddWithValue("@anaid", identity);
                                 command3.Transaction = transaction;
                                 command3.ExecuteNonQuery();
                             }
@@ -795,7 +795,7 @@ namespace WeldaFen
                                 {
                                     command3.Parameters.AddWithValue("@sutun", this.comboBoxc_safigr.Text);
                                 }
-                                command3.Parameters.AddWithValue("@anaid", num5);
+                                command3.Parameters.AddWithValue("@anaid", identity);
                                 command3.Transaction = transaction;
                                 command3.ExecuteNonQuery();
                             }
@@ -806,7 +806,7 @@ namespace WeldaFen
                                 command3.CommandText = "insert into verialayar2 (deger,sutun,anaid) values (@deger,@sutun,@anaid)";
                                 command3.Parameters.AddWithValue("@deger", "c_hesrisklimit");
                                 command3.Parameters.AddWithValue("@sutun", this.comboBoxc_hesrisklimit.Text);
-                                command3.Parameters.AddWithValue("@anaid", num5);
+                                command3.Parameters.AddWithValue("@anaid", identity);
                                 command3.Transaction = transaction;
                                 command3.ExecuteNonQuery();
                             }
@@ -817,7 +817,7 @@ namespace WeldaFen
                                 command3.CommandText = "insert into verialayar2 (deger,sutun,anaid) values (@deger,@sutun,@anaid)";
                                 command3.Parameters.AddWithValue("@deger", "c_tel1");
                                 command3.Parameters.AddWithValue("@sutun", this.comboBoxc_tel1.Text);
-                                command3.Parameters.AddWithValue("@anaid", num5);
+                                command3.Parameters.AddWithValue("@anaid", identity);
                                 command3.Transaction = transaction;
                                 command3.ExecuteNonQuery();
                             }
@@ -828,7 +828,7 @@ namespace WeldaFen
                                 command3.CommandText = "insert into verialayar2 (deger,sutun,anaid) values (@deger,@sutun,@anaid)";
                                 command3.Parameters.AddWithValue("@deger", "c_tel2");
                                 command3.Parameters.AddWithValue("@sutun", this.comboBoxc_tel2.Text);
-                                command3.Parameters.AddWithValue("@anaid", num5);
+                                command3.Parameters.AddWithValue("@anaid", identity);
                                 command3.Transaction = transaction;
                                 command3.ExecuteNonQuery();
                             }
@@ -839,7 +839,7 @@ namespace WeldaFen
                                 command3.CommandText = "insert into verialayar2 (deger,sutun,anaid) values (@deger,@sutun,@anaid)";
                                 command3.Parameters.AddWithValue("@deger", "c_eposta");
                                 command3.Parameters.AddWithValue("@sutun", this.comboBoxc_eposta.Text);
-                                command3.Parameters.AddWithValue("@anaid", num5);
+                                command3.Parameters.AddWithValue("@anaid", identity);
                                 command3.Transaction = transaction;
                                 command3.ExecuteNonQuery();
                             }
@@ -850,7 +850,7 @@ namespace WeldaFen
                                 command3.CommandText = "insert into verialayar2 (deger,sutun,anaid) values (@deger,@sutun,@anaid)";
                                 command3.Parameters.AddWithValue("@deger", "c_web");
                                 command3.Parameters.AddWithValue("@sutun", this.comboBoxc_web.Text);
-                                command3.Parameters.AddWithValue("@anaid", num5);
+                                command3.Parameters.AddWithValue("@anaid", identity);
                                 command3.Transaction = transaction;
                                 command3.ExecuteNonQuery();
                             }
@@ -861,7 +861,7 @@ namespace WeldaFen
                                 command3.CommandText = "insert into verialayar2 (deger,sutun,anaid) values (@deger,@sutun,@anaid)";
                                 command3.Parameters.AddWithValue("@deger", "c_fatunv");
                                 command3.Parameters.AddWithValue("@sutun", this.comboBoxc_fatunv.Text);
-                                command3.Parameters.AddWithValue("@anaid", num5);
+                                command3.Parameters.AddWithValue("@anaid", identity);
                                 command3.Transaction = transaction;
                                 command3.ExecuteNonQuery();
                             }
@@ -872,7 +872,7 @@ namespace WeldaFen
                                 command3.CommandText = "insert into verialayar2 (deger,sutun,anaid) values (@deger,@sutun,@anaid)";
                                 command3.Parameters.AddWithValue("@deger", "c_fatadr");
                                 command3.Parameters.AddWithValue("@sutun", this.comboBoxc_fatadr.Text);
-                                command3.Parameters.AddWithValue("@anaid", num5);
+                                command3.Parameters.AddWithValue("@anaid", identity);
                                 command3.Transaction = transaction;
                                 command3.ExecuteNonQuery();
                             }
@@ -883,7 +883,7 @@ namespace WeldaFen
                                 command3.CommandText = "insert into verialayar2 (deger,sutun,anaid) values (@deger,@sutun,@anaid)";
                                 command3.Parameters.AddWithValue("@deger", "c_fatilce");
                                 command3.Parameters.AddWithValue("@sutun", this.comboBoxc_fatilce.Text);
-                                command3.Parameters.AddWithValue("@anaid", num5);
+                                command3.Parameters.AddWithValue("@anaid", identity);
                                 command3.Transaction = transaction;
                                 command3.ExecuteNonQuery();
                             }
@@ -894,7 +894,7 @@ namespace WeldaFen
                                 command3.CommandText = "insert into verialayar2 (deger,sutun,anaid) values (@deger,@sutun,@anaid)";
                                 command3.Parameters.AddWithValue("@deger", "c_fatseh");
                                 command3.Parameters.AddWithValue("@sutun", this.comboBoxc_fatseh.Text);
-                                command3.Parameters.AddWithValue("@anaid", num5);
+                                command3.Parameters.AddWithValue("@anaid", identity);
                                 command3.Transaction = transaction;
                                 command3.ExecuteNonQuery();
                             }
@@ -905,7 +905,7 @@ namespace WeldaFen
                                 command3.CommandText = "insert into verialayar2 (deger,sutun,anaid) values (@deger,@sutun,@anaid)";
                                 command3.Parameters.AddWithValue("@deger", "c_fatpk");
                                 command3.Parameters.AddWithValue("@sutun", this.comboBoxc_fatpk.Text);
-                                command3.Parameters.AddWithValue("@anaid", num5);
+                                command3.Parameters.AddWithValue("@anaid", identity);
                                 command3.Transaction = transaction;
                                 command3.ExecuteNonQuery();
                             }
@@ -916,7 +916,7 @@ namespace WeldaFen
                                 command3.CommandText = "insert into verialayar2 (deger,sutun,anaid) values (@deger,@sutun,@anaid)";
                                 command3.Parameters.AddWithValue("@deger", "c_fatvd");
                                 command3.Parameters.AddWithValue("@sutun", this.comboBoxc_fatvd.Text);
-                                command3.Parameters.AddWithValue("@anaid", num5);
+                                command3.Parameters.AddWithValue("@anaid", identity);
                                 command3.Transaction = transaction;
                                 command3.ExecuteNonQuery();
                             }
@@ -927,7 +927,7 @@ namespace WeldaFen
                                 command3.CommandText = "insert into verialayar2 (deger,sutun,anaid) values (@deger,@sutun,@anaid)";
                                 command3.Parameters.AddWithValue("@deger", "c_fatvn");
                                 command3.Parameters.AddWithValue("@sutun", this.comboBoxc_fatvn.Text);
-                                command3.Parameters.AddWithValue("@anaid", num5);
+                                command3.Parameters.AddWithValue("@anaid", identity);
                                 command3.Transaction = transaction;
                                 command3.ExecuteNonQuery();
                             }
@@ -938,7 +938,7 @@ namespace WeldaFen
                                 command3.CommandText = "insert into verialayar2 (deger,sutun,anaid) values (@deger,@sutun,@anaid)";
                                 command3.Parameters.AddWithValue("@deger", "c_bakiyesi");
                                 command3.Parameters.AddWithValue("@sutun", this.comboBoxc_bakiyesi.Text);
-                                command3.Parameters.AddWithValue("@anaid", num5);
+                                command3.Parameters.AddWithValue("@anaid", identity);
                                 command3.Transaction = transaction;
                                 command3.ExecuteNonQuery();
                             }
@@ -965,7 +965,7 @@ namespace WeldaFen
                                 {
                                     command3.Parameters.AddWithValue("@sutun", this.comboBoxc_bakiyetur.Text);
                                 }
-                                command3.Parameters.AddWithValue("@anaid", num5);
+                                command3.Parameters.AddWithValue("@anaid", identity);
                                 command3.Transaction = transaction;
                                 command3.ExecuteNonQuery();
                             }
@@ -978,7 +978,7 @@ namespace WeldaFen
                                 command3.CommandText = "insert into verialayar2 (deger,sutun,anaid) values (@deger,@sutun,@anaid)";
                                 command3.Parameters.AddWithValue("@deger", "c_bilgi1");
                                 command3.Parameters.AddWithValue("@sutun", this.comboBoxc_bilgi1.Text);
-                                command3.Parameters.AddWithValue("@anaid", num5);
+                                command3.Parameters.AddWithValue("@anaid", identity);
                                 command3.Transaction = transaction;
                                 command3.ExecuteNonQuery();
                             }
@@ -989,7 +989,7 @@ namespace WeldaFen
                                 command3.CommandText = "insert into verialayar2 (deger,sutun,anaid) values (@deger,@sutun,@anaid)";
                                 command3.Parameters.AddWithValue("@deger", "c_bilgi2");
                                 command3.Parameters.AddWithValue("@sutun", this.comboBoxc_bilgi2.Text);
-                                command3.Parameters.AddWithValue("@anaid", num5);
+                                command3.Parameters.AddWithValue("@anaid", identity);
                                 command3.Transaction = transaction;
                                 command3.ExecuteNonQuery();
                             }
@@ -1000,7 +1000,7 @@ namespace WeldaFen
                                 command3.CommandText = "insert into verialayar2 (deger,sutun,anaid) values (@deger,@sutun,@anaid)";
                                 command3.Parameters.AddWithValue("@deger", "c_bilgi3");
                                 command3.Parameters.AddWithValue("@sutun", this.comboBoxc_bilgi3.Text);
-                                command3.Parameters.AddWithValue("@anaid", num5);
+                                command3.Parameters.AddWithValue("@anaid", identity);
                                 command3.Transaction = transaction;
                                 command3.ExecuteNonQuery();
                             }
@@ -1011,7 +1011,7 @@ namespace WeldaFen
                                 command3.CommandText = "insert into verialayar2 (deger,sutun,anaid) values (@deger,@sutun,@anaid)";
                                 command3.Parameters.AddWithValue("@deger", "c_bilgi4");
                                 command3.Parameters.AddWithValue("@sutun", this.comboBoxc_bilgi4.Text);
-                                command3.Parameters.AddWithValue("@anaid", num5);
+                                command3.Parameters.AddWithValue("@anaid", identity);
                                 command3.Transaction = transaction;
                                 command3.ExecuteNonQuery();
                             }
@@ -1022,7 +1022,7 @@ namespace WeldaFen
                                 command3.CommandText = "insert into verialayar2 (deger,sutun,anaid) values (@deger,@sutun,@anaid)";
                                 command3.Parameters.AddWithValue("@deger", "c_bilgi5");
                                 command3.Parameters.AddWithValue("@sutun", this.comboBoxc_bilgi5.Text);
-                                command3.Parameters.AddWithValue("@anaid", num5);
+                                command3.Parameters.AddWithValue("@anaid", identity);
                                 command3.Transaction = transaction;
                                 command3.ExecuteNonQuery();
                             }

@@ -531,39 +531,39 @@ namespace WeldaFen
                     try
                     {
                         command2 = new SqlCommand();
-                        string str = "";
+                        string yenibilgi = "";
                         // Only fields with a non-empty value go into the SET list. An unmapped
                         // column or a blank cell leaves the stored value as it is, instead of
                         // clearing it.
-                        if (xdeger2 != "") str = str + "adi=@adi,";
-                        if (xdeger3 != "") str = str + "olcu=@olcu,";
-                        if (xdeger4 != "") str = str + "kdv=@kdv,";
-                        if (xdeger5 != "") str = str + "barkodno=@barkodno,";
-                        if (xdeger6 != "") str = str + "grubu=@grubu,";
-                        if (xdeger8 != "") str = str + "eumiktar=@eumiktar,";
-                        if (xdeger9 != "") str = str + "fiyat1=@fiyat1,";
-                        if (xdeger10 != "") str = str + "fiyat1pt=@fiyat1pt,";
-                        if (xdeger11 != "") str = str + "fiyat1kd=@fiyat1kd,";
-                        if (xdeger13 != "") str = str + "fiyat2=@fiyat2,";
-                        if (xdeger14 != "") str = str + "fiyat2pt=@fiyat2pt,";
-                        if (xdeger15 != "") str = str + "fiyat2kd=@fiyat2kd,";
-                        if (xdeger17 != "") str = str + "fiyat3=@fiyat3,";
-                        if (xdeger18 != "") str = str + "fiyat3pt=@fiyat3pt,";
-                        if (xdeger19 != "") str = str + "fiyat3kd=@fiyat3kd,";
-                        if (xdeger21 != "") str = str + "fiyat4=@fiyat4,";
-                        if (xdeger22 != "") str = str + "fiyat4pt=@fiyat4pt,";
-                        if (xdeger23 != "") str = str + "fiyat4kd=@fiyat4kd,";
-                        if (xdeger25 != "") str = str + "ozellik1=@ozellik1,";
-                        if (xdeger26 != "") str = str + "ozellik2=@ozellik2,";
-                        if (xdeger27 != "") str = str + "ozellik3=@ozellik3,";
-                        if (xdeger28 != "") str = str + "ozellik4=@ozellik4,";
-                        if (xdeger29 != "") str = str + "ozellik5=@ozellik5,";
+                        if (xdeger2 != "") yenibilgi = yenibilgi + "adi=@adi,";
+                        if (xdeger3 != "") yenibilgi = yenibilgi + "olcu=@olcu,";
+                        if (xdeger4 != "") yenibilgi = yenibilgi + "kdv=@kdv,";
+                        if (xdeger5 != "") yenibilgi = yenibilgi + "barkodno=@barkodno,";
+                        if (xdeger6 != "") yenibilgi = yenibilgi + "grubu=@grubu,";
+                        if (xdeger8 != "") yenibilgi = yenibilgi + "eumiktar=@eumiktar,";
+                        if (xdeger9 != "") yenibilgi = yenibilgi + "fiyat1=@fiyat1,";
+                        if (xdeger10 != "") yenibilgi = yenibilgi + "fiyat1pt=@fiyat1pt,";
+                        if (xdeger11 != "") yenibilgi = yenibilgi + "fiyat1kd=@fiyat1kd,";
+                        if (xdeger13 != "") yenibilgi = yenibilgi + "fiyat2=@fiyat2,";
+                        if (xdeger14 != "") yenibilgi = yenibilgi + "fiyat2pt=@fiyat2pt,";
+                        if (xdeger15 != "") yenibilgi = yenibilgi + "fiyat2kd=@fiyat2kd,";
+                        if (xdeger17 != "") yenibilgi = yenibilgi + "fiyat3=@fiyat3,";
+                        if (xdeger18 != "") yenibilgi = yenibilgi + "fiyat3pt=@fiyat3pt,";
+                        if (xdeger19 != "") yenibilgi = yenibilgi + "fiyat3kd=@fiyat3kd,";
+                        if (xdeger21 != "") yenibilgi = yenibilgi + "fiyat4=@fiyat4,";
+                        if (xdeger22 != "") yenibilgi = yenibilgi + "fiyat4pt=@fiyat4pt,";
+                        if (xdeger23 != "") yenibilgi = yenibilgi + "fiyat4kd=@fiyat4kd,";
+                        if (xdeger25 != "") yenibilgi = yenibilgi + "ozellik1=@ozellik1,";
+                        if (xdeger26 != "") yenibilgi = yenibilgi + "ozellik2=@ozellik2,";
+                        if (xdeger27 != "") yenibilgi = yenibilgi + "ozellik3=@ozellik3,";
+                        if (xdeger28 != "") yenibilgi = yenibilgi + "ozellik4=@ozellik4,";
+                        if (xdeger29 != "") yenibilgi = yenibilgi + "ozellik5=@ozellik5,";
                         // Each SET item is added with a trailing comma, so the last one is cut off
                         // here. For example, "adi=@adi,kdv=@kdv," becomes "adi=@adi,kdv=@kdv".
-                        if (str != "") str = str.Substring(0, str.Length - 1);
+                        if (yenibilgi != "") yenibilgi = yenibilgi.Substring(0, yenibilgi.Length - 1);
 
                         command2.Connection = baglantix;
-                        command2.CommandText = "update urunler set " + str + " where kodno=@kodno";
+                        command2.CommandText = "update urunler set " + yenibilgi + " where kodno=@kodno";
 
                         if (xdeger2 != "") command2.Parameters.AddWithValue("@adi", xdeger2);
                         if (xdeger3 != "") command2.Parameters.AddWithValue("@olcu", xdeger3);

@@ -274,14 +274,14 @@ namespace WeldaFen
             doc.StartDoc();
 
             //obje değişkenleri
-            string str1 = "";
+            string ad = "";
             int top = 0, left = 0, width = 0, height = 0, fontboyut = 0;
             string yazi = "", bold = "";
             int renk = 0, renk2 = 0;
             string ekalan = "";
 
             //baslik değişkenleri
-            string str2 = "";
+            string ad2 = "";
             int top2 = 0, left2 = 0, width2 = 0, height2 = 0, fontboyut2 = 0;
             string yazi2 = "", bold2 = "";
             int renk3 = 0, renk4 = 0;
@@ -297,7 +297,7 @@ namespace WeldaFen
                 // with fewer than eleven parts throws here, and a non-numeric size or colour part
                 // throws in Convert.ToInt32.
                 string[] bol1 = dt2.Rows[i]["obje"].ToString().Split('/');
-                str1 = bol1[0];//adi
+                ad = bol1[0];//adi
                 top = Convert.ToInt32(bol1[1]);
                 left = Convert.ToInt32(bol1[2]);
                 width = Convert.ToInt32(bol1[3]);
@@ -333,7 +333,7 @@ namespace WeldaFen
                 // The letterhead image is drawn at the same margin-shifted position as text. Any
                 // failure, such as a missing or unreadable file, is swallowed, and the receipt
                 // prints without the image.
-                if (str1 == "gen_antetr")
+                if (ad == "gen_antetr")
                 {
                     var resim = new C1.C1Preview.RenderImage();
 
@@ -348,53 +348,53 @@ namespace WeldaFen
                     }
                     catch { }
                 }
-                if (str1 == "gen_antet1") rt.Text = Zalsatia.antet_satir1;
-                if (str1 == "gen_antet2") rt.Text = Zalsatia.antet_satir2;
-                if (str1 == "gen_antet3") rt.Text = Zalsatia.antet_satir3;
-                if (str1 == "gen_carikod") rt.Text = ceser;
-                if (str1 == "gen_cariadi") rt.Text = carib;
-                if (str1 == "gen_unvan") rt.Text = uns;
+                if (ad == "gen_antet1") rt.Text = Zalsatia.antet_satir1;
+                if (ad == "gen_antet2") rt.Text = Zalsatia.antet_satir2;
+                if (ad == "gen_antet3") rt.Text = Zalsatia.antet_satir3;
+                if (ad == "gen_carikod") rt.Text = ceser;
+                if (ad == "gen_cariadi") rt.Text = carib;
+                if (ad == "gen_unvan") rt.Text = uns;
                 // The address prints on two lines, e.g. the street, then "district / city"; with
                 // no address the second line is just " / ".
-                if (str1 == "gen_faturaadres") rt.Text = fatadres + Environment.NewLine + fatilce + " / " + fatsehir;
-                if (str1 == "gen_vd") rt.Text = fatvd;
-                if (str1 == "gen_vn") rt.Text = fatvn;
-                if (str1 == "gen_tel1") rt.Text = tel1;
-                if (str1 == "gen_tel2") rt.Text = tel2;
-                if (str1 == "gen_eposta") rt.Text = email;
-                if (str1 == "gen_web") rt.Text = web;
-                if (str1 == "gen_bilgi1") rt.Text = bil1;
-                if (str1 == "gen_bilgi2") rt.Text = bil2;
-                if (str1 == "gen_bilgi3") rt.Text = bil3;
-                if (str1 == "gen_bilgi4") rt.Text = bil4;
-                if (str1 == "gen_bilgi5") rt.Text = bil5;
-                if (str1 == "gen_tarih") rt.Text = dateTimePickerm_tarih.Value.ToShortDateString();
-                if (str1 == "gen_saat") rt.Text = textBoxm_saat.Text;
-                if (str1 == "gen_teslimeden") rt.Text = comboBoxm_teseden.Text;
-                if (str1 == "gen_teslimalan") rt.Text = comboBoxm_tesalan.Text;
-                if (str1 == "gen_aciklama1") rt.Text = comboBoxm_acik1.Text;
-                if (str1 == "gen_aciklama2") rt.Text = comboBoxm_acik2.Text;
-                if (str1 == "gen_aciklama3") rt.Text = comboBoxm_acik3.Text;
-                if (str1 == "gen_aciklama4") rt.Text = comboBoxm_acik4.Text;
-                if (str1 == "gen_aciklama5") rt.Text = comboBoxm_acik5.Text;
-                if (str1 == "gen_islem") rt.Text = islem;
-                if (str1 == "gen_yer") rt.Text = yertur;
+                if (ad == "gen_faturaadres") rt.Text = fatadres + Environment.NewLine + fatilce + " / " + fatsehir;
+                if (ad == "gen_vd") rt.Text = fatvd;
+                if (ad == "gen_vn") rt.Text = fatvn;
+                if (ad == "gen_tel1") rt.Text = tel1;
+                if (ad == "gen_tel2") rt.Text = tel2;
+                if (ad == "gen_eposta") rt.Text = email;
+                if (ad == "gen_web") rt.Text = web;
+                if (ad == "gen_bilgi1") rt.Text = bil1;
+                if (ad == "gen_bilgi2") rt.Text = bil2;
+                if (ad == "gen_bilgi3") rt.Text = bil3;
+                if (ad == "gen_bilgi4") rt.Text = bil4;
+                if (ad == "gen_bilgi5") rt.Text = bil5;
+                if (ad == "gen_tarih") rt.Text = dateTimePickerm_tarih.Value.ToShortDateString();
+                if (ad == "gen_saat") rt.Text = textBoxm_saat.Text;
+                if (ad == "gen_teslimeden") rt.Text = comboBoxm_teseden.Text;
+                if (ad == "gen_teslimalan") rt.Text = comboBoxm_tesalan.Text;
+                if (ad == "gen_aciklama1") rt.Text = comboBoxm_acik1.Text;
+                if (ad == "gen_aciklama2") rt.Text = comboBoxm_acik2.Text;
+                if (ad == "gen_aciklama3") rt.Text = comboBoxm_acik3.Text;
+                if (ad == "gen_aciklama4") rt.Text = comboBoxm_acik4.Text;
+                if (ad == "gen_aciklama5") rt.Text = comboBoxm_acik5.Text;
+                if (ad == "gen_islem") rt.Text = islem;
+                if (ad == "gen_yer") rt.Text = yertur;
                 // The amount is printed both in figures and, in the gen_yazitutar box, spelled out
                 // in the movement's currency.
-                if (str1 == "gen_tutar") rt.Text = Zalsatia.paraformatliGosterim2(tutar);
-                if (str1 == "gen_ceksenetno") rt.Text = csno;
+                if (ad == "gen_tutar") rt.Text = Zalsatia.paraformatliGosterim2(tutar);
+                if (ad == "gen_ceksenetno") rt.Text = csno;
                 // An empty cheque or note date leaves the box blank instead of failing in
                 // ToDateTime.
-                if (str1 == "gen_ceksenetkestarih") if (cstarihstr != "") rt.Text = Convert.ToDateTime(cstarihstr).ToShortDateString();
-                if (str1 == "gen_cekbanka") rt.Text = csban;
-                if (str1 == "gen_yazitutar") rt.Text = Zalsatia.yaziyaCevir(tutar, islemptYaz);
-                if (str1 == "gen_paraturu") rt.Text = Zalsatia.paraBirimiSimgesi(islemptYaz);
-                if (str1 == "gen_oncekibakiye") rt.Text = Zalsatia.paraformatliGosterim2(oncekiBakiye_altYaz);
-                if (str1 == "gen_sonbakiye") rt.Text = Zalsatia.paraformatliGosterim2(sonBakiye_altYaz);
-                if (str1 == "gen_bakiyeparaturu") rt.Text = Zalsatia.paraBirimiSimgesi(bakiyept_altYaz);
+                if (ad == "gen_ceksenetkestarih") if (cstarihstr != "") rt.Text = Convert.ToDateTime(cstarihstr).ToShortDateString();
+                if (ad == "gen_cekbanka") rt.Text = csban;
+                if (ad == "gen_yazitutar") rt.Text = Zalsatia.yaziyaCevir(tutar, islemptYaz);
+                if (ad == "gen_paraturu") rt.Text = Zalsatia.paraBirimiSimgesi(islemptYaz);
+                if (ad == "gen_oncekibakiye") rt.Text = Zalsatia.paraformatliGosterim2(oncekiBakiye_altYaz);
+                if (ad == "gen_sonbakiye") rt.Text = Zalsatia.paraformatliGosterim2(sonBakiye_altYaz);
+                if (ad == "gen_bakiyeparaturu") rt.Text = Zalsatia.paraBirimiSimgesi(bakiyept_altYaz);
                 // Every object except the image is drawn as a text box. A name matched by none of
                 // the branches above still prints as an empty box with its style and back colour.
-                if (str1 != "gen_antetr") doc.RenderDirect(konumx, konumy, rt);
+                if (ad != "gen_antetr") doc.RenderDirect(konumx, konumy, rt);
             }
             //nyçbaşlık objelerini çalıştır
 
@@ -402,7 +402,7 @@ namespace WeldaFen
             {
                 yazi2 = dt3.Rows[i]["deger"].ToString();
                 string[] bol1 = dt3.Rows[i]["baslik"].ToString().Split('/');
-                str2 = bol1[0];//adi
+                ad2 = bol1[0];//adi
                 top2 = Convert.ToInt32(bol1[1]);
                 left2 = Convert.ToInt32(bol1[2]);
                 width2 = Convert.ToInt32(bol1[3]);
@@ -418,7 +418,7 @@ namespace WeldaFen
 
                 // Only header names starting with "bas_gen" print here. A name shorter than seven
                 // characters makes Substring throw.
-                if (str2.Substring(0, 7) == "bas_gen")
+                if (ad2.Substring(0, 7) == "bas_gen")
                 {
                     var rt = new C1.C1Preview.RenderText();
                     konumx = new C1.C1Preview.Unit(Zalsatia.cevir_pixeltomm_do(left2) + solgir, C1.C1Preview.UnitTypeEnum.Mm);
