@@ -171,7 +171,7 @@ namespace WeldaFen
                 secilenid = 0;
             }
             // Transfers to another till, bank, card or staff member must be in the till's
-            // currency. Only customer accounts may differ, and they are converted through dt34.
+            // currency. Only customer accounts may differ, and they are converted through tutar2.
             if (comboBox_yer.Text == Zalsatia.dil.Get("Standart", "yerturu_kasa") || comboBox_yer.Text == Zalsatia.dil.Get("Standart", "yerturu_banka") || comboBox_yer.Text == Zalsatia.dil.Get("Standart", "yerturu_kredikarti") || comboBox_yer.Text == Zalsatia.dil.Get("Standart", "yerturu_personel"))
             {
                 if (label_bakiye_pt.Text != secilenpt)
@@ -196,30 +196,30 @@ namespace WeldaFen
                     return;
                 }
             }
-            // bit2 and bit3 are opposite signs: the till and the counterpart always move in
-            // opposite directions. For "gir", the till gains (+) and the counterpart loses (-).
-            // bit4 and bit5 are the operation codes for the main row and the mirror row, and they
-            // are also swapped between the two directions.
-            string bit2 = ""; string bit3 = ""; int bit4 = 0; int bit5 = 0;
+            // oparttir and opeksilt are opposite signs: the till and the counterpart always move
+            // in opposite directions. For "gir", the till gains (+) and the counterpart loses (-).
+            // islem_no and islem_no2 are the operation codes for the main row and the mirror row,
+            // and they are also swapped between the two directions.
+            string oparttir = ""; string opeksilt = ""; int islem_no = 0; int islem_no2 = 0;
             if (islem_deg == "gir")
             {
-                bit2 = "+";
-                bit3 = "-";
-                bit4 = 5;
-                bit5 = 4;
+                oparttir = "+";
+                opeksilt = "-";
+                islem_no = 5;
+                islem_no2 = 4;
             }
             if (islem_deg == "çık")
             {
-                bit2 = "-";
-                bit3 = "+";
-                bit4 = 4;
-                bit5 = 5;
+                oparttir = "-";
+                opeksilt = "+";
+                islem_no = 4;
+                islem_no2 = 5;
             }
-            // dt33 is the amount in the till's currency, and it is what the till row and both
-            // movement rows record. dt34 is the same amount converted to the counterpart's
+            // tutar is the amount in the till's currency, and it is what the till row and both
+            // movement rows record. tutar2 is the same amount converted to the counterpart's
             // currency, and it is applied only to the counterpart's balance.
-            decimal dt33 = Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(textBox_tutar.Text));
-            decimal dt34 = dt33;
+            decimal tutar = Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(textBox_tutar.Text));
+            decimal tutar2 = tutar;
             // Converted only when the counterpart has a currency and it differs from the till's.
             // For other/income/expense entries, secilenpt was set to the till's own currency, so
             // no conversion happens.
@@ -232,19 +232,19 @@ namespace WeldaFen
                     // of 30 and "*", 100.00 becomes 3000.00; with "/", it becomes 3.33, rounded to
                     // two places away from zero.
                     Zalsatia.kurDegeriAl(label_bakiye_pt.Text + secilenpt);
-                    if (Zalsatia.kurIsareti == "*") dt34 = Math.Round((dt34 * Zalsatia.kurDegeri), 2, MidpointRounding.AwayFromZero);
-                    if (Zalsatia.kurIsareti == "/") dt34 = Math.Round((dt34 / Zalsatia.kurDegeri), 2, MidpointRounding.AwayFromZero);
+                    if (Zalsatia.kurIsareti == "*") tutar2 = Math.Round((tutar2 * Zalsatia.kurDegeri), 2, MidpointRounding.AwayFromZero);
+                    if (Zalsatia.kurIsareti == "/") tutar2 = Math.Round((tutar2 / Zalsatia.kurDegeri), 2, MidpointRounding.AwayFromZero);
                 }
             }
-            int bit12 = Convert.ToInt32(c1FlexGrids1[c1FlexGrids1.Row, "id"]);
+            int cmb_id = Convert.ToInt32(c1FlexGrids1[c1FlexGrids1.Row, "id"]);
 
-            string bit13 = c1FlexGrids1[c1FlexGrids1.Row, "kodno"].ToString();
-            string bit14 = c1FlexGrids1[c1FlexGrids1.Row, "adi"].ToString();
-            string bit17 = "";
-            string bit15 = "k";
+            string cmb_kod = c1FlexGrids1[c1FlexGrids1.Row, "kodno"].ToString();
+            string cmb_adi = c1FlexGrids1[c1FlexGrids1.Row, "adi"].ToString();
+            string hareket_yeri = "";
+            string hareket_yeri2 = "k";
 
-            int bit22 = 0;
-            int bit23 = 0;
+            int last_id = 0;
+            int last_id2 = 0;
 
             // All balance updates, both movement rows, the heading list refresh and the log entry
             // share this transaction. Any failure rolls everything back, so balances and history
@@ -261,24 +261,24 @@ namespace WeldaFen
             SqlCommand ekleytsil = new SqlCommand();
             SqlCommand ekleytekle = new SqlCommand();
 
-            // The till row is updated first, with the unconverted amount and sign bit2.
+            // The till row is updated first, with the unconverted amount and sign oparttir.
             try
             {
                 bt.Connection = baglan;
-                bt.CommandText = "update kasa set bakiye = bakiye " + bit2 + " @tutar where id = @id";
-                bt.Parameters.AddWithValue("@tutar", dt33);
-                bt.Parameters.AddWithValue("@id", bit12);
+                bt.CommandText = "update kasa set bakiye = bakiye " + oparttir + " @tutar where id = @id";
+                bt.Parameters.AddWithValue("@tutar", tutar);
+                bt.Parameters.AddWithValue("@id", cmb_id);
                 bt.Transaction = pb;
                 bt.ExecuteNonQuery();
                 
-                // bit17 records the counterpart kind in the movement row and in the heading table.
-                // bit15 ("k") marks the till side.
+                // hareket_yeri records the counterpart kind in the movement row and in the heading
+                // table. hareket_yeri2 ("k") marks the till side.
                 if (comboBox_yer.Text == Zalsatia.dil.Get("Standart", "yerturu_cari"))
                 {
-                    bit17 = "m";
+                    hareket_yeri = "m";
                     bp.Connection = baglan;
-                    bp.CommandText = "update cariler set bakiye = bakiye " + bit3 + " @tutar where id = @id";
-                    bp.Parameters.AddWithValue("@tutar", dt34);
+                    bp.CommandText = "update cariler set bakiye = bakiye " + opeksilt + " @tutar where id = @id";
+                    bp.Parameters.AddWithValue("@tutar", tutar2);
                     bp.Parameters.AddWithValue("@id", secilenid);
                     bp.Transaction = pb;
                     bp.ExecuteNonQuery();
@@ -293,10 +293,10 @@ namespace WeldaFen
                 }
                 if (comboBox_yer.Text == Zalsatia.dil.Get("Standart", "yerturu_personel"))
                 {
-                    bit17 = "p";
+                    hareket_yeri = "p";
                     bp.Connection = baglan;
-                    bp.CommandText = "update personel set bakiye = bakiye " + bit3 + " @tutar where id = @id";
-                    bp.Parameters.AddWithValue("@tutar", dt34);
+                    bp.CommandText = "update personel set bakiye = bakiye " + opeksilt + " @tutar where id = @id";
+                    bp.Parameters.AddWithValue("@tutar", tutar2);
                     bp.Parameters.AddWithValue("@id", secilenid);
                     bp.Transaction = pb;
                     bp.ExecuteNonQuery();
@@ -306,10 +306,10 @@ namespace WeldaFen
                 }
                 if (comboBox_yer.Text == Zalsatia.dil.Get("Standart", "yerturu_kasa"))
                 {
-                    bit17 = "k";
+                    hareket_yeri = "k";
                     bp.Connection = baglan;
-                    bp.CommandText = "update kasa set bakiye = bakiye " + bit3 + " @tutar where id = @id";
-                    bp.Parameters.AddWithValue("@tutar", dt34);
+                    bp.CommandText = "update kasa set bakiye = bakiye " + opeksilt + " @tutar where id = @id";
+                    bp.Parameters.AddWithValue("@tutar", tutar2);
                     bp.Parameters.AddWithValue("@id", secilenid);
                     bp.Transaction = pb;
                     bp.ExecuteNonQuery();
@@ -319,10 +319,10 @@ namespace WeldaFen
                 }
                 if (comboBox_yer.Text == Zalsatia.dil.Get("Standart", "yerturu_banka"))
                 {
-                    bit17 = "b";
+                    hareket_yeri = "b";
                     bp.Connection = baglan;
-                    bp.CommandText = "update banka set bakiye = bakiye " + bit3 + " @tutar where tur='b' and id = @id";
-                    bp.Parameters.AddWithValue("@tutar", dt34);
+                    bp.CommandText = "update banka set bakiye = bakiye " + opeksilt + " @tutar where tur='b' and id = @id";
+                    bp.Parameters.AddWithValue("@tutar", tutar2);
                     bp.Parameters.AddWithValue("@id", secilenid);
                     bp.Transaction = pb;
                     bp.ExecuteNonQuery();
@@ -332,10 +332,10 @@ namespace WeldaFen
                 }
                 if (comboBox_yer.Text == Zalsatia.dil.Get("Standart", "yerturu_kredikarti"))
                 {
-                    bit17 = "r";
+                    hareket_yeri = "r";
                     bp.Connection = baglan;
-                    bp.CommandText = "update banka set bakiye = bakiye " + bit3 + " @tutar where tur='r' and id = @id";
-                    bp.Parameters.AddWithValue("@tutar", dt34);
+                    bp.CommandText = "update banka set bakiye = bakiye " + opeksilt + " @tutar where tur='r' and id = @id";
+                    bp.Parameters.AddWithValue("@tutar", tutar2);
                     bp.Parameters.AddWithValue("@id", secilenid);
                     bp.Transaction = pb;
                     bp.ExecuteNonQuery();
@@ -345,31 +345,31 @@ namespace WeldaFen
                 }
                 if (comboBox_yer.Text == Zalsatia.dil.Get("Standart", "yerturu_diger"))
                 {
-                    bit17 = "d";
+                    hareket_yeri = "d";
                     Guncelle.diger++;
                     guncelle_diger = Guncelle.diger;
                 }
                 if (comboBox_yer.Text == Zalsatia.dil.Get("Standart", "yerturu_gelir"))
                 {
-                    bit17 = "e";
+                    hareket_yeri = "e";
                     Guncelle.gelir++;
                     guncelle_gelir = Guncelle.gelir;
                 }
                 if (comboBox_yer.Text == Zalsatia.dil.Get("Standart", "yerturu_gider"))
                 {
-                    bit17 = "i";
+                    hareket_yeri = "i";
                     Guncelle.gider++;
                     guncelle_gider = Guncelle.gider;
                 }
 
                 komut.Connection = baglan;
                 komut.CommandText = "insert into hareket (islem,tarih,saat,yer,yerkod,yeradi,yerid,aciklama,kur,kurislem,tutar,pt,yer2,yerkod2,yeradi2,yerid2,kadi) values (@islem,@tarih,@saat,@yer,@yerkod,@yeradi,@yerid,@aciklama,@kur,@kurislem,@tutar,@pt,@yer2,@yerkod2,@yeradi2,@yerid2,@kadi)";
-                komut.Parameters.AddWithValue("@islem", bit4);
+                komut.Parameters.AddWithValue("@islem", islem_no);
                 // Only the date part of the picker and the current time to the minute are stored,
                 // each through a short string round-trip.
                 komut.Parameters.AddWithValue("@tarih", Convert.ToDateTime(dateTimePicker_tarih.Value.ToShortDateString()));
                 komut.Parameters.AddWithValue("@saat", Convert.ToDateTime(DateTime.Now.ToShortTimeString()));
-                komut.Parameters.AddWithValue("@yer", bit17);
+                komut.Parameters.AddWithValue("@yer", hareket_yeri);
                 if (comboBox_yer.Text == Zalsatia.dil.Get("Standart", "yerturu_cari") || comboBox_yer.Text == Zalsatia.dil.Get("Standart", "yerturu_kasa") || comboBox_yer.Text == Zalsatia.dil.Get("Standart", "yerturu_banka") || comboBox_yer.Text == Zalsatia.dil.Get("Standart", "yerturu_kredikarti") || comboBox_yer.Text == Zalsatia.dil.Get("Standart", "yerturu_personel"))
                 {
                     komut.Parameters.AddWithValue("@yerkod", textBox_heko.Text);
@@ -397,12 +397,12 @@ namespace WeldaFen
                     komut.Parameters.AddWithValue("@kur", DBNull.Value);
                     komut.Parameters.AddWithValue("@kurislem", "");
                 }
-                komut.Parameters.AddWithValue("@tutar", dt33);
+                komut.Parameters.AddWithValue("@tutar", tutar);
                 komut.Parameters.AddWithValue("@pt", label_bakiye_pt.Text);
-                komut.Parameters.AddWithValue("@yer2", bit15);
-                komut.Parameters.AddWithValue("@yerkod2", bit13);
-                komut.Parameters.AddWithValue("@yeradi2", bit14);
-                komut.Parameters.AddWithValue("@yerid2", bit12);
+                komut.Parameters.AddWithValue("@yer2", hareket_yeri2);
+                komut.Parameters.AddWithValue("@yerkod2", cmb_kod);
+                komut.Parameters.AddWithValue("@yeradi2", cmb_adi);
+                komut.Parameters.AddWithValue("@yerid2", cmb_id);
                 komut.Parameters.AddWithValue("@kadi", Zalsatia.kullanici);
                 komut.Transaction = pb;
                 komut.ExecuteNonQuery();
@@ -412,20 +412,20 @@ namespace WeldaFen
                 sp.Connection = baglan;
                 sp.CommandText = "SELECT @@IDENTITY";
                 sp.Transaction = pb;
-                bit22 = Convert.ToInt32(sp.ExecuteScalar());
+                last_id = Convert.ToInt32(sp.ExecuteScalar());
 
                 //2. kayit
                 if (comboBox_yer.Text == Zalsatia.dil.Get("Standart", "yerturu_kasa") || comboBox_yer.Text == Zalsatia.dil.Get("Standart", "yerturu_banka") || comboBox_yer.Text == Zalsatia.dil.Get("Standart", "yerturu_kredikarti"))
                 {
                     k2.Connection = baglan;
                     k2.CommandText = "insert into hareket (islem,tarih,saat,yer,yerkod,yeradi,yerid,aciklama,kur,kurislem,tutar,pt,yer2,yerkod2,yeradi2,yerid2,kadi,id2) values (@islem,@tarih,@saat,@yer,@yerkod,@yeradi,@yerid,@aciklama,@kur,@kurislem,@tutar,@pt,@yer2,@yerkod2,@yeradi2,@yerid2,@kadi,@id2)";
-                    k2.Parameters.AddWithValue("@islem", bit5);
+                    k2.Parameters.AddWithValue("@islem", islem_no2);
                     k2.Parameters.AddWithValue("@tarih", Convert.ToDateTime(dateTimePicker_tarih.Value.ToShortDateString()));
                     k2.Parameters.AddWithValue("@saat", Convert.ToDateTime(DateTime.Now.ToShortTimeString()));
-                    k2.Parameters.AddWithValue("@yer", bit15);
-                    k2.Parameters.AddWithValue("@yerkod", bit13);
-                    k2.Parameters.AddWithValue("@yeradi", bit14);
-                    k2.Parameters.AddWithValue("@yerid", bit12);
+                    k2.Parameters.AddWithValue("@yer", hareket_yeri2);
+                    k2.Parameters.AddWithValue("@yerkod", cmb_kod);
+                    k2.Parameters.AddWithValue("@yeradi", cmb_adi);
+                    k2.Parameters.AddWithValue("@yerid", cmb_id);
                     k2.Parameters.AddWithValue("@aciklama", comboBox_acik.Text);
                     if (label_bakiye_pt.Text != secilenpt)
                     {
@@ -438,29 +438,29 @@ namespace WeldaFen
                         k2.Parameters.AddWithValue("@kur", DBNull.Value);
                         k2.Parameters.AddWithValue("@kurislem", "");
                     }
-                    k2.Parameters.AddWithValue("@tutar", dt33);
+                    k2.Parameters.AddWithValue("@tutar", tutar);
                     k2.Parameters.AddWithValue("@pt", label_bakiye_pt.Text);
-                    k2.Parameters.AddWithValue("@yer2", bit17);
+                    k2.Parameters.AddWithValue("@yer2", hareket_yeri);
                     k2.Parameters.AddWithValue("@yerkod2", textBox_heko.Text);
                     k2.Parameters.AddWithValue("@yeradi2", textBox_head.Text);
                     k2.Parameters.AddWithValue("@yerid2", secilenid);
                     k2.Parameters.AddWithValue("@kadi", Zalsatia.kullanici);
-                    k2.Parameters.AddWithValue("@id2", bit22);
+                    k2.Parameters.AddWithValue("@id2", last_id);
                     k2.Transaction = pb;
                     k2.ExecuteNonQuery();
 
                     k2sp.Connection = baglan;
                     k2sp.CommandText = "SELECT @@IDENTITY";
                     k2sp.Transaction = pb;
-                    bit23 = Convert.ToInt32(k2sp.ExecuteScalar());
+                    last_id2 = Convert.ToInt32(k2sp.ExecuteScalar());
 
                     // The first movement row is pointed at its mirror only after the mirror
                     // exists, because the mirror's identity value is not known until it is
                     // inserted. Together with @id2 on the mirror, this links the two rows to each
                     // other in both directions.
                     yt.Connection = baglan;
-                    yt.CommandText = "update hareket set id2=@id2 where id = " + bit22;
-                    yt.Parameters.AddWithValue("@id2", bit23);
+                    yt.CommandText = "update hareket set id2=@id2 where id = " + last_id;
+                    yt.Parameters.AddWithValue("@id2", last_id2);
                     yt.Transaction = pb;
                     yt.ExecuteNonQuery();
                 }
@@ -471,7 +471,7 @@ namespace WeldaFen
                 {
                     ekleytsil.Connection = baglan;
                     ekleytsil.CommandText = "delete from yer where tur=@tur and adi=@adi";
-                    ekleytsil.Parameters.AddWithValue("@tur", bit17);
+                    ekleytsil.Parameters.AddWithValue("@tur", hareket_yeri);
                     ekleytsil.Parameters.AddWithValue("@adi", comboBox_yer2.Text);
                     ekleytsil.Transaction = pb;
                     ekleytsil.ExecuteNonQuery();
@@ -480,7 +480,7 @@ namespace WeldaFen
                     // Inserted after the delete in the same transaction, so a duplicate row is
                     // never left behind.
                     ekleytekle.CommandText = "insert into yer (tur,adi) values (@tur,@adi)";
-                    ekleytekle.Parameters.AddWithValue("@tur", bit17);
+                    ekleytekle.Parameters.AddWithValue("@tur", hareket_yeri);
                     ekleytekle.Parameters.AddWithValue("@adi", comboBox_yer2.Text);
                     ekleytekle.Transaction = pb;
                     ekleytekle.ExecuteNonQuery();
@@ -490,19 +490,19 @@ namespace WeldaFen
                 // committed or rolled back together with the movement.
                 if (Ayar.logkaydet)
                 {
-                    string bit24 = ""; string bit25 = "";
+                    string lg_cmb_kod = ""; string lg_cmb_adi = "";
                     if (comboBox_yer.Text == Zalsatia.dil.Get("Standart", "yerturu_cari") || comboBox_yer.Text == Zalsatia.dil.Get("Standart", "yerturu_kasa") || comboBox_yer.Text == Zalsatia.dil.Get("Standart", "yerturu_banka") || comboBox_yer.Text == Zalsatia.dil.Get("Standart", "yerturu_kredikarti") || comboBox_yer.Text == Zalsatia.dil.Get("Standart", "yerturu_personel"))
                     {
-                        bit24 = textBox_heko.Text;
-                        bit25 = textBox_head.Text;
+                        lg_cmb_kod = textBox_heko.Text;
+                        lg_cmb_adi = textBox_head.Text;
                     }
                     if (comboBox_yer.Text == Zalsatia.dil.Get("Standart", "yerturu_diger") || comboBox_yer.Text == Zalsatia.dil.Get("Standart", "yerturu_gelir") || comboBox_yer.Text == Zalsatia.dil.Get("Standart", "yerturu_gider"))
                     {
-                        bit24 = comboBox_yer.Text;
-                        bit25 = comboBox_yer2.Text;
+                        lg_cmb_kod = comboBox_yer.Text;
+                        lg_cmb_adi = comboBox_yer2.Text;
                     }
-                    if (islem_deg == "gir") Zalsatia.logKaydet(baglan, pb, "oa", dateTimePicker_tarih.Value.ToShortDateString() + " - " + bit24 + " - " + bit25 + " - " + Zalsatia.paraformatliGosterim2(dt33) + " " + label_bakiye_pt.Text + " - " + bit13 + " - " + bit14);
-                    if (islem_deg == "çık") Zalsatia.logKaydet(baglan, pb, "ov", dateTimePicker_tarih.Value.ToShortDateString() + " - " + bit24 + " - " + bit25 + " - " + Zalsatia.paraformatliGosterim2(dt33) + " " + label_bakiye_pt.Text + " - " + bit13 + " - " + bit14);
+                    if (islem_deg == "gir") Zalsatia.logKaydet(baglan, pb, "oa", dateTimePicker_tarih.Value.ToShortDateString() + " - " + lg_cmb_kod + " - " + lg_cmb_adi + " - " + Zalsatia.paraformatliGosterim2(tutar) + " " + label_bakiye_pt.Text + " - " + cmb_kod + " - " + cmb_adi);
+                    if (islem_deg == "çık") Zalsatia.logKaydet(baglan, pb, "ov", dateTimePicker_tarih.Value.ToShortDateString() + " - " + lg_cmb_kod + " - " + lg_cmb_adi + " - " + Zalsatia.paraformatliGosterim2(tutar) + " " + label_bakiye_pt.Text + " - " + cmb_kod + " - " + cmb_adi);
                 }
 
                 // Command and transaction objects are disposed only after the commit. The catch
@@ -549,7 +549,7 @@ namespace WeldaFen
             }
             // The balance is reread from the database after the commit instead of being computed
             // locally.
-            textBox_bakiye.Text = Zalsatia.bakiyeGetir("kasa", "bakiye", bit12).ToString();
+            textBox_bakiye.Text = Zalsatia.bakiyeGetir("kasa", "bakiye", cmb_id).ToString();
             Zalsatia.textLeavekb2(textBox_bakiye);
             if (islem_deg == "gir") MessageBox.Show(Zalsatia.dil.Get("Standart", "mesaj24"), Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Information);
             if (islem_deg == "çık") MessageBox.Show(Zalsatia.dil.Get("Standart", "mesaj25"), Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Information);
