@@ -26,9 +26,9 @@ namespace WeldaFen
                     MessageBox.Show(Zalsatia.dil.Get("FormEbelgeGid", "mesaj54"), Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                // ff[0] is used without a count check. An empty result throws, and the outer catch
-                // reports it.
-                var ff = Zalsatia.edm.invoiceService.Get(Edm.UblDirection.IN, Edm.UblDirectionType.EINVOICE, null, null, false, 1, null, null, ettn_deg, null);
+                // faturalar[0] is used without a count check. An empty result throws, and the outer
+                // catch reports it.
+                var faturalar = Zalsatia.edm.invoiceService.Get(Edm.UblDirection.IN, Edm.UblDirectionType.EINVOICE, null, null, false, 1, null, null, ettn_deg, null);
                 // Every field is reset before reading. Each optional UBL element below is read in
                 // its own empty catch, so a missing element leaves the empty string instead of
                 // stopping the import. Values from the previous invoice must not survive.
@@ -57,7 +57,7 @@ namespace WeldaFen
                 fFaturaTarih = Convert.ToDateTime("01.01.1900");
                 try
                 {
-                    fCariUnvan = ff[0].AccountingSupplierParty.Party.PartyName.Name.Value;
+                    fCariUnvan = faturalar[0].AccountingSupplierParty.Party.PartyName.Name.Value;
                 }
                 catch
                 {
@@ -65,7 +65,7 @@ namespace WeldaFen
 
                 try
                 {
-                    fCariWeb = ff[0].AccountingSupplierParty.Party.WebsiteURI.Value;
+                    fCariWeb = faturalar[0].AccountingSupplierParty.Party.WebsiteURI.Value;
                 }
                 catch
                 {
@@ -74,24 +74,24 @@ namespace WeldaFen
                 // A TCKN identifier marks a person, so first and family name are read only in that
                 // case. Whichever of VKN or TCKN comes last in the array sets fCariTcvkn. This
                 // value is the key cariEslestir matches on.
-                for (int i = 0, loopTo = Conversions.ToInteger(ff[0].AccountingSupplierParty.Party.PartyIdentification.Length) - 1; i <= loopTo; i++)
+                for (int i = 0, loopTo = Conversions.ToInteger(faturalar[0].AccountingSupplierParty.Party.PartyIdentification.Length) - 1; i <= loopTo; i++)
                 {
-                    if (ff[0].AccountingSupplierParty.Party.PartyIdentification[i].ID.schemeID== "VKN")
+                    if (faturalar[0].AccountingSupplierParty.Party.PartyIdentification[i].ID.schemeID== "VKN")
                     {
                         try
                         {
-                            fCariTcvkn = ff[0].AccountingSupplierParty.Party.PartyIdentification[i].ID.Value;
+                            fCariTcvkn = faturalar[0].AccountingSupplierParty.Party.PartyIdentification[i].ID.Value;
                         }
                         catch
                         {
                         }
                     }
 
-                    if (ff[0].AccountingSupplierParty.Party.PartyIdentification[i].ID.schemeID == "TCKN")
+                    if (faturalar[0].AccountingSupplierParty.Party.PartyIdentification[i].ID.schemeID == "TCKN")
                     {
                         try
                         {
-                            fCariTcvkn = ff[0].AccountingSupplierParty.Party.PartyIdentification[i].ID.Value;
+                            fCariTcvkn = faturalar[0].AccountingSupplierParty.Party.PartyIdentification[i].ID.Value;
                         }
                         catch
                         {
@@ -99,7 +99,7 @@ namespace WeldaFen
 
                         try
                         {
-                            fCariAdi = ff[0].AccountingSupplierParty.Party.Person.FirstName.Value;
+                            fCariAdi = faturalar[0].AccountingSupplierParty.Party.Person.FirstName.Value;
                         }
                         catch
                         {
@@ -107,7 +107,7 @@ namespace WeldaFen
 
                         try
                         {
-                            fCariSoyadi = ff[0].AccountingSupplierParty.Party.Person.FamilyName.Value;
+                            fCariSoyadi = faturalar[0].AccountingSupplierParty.Party.Person.FamilyName.Value;
                         }
                         catch
                         {
@@ -117,7 +117,7 @@ namespace WeldaFen
 
                 try
                 {
-                    fCariVd = ff[0].AccountingSupplierParty.Party.PartyTaxScheme.TaxScheme.Name.Value;
+                    fCariVd = faturalar[0].AccountingSupplierParty.Party.PartyTaxScheme.TaxScheme.Name.Value;
                 }
                 catch
                 {
@@ -125,7 +125,7 @@ namespace WeldaFen
 
                 try
                 {
-                    fCariAdresStreetName = ff[0].AccountingSupplierParty.Party.PostalAddress.StreetName.Value;
+                    fCariAdresStreetName = faturalar[0].AccountingSupplierParty.Party.PostalAddress.StreetName.Value;
                 }
                 catch
                 {
@@ -133,7 +133,7 @@ namespace WeldaFen
 
                 try
                 {
-                    fCariAdresBuildingName = ff[0].AccountingSupplierParty.Party.PostalAddress.BuildingName.Value;
+                    fCariAdresBuildingName = faturalar[0].AccountingSupplierParty.Party.PostalAddress.BuildingName.Value;
                 }
                 catch
                 {
@@ -141,7 +141,7 @@ namespace WeldaFen
 
                 try
                 {
-                    fCariAdresBuildingNumber = ff[0].AccountingSupplierParty.Party.PostalAddress.BuildingNumber.Value;
+                    fCariAdresBuildingNumber = faturalar[0].AccountingSupplierParty.Party.PostalAddress.BuildingNumber.Value;
                 }
                 catch
                 {
@@ -149,7 +149,7 @@ namespace WeldaFen
 
                 try
                 {
-                    fCariIlce = ff[0].AccountingSupplierParty.Party.PostalAddress.CitySubdivisionName.Value;
+                    fCariIlce = faturalar[0].AccountingSupplierParty.Party.PostalAddress.CitySubdivisionName.Value;
                 }
                 catch
                 {
@@ -157,7 +157,7 @@ namespace WeldaFen
 
                 try
                 {
-                    fCariSehir = ff[0].AccountingSupplierParty.Party.PostalAddress.CityName.Value;
+                    fCariSehir = faturalar[0].AccountingSupplierParty.Party.PostalAddress.CityName.Value;
                 }
                 catch
                 {
@@ -165,7 +165,7 @@ namespace WeldaFen
 
                 try
                 {
-                    fCariPostaKodu = ff[0].AccountingSupplierParty.Party.PostalAddress.PostalZone.Value;
+                    fCariPostaKodu = faturalar[0].AccountingSupplierParty.Party.PostalAddress.PostalZone.Value;
                 }
                 catch
                 {
@@ -173,7 +173,7 @@ namespace WeldaFen
 
                 try
                 {
-                    fCariUlke = ff[0].AccountingSupplierParty.Party.PostalAddress.Country.Name.Value;
+                    fCariUlke = faturalar[0].AccountingSupplierParty.Party.PostalAddress.Country.Name.Value;
                 }
                 catch
                 {
@@ -181,7 +181,7 @@ namespace WeldaFen
 
                 try
                 {
-                    fCariTel = ff[0].AccountingSupplierParty.Party.Contact.Telephone.Value;
+                    fCariTel = faturalar[0].AccountingSupplierParty.Party.Contact.Telephone.Value;
                 }
                 catch
                 {
@@ -189,7 +189,7 @@ namespace WeldaFen
 
                 try
                 {
-                    fCariFax = ff[0].AccountingSupplierParty.Party.Contact.Telefax.Value;
+                    fCariFax = faturalar[0].AccountingSupplierParty.Party.Contact.Telefax.Value;
                 }
                 catch
                 {
@@ -197,7 +197,7 @@ namespace WeldaFen
 
                 try
                 {
-                    fCariEposta = ff[0].AccountingSupplierParty.Party.Contact.ElectronicMail.Value;
+                    fCariEposta = faturalar[0].AccountingSupplierParty.Party.Contact.ElectronicMail.Value;
                 }
                 catch
                 {
@@ -205,7 +205,7 @@ namespace WeldaFen
 
                 try
                 {
-                    fFaturaNo = ff[0].ID.Value;
+                    fFaturaNo = faturalar[0].ID.Value;
                 }
                 catch
                 {
@@ -213,7 +213,7 @@ namespace WeldaFen
 
                 try
                 {
-                    fFaturaTarih = ff[0].IssueDate.Value;
+                    fFaturaTarih = faturalar[0].IssueDate.Value;
                 }
                 catch
                 {
@@ -221,7 +221,7 @@ namespace WeldaFen
 
                 try
                 {
-                    fFaturaYuvarlamaOncesiTutar = ff[0].LegalMonetaryTotal.TaxInclusiveAmount.Value.ToString();
+                    fFaturaYuvarlamaOncesiTutar = faturalar[0].LegalMonetaryTotal.TaxInclusiveAmount.Value.ToString();
                 }
                 catch
                 {
@@ -229,7 +229,7 @@ namespace WeldaFen
 
                 try
                 {
-                    fFaturaTutar = ff[0].LegalMonetaryTotal.PayableAmount.Value.ToString();
+                    fFaturaTutar = faturalar[0].LegalMonetaryTotal.PayableAmount.Value.ToString();
                 }
                 catch
                 {
@@ -237,7 +237,7 @@ namespace WeldaFen
 
                 try
                 {
-                    fFaturaPt = ff[0].DocumentCurrencyCode.Value;
+                    fFaturaPt = faturalar[0].DocumentCurrencyCode.Value;
                 }
                 catch
                 {
@@ -245,7 +245,7 @@ namespace WeldaFen
 
                 try
                 {
-                    fFaturaAllowanceTotalAmount = ff[0].LegalMonetaryTotal.AllowanceTotalAmount.Value.ToString();
+                    fFaturaAllowanceTotalAmount = faturalar[0].LegalMonetaryTotal.AllowanceTotalAmount.Value.ToString();
                 }
                 catch
                 {
@@ -274,38 +274,38 @@ namespace WeldaFen
                 hataBirimFiyat = 0;
                 decimal altIskonto = 0m;
                 fFaturaAltiIskonto = 0m;
-                for (int i = 0, loopTo1 = Conversions.ToInteger(ff[0].InvoiceLine.Length) - 1; i <= loopTo1; i++)
+                for (int i = 0, loopTo1 = Conversions.ToInteger(faturalar[0].InvoiceLine.Length) - 1; i <= loopTo1; i++)
                 {
-                    int ff9;
-                    int uu8;
+                    int iskontoSayisi;
+                    int vergiSayisi;
                     // A missing AllowanceCharge or TaxTotal throws here. The count then falls back
                     // to 0 instead of aborting the whole read.
                     try
                     {
-                        ff9 = Conversions.ToInteger(ff[0].InvoiceLine[i].AllowanceCharge.Length);
+                        iskontoSayisi = Conversions.ToInteger(faturalar[0].InvoiceLine[i].AllowanceCharge.Length);
                     }
                     catch
                     {
-                        ff9 = 0;
+                        iskontoSayisi = 0;
                     }
 
                     try
                     {
-                        uu8 = Conversions.ToInteger(ff[0].InvoiceLine[i].TaxTotal.TaxSubtotal.Length);
+                        vergiSayisi = Conversions.ToInteger(faturalar[0].InvoiceLine[i].TaxTotal.TaxSubtotal.Length);
                     }
                     catch
                     {
-                        uu8 = 0;
+                        vergiSayisi = 0;
                     }
 
                     // Only the first AllowanceCharge and the first TaxSubtotal of a line are read
                     // below. A line with more than one of either, or with no tax subtotal at all,
                     // raises a flag so the whole invoice is refused instead of being read partly.
-                    if (ff9 > 1)
+                    if (iskontoSayisi > 1)
                         hataIskonto = 1;
-                    if (uu8 > 1)
+                    if (vergiSayisi > 1)
                         hataVergi = 1;
-                    if (uu8 == 0)
+                    if (vergiSayisi == 0)
                         hataVergi = 2;
                     // Every column starts as an empty string, never DBNull. Later code can then
                     // compare with "" and convert without null checks.
@@ -325,7 +325,7 @@ namespace WeldaFen
                     dr["tevkifat"] = "";
                     try
                     {
-                        dr["olcu"] = ff[0].InvoiceLine[i].InvoicedQuantity.unitCode;
+                        dr["olcu"] = faturalar[0].InvoiceLine[i].InvoicedQuantity.unitCode;
                     }
                     catch
                     {
@@ -333,7 +333,7 @@ namespace WeldaFen
 
                     try
                     {
-                        dr["miktar"] = ff[0].InvoiceLine[i].InvoicedQuantity.Value.ToString();
+                        dr["miktar"] = faturalar[0].InvoiceLine[i].InvoicedQuantity.Value.ToString();
                     }
                     catch
                     {
@@ -341,7 +341,7 @@ namespace WeldaFen
 
                     try
                     {
-                        dr["birimfiyat"] = ff[0].InvoiceLine[i].Price.PriceAmount.Value.ToString();
+                        dr["birimfiyat"] = faturalar[0].InvoiceLine[i].Price.PriceAmount.Value.ToString();
                     }
                     catch
                     {
@@ -349,7 +349,7 @@ namespace WeldaFen
 
                     try
                     {
-                        dr["pt"] = ff[0].InvoiceLine[i].Price.PriceAmount.currencyID;
+                        dr["pt"] = faturalar[0].InvoiceLine[i].Price.PriceAmount.currencyID;
                     }
                     catch
                     {
@@ -357,7 +357,7 @@ namespace WeldaFen
 
                     try
                     {
-                        dr["iskontotur"] = ff[0].InvoiceLine[i].AllowanceCharge[0].ChargeIndicator.Value.ToString();
+                        dr["iskontotur"] = faturalar[0].InvoiceLine[i].AllowanceCharge[0].ChargeIndicator.Value.ToString();
                     }
                     catch
                     {
@@ -366,7 +366,7 @@ namespace WeldaFen
 
                     try // bazen .MultiplierFactorNumer..Value null olabiliyor.
                     {
-                        dr["iskonto"] = String.Format("{0:0.00}", ff[0].InvoiceLine[i].AllowanceCharge[0].MultiplierFactorNumeric.Value.ToString());
+                        dr["iskonto"] = String.Format("{0:0.00}", faturalar[0].InvoiceLine[i].AllowanceCharge[0].MultiplierFactorNumeric.Value.ToString());
                     }
                     catch
                     {
@@ -374,7 +374,7 @@ namespace WeldaFen
 
                     try
                     {
-                        dr["iskontotutar"] = String.Format("{0:0.00}", ff[0].InvoiceLine[i].AllowanceCharge[0].Amount.Value.ToString());
+                        dr["iskontotutar"] = String.Format("{0:0.00}", faturalar[0].InvoiceLine[i].AllowanceCharge[0].Amount.Value.ToString());
                     }
                     catch
                     {
@@ -383,7 +383,7 @@ namespace WeldaFen
 
                     try
                     {
-                        dr["kdv"] = ff[0].InvoiceLine[i].TaxTotal.TaxSubtotal[0].Percent.Value.ToString();
+                        dr["kdv"] = faturalar[0].InvoiceLine[i].TaxTotal.TaxSubtotal[0].Percent.Value.ToString();
                     }
                     catch
                     {
@@ -391,7 +391,7 @@ namespace WeldaFen
 
                     try
                     {
-                        dr["alicikod"] = ff[0].InvoiceLine[i].Item.BuyersItemIdentification.ID.Value;
+                        dr["alicikod"] = faturalar[0].InvoiceLine[i].Item.BuyersItemIdentification.ID.Value;
                     }
                     catch
                     {
@@ -399,7 +399,7 @@ namespace WeldaFen
 
                     try
                     {
-                        dr["saticikod"] = ff[0].InvoiceLine[i].Item.SellersItemIdentification.ID.Value;
+                        dr["saticikod"] = faturalar[0].InvoiceLine[i].Item.SellersItemIdentification.ID.Value;
                     }
                     catch
                     {
@@ -407,7 +407,7 @@ namespace WeldaFen
 
                     try
                     {
-                        dr["adi"] = ff[0].InvoiceLine[i].Item.Name.Value;
+                        dr["adi"] = faturalar[0].InvoiceLine[i].Item.Name.Value;
                     }
                     catch
                     {
@@ -415,7 +415,7 @@ namespace WeldaFen
 
                     try
                     {
-                        dr["aciklama"] = ff[0].InvoiceLine[i].Item.Description.Value;
+                        dr["aciklama"] = faturalar[0].InvoiceLine[i].Item.Description.Value;
                     }
                     catch
                     {
@@ -423,7 +423,7 @@ namespace WeldaFen
 
                     try
                     {
-                        dr["tevkifat"] = ff[0].InvoiceLine[i].WithholdingTaxTotal[0].TaxSubtotal[0].Percent.Value.ToString();
+                        dr["tevkifat"] = faturalar[0].InvoiceLine[i].WithholdingTaxTotal[0].TaxSubtotal[0].Percent.Value.ToString();
                     }
                     catch
                     {
@@ -447,9 +447,9 @@ namespace WeldaFen
                             // amount but no rate. The factors 100 and /100 cancel, so the result
                             // is amount / (quantity * unit price). For example, an amount of 10 on
                             // 2 units at 50 gives 10 / 100 = 0.1.
-                            var ff11 = 100m * Zalsatia.decimalZorla(dr["iskontotutar"]) / (Zalsatia.decimalZorla(dr["miktar"]) * Zalsatia.decimalZorla(dr["birimfiyat"])) / 100m;
+                            var iskontoOrani = 100m * Zalsatia.decimalZorla(dr["iskontotutar"]) / (Zalsatia.decimalZorla(dr["miktar"]) * Zalsatia.decimalZorla(dr["birimfiyat"])) / 100m;
 
-                            dr["iskonto"] = ff11.ToString();
+                            dr["iskonto"] = iskontoOrani.ToString();
                         }
                     }
 
