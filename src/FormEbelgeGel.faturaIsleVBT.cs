@@ -510,7 +510,7 @@ namespace WeldaFen
                 byte[] faturaXml = servis.downloadInvoiceOrAppResp(Zalsatia.sessionId, ettn_deg, "INVOICE");
                 MemoryStream s = new MemoryStream(faturaXml);
                 XmlSerializer x = new XmlSerializer(typeof(InvoiceType));
-                InvoiceType ad = x.Deserialize(s) as InvoiceType;
+                InvoiceType fatura = x.Deserialize(s) as InvoiceType;
                 fCariUnvan = "";
                 fCariWeb = "";
                 fCariTcvkn = "";
@@ -537,51 +537,51 @@ namespace WeldaFen
                 fFaturaTarih = Convert.ToDateTime("01.01.1900");
                 try
                 {
-                    fCariUnvan = ad.AccountingSupplierParty.Party.PartyName.Name.Value;
+                    fCariUnvan = fatura.AccountingSupplierParty.Party.PartyName.Name.Value;
                 }
                 catch
                 {
                 }
                 try
                 {
-                    fCariWeb = ad.AccountingSupplierParty.Party.WebsiteURI.Value;
+                    fCariWeb = fatura.AccountingSupplierParty.Party.WebsiteURI.Value;
                 }
                 catch
                 {
                 }
                 // Same VKN/TCKN rule as above. A null PartyIdentification array aborts through the
                 // outer catch.
-                for (int i = 0; i < ad.AccountingSupplierParty.Party.PartyIdentification.Length; i++)
+                for (int i = 0; i < fatura.AccountingSupplierParty.Party.PartyIdentification.Length; i++)
                 {
-                    if (ad.AccountingSupplierParty.Party.PartyIdentification[i].ID.schemeID == "VKN")
+                    if (fatura.AccountingSupplierParty.Party.PartyIdentification[i].ID.schemeID == "VKN")
                     {
                         try
                         {
-                            fCariTcvkn = ad.AccountingSupplierParty.Party.PartyIdentification[i].ID.Value;
+                            fCariTcvkn = fatura.AccountingSupplierParty.Party.PartyIdentification[i].ID.Value;
                         }
                         catch
                         {
                         }
                     }
-                    if (ad.AccountingSupplierParty.Party.PartyIdentification[i].ID.schemeID == "TCKN")
+                    if (fatura.AccountingSupplierParty.Party.PartyIdentification[i].ID.schemeID == "TCKN")
                     {
                         try
                         {
-                            fCariTcvkn = ad.AccountingSupplierParty.Party.PartyIdentification[i].ID.Value;
+                            fCariTcvkn = fatura.AccountingSupplierParty.Party.PartyIdentification[i].ID.Value;
                         }
                         catch
                         {
                         }
                         try
                         {
-                            fCariAdi = ad.AccountingSupplierParty.Party.Person.FirstName.Value;
+                            fCariAdi = fatura.AccountingSupplierParty.Party.Person.FirstName.Value;
                         }
                         catch
                         {
                         }
                         try
                         {
-                            fCariSoyadi = ad.AccountingSupplierParty.Party.Person.FamilyName.Value;
+                            fCariSoyadi = fatura.AccountingSupplierParty.Party.Person.FamilyName.Value;
                         }
                         catch
                         {
@@ -590,119 +590,119 @@ namespace WeldaFen
                 }
                 try
                 {
-                    fCariVd = ad.AccountingSupplierParty.Party.PartyTaxScheme.TaxScheme.Name.Value;
+                    fCariVd = fatura.AccountingSupplierParty.Party.PartyTaxScheme.TaxScheme.Name.Value;
                 }
                 catch
                 {
                 }
                 try
                 {
-                    fCariAdresStreetName = ad.AccountingSupplierParty.Party.PostalAddress.StreetName.Value;
+                    fCariAdresStreetName = fatura.AccountingSupplierParty.Party.PostalAddress.StreetName.Value;
                 }
                 catch
                 {
                 }
                 try
                 {
-                    fCariAdresBuildingName = ad.AccountingSupplierParty.Party.PostalAddress.BuildingName.Value;
+                    fCariAdresBuildingName = fatura.AccountingSupplierParty.Party.PostalAddress.BuildingName.Value;
                 }
                 catch
                 {
                 }
                 try
                 {
-                    fCariAdresBuildingNumber = ad.AccountingSupplierParty.Party.PostalAddress.BuildingNumber.Value;
+                    fCariAdresBuildingNumber = fatura.AccountingSupplierParty.Party.PostalAddress.BuildingNumber.Value;
                 }
                 catch
                 {
                 }
                 try
                 {
-                    fCariIlce = ad.AccountingSupplierParty.Party.PostalAddress.CitySubdivisionName.Value;
+                    fCariIlce = fatura.AccountingSupplierParty.Party.PostalAddress.CitySubdivisionName.Value;
                 }
                 catch
                 {
                 }
                 try
                 {
-                    fCariSehir = ad.AccountingSupplierParty.Party.PostalAddress.CityName.Value;
+                    fCariSehir = fatura.AccountingSupplierParty.Party.PostalAddress.CityName.Value;
                 }
                 catch
                 {
                 }
                 try
                 {
-                    fCariPostaKodu = ad.AccountingSupplierParty.Party.PostalAddress.PostalZone.Value;
+                    fCariPostaKodu = fatura.AccountingSupplierParty.Party.PostalAddress.PostalZone.Value;
                 }
                 catch
                 {
                 }
                 try
                 {
-                    fCariUlke = ad.AccountingSupplierParty.Party.PostalAddress.Country.Name.Value;
+                    fCariUlke = fatura.AccountingSupplierParty.Party.PostalAddress.Country.Name.Value;
                 }
                 catch
                 {
                 }
                 try
                 {
-                    fCariTel = ad.AccountingSupplierParty.Party.Contact.Telephone.Value;
+                    fCariTel = fatura.AccountingSupplierParty.Party.Contact.Telephone.Value;
                 }
                 catch
                 {
                 }
                 try
                 {
-                    fCariFax = ad.AccountingSupplierParty.Party.Contact.Telefax.Value;
+                    fCariFax = fatura.AccountingSupplierParty.Party.Contact.Telefax.Value;
                 }
                 catch
                 {
                 }
                 try
                 {
-                    fCariEposta = ad.AccountingSupplierParty.Party.Contact.ElectronicMail.Value;
+                    fCariEposta = fatura.AccountingSupplierParty.Party.Contact.ElectronicMail.Value;
                 }
                 catch
                 {
                 }
                 try
                 {
-                    fFaturaNo = ad.ID.Value;
+                    fFaturaNo = fatura.ID.Value;
                 }
                 catch
                 {
                 }
                 try
                 {
-                    fFaturaTarih = ad.IssueDate.Value;
+                    fFaturaTarih = fatura.IssueDate.Value;
                 }
                 catch
                 {
                 }
                 try
                 {
-                    fFaturaYuvarlamaOncesiTutar = ad.LegalMonetaryTotal.TaxInclusiveAmount.Value.ToString();
+                    fFaturaYuvarlamaOncesiTutar = fatura.LegalMonetaryTotal.TaxInclusiveAmount.Value.ToString();
                 }
                 catch
                 {
                 }
                 try
                 {
-                    fFaturaTutar = ad.LegalMonetaryTotal.PayableAmount.Value.ToString();
+                    fFaturaTutar = fatura.LegalMonetaryTotal.PayableAmount.Value.ToString();
                 }
                 catch
                 {
                 }
                 try
                 {
-                    fFaturaPt = ad.DocumentCurrencyCode.Value;
+                    fFaturaPt = fatura.DocumentCurrencyCode.Value;
                 }
                 catch
                 {
                 }
                 try
                 {
-                    fFaturaAllowanceTotalAmount = ad.LegalMonetaryTotal.AllowanceTotalAmount.Value.ToString();
+                    fFaturaAllowanceTotalAmount = fatura.LegalMonetaryTotal.AllowanceTotalAmount.Value.ToString();
                 }
                 catch
                 {
@@ -730,20 +730,20 @@ namespace WeldaFen
                 // The outputs, flags and column set must stay identical to faturaIsleVBT, because
                 // faturaIsleAsama2 reads them the same way for both integrators.
                 fFaturaAltiIskonto = 0m;
-                for (int i = 0; i < ad.InvoiceLine.Length; i++)
+                for (int i = 0; i < fatura.InvoiceLine.Length; i++)
                 {
                     int iskontoSayisi = 0;
                     int vergiSayisi = 0;
                     try
                     {
-                        iskontoSayisi = ad.InvoiceLine[i].AllowanceCharge.Length;
+                        iskontoSayisi = fatura.InvoiceLine[i].AllowanceCharge.Length;
                     }
                     catch
                     {
                     }
                     try
                     {
-                        vergiSayisi = ad.InvoiceLine[i].TaxTotal.TaxSubtotal.Length;
+                        vergiSayisi = fatura.InvoiceLine[i].TaxTotal.TaxSubtotal.Length;
                     }
                     catch
                     {
@@ -770,21 +770,21 @@ namespace WeldaFen
                     ns["tevkifat"] = "";
                     try
                     {
-                        ns["olcu"] = ad.InvoiceLine[i].InvoicedQuantity.unitCode;
+                        ns["olcu"] = fatura.InvoiceLine[i].InvoicedQuantity.unitCode;
                     }
                     catch
                     {
                     }
                     try
                     {
-                        ns["miktar"] = ad.InvoiceLine[i].InvoicedQuantity.Value.ToString();
+                        ns["miktar"] = fatura.InvoiceLine[i].InvoicedQuantity.Value.ToString();
                     }
                     catch
                     {
                     }
                     try
                     {
-                        ns["birimfiyat"] = ad.InvoiceLine[i].Price.PriceAmount.Value.ToString();
+                        ns["birimfiyat"] = fatura.InvoiceLine[i].Price.PriceAmount.Value.ToString();
                     }
                     catch
                     {
@@ -793,70 +793,70 @@ namespace WeldaFen
                     {
                         // Unlike the REST path, the currency here comes from each line's price,
                         // not from the document.
-                        ns["pt"] = ad.InvoiceLine[i].Price.PriceAmount.currencyID;
+                        ns["pt"] = fatura.InvoiceLine[i].Price.PriceAmount.currencyID;
                     }
                     catch
                     {
                     }
                     try
                     {
-                        ns["iskontotur"] = ad.InvoiceLine[i].AllowanceCharge[0].ChargeIndicator.Value.ToString();
+                        ns["iskontotur"] = fatura.InvoiceLine[i].AllowanceCharge[0].ChargeIndicator.Value.ToString();
                     }
                     catch
                     {
                     }
                     try
                     {
-                        ns["iskonto"] = ad.InvoiceLine[i].AllowanceCharge[0].MultiplierFactorNumeric.Value.ToString();
+                        ns["iskonto"] = fatura.InvoiceLine[i].AllowanceCharge[0].MultiplierFactorNumeric.Value.ToString();
                     }
                     catch
                     {
                     }
                     try
                     {
-                        ns["iskontotutar"] = ad.InvoiceLine[i].AllowanceCharge[0].Amount.Value.ToString();
+                        ns["iskontotutar"] = fatura.InvoiceLine[i].AllowanceCharge[0].Amount.Value.ToString();
                     }
                     catch
                     {
                     }
                     try
                     {
-                        ns["kdv"] = ad.InvoiceLine[i].TaxTotal.TaxSubtotal[0].Percent.Value.ToString();
+                        ns["kdv"] = fatura.InvoiceLine[i].TaxTotal.TaxSubtotal[0].Percent.Value.ToString();
                     }
                     catch
                     {
                     }
                     try
                     {
-                        ns["alicikod"] = ad.InvoiceLine[i].Item.BuyersItemIdentification.ID.Value;
+                        ns["alicikod"] = fatura.InvoiceLine[i].Item.BuyersItemIdentification.ID.Value;
                     }
                     catch
                     {
                     }
                     try
                     {
-                        ns["saticikod"] = ad.InvoiceLine[i].Item.SellersItemIdentification.ID.Value;
+                        ns["saticikod"] = fatura.InvoiceLine[i].Item.SellersItemIdentification.ID.Value;
                     }
                     catch
                     {
                     }
                     try
                     {
-                        ns["adi"] = ad.InvoiceLine[i].Item.Name.Value;
+                        ns["adi"] = fatura.InvoiceLine[i].Item.Name.Value;
                     }
                     catch
                     {
                     }
                     try
                     {
-                        ns["aciklama"] = ad.InvoiceLine[i].Item.Description.Value;
+                        ns["aciklama"] = fatura.InvoiceLine[i].Item.Description.Value;
                     }
                     catch
                     {
                     }
                     try
                     {
-                        ns["tevkifat"] = ad.InvoiceLine[i].WithholdingTaxTotal[0].TaxSubtotal[0].Percent.Value.ToString();
+                        ns["tevkifat"] = fatura.InvoiceLine[i].WithholdingTaxTotal[0].TaxSubtotal[0].Percent.Value.ToString();
                     }
                     catch
                     {
