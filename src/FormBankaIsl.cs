@@ -560,7 +560,7 @@ namespace WeldaFen
                 // The movement amount is in the transaction's currency (islemptYaz). It must be
                 // converted into the party's balance currency before it can be subtracted from or
                 // added to that balance.
-                decimal tuutuu = Convert.ToDecimal(dt_hareket.Rows[0]["tutar"]);
+                decimal tutar = Convert.ToDecimal(dt_hareket.Rows[0]["tutar"]);
                 if (islemptYaz != bakiyept_altYaz)
                 {
                     // The rate key is the two currency codes joined in transaction-then-balance
@@ -568,20 +568,20 @@ namespace WeldaFen
                     // kurDegeri. If it is neither "*" nor "/", the amount stays unconverted.
                     Zalsatia.kurDegeriAl(islemptYaz + bakiyept_altYaz);
                     if (Zalsatia.kurIsareti == "*")
-                        tuutuu = Math.Round(tuutuu * Zalsatia.kurDegeri, 2, MidpointRounding.AwayFromZero);
+                        tutar = Math.Round(tutar * Zalsatia.kurDegeri, 2, MidpointRounding.AwayFromZero);
                     if (Zalsatia.kurIsareti == "/")
-                        tuutuu = Math.Round(tuutuu / Zalsatia.kurDegeri, 2, MidpointRounding.AwayFromZero);
+                        tutar = Math.Round(tutar / Zalsatia.kurDegeri, 2, MidpointRounding.AwayFromZero);
                 }
 
                 // Undoing the transaction. Type "4" raised the balance, so the balance before it
                 // is the current one minus the amount. For example, a current balance of 500 and
                 // an amount of 120 give a previous balance of 380.
                 if (dt_hareket.Rows[0]["islem"].ToString() == "4") // Alış işlemi ise
-                    oncekiBakiye_altYaz = sonBakiye_altYaz - tuutuu;
+                    oncekiBakiye_altYaz = sonBakiye_altYaz - tutar;
                 // Type "5" lowered the balance, so the amount is added back. For example, 500 +
                 // 120 gives a previous balance of 620.
                 if (dt_hareket.Rows[0]["islem"].ToString() == "5") // Satış işlemi ise
-                    oncekiBakiye_altYaz = sonBakiye_altYaz + tuutuu;
+                    oncekiBakiye_altYaz = sonBakiye_altYaz + tutar;
                 dt_bilgiler1.Dispose();
                 cmd1.Dispose();
             }
@@ -595,20 +595,20 @@ namespace WeldaFen
                 sonBakiye_altYaz = Convert.ToDecimal(dt_bilgiler1.Rows[0]["bakiye"]);
                 bakiyept_altYaz = dt_bilgiler1.Rows[0]["pt"].ToString();
 
-                decimal tuutuu = Convert.ToDecimal(dt_hareket.Rows[0]["tutar"]);
+                decimal tutar = Convert.ToDecimal(dt_hareket.Rows[0]["tutar"]);
                 if (islemptYaz != bakiyept_altYaz)
                 {
                     Zalsatia.kurDegeriAl(islemptYaz + bakiyept_altYaz);
                     if (Zalsatia.kurIsareti == "*")
-                        tuutuu = Math.Round(tuutuu * Zalsatia.kurDegeri, 2, MidpointRounding.AwayFromZero);
+                        tutar = Math.Round(tutar * Zalsatia.kurDegeri, 2, MidpointRounding.AwayFromZero);
                     if (Zalsatia.kurIsareti == "/")
-                        tuutuu = Math.Round(tuutuu / Zalsatia.kurDegeri, 2, MidpointRounding.AwayFromZero);
+                        tutar = Math.Round(tutar / Zalsatia.kurDegeri, 2, MidpointRounding.AwayFromZero);
                 }
 
                 if (dt_hareket.Rows[0]["islem"].ToString() == "4") // Alış işlemi ise
-                    oncekiBakiye_altYaz = sonBakiye_altYaz - tuutuu;
+                    oncekiBakiye_altYaz = sonBakiye_altYaz - tutar;
                 if (dt_hareket.Rows[0]["islem"].ToString() == "5") // Satış işlemi ise
-                    oncekiBakiye_altYaz = sonBakiye_altYaz + tuutuu;
+                    oncekiBakiye_altYaz = sonBakiye_altYaz + tutar;
                 dt_bilgiler1.Dispose();
                 cmd1.Dispose();
             }

@@ -43,7 +43,7 @@ namespace WeldaFen
 
                 // The balance is read from its displayed text, so it must parse as a decimal under
                 // the current culture, otherwise the conversion throws and stops the summing.
-                Decimal thazm = Convert.ToDecimal(c1FlexGrids1[i, "bakiye"].ToString());
+                Decimal bakiye = Convert.ToDecimal(c1FlexGrids1[i, "bakiye"].ToString());
 
                 for (int j = 1; j < c1FlexGridt1.Rows.Count; j++)
                 {
@@ -54,7 +54,7 @@ namespace WeldaFen
                         // The running total is parsed back from the cell's string form. This
                         // relies on the value stored there being a decimal that round-trips
                         // through ToString.
-                        c1FlexGridt1[j, "toplam"] = Convert.ToDecimal(c1FlexGridt1[j, "toplam"].ToString()) + thazm;
+                        c1FlexGridt1[j, "toplam"] = Convert.ToDecimal(c1FlexGridt1[j, "toplam"].ToString()) + bakiye;
                         bulduMu = true;
                         break;
                     }
@@ -63,7 +63,7 @@ namespace WeldaFen
                 if (bulduMu == false)
                 {
                     c1FlexGridt1.Rows.Add();
-                    c1FlexGridt1[c1FlexGridt1.Rows.Count - 1, "toplam"] = thazm;
+                    c1FlexGridt1[c1FlexGridt1.Rows.Count - 1, "toplam"] = bakiye;
                     c1FlexGridt1[c1FlexGridt1.Rows.Count - 1, "pt"] = c1FlexGrids1[i, "pt"].ToString();
                 }
             }
@@ -114,7 +114,7 @@ namespace WeldaFen
 
                 // Digit grouping is removed from the amount text before it is parsed. Grouping
                 // separators in the displayed amount would otherwise break the conversion.
-                Decimal thazm = Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(c1FlexGridhars1[i, "tutar"].ToString()));
+                Decimal tutar = Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(c1FlexGridhars1[i, "tutar"].ToString()));
 
                 for (int j = 1; j < c1FlexGridt2.Rows.Count; j++)
                 {
@@ -126,7 +126,7 @@ namespace WeldaFen
                         // The stored total is reformatted the same way before it is added to. This
                         // keeps the parse consistent with how amounts are read from the source
                         // grid.
-                        c1FlexGridt2[j, "tutar"] = Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(c1FlexGridt2[j, "tutar"].ToString())) + thazm;
+                        c1FlexGridt2[j, "tutar"] = Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(c1FlexGridt2[j, "tutar"].ToString())) + tutar;
                         bulduMu = true;
                         break;
                     }
@@ -135,7 +135,7 @@ namespace WeldaFen
                 {
                     c1FlexGridt2.Rows.Add();
                     c1FlexGridt2[c1FlexGridt2.Rows.Count - 1, "toplam"] = c1FlexGridhars1[i, "islem"].ToString();
-                    c1FlexGridt2[c1FlexGridt2.Rows.Count - 1, "tutar"] = thazm;
+                    c1FlexGridt2[c1FlexGridt2.Rows.Count - 1, "tutar"] = tutar;
                     c1FlexGridt2[c1FlexGridt2.Rows.Count - 1, "pt"] = c1FlexGridhars1[i, "pt"].ToString();
                 }
             }
