@@ -126,17 +126,17 @@ namespace WeldaFen
                     }
 
                     // Picks the unit price column by the VAT-excluded or VAT-included choice. If
-                    // neither matches, spower stays empty, the select list gets an empty column
-                    // name and the query fails.
-                    string spower = "";
-                    if (comboBox_birimfiyatlar.Text == Zalsatia.dil.Get("Standart", "kdvharic")) spower = "birimfiyat1";
-                    if (comboBox_birimfiyatlar.Text == Zalsatia.dil.Get("Standart", "kdvdahil")) spower = "birimfiyat2";
+                    // neither matches, birimfiyatsutun stays empty, the select list gets an empty
+                    // column name and the query fails.
+                    string birimfiyatsutun = "";
+                    if (comboBox_birimfiyatlar.Text == Zalsatia.dil.Get("Standart", "kdvharic")) birimfiyatsutun = "birimfiyat1";
+                    if (comboBox_birimfiyatlar.Text == Zalsatia.dil.Get("Standart", "kdvdahil")) birimfiyatsutun = "birimfiyat2";
 
                     dtcon1 = new DataTable();
                     // Only detail lines with islem 2 or 3 belonging to this statement row are
                     // read, ordered by id so the lines keep their entry order. Product code, name
                     // and unit come from urunler through correlated subqueries.
-                    dacon1 = new SqlDataAdapter("select (select urunler.kodno from urunler where urunler.id = hareketdetay.urunid) as kodno, (select urunler.adi from urunler where urunler.id = hareketdetay.urunid) as adi, miktar, (select urunler.olcu from urunler where urunler.id = hareketdetay.urunid) as olcu, " + spower + ",toplamtutar,iskonto,kurfiyat,kurpt,kur,aciklama,id from hareketdetay where anaislemid=@anaislemid and (islem = 2 or islem = 3) order by id", con1);
+                    dacon1 = new SqlDataAdapter("select (select urunler.kodno from urunler where urunler.id = hareketdetay.urunid) as kodno, (select urunler.adi from urunler where urunler.id = hareketdetay.urunid) as adi, miktar, (select urunler.olcu from urunler where urunler.id = hareketdetay.urunid) as olcu, " + birimfiyatsutun + ",toplamtutar,iskonto,kurfiyat,kurpt,kur,aciklama,id from hareketdetay where anaislemid=@anaislemid and (islem = 2 or islem = 3) order by id", con1);
                     // The statement row id is passed as a parameter; the price column name cannot
                     // be, which is why it is concatenated.
                     dacon1.SelectCommand.Parameters.AddWithValue("@anaislemid", c1FlexGrid1[i, "id"].ToString());
@@ -150,7 +150,7 @@ namespace WeldaFen
                             rowa["tutar"] = dtcon1.Rows[j]["adi"].ToString();
                             rowa["pt"] = dtcon1.Rows[j]["miktar"].ToString();
                             rowa["bakiyeborc"] = dtcon1.Rows[j]["olcu"].ToString();
-                            rowa["bakiyealacak"] = dtcon1.Rows[j][spower].ToString();
+                            rowa["bakiyealacak"] = dtcon1.Rows[j][birimfiyatsutun].ToString();
                             rowa["bakiyept"] = dtcon1.Rows[j]["toplamtutar"].ToString();
                             rowa["kur"] = dtcon1.Rows[j]["iskonto"].ToString();
                             string kurbir = "";
@@ -179,7 +179,7 @@ namespace WeldaFen
                             rowa["borc"] = dtcon1.Rows[j]["adi"].ToString();
                             rowa["alacak"] = dtcon1.Rows[j]["miktar"].ToString();
                             rowa["pt"] = dtcon1.Rows[j]["olcu"].ToString();
-                            rowa["bakiyeborc"] = dtcon1.Rows[j][spower].ToString();
+                            rowa["bakiyeborc"] = dtcon1.Rows[j][birimfiyatsutun].ToString();
                             rowa["bakiyealacak"] = dtcon1.Rows[j]["toplamtutar"].ToString();
                             rowa["bakiyept"] = dtcon1.Rows[j]["iskonto"].ToString();
                             string kurbir = "";

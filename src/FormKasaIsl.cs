@@ -479,7 +479,7 @@ namespace WeldaFen
                 // it.
                 sonBakiye_altYaz = Convert.ToDecimal(dt100.Rows[0]["bakiye"]);
                 bakiyept_altYaz = dt100.Rows[0]["pt"].ToString();
-                Decimal tutar200 = Convert.ToDecimal(dt.Rows[0]["tutar"]);
+                Decimal tutar = Convert.ToDecimal(dt.Rows[0]["tutar"]);
                 // If the movement's currency unit differs from the account's, the amount is
                 // converted into the account's unit first. Otherwise the before balance would mix
                 // two currencies.
@@ -491,15 +491,15 @@ namespace WeldaFen
                     Zalsatia.kurDegeriAl(islemptYaz + bakiyept_altYaz);
                     // Rounded to 2 decimals, with halves rounded away from zero. For example,
                     // 100.00 × 1.23456 = 123.456, which gives 123.46.
-                    if (Zalsatia.kurIsareti == "*") tutar200 = Math.Round((tutar200 * Zalsatia.kurDegeri), 2, MidpointRounding.AwayFromZero);
-                    if (Zalsatia.kurIsareti == "/") tutar200 = Math.Round((tutar200 / Zalsatia.kurDegeri), 2, MidpointRounding.AwayFromZero);
+                    if (Zalsatia.kurIsareti == "*") tutar = Math.Round((tutar * Zalsatia.kurDegeri), 2, MidpointRounding.AwayFromZero);
+                    if (Zalsatia.kurIsareti == "/") tutar = Math.Round((tutar / Zalsatia.kurDegeri), 2, MidpointRounding.AwayFromZero);
                 }
                 // islem "4" added the amount to the balance, so before = after - amount. islem "5"
                 // took it away, so before = after + amount. For example, after 500.00 with a type
                 // 4 movement of 120.00 gives before 380.00. Any other islem leaves the before
                 // balance at 0.
-                if (dt.Rows[0]["islem"].ToString() == "4") oncekiBakiye_altYaz = sonBakiye_altYaz - tutar200;
-                if (dt.Rows[0]["islem"].ToString() == "5") oncekiBakiye_altYaz = sonBakiye_altYaz + tutar200;
+                if (dt.Rows[0]["islem"].ToString() == "4") oncekiBakiye_altYaz = sonBakiye_altYaz - tutar;
+                if (dt.Rows[0]["islem"].ToString() == "5") oncekiBakiye_altYaz = sonBakiye_altYaz + tutar;
                 dt100.Dispose();
                 adap100.Dispose();
             }
@@ -511,17 +511,17 @@ namespace WeldaFen
                 adap100.Fill(dt100);
                 sonBakiye_altYaz = Convert.ToDecimal(dt100.Rows[0]["bakiye"]);
                 bakiyept_altYaz = dt100.Rows[0]["pt"].ToString();
-                Decimal tutar200 = Convert.ToDecimal(dt.Rows[0]["tutar"]);
+                Decimal tutar = Convert.ToDecimal(dt.Rows[0]["tutar"]);
                 // Same conversion and reversal rules as the account branch above, applied to the
                 // personel table.
                 if (islemptYaz != bakiyept_altYaz)
                 {
                     Zalsatia.kurDegeriAl(islemptYaz + bakiyept_altYaz);
-                    if (Zalsatia.kurIsareti == "*") tutar200 = Math.Round((tutar200 * Zalsatia.kurDegeri), 2, MidpointRounding.AwayFromZero);
-                    if (Zalsatia.kurIsareti == "/") tutar200 = Math.Round((tutar200 / Zalsatia.kurDegeri), 2, MidpointRounding.AwayFromZero);
+                    if (Zalsatia.kurIsareti == "*") tutar = Math.Round((tutar * Zalsatia.kurDegeri), 2, MidpointRounding.AwayFromZero);
+                    if (Zalsatia.kurIsareti == "/") tutar = Math.Round((tutar / Zalsatia.kurDegeri), 2, MidpointRounding.AwayFromZero);
                 }
-                if (dt.Rows[0]["islem"].ToString() == "4") oncekiBakiye_altYaz = sonBakiye_altYaz - tutar200;
-                if (dt.Rows[0]["islem"].ToString() == "5") oncekiBakiye_altYaz = sonBakiye_altYaz + tutar200;
+                if (dt.Rows[0]["islem"].ToString() == "4") oncekiBakiye_altYaz = sonBakiye_altYaz - tutar;
+                if (dt.Rows[0]["islem"].ToString() == "5") oncekiBakiye_altYaz = sonBakiye_altYaz + tutar;
                 dt100.Dispose();
                 adap100.Dispose();
             }
