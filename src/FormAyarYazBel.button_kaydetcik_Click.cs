@@ -502,7 +502,7 @@ namespace WeldaFen
                 // anaid that ties every field row to this header.
                 cmd2.CommandText = "SELECT @@IDENTITY";
                 cmd2.Transaction = sqlTran;
-                int ali = Convert.ToInt32(cmd2.ExecuteScalar());
+                int anaid = Convert.ToInt32(cmd2.ExecuteScalar());
 
 
                 // cmd3 and cmd4 are prepared once with typed parameters and reused for every
@@ -569,7 +569,7 @@ namespace WeldaFen
                             {
                                 cmd3.CommandText = "insert into yazdirayar2det (obje,anaid) values (@obje,@anaid)";
                                 cmd3.Parameters["@obje"].Value = temp_deger;
-                                cmd3.Parameters["@anaid"].Value = ali;
+                                cmd3.Parameters["@anaid"].Value = anaid;
                                 cmd3.Transaction = sqlTran;
                                 cmd3.ExecuteNonQuery();
                             }
@@ -583,7 +583,7 @@ namespace WeldaFen
                                 cmd4.CommandText = "insert into yazdirayar2det2 (baslik,deger,anaid) values (@baslik,@deger,@anaid)";
                                 cmd4.Parameters["@baslik"].Value = temp_deger;
                                 cmd4.Parameters["@deger"].Value = cevatemp.Text.ToString();
-                                cmd4.Parameters["@anaid"].Value = ali;
+                                cmd4.Parameters["@anaid"].Value = anaid;
                                 cmd4.Transaction = sqlTran;
                                 cmd4.ExecuteNonQuery();
                             }

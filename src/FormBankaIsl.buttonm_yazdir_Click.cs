@@ -492,12 +492,12 @@ namespace WeldaFen
             // query. If the old account is no longer listed, the list has to be queried again.
             if (guncelle_banka_tanim != Guncelle.banka_tanim)
             {
-                string yard0 = comboBoxfhar_hesap.Text;
+                string eskisecilenhesap = comboBoxfhar_hesap.Text;
                 sorguyap = false;
                 Zalsatia.hesapcomboboxYukle(comboBoxfhar_hesap, "banka");
-                comboBoxfhar_hesap.Text = yard0;
+                comboBoxfhar_hesap.Text = eskisecilenhesap;
                 sorguyap = true;
-                if (comboBoxfhar_hesap.Text != yard0) { sorgukontrol02 = true; }
+                if (comboBoxfhar_hesap.Text != eskisecilenhesap) { sorgukontrol02 = true; }
                 guncelle_banka_tanim = Guncelle.banka_tanim;
             }
             // A change in any related record type also makes the transaction list stale.

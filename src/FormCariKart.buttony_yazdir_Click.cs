@@ -968,8 +968,8 @@ namespace WeldaFen
                                 // from zero. Example: 3 × 12.345 = 37.035 prints as 37.04. The
                                 // running total at the end of the row uses the same formula, so
                                 // carried totals equal the sum of printed line totals.
-                                decimal mknets = Math.Round(Convert.ToDecimal(dt_urunler.Rows[i]["birimfiyat1"].ToString()) * Convert.ToDecimal(dt_urunler.Rows[i]["miktar"].ToString()), 2, MidpointRounding.AwayFromZero);
-                                renderText1.Text = Zalsatia.paraformatliGosterim2(mknets);
+                                decimal toplamfiyat = Math.Round(Convert.ToDecimal(dt_urunler.Rows[i]["birimfiyat1"].ToString()) * Convert.ToDecimal(dt_urunler.Rows[i]["miktar"].ToString()), 2, MidpointRounding.AwayFromZero);
+                                renderText1.Text = Zalsatia.paraformatliGosterim2(toplamfiyat);
                             }
                             if (obje == "urun_toplamfiyatd")
                             {
