@@ -425,24 +425,24 @@ namespace WeldaFen
 
         private void button_priview_Click(object sender, EventArgs e)
         {
-            bool komut1 = false;
+            bool yenile = false;
             
             // Guncelle.cek and Guncelle.cari act as change counters set elsewhere; when they
             // differ from this form's copies, the list is queried again before the preview closes
             // and the list is shown.
             if (guncelle_cek !=Guncelle.cek)
             {
-                komut1 = true;
+                yenile = true;
             }
 
             if (guncelle_cari != Guncelle.cari)
             {
-                komut1 = true;
+                yenile = true;
             }
 
            
 
-            if (komut1)
+            if (yenile)
             {
 
                 sorgu();
@@ -459,22 +459,22 @@ namespace WeldaFen
 
         private void FormCekIsl_Activated(object sender, EventArgs e)
         {
-            bool komut1 = false;
+            bool yenile = false;
             
             // The main list is refreshed only while it is visible; with the preview open, the
             // check is left to the preview's close button.
             if (guncelle_cek != Guncelle.cek &&  groupBox1.Visible)
             {
-                komut1 = true;
+                yenile = true;
             }
 
             if (guncelle_cari != Guncelle.cari && groupBox1.Visible)
             {
-                komut1 = true;
+                yenile = true;
             }
            
 
-            if (komut1)
+            if (yenile)
             {
                 // Clearing ActiveControl first keeps a focused control from handling events while
                 // the query reloads the data it shows.
