@@ -235,20 +235,20 @@ namespace WeldaFen
                 // of 290 is rejected and 289 is accepted.
                 if (Convert.ToDecimal(tbUst.Text) > Convert.ToDecimal(textBox_yukseklik.Text) - 8) tbUst.Text = ilkdeger_deg.ToString();
 
-                Color carpi = new Color();
-                carpi = Color.Aqua;
+                Color caqua = new Color();
+                caqua = Color.Aqua;
 
                 // In multi-select mode only Aqua labels change their Y. X is kept, and the Y is
                 // the same for all of them, so the group lines up on one row instead of moving by
                 // an offset.
-                if (labelHafiza.BackColor == carpi)
+                if (labelHafiza.BackColor == caqua)
                 {
                     foreach (Control box in pictureBox1.Controls)
                     {
                         if (box is Label)
                         {
                             Label lbl = (box as Label);
-                            if (lbl.BackColor == carpi)
+                            if (lbl.BackColor == caqua)
                             {
                                 if (tbSol.Text.ToString() != "" && tbUst.Text.ToString() != "") lbl.Location = new Point(Convert.ToInt16(lbl.Location.X.ToString()), Zalsatia.cevir_mmtopixel(Convert.ToDecimal(tbUst.Text)));
                             }
@@ -275,17 +275,17 @@ namespace WeldaFen
                 // The left position must be at least 1 mm and at most page width minus 8 mm.
                 if (Convert.ToDecimal(tbSol.Text) > Convert.ToDecimal(textBox_genislik.Text) - 8) tbSol.Text = ilkdeger_deg.ToString();
 
-                Color carpi = new Color();
-                carpi = Color.Aqua;
+                Color caqua = new Color();
+                caqua = Color.Aqua;
 
-                if (labelHafiza.BackColor == carpi)
+                if (labelHafiza.BackColor == caqua)
                 {
                     foreach (Control box in pictureBox1.Controls)
                     {
                         if (box is Label)
                         {
                             Label lbl = (box as Label);
-                            if (lbl.BackColor == carpi)
+                            if (lbl.BackColor == caqua)
                             {
                                 // In multi-select mode only X changes. Every Aqua label gets the
                                 // same left edge.
@@ -313,17 +313,17 @@ namespace WeldaFen
                 // a 210 mm page the maximum is 190.
                 if (Convert.ToDecimal(tbGen.Text) > Convert.ToDecimal(textBox_genislik.Text) - 20) tbGen.Text = ilkdeger_deg.ToString();
 
-                Color carpi = new Color();
-                carpi = Color.Aqua;
+                Color caqua = new Color();
+                caqua = Color.Aqua;
 
-                if (labelHafiza.BackColor == carpi)
+                if (labelHafiza.BackColor == caqua)
                 {
                     foreach (Control box in pictureBox1.Controls)
                     {
                         if (box is Label)
                         {
                             Label lbl = (box as Label);
-                            if (lbl.BackColor == carpi)
+                            if (lbl.BackColor == caqua)
                             {
                                 if (tbGen.Text.ToString() != "") lbl.Width = Zalsatia.cevir_mmtopixel(Convert.ToDecimal(tbGen.Text));
                             }
@@ -348,17 +348,17 @@ namespace WeldaFen
                 // Height must be at least 4 mm and at most page height minus 20 mm.
                 if (Convert.ToDecimal(tbUz.Text) > Convert.ToDecimal(textBox_yukseklik.Text) - 20) tbUz.Text = ilkdeger_deg.ToString();
 
-                Color carpi = new Color();
-                carpi = Color.Aqua;
+                Color caqua = new Color();
+                caqua = Color.Aqua;
 
-                if (labelHafiza.BackColor == carpi)
+                if (labelHafiza.BackColor == caqua)
                 {
                     foreach (Control box in pictureBox1.Controls)
                     {
                         if (box is Label)
                         {
                             Label lbl = (box as Label);
-                            if (lbl.BackColor == carpi)
+                            if (lbl.BackColor == caqua)
                             {
                                 if (tbUz.Text.ToString() != "") lbl.Height = Zalsatia.cevir_mmtopixel(Convert.ToDecimal(tbUz.Text));
                             }
@@ -470,8 +470,8 @@ namespace WeldaFen
                 Color sari = new Color();
                 sari = Color.Yellow;
 
-                Color carpi = new Color();
-                carpi = Color.Aqua;
+                Color caqua = new Color();
+                caqua = Color.Aqua;
 
                 foreach (Control box in pictureBox1.Controls)
                 {
@@ -482,9 +482,9 @@ namespace WeldaFen
                         // When labelHafiza is Aqua (multi-select mode), every other Yellow or Aqua
                         // label moves by the same pixel so the group keeps its shape. When it is
                         // not Aqua, only labelHafiza moves.
-                        if (labelHafiza.BackColor == carpi && labelHafiza != lbl)
+                        if (labelHafiza.BackColor == caqua && labelHafiza != lbl)
                         {
-                            if (lbl.BackColor == sari || lbl.BackColor == carpi)
+                            if (lbl.BackColor == sari || lbl.BackColor == caqua)
                             {
                                 lbl.Location = new Point(lbl.Location.X, lbl.Location.Y - 1);
                                 if (lbl.Top < 1) lbl.Top = 1;
@@ -499,8 +499,8 @@ namespace WeldaFen
 
                 Color sari = new Color();
                 sari = Color.Yellow;
-                Color carpi = new Color();
-                carpi = Color.Aqua;
+                Color caqua = new Color();
+                caqua = Color.Aqua;
 
                 foreach (Control box in pictureBox1.Controls)
                 {
@@ -508,9 +508,9 @@ namespace WeldaFen
                     {
                         Label lbl = (box as Label);
 
-                        if (labelHafiza.BackColor == carpi && labelHafiza != lbl)
+                        if (labelHafiza.BackColor == caqua && labelHafiza != lbl)
                         {
-                            if (lbl.BackColor == sari || lbl.BackColor == carpi)
+                            if (lbl.BackColor == sari || lbl.BackColor == caqua)
                             {
                                 lbl.Location = new Point(lbl.Location.X, lbl.Location.Y + 1);
 
@@ -530,8 +530,8 @@ namespace WeldaFen
                 Color sari = new Color();
                 sari = Color.Yellow;
 
-                Color carpi = new Color();
-                carpi = Color.Aqua;
+                Color caqua = new Color();
+                caqua = Color.Aqua;
 
                 foreach (Control box in pictureBox1.Controls)
                 {
@@ -539,9 +539,9 @@ namespace WeldaFen
                     {
                         Label lbl = (box as Label);
 
-                        if (labelHafiza.BackColor == carpi && labelHafiza != lbl)
+                        if (labelHafiza.BackColor == caqua && labelHafiza != lbl)
                         {
-                            if (lbl.BackColor == sari || lbl.BackColor == carpi)
+                            if (lbl.BackColor == sari || lbl.BackColor == caqua)
                             {
                                 lbl.Location = new Point(lbl.Location.X + 1, lbl.Location.Y);
 
@@ -560,8 +560,8 @@ namespace WeldaFen
                 Color sari = new Color();
                 sari = Color.Yellow;
 
-                Color carpi = new Color();
-                carpi = Color.Aqua;
+                Color caqua = new Color();
+                caqua = Color.Aqua;
 
                 foreach (Control box in pictureBox1.Controls)
                 {
@@ -569,9 +569,9 @@ namespace WeldaFen
                     {
                         Label lbl = (box as Label);
 
-                        if (labelHafiza.BackColor == carpi && labelHafiza != lbl)
+                        if (labelHafiza.BackColor == caqua && labelHafiza != lbl)
                         {
-                            if (lbl.BackColor == sari || lbl.BackColor == carpi)
+                            if (lbl.BackColor == sari || lbl.BackColor == caqua)
                             {
                                 lbl.Location = new Point(lbl.Location.X - 1, lbl.Location.Y);
                                 if (lbl.Left < 1) lbl.Left = 1;

@@ -87,13 +87,13 @@ namespace WeldaFen
                 int yerid = Convert.ToInt32(dt.Rows[0]["yerid"]);
                 int yerid2 = Convert.ToInt32(dt.Rows[0]["yerid2"]);
                 int id = Convert.ToInt32(dt.Rows[0]["id"]);
-                string ns = "";
+                string isaret = "";
                 // This reverses the sign used when collecting. A received cheque ('a') was added
                 // with islem 5, and a given cheque ('v') was subtracted with islem 4. Example: a
                 // received cheque of 100 collected into cash raised the cash balance by 100 and
                 // was stored as islem 5, so cancelling subtracts 100.
-                if (islem == 4) ns = "+";
-                if (islem == 5) ns = "-";
+                if (islem == 4) isaret = "+";
+                if (islem == 5) isaret = "-";
                 // The amount is taken from the stored movement, not from the grid, so the reversal
                 // matches exactly what was posted.
                 decimal tutar = Convert.ToDecimal(dt.Rows[0]["tutar"]);
@@ -111,9 +111,9 @@ namespace WeldaFen
                     if (yer2 == "k") //kasadan tahsilat yapılmışsa
                     {
                         cmd_komut1.Connection = baglanti;
-                        // ns is concatenated into the SQL text. It can only be "+", "-" or empty,
+                        // isaret is concatenated into the SQL text. It can only be "+", "-" or empty,
                         // and the amount itself goes in as a parameter.
-                        cmd_komut1.CommandText = "update kasa set bakiye = bakiye " + ns + " @tutar where id = @id";
+                        cmd_komut1.CommandText = "update kasa set bakiye = bakiye " + isaret + " @tutar where id = @id";
                         cmd_komut1.Parameters.AddWithValue("@tutar", tutar);
                         cmd_komut1.Parameters.AddWithValue("@id", yerid2);
                         cmd_komut1.Transaction = transaction;
@@ -126,7 +126,7 @@ namespace WeldaFen
                         cmd_komut1.Connection = baglanti;
                         // Bank and credit card accounts share the banka table. The tur filter
                         // keeps a bank id from hitting a card row, and the reverse.
-                        cmd_komut1.CommandText = "update banka set bakiye = bakiye " + ns + " @tutar where tur='b' and id = @id";
+                        cmd_komut1.CommandText = "update banka set bakiye = bakiye " + isaret + " @tutar where tur='b' and id = @id";
                         cmd_komut1.Parameters.AddWithValue("@tutar", tutar);
                         cmd_komut1.Parameters.AddWithValue("@id", yerid2);
                         cmd_komut1.Transaction = transaction;
@@ -137,7 +137,7 @@ namespace WeldaFen
                     if (yer2 == "r")
                     {
                         cmd_komut1.Connection = baglanti;
-                        cmd_komut1.CommandText = "update banka set bakiye = bakiye " + ns + " @tutar where tur='r' and id = @id";
+                        cmd_komut1.CommandText = "update banka set bakiye = bakiye " + isaret + " @tutar where tur='r' and id = @id";
                         cmd_komut1.Parameters.AddWithValue("@tutar", tutar);
                         cmd_komut1.Parameters.AddWithValue("@id", yerid2);
                         cmd_komut1.Transaction = transaction;
@@ -437,20 +437,20 @@ namespace WeldaFen
             da_hareket.SelectCommand.Parameters.AddWithValue("@id", c1FlexGrid1[c1FlexGrid1.Row, "id"].ToString());
             da_hareket.Fill(dt_hareket);
 
-            string ns = "";
+            string isaret = "";
             int islem = 0;
             // A received cheque ('a') adds to the account with islem 5, and a given cheque ('v')
             // subtracts with islem 4. The cancel path reverses the sign based on this islem. Any
-            // other value leaves ns empty and islem 0.
+            // other value leaves isaret empty and islem 0.
             if (dt_hareket.Rows[0]["cs_alver"].ToString() == "a")
             {
-                ns = "+";
+                isaret = "+";
                 islem = 5;
             }
 
             if (dt_hareket.Rows[0]["cs_alver"].ToString() == "v")
             {
-                ns = "-";
+                isaret = "-";
                 islem = 4;
             }
 
@@ -471,7 +471,7 @@ namespace WeldaFen
                 if (comboBoxtahalt_yer.Text == Zalsatia.dil.Get("Standart", "yerturu_kasa"))
                 {
                     cmd_komut1.Connection = baglanti;
-                    cmd_komut1.CommandText = "update kasa set bakiye = bakiye " + ns + " @tutar where id = @id";
+                    cmd_komut1.CommandText = "update kasa set bakiye = bakiye " + isaret + " @tutar where id = @id";
                     cmd_komut1.Parameters.AddWithValue("@tutar", tutar);
                     cmd_komut1.Parameters.AddWithValue("@id", secilentahid);
                     cmd_komut1.Transaction = transaction;
@@ -483,7 +483,7 @@ namespace WeldaFen
                 if (comboBoxtahalt_yer.Text == Zalsatia.dil.Get("Standart", "yerturu_banka"))
                 {
                     cmd_komut1.Connection = baglanti;
-                    cmd_komut1.CommandText = "update banka set bakiye = bakiye " + ns + " @tutar where tur='b' and id = @id";
+                    cmd_komut1.CommandText = "update banka set bakiye = bakiye " + isaret + " @tutar where tur='b' and id = @id";
                     cmd_komut1.Parameters.AddWithValue("@tutar", tutar);
                     cmd_komut1.Parameters.AddWithValue("@id", secilentahid);
                     cmd_komut1.Transaction = transaction;
@@ -495,7 +495,7 @@ namespace WeldaFen
                 if (comboBoxtahalt_yer.Text == Zalsatia.dil.Get("Standart", "yerturu_kredikarti"))
                 {
                     cmd_komut1.Connection = baglanti;
-                    cmd_komut1.CommandText = "update banka set bakiye = bakiye " + ns + " @tutar where tur='r' and id = @id";
+                    cmd_komut1.CommandText = "update banka set bakiye = bakiye " + isaret + " @tutar where tur='r' and id = @id";
                     cmd_komut1.Parameters.AddWithValue("@tutar", tutar);
                     cmd_komut1.Parameters.AddWithValue("@id", secilentahid);
                     cmd_komut1.Transaction = transaction;

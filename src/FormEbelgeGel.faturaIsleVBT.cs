@@ -754,37 +754,37 @@ namespace WeldaFen
                         hataVergi = 1;
                     if (vergiSayisi == 0)
                         hataVergi = 2;
-                    DataRow ns = fSatirlar.NewRow();
-                    ns["olcu"] = "";
-                    ns["miktar"] = "";
-                    ns["birimfiyat"] = "";
-                    ns["pt"] = "";
-                    ns["iskontotur"] = "";
-                    ns["iskonto"] = "";
-                    ns["iskontotutar"] = "";
-                    ns["kdv"] = "";
-                    ns["alicikod"] = "";
-                    ns["saticikod"] = "";
-                    ns["adi"] = "";
-                    ns["aciklama"] = "";
-                    ns["tevkifat"] = "";
+                    DataRow dr = fSatirlar.NewRow();
+                    dr["olcu"] = "";
+                    dr["miktar"] = "";
+                    dr["birimfiyat"] = "";
+                    dr["pt"] = "";
+                    dr["iskontotur"] = "";
+                    dr["iskonto"] = "";
+                    dr["iskontotutar"] = "";
+                    dr["kdv"] = "";
+                    dr["alicikod"] = "";
+                    dr["saticikod"] = "";
+                    dr["adi"] = "";
+                    dr["aciklama"] = "";
+                    dr["tevkifat"] = "";
                     try
                     {
-                        ns["olcu"] = fatura.InvoiceLine[i].InvoicedQuantity.unitCode;
+                        dr["olcu"] = fatura.InvoiceLine[i].InvoicedQuantity.unitCode;
                     }
                     catch
                     {
                     }
                     try
                     {
-                        ns["miktar"] = fatura.InvoiceLine[i].InvoicedQuantity.Value.ToString();
+                        dr["miktar"] = fatura.InvoiceLine[i].InvoicedQuantity.Value.ToString();
                     }
                     catch
                     {
                     }
                     try
                     {
-                        ns["birimfiyat"] = fatura.InvoiceLine[i].Price.PriceAmount.Value.ToString();
+                        dr["birimfiyat"] = fatura.InvoiceLine[i].Price.PriceAmount.Value.ToString();
                     }
                     catch
                     {
@@ -793,99 +793,99 @@ namespace WeldaFen
                     {
                         // Unlike the REST path, the currency here comes from each line's price,
                         // not from the document.
-                        ns["pt"] = fatura.InvoiceLine[i].Price.PriceAmount.currencyID;
+                        dr["pt"] = fatura.InvoiceLine[i].Price.PriceAmount.currencyID;
                     }
                     catch
                     {
                     }
                     try
                     {
-                        ns["iskontotur"] = fatura.InvoiceLine[i].AllowanceCharge[0].ChargeIndicator.Value.ToString();
+                        dr["iskontotur"] = fatura.InvoiceLine[i].AllowanceCharge[0].ChargeIndicator.Value.ToString();
                     }
                     catch
                     {
                     }
                     try
                     {
-                        ns["iskonto"] = fatura.InvoiceLine[i].AllowanceCharge[0].MultiplierFactorNumeric.Value.ToString();
+                        dr["iskonto"] = fatura.InvoiceLine[i].AllowanceCharge[0].MultiplierFactorNumeric.Value.ToString();
                     }
                     catch
                     {
                     }
                     try
                     {
-                        ns["iskontotutar"] = fatura.InvoiceLine[i].AllowanceCharge[0].Amount.Value.ToString();
+                        dr["iskontotutar"] = fatura.InvoiceLine[i].AllowanceCharge[0].Amount.Value.ToString();
                     }
                     catch
                     {
                     }
                     try
                     {
-                        ns["kdv"] = fatura.InvoiceLine[i].TaxTotal.TaxSubtotal[0].Percent.Value.ToString();
+                        dr["kdv"] = fatura.InvoiceLine[i].TaxTotal.TaxSubtotal[0].Percent.Value.ToString();
                     }
                     catch
                     {
                     }
                     try
                     {
-                        ns["alicikod"] = fatura.InvoiceLine[i].Item.BuyersItemIdentification.ID.Value;
+                        dr["alicikod"] = fatura.InvoiceLine[i].Item.BuyersItemIdentification.ID.Value;
                     }
                     catch
                     {
                     }
                     try
                     {
-                        ns["saticikod"] = fatura.InvoiceLine[i].Item.SellersItemIdentification.ID.Value;
+                        dr["saticikod"] = fatura.InvoiceLine[i].Item.SellersItemIdentification.ID.Value;
                     }
                     catch
                     {
                     }
                     try
                     {
-                        ns["adi"] = fatura.InvoiceLine[i].Item.Name.Value;
+                        dr["adi"] = fatura.InvoiceLine[i].Item.Name.Value;
                     }
                     catch
                     {
                     }
                     try
                     {
-                        ns["aciklama"] = fatura.InvoiceLine[i].Item.Description.Value;
+                        dr["aciklama"] = fatura.InvoiceLine[i].Item.Description.Value;
                     }
                     catch
                     {
                     }
                     try
                     {
-                        ns["tevkifat"] = fatura.InvoiceLine[i].WithholdingTaxTotal[0].TaxSubtotal[0].Percent.Value.ToString();
+                        dr["tevkifat"] = fatura.InvoiceLine[i].WithholdingTaxTotal[0].TaxSubtotal[0].Percent.Value.ToString();
                     }
                     catch
                     {
                     }
-                    fSatirlar.Rows.Add(ns);
-                    if (Zalsatia.decimalZorla(ns["birimfiyat"]) < 0m)
+                    fSatirlar.Rows.Add(dr);
+                    if (Zalsatia.decimalZorla(dr["birimfiyat"]) < 0m)
                         hataBirimFiyat = 1;
-                    if (Zalsatia.stringZorla(ns["iskontotur"]) == "True")
+                    if (Zalsatia.stringZorla(dr["iskontotur"]) == "True")
                         hataIskontotur = 1;
-                    if (Zalsatia.stringZorla(ns["iskontotutar"]) != "")
+                    if (Zalsatia.stringZorla(dr["iskontotutar"]) != "")
                     {
-                        if (Zalsatia.decimalZorla(ns["iskonto"]) == decimal.Zero)
+                        if (Zalsatia.decimalZorla(dr["iskonto"]) == decimal.Zero)
                         {
                             // This uses the same rate derivation and division-by-zero behaviour as
                             // the REST path. For example, amount 10, quantity 2 and price 50 give
                             // 0.1.
-                            decimal uy = 100m * Zalsatia.decimalZorla(ns["iskontotutar"]) / (Zalsatia.decimalZorla(ns["miktar"]) * Zalsatia.decimalZorla(ns["birimfiyat"])) / 100m;
-                            ns["iskonto"] = uy.ToString();
+                            decimal iskontoOrani = 100m * Zalsatia.decimalZorla(dr["iskontotutar"]) / (Zalsatia.decimalZorla(dr["miktar"]) * Zalsatia.decimalZorla(dr["birimfiyat"])) / 100m;
+                            dr["iskonto"] = iskontoOrani.ToString();
                         }
                     }
-                    if (Zalsatia.decimalZorla(ns["iskonto"]) > decimal.Zero)
+                    if (Zalsatia.decimalZorla(dr["iskonto"]) > decimal.Zero)
                     {
-                        if (Zalsatia.decimalZorla(ns["iskontotutar"]) > decimal.Zero)
+                        if (Zalsatia.decimalZorla(dr["iskontotutar"]) > decimal.Zero)
                         {
-                            satirIskontoTutarToplam += Zalsatia.decimalZorla(ns["iskontotutar"]);
+                            satirIskontoTutarToplam += Zalsatia.decimalZorla(dr["iskontotutar"]);
                         }
-                        else if (Zalsatia.decimalZorla(ns["iskontotutar"]) == decimal.Zero)
+                        else if (Zalsatia.decimalZorla(dr["iskontotutar"]) == decimal.Zero)
                         {
-                            satirIskontoTutarToplam += Zalsatia.decimalZorla(ns["miktar"]) * Zalsatia.decimalZorla(ns["birimfiyat"]) / 100m * Zalsatia.decimalZorla(ns["iskonto"]);
+                            satirIskontoTutarToplam += Zalsatia.decimalZorla(dr["miktar"]) * Zalsatia.decimalZorla(dr["birimfiyat"]) / 100m * Zalsatia.decimalZorla(dr["iskonto"]);
                         }
                     }
                 }

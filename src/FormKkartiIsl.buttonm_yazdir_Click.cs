@@ -155,9 +155,9 @@ namespace WeldaFen
             harsqlsrgr.Fill(harshar);
 
             SqlDataAdapter da_car;
-            string ceser = "";
-            string carib = "";
-            string uns = "";
+            string carikod = "";
+            string cariadi = "";
+            string unvan = "";
             string fatadres = "";
             string fatilce = "";
             string fatsehir = "";
@@ -198,8 +198,8 @@ namespace WeldaFen
             da_car = new SqlDataAdapter();
             // Unless the movement belongs to a current account or staff member, both name fields
             // fall back to the retail wording and the type stays "n".
-            uns = Zalsatia.dil.Get("Standart", "yerturu_perakende");
-            carib = Zalsatia.dil.Get("Standart", "yerturu_perakende");
+            unvan = Zalsatia.dil.Get("Standart", "yerturu_perakende");
+            cariadi = Zalsatia.dil.Get("Standart", "yerturu_perakende");
             perakendeSatisYeri = "n";
 
             // For a current account ("m") the full billing card is loaded. The lookup expects the
@@ -210,9 +210,9 @@ namespace WeldaFen
                 da_car.SelectCommand.Parameters.AddWithValue("@id", harshar.Rows[0]["yerid"].ToString());
                 da_car.Fill(dt_car);
                 perakendeSatisYeri = "m";
-                ceser = dt_car.Rows[0]["kodno"].ToString();
-                carib = dt_car.Rows[0]["adi"].ToString();
-                uns = dt_car.Rows[0]["fatunvan"].ToString();
+                carikod = dt_car.Rows[0]["kodno"].ToString();
+                cariadi = dt_car.Rows[0]["adi"].ToString();
+                unvan = dt_car.Rows[0]["fatunvan"].ToString();
                 fatadres = dt_car.Rows[0]["fatadres"].ToString();
                 fatilce = dt_car.Rows[0]["fatilce"].ToString();
                 fatsehir = dt_car.Rows[0]["fatsehir"].ToString();
@@ -235,8 +235,8 @@ namespace WeldaFen
                 da_car.SelectCommand.Parameters.AddWithValue("@id", harshar.Rows[0]["yerid"].ToString());
                 da_car.Fill(dt_car);
                 perakendeSatisYeri = "p";
-                ceser = dt_car.Rows[0]["kodno"].ToString();
-                carib = dt_car.Rows[0]["adi"].ToString();
+                carikod = dt_car.Rows[0]["kodno"].ToString();
+                cariadi = dt_car.Rows[0]["adi"].ToString();
                 fatadres = dt_car.Rows[0]["adres"].ToString();
                 tel1 = dt_car.Rows[0]["tel1"].ToString();
                 tel2 = dt_car.Rows[0]["tel2"].ToString();
@@ -247,10 +247,10 @@ namespace WeldaFen
             // entry-type wording, and the name comes from the name stored on the movement.
             if (harshar.Rows[0]["yer"].ToString() == "e" || harshar.Rows[0]["yer"].ToString() == "d" || harshar.Rows[0]["yer"].ToString() == "i")
             {
-                if (harshar.Rows[0]["yer"].ToString() == "e") ceser = Zalsatia.dil.Get("Standart", "yerturu_gelir");
-                if (harshar.Rows[0]["yer"].ToString() == "d") ceser = Zalsatia.dil.Get("Standart", "yerturu_diger");
-                if (harshar.Rows[0]["yer"].ToString() == "i") ceser = Zalsatia.dil.Get("Standart", "yerturu_gider");
-                carib = harshar.Rows[0]["yeradi"].ToString();
+                if (harshar.Rows[0]["yer"].ToString() == "e") carikod = Zalsatia.dil.Get("Standart", "yerturu_gelir");
+                if (harshar.Rows[0]["yer"].ToString() == "d") carikod = Zalsatia.dil.Get("Standart", "yerturu_diger");
+                if (harshar.Rows[0]["yer"].ToString() == "i") carikod = Zalsatia.dil.Get("Standart", "yerturu_gider");
+                cariadi = harshar.Rows[0]["yeradi"].ToString();
             }
 
             // This runs before the document is built, so whatever it prepares is in place when the
@@ -351,9 +351,9 @@ namespace WeldaFen
                 if (ad == "gen_antet1") rt.Text = Zalsatia.antet_satir1;
                 if (ad == "gen_antet2") rt.Text = Zalsatia.antet_satir2;
                 if (ad == "gen_antet3") rt.Text = Zalsatia.antet_satir3;
-                if (ad == "gen_carikod") rt.Text = ceser;
-                if (ad == "gen_cariadi") rt.Text = carib;
-                if (ad == "gen_unvan") rt.Text = uns;
+                if (ad == "gen_carikod") rt.Text = carikod;
+                if (ad == "gen_cariadi") rt.Text = cariadi;
+                if (ad == "gen_unvan") rt.Text = unvan;
                 // The address prints on two lines, e.g. the street, then "district / city"; with
                 // no address the second line is just " / ".
                 if (ad == "gen_faturaadres") rt.Text = fatadres + Environment.NewLine + fatilce + " / " + fatsehir;

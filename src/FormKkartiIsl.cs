@@ -433,10 +433,10 @@ namespace WeldaFen
         private void bilgileriYukleYazMak(int yazdirilacakId)
         {
             Cursor.Current = Cursors.WaitCursor;
-            SqlConnection yem = new SqlConnection("Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='" + @Application.StartupPath + "\\data\\" + Zalsatia.sirketdosyaadi + "'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
-            yem.Open();
+            SqlConnection baglanti = new SqlConnection("Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='" + @Application.StartupPath + "\\data\\" + Zalsatia.sirketdosyaadi + "'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
+            baglanti.Open();
             DataTable dt8 = new DataTable();
-            SqlDataAdapter da8 = new SqlDataAdapter("select islem,tarih,yerid,belge,irsaliyeno,faturano,aciklama,aciklama2,kur,tutar,pt,faiskonto,yuvarlama,kur1,kur2,kur3 from hareket where id=" + yazdirilacakId, yem);
+            SqlDataAdapter da8 = new SqlDataAdapter("select islem,tarih,yerid,belge,irsaliyeno,faturano,aciklama,aciklama2,kur,tutar,pt,faiskonto,yuvarlama,kur1,kur2,kur3 from hareket where id=" + yazdirilacakId, baglanti);
             da8.Fill(dt8);
             // The movement's currency is kept because the account may hold its balance in another
             // currency, and the amount must be converted before the two are compared.
@@ -449,7 +449,7 @@ namespace WeldaFen
             if (perakendeSatisYeri == "m")
             {
                 DataTable dt3 = new DataTable();
-                SqlDataAdapter da3 = new SqlDataAdapter("select kodno,adi,sfg,bakiye,pt from cariler where id=" + Convert.ToInt32(dt8.Rows[0]["yerid"].ToString()), yem);
+                SqlDataAdapter da3 = new SqlDataAdapter("select kodno,adi,sfg,bakiye,pt from cariler where id=" + Convert.ToInt32(dt8.Rows[0]["yerid"].ToString()), baglanti);
                 da3.Fill(dt3);
                 // The stored balance already includes this movement, so it is the "after" figure
                 // and the "before" figure is derived back from it.
@@ -486,7 +486,7 @@ namespace WeldaFen
                 // table, which has no sfg column. Keep the two branches in step when changing the
                 // conversion or sign rules.
                 DataTable dt5 = new DataTable();
-                SqlDataAdapter da5 = new SqlDataAdapter("select kodno,adi,bakiye,pt from personel where id=" + Convert.ToInt32(dt8.Rows[0]["yerid"].ToString()), yem);
+                SqlDataAdapter da5 = new SqlDataAdapter("select kodno,adi,bakiye,pt from personel where id=" + Convert.ToInt32(dt8.Rows[0]["yerid"].ToString()), baglanti);
                 da5.Fill(dt5);
                 sonBakiye_altYaz = Convert.ToDecimal(dt5.Rows[0]["bakiye"]);
                 bakiyept_altYaz = dt5.Rows[0]["pt"].ToString();
@@ -508,7 +508,7 @@ namespace WeldaFen
             }
             dt8.Dispose();
             da8.Dispose();
-            yem.Close();
+            baglanti.Close();
             Cursor.Current = Cursors.Default;
         }
         /// <summary>
