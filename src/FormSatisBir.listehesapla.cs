@@ -206,15 +206,15 @@ namespace WeldaFen {
             {
               if (dataTable1.Rows[row]["otvoran"].ToString() == c1FlexGrid1[index, "otv"].ToString())
               {
-                dataTable1.Rows[row]["otvmatrah"] = (object) (Convert.ToDecimal(dataTable1.Rows[row]["otvmatrah"]) + Convert.ToDecimal(c1FlexGrid1[index, "aratoplam"].ToString()));
+                dataTable1.Rows[row]["otvmatrah"] = Convert.ToDecimal(dataTable1.Rows[row]["otvmatrah"]) + Convert.ToDecimal(c1FlexGrid1[index, "aratoplam"].ToString());
                 flag = true;
               }
             }
             if (!flag)
             {
               System.Data.DataRow row = dataTable1.NewRow();
-              row["otvoran"] = (object) c1FlexGrid1[index, "otv"].ToString();
-              row["otvmatrah"] = (object) Convert.ToDecimal(c1FlexGrid1[index, "aratoplam"].ToString());
+              row["otvoran"] = c1FlexGrid1[index, "otv"].ToString();
+              row["otvmatrah"] = Convert.ToDecimal(c1FlexGrid1[index, "aratoplam"].ToString());
               dataTable1.Rows.Add(row);
             }
           }
@@ -225,15 +225,15 @@ namespace WeldaFen {
             {
               if (dataTable2.Rows[row]["oivoran"].ToString() == c1FlexGrid1[index, "oiv"].ToString())
               {
-                dataTable2.Rows[row]["oivmatrah"] = (object) (Convert.ToDecimal(dataTable2.Rows[row]["oivmatrah"]) + Convert.ToDecimal(c1FlexGrid1[index, "aratoplam"].ToString()));
+                dataTable2.Rows[row]["oivmatrah"] = Convert.ToDecimal(dataTable2.Rows[row]["oivmatrah"]) + Convert.ToDecimal(c1FlexGrid1[index, "aratoplam"].ToString());
                 flag = true;
               }
             }
             if (!flag)
             {
               System.Data.DataRow row = dataTable2.NewRow();
-              row["oivoran"] = (object) c1FlexGrid1[index, "oiv"].ToString();
-              row["oivmatrah"] = (object) Convert.ToDecimal(c1FlexGrid1[index, "aratoplam"].ToString());
+              row["oivoran"] = c1FlexGrid1[index, "oiv"].ToString();
+              row["oivmatrah"] = Convert.ToDecimal(c1FlexGrid1[index, "aratoplam"].ToString());
               dataTable2.Rows.Add(row);
             }
           }
@@ -249,32 +249,32 @@ namespace WeldaFen {
           {
             if (dataTable3.Rows[row]["kdvoran"].ToString() == c1FlexGrid1[index, "kdv"].ToString())
             {
-              dataTable3.Rows[row]["kdvmatrah"] = (object) (Convert.ToDecimal(dataTable3.Rows[row]["kdvmatrah"]) + num1);
+              dataTable3.Rows[row]["kdvmatrah"] = Convert.ToDecimal(dataTable3.Rows[row]["kdvmatrah"]) + num1;
               flag = true;
             }
           }
           if (!flag)
           {
             System.Data.DataRow row = dataTable3.NewRow();
-            row["kdvoran"] = (object) c1FlexGrid1[index, "kdv"].ToString();
-            row["kdvmatrah"] = (object) num1;
+            row["kdvoran"] = c1FlexGrid1[index, "kdv"].ToString();
+            row["kdvmatrah"] = num1;
             dataTable3.Rows.Add(row);
           }
         }
       }
       for (int row = 0; row < dataTable1.Rows.Count; ++row)
       {
-        dataTable1.Rows[row]["otvtutar"] = (object) Math.Round(Convert.ToDecimal(dataTable1.Rows[row]["otvmatrah"]) * Convert.ToDecimal(dataTable1.Rows[row]["otvoran"]) / 100M, 2, MidpointRounding.AwayFromZero);
+        dataTable1.Rows[row]["otvtutar"] = Math.Round(Convert.ToDecimal(dataTable1.Rows[row]["otvmatrah"]) * Convert.ToDecimal(dataTable1.Rows[row]["otvoran"]) / 100M, 2, MidpointRounding.AwayFromZero);
         num16 += Convert.ToDecimal(dataTable1.Rows[row]["otvtutar"]);
       }
       for (int row = 0; row < dataTable2.Rows.Count; ++row)
       {
-        dataTable2.Rows[row]["oivtutar"] = (object) Math.Round(Convert.ToDecimal(dataTable2.Rows[row]["oivmatrah"]) * Convert.ToDecimal(dataTable2.Rows[row]["oivoran"]) / 100M, 2, MidpointRounding.AwayFromZero);
+        dataTable2.Rows[row]["oivtutar"] = Math.Round(Convert.ToDecimal(dataTable2.Rows[row]["oivmatrah"]) * Convert.ToDecimal(dataTable2.Rows[row]["oivoran"]) / 100M, 2, MidpointRounding.AwayFromZero);
         num17 += Convert.ToDecimal(dataTable2.Rows[row]["oivtutar"]);
       }
       for (int row = 0; row < dataTable3.Rows.Count; ++row)
       {
-        dataTable3.Rows[row]["kdvtutar"] = (object) Math.Round(Convert.ToDecimal(dataTable3.Rows[row]["kdvmatrah"]) * Convert.ToDecimal(dataTable3.Rows[row]["kdvoran"]) / 100M, 2, MidpointRounding.AwayFromZero);
+        dataTable3.Rows[row]["kdvtutar"] = Math.Round(Convert.ToDecimal(dataTable3.Rows[row]["kdvmatrah"]) * Convert.ToDecimal(dataTable3.Rows[row]["kdvoran"]) / 100M, 2, MidpointRounding.AwayFromZero);
         num18 += Convert.ToDecimal(dataTable3.Rows[row]["kdvtutar"]);
       }
       // Withholding covers every row of either mode whose tevkifat differs from the localized
@@ -293,16 +293,16 @@ namespace WeldaFen {
           {
             if (dataTable4.Rows[row]["kdvoran"].ToString() == c1FlexGrid1[index, "kdv"].ToString() && dataTable4.Rows[row]["tevkifat"].ToString() == c1FlexGrid1[index, "tevkifat"].ToString())
             {
-              dataTable4.Rows[row]["kdvmatrah"] = (object) (Convert.ToDecimal(dataTable4.Rows[row]["kdvmatrah"]) + num);
+              dataTable4.Rows[row]["kdvmatrah"] = Convert.ToDecimal(dataTable4.Rows[row]["kdvmatrah"]) + num;
               flag = true;
             }
           }
           if (!flag)
           {
             System.Data.DataRow row = dataTable4.NewRow();
-            row["kdvoran"] = (object) c1FlexGrid1[index, "kdv"].ToString();
-            row["kdvmatrah"] = (object) num;
-            row["tevkifat"] = (object) c1FlexGrid1[index, "tevkifat"].ToString();
+            row["kdvoran"] = c1FlexGrid1[index, "kdv"].ToString();
+            row["kdvmatrah"] = num;
+            row["tevkifat"] = c1FlexGrid1[index, "tevkifat"].ToString();
             dataTable4.Rows.Add(row);
           }
         }
@@ -311,8 +311,8 @@ namespace WeldaFen {
       {
         // The kdvmatrah column is overwritten with the kdv amount of the group; the next line
         // works out withholding on that amount, not on the base.
-        dataTable4.Rows[row]["kdvmatrah"] = (object) Math.Round(Convert.ToDecimal(dataTable4.Rows[row]["kdvmatrah"].ToString()) * Convert.ToDecimal(dataTable4.Rows[row]["kdvoran"].ToString()) / 100M, 2, MidpointRounding.AwayFromZero);
-        dataTable4.Rows[row]["hestevkifat"] = (object) Zalsatia.tevkifatHesapla(Convert.ToDecimal(dataTable4.Rows[row]["kdvmatrah"].ToString()), dataTable4.Rows[row]["tevkifat"].ToString());
+        dataTable4.Rows[row]["kdvmatrah"] = Math.Round(Convert.ToDecimal(dataTable4.Rows[row]["kdvmatrah"].ToString()) * Convert.ToDecimal(dataTable4.Rows[row]["kdvoran"].ToString()) / 100M, 2, MidpointRounding.AwayFromZero);
+        dataTable4.Rows[row]["hestevkifat"] = Zalsatia.tevkifatHesapla(Convert.ToDecimal(dataTable4.Rows[row]["kdvmatrah"].ToString()), dataTable4.Rows[row]["tevkifat"].ToString());
         num19 += Convert.ToDecimal(dataTable4.Rows[row]["hestevkifat"].ToString());
       }
       // This sum covers only mode "1" rows: subtotal + kdv - withholding + otv + oiv. The mode "2"
@@ -332,16 +332,16 @@ namespace WeldaFen {
           {
             if (dataTable5.Rows[row]["kdvoran"].ToString() == c1FlexGrid1[index, "kdv"].ToString() && dataTable5.Rows[row]["iskonto"].ToString() == c1FlexGrid1[index, "iskonto"].ToString())
             {
-              dataTable5.Rows[row]["tutar"] = (object) (Convert.ToDecimal(dataTable5.Rows[row]["tutar"]) + num3);
+              dataTable5.Rows[row]["tutar"] = Convert.ToDecimal(dataTable5.Rows[row]["tutar"]) + num3;
               flag = true;
             }
           }
           if (!flag)
           {
             System.Data.DataRow row = dataTable5.NewRow();
-            row["kdvoran"] = (object) c1FlexGrid1[index, "kdv"].ToString();
-            row["iskonto"] = (object) c1FlexGrid1[index, "iskonto"].ToString();
-            row["tutar"] = (object) num3;
+            row["kdvoran"] = c1FlexGrid1[index, "kdv"].ToString();
+            row["iskonto"] = c1FlexGrid1[index, "iskonto"].ToString();
+            row["tutar"] = num3;
             dataTable5.Rows.Add(row);
           }
         }

@@ -51,7 +51,7 @@ namespace WeldaFen
       // The query always runs, but the incoming grid is bound only when permission 66 is granted.
       if (Zalsatia.kullaniciyetki[66])
       {
-        this.c1FlexGridhars1.DataSource = (object) dataTable1;
+        this.c1FlexGridhars1.DataSource = dataTable1;
         this.grharhaz();
       }
       DataTable dataTable2 = new DataTable();
@@ -59,11 +59,11 @@ namespace WeldaFen
       // With a selected account, outgoing rows are limited to main movements with yer='m' for that
       // account. A secilencariid of 0 shows all of them.
       if (this.secilencariid != 0)
-        str2 = str2 + " and anaislemid IN (SELECT id FROM hareket WHERE yer='m' and yerid=" + (object) this.secilencariid + ")";
+        str2 = str2 + " and anaislemid IN (SELECT id FROM hareket WHERE yer='m' and yerid=" + this.secilencariid + ")";
       SqlDataAdapter sqlDataAdapter2 = new SqlDataAdapter("select (CASE islem WHEN 2 THEN @girdi WHEN 3 THEN @cikti WHEN 5 THEN @uretim WHEN 6 THEN @devirgirdi WHEN 7 THEN @devircikti END) AS islem, tarih, (select depolar.adi from depolar where depolar.id = hareketdetay.depoid) as depo, miktar, (select urunler.olcu from urunler where urunler.id = hareketdetay.urunid) as olcu, birimfiyat1,birimfiyat2,pt, (select hareket.yerkod from hareket where hareket.id = hareketdetay.anaislemid) as yerkod, (select hareket.yeradi from hareket where hareket.id = hareketdetay.anaislemid) as yeradi, aciklama,id from hareketdetay " + str2 + " order by tarih,id", selectConnection);
       this.hareketParametreleriEkle(sqlDataAdapter2.SelectCommand, urunid);
       sqlDataAdapter2.Fill(dataTable2);
-      this.c1FlexGridhars2.DataSource = (object) dataTable2;
+      this.c1FlexGridhars2.DataSource = dataTable2;
       this.grharhaz2();
       sqlDataAdapter1.Dispose();
       sqlDataAdapter2.Dispose();
@@ -94,18 +94,18 @@ namespace WeldaFen
     /// </summary>
     private void grharhaz()
     {
-      this.c1FlexGridhars1[0, "islem"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_islem");
-      this.c1FlexGridhars1[0, "tarih"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_tarih");
-      this.c1FlexGridhars1[0, "depo"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_depo");
-      this.c1FlexGridhars1[0, "miktar"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_miktar");
-      this.c1FlexGridhars1[0, "olcu"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_olcu");
-      this.c1FlexGridhars1[0, "birimfiyat1"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_birimfiyat1");
-      this.c1FlexGridhars1[0, "birimfiyat2"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_birimfiyat2");
+      this.c1FlexGridhars1[0, "islem"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_islem");
+      this.c1FlexGridhars1[0, "tarih"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_tarih");
+      this.c1FlexGridhars1[0, "depo"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_depo");
+      this.c1FlexGridhars1[0, "miktar"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_miktar");
+      this.c1FlexGridhars1[0, "olcu"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_olcu");
+      this.c1FlexGridhars1[0, "birimfiyat1"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_birimfiyat1");
+      this.c1FlexGridhars1[0, "birimfiyat2"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_birimfiyat2");
       // The pt column shows the currency code, so it gets no header text.
-      this.c1FlexGridhars1[0, "pt"] = (object) "";
-      this.c1FlexGridhars1[0, "yerkod"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_yerkod");
-      this.c1FlexGridhars1[0, "yeradi"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_yeradi");
-      this.c1FlexGridhars1[0, "aciklama"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_aciklama");
+      this.c1FlexGridhars1[0, "pt"] = "";
+      this.c1FlexGridhars1[0, "yerkod"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_yerkod");
+      this.c1FlexGridhars1[0, "yeradi"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_yeradi");
+      this.c1FlexGridhars1[0, "aciklama"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_aciklama");
       this.c1FlexGridhars1.Styles["Fixed"].Font = new Font("Microsoft Sans Serif", 8f);
       this.c1FlexGridhars1.Styles["Fixed"].TextAlign = C1.Win.C1FlexGrid.TextAlignEnum.CenterCenter;
       this.c1FlexGridhars1.Cols["id"].Visible = false;
@@ -116,7 +116,7 @@ namespace WeldaFen
         // A movement with no depot gets an empty depo from the subquery, which is shown as the
         // main depot.
         if (this.c1FlexGridhars1[index, "depo"].ToString() == "")
-          this.c1FlexGridhars1[index, "depo"] = (object) Zalsatia.dil.Get("Standart", "anadepo");
+          this.c1FlexGridhars1[index, "depo"] = Zalsatia.dil.Get("Standart", "anadepo");
       }
       // Applies the saved column widths under the key c_c_urunhar. grharhaz2 uses the same key, so
       // both grids share one layout.
@@ -125,17 +125,17 @@ namespace WeldaFen
 
     private void grharhaz2()
     {
-      this.c1FlexGridhars2[0, "islem"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_islem");
-      this.c1FlexGridhars2[0, "tarih"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_tarih");
-      this.c1FlexGridhars2[0, "depo"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_depo");
-      this.c1FlexGridhars2[0, "miktar"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_miktar");
-      this.c1FlexGridhars2[0, "olcu"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_olcu");
-      this.c1FlexGridhars2[0, "birimfiyat1"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_birimfiyat1");
-      this.c1FlexGridhars2[0, "birimfiyat2"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_birimfiyat2");
-      this.c1FlexGridhars2[0, "pt"] = (object) "";
-      this.c1FlexGridhars2[0, "yerkod"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_yerkod");
-      this.c1FlexGridhars2[0, "yeradi"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_yeradi");
-      this.c1FlexGridhars2[0, "aciklama"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_aciklama");
+      this.c1FlexGridhars2[0, "islem"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_islem");
+      this.c1FlexGridhars2[0, "tarih"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_tarih");
+      this.c1FlexGridhars2[0, "depo"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_depo");
+      this.c1FlexGridhars2[0, "miktar"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_miktar");
+      this.c1FlexGridhars2[0, "olcu"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_olcu");
+      this.c1FlexGridhars2[0, "birimfiyat1"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_birimfiyat1");
+      this.c1FlexGridhars2[0, "birimfiyat2"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_birimfiyat2");
+      this.c1FlexGridhars2[0, "pt"] = "";
+      this.c1FlexGridhars2[0, "yerkod"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_yerkod");
+      this.c1FlexGridhars2[0, "yeradi"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_yeradi");
+      this.c1FlexGridhars2[0, "aciklama"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_aciklama");
       this.c1FlexGridhars2.Styles["Fixed"].Font = new Font("Microsoft Sans Serif", 8f);
       this.c1FlexGridhars2.Styles["Fixed"].TextAlign = C1.Win.C1FlexGrid.TextAlignEnum.CenterCenter;
       this.c1FlexGridhars2.Cols["id"].Visible = false;
@@ -144,7 +144,7 @@ namespace WeldaFen
       for (int index = 1; index < this.c1FlexGridhars2.Rows.Count; ++index)
       {
         if (this.c1FlexGridhars2[index, "depo"].ToString() == "")
-          this.c1FlexGridhars2[index, "depo"] = (object) Zalsatia.dil.Get("Standart", "anadepo");
+          this.c1FlexGridhars2[index, "depo"] = Zalsatia.dil.Get("Standart", "anadepo");
       }
       Zalsatia.gridsutunolcuoku(this.c1FlexGridhars2, "c_c_urunhar");
     }
@@ -167,7 +167,7 @@ namespace WeldaFen
         // to the same value.
         if (kurpt == this.kurdt.Rows[index]["kod1"].ToString() && pt == this.kurdt.Rows[index]["kod2"].ToString() || kurpt == this.kurdt.Rows[index]["kod2"].ToString() && pt == this.kurdt.Rows[index]["kod1"].ToString())
         {
-          this.kurdt.Rows[index]["deger"] = (object) kur;
+          this.kurdt.Rows[index]["deger"] = kur;
           flag = true;
         }
       }
@@ -176,23 +176,23 @@ namespace WeldaFen
       if (flag || kur == Zalsatia.kurDegeri)
         return;
       DataRow row1 = this.kurdt.NewRow();
-      row1["kod1"] = (object) kurpt;
-      row1["kod2"] = (object) pt;
-      row1["deger"] = (object) kur;
-      row1["isaret"] = (object) Zalsatia.kurIsareti;
+      row1["kod1"] = kurpt;
+      row1["kod2"] = pt;
+      row1["deger"] = kur;
+      row1["isaret"] = Zalsatia.kurIsareti;
       this.kurdt.Rows.Add(row1);
       // The mirrored row keeps the same number but flips the operator. For example, a forward row
       // "*" with rate 30 gives a reverse row "/" with rate 30, so converting back divides by the
       // same value.
       DataRow row2 = this.kurdt.NewRow();
-      row2["kod1"] = (object) pt;
-      row2["kod2"] = (object) kurpt;
-      row2["deger"] = (object) kur;
+      row2["kod1"] = pt;
+      row2["kod2"] = kurpt;
+      row2["deger"] = kur;
       // Only "*" and "/" are mapped. Any other kurIsareti leaves isaret empty on the mirrored row.
       if (Zalsatia.kurIsareti == "*")
-        row2["isaret"] = (object) "/";
+        row2["isaret"] = "/";
       if (Zalsatia.kurIsareti == "/")
-        row2["isaret"] = (object) "*";
+        row2["isaret"] = "*";
       this.kurdt.Rows.Add(row2);
     }
 
@@ -251,7 +251,7 @@ namespace WeldaFen
             Decimal num1 = 0M;
             Decimal num2 = 0M;
             Decimal num3 = 0M;
-            this.c1FlexGrid1[index, "kur"] = (object) Zalsatia.kurDegeri;
+            this.c1FlexGrid1[index, "kur"] = Zalsatia.kurDegeri;
             // kurfiyat is the price in the foreign currency. The operator from kurDegeriAl decides
             // between multiply and divide. For example, with kurfiyat 10, kur 30 and "*" the
             // result is 300, rounded to paraOndalikBasamak places, halves rounded away from zero.
@@ -259,18 +259,18 @@ namespace WeldaFen
               num1 = Math.Round(Convert.ToDecimal(this.c1FlexGrid1[index, "kurfiyat"]) * Convert.ToDecimal(this.c1FlexGrid1[index, "kur"]), (int) Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
             if (Zalsatia.kurIsareti == "/")
               num1 = Math.Round(Convert.ToDecimal(this.c1FlexGrid1[index, "kurfiyat"]) / Convert.ToDecimal(this.c1FlexGrid1[index, "kur"]), (int) Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
-            this.c1FlexGrid1[index, "birimfiyat"] = (object) num1;
+            this.c1FlexGrid1[index, "birimfiyat"] = num1;
             num2 = Convert.ToDecimal(this.c1FlexGrid1[index, "miktar"].ToString());
             // The line total is always rounded to 2 places, whatever paraOndalikBasamak is. For
             // example, 300 × 1.5 gives 450.00.
             num3 = Math.Round(num1 * num2, 2, MidpointRounding.AwayFromZero);
-            this.c1FlexGrid1[index, "toplamfiyat"] = (object) num3;
+            this.c1FlexGrid1[index, "toplamfiyat"] = num3;
             // After repricing, the line is marked with calculation method 1 and tax flag "h", and
             // the raw unit price is reset to the new unit price. Any earlier per-line setting is
             // overwritten.
-            this.c1FlexGrid1[index, "hesapyontem"] = (object) 1;
-            this.c1FlexGrid1[index, "kd"] = (object) "h";
-            this.c1FlexGrid1[index, "hambirimfiyat"] = (object) num1;
+            this.c1FlexGrid1[index, "hesapyontem"] = 1;
+            this.c1FlexGrid1[index, "kd"] = "h";
+            this.c1FlexGrid1[index, "hambirimfiyat"] = num1;
           }
         }
       }
@@ -328,17 +328,17 @@ namespace WeldaFen
       Zalsatia.comboboxYukle(this.comboBoxus4, "urunler", "ozellik3");
       Zalsatia.comboboxYukle(this.comboBoxus5, "urunler", "ozellik4");
       Zalsatia.comboboxYukle(this.comboBoxus6, "urunler", "ozellik5");
-      this.comboBoxus7.Items.Add((object) Zalsatia.dil.Get("Standart", "tümü"));
-      this.comboBoxus7.Items.Add((object) Zalsatia.dil.Get("Standart", "urunuretim_urun"));
-      this.comboBoxus7.Items.Add((object) Zalsatia.dil.Get("Standart", "urunuretim_uretim"));
+      this.comboBoxus7.Items.Add(Zalsatia.dil.Get("Standart", "tümü"));
+      this.comboBoxus7.Items.Add(Zalsatia.dil.Get("Standart", "urunuretim_urun"));
+      this.comboBoxus7.Items.Add(Zalsatia.dil.Get("Standart", "urunuretim_uretim"));
       this.comboBoxus7.Text = Zalsatia.dil.Get("Standart", "tümü");
-      this.comboBoxcs1.Items.Add((object) Zalsatia.dil.Get("FormCari_Combo", "tümü"));
-      this.comboBoxcs1.Items.Add((object) Zalsatia.dil.Get("Standart", "alıcı"));
-      this.comboBoxcs1.Items.Add((object) Zalsatia.dil.Get("Standart", "satıcı"));
+      this.comboBoxcs1.Items.Add(Zalsatia.dil.Get("FormCari_Combo", "tümü"));
+      this.comboBoxcs1.Items.Add(Zalsatia.dil.Get("Standart", "alıcı"));
+      this.comboBoxcs1.Items.Add(Zalsatia.dil.Get("Standart", "satıcı"));
       this.comboBoxcs1.Text = Zalsatia.dil.Get("FormCari_Combo", "tümü");
       this.sorguyap = true;
-      this.comboBoxKodBarkod.Items.Add((object) Zalsatia.dil.Get("Standart", "kodno"));
-      this.comboBoxKodBarkod.Items.Add((object) Zalsatia.dil.Get("Standart", "barkodno"));
+      this.comboBoxKodBarkod.Items.Add(Zalsatia.dil.Get("Standart", "kodno"));
+      this.comboBoxKodBarkod.Items.Add(Zalsatia.dil.Get("Standart", "barkodno"));
       this.comboBoxKodBarkod.SelectedIndex = 0;
       if (Ayar.urunsec_yontem == "k")
         this.comboBoxKodBarkod.Text = Zalsatia.dil.Get("Standart", "kodno");
@@ -357,11 +357,11 @@ namespace WeldaFen
       Zalsatia.tevkifatcomboboxYukle(this.comboBoxtev);
       this.gr1haz();
       this.textBoxmi.Text = "1";
-      this.comboBox_belge.Items.Add((object) Zalsatia.dil.Get("Standart", "belge_irsaliye"));
-      this.comboBox_belge.Items.Add((object) Zalsatia.dil.Get("Standart", "belge_fatura"));
-      this.comboBox_belge.Items.Add((object) Zalsatia.dil.Get("Standart", "belge_irs/fat"));
-      this.comboBox_belge.Items.Add((object) Zalsatia.dil.Get("Standart", "belge_fiş"));
-      this.comboBox_belge.Items.Add((object) Zalsatia.dil.Get("Standart", "belge_yok"));
+      this.comboBox_belge.Items.Add(Zalsatia.dil.Get("Standart", "belge_irsaliye"));
+      this.comboBox_belge.Items.Add(Zalsatia.dil.Get("Standart", "belge_fatura"));
+      this.comboBox_belge.Items.Add(Zalsatia.dil.Get("Standart", "belge_irs/fat"));
+      this.comboBox_belge.Items.Add(Zalsatia.dil.Get("Standart", "belge_fiş"));
+      this.comboBox_belge.Items.Add(Zalsatia.dil.Get("Standart", "belge_yok"));
       this.sorguyap2 = true;
       // Without permission 45, the price-related text boxes are locked. Without permission 46, the
       // discount box is locked.

@@ -1259,7 +1259,7 @@ namespace WeldaFen
       // The query always runs, but the incoming grid is bound only when permission 66 is granted.
       if (Zalsatia.kullaniciyetki[66])
       {
-        this.c1FlexGridhars1.DataSource = (object) dataTable1;
+        this.c1FlexGridhars1.DataSource = dataTable1;
         this.grharhaz();
       }
       DataTable dataTable2 = new DataTable();
@@ -1267,11 +1267,11 @@ namespace WeldaFen
       // With a selected account, outgoing rows are limited to main movements with yer='m' for that
       // account. A secilencariid of 0 shows all of them.
       if (this.secilencariid != 0)
-        str2 = str2 + " and anaislemid IN (SELECT id FROM hareket WHERE yer='m' and yerid=" + (object) this.secilencariid + ")";
+        str2 = str2 + " and anaislemid IN (SELECT id FROM hareket WHERE yer='m' and yerid=" + this.secilencariid + ")";
       SqlDataAdapter sqlDataAdapter2 = new SqlDataAdapter("select (CASE islem WHEN 2 THEN @girdi WHEN 3 THEN @cikti WHEN 5 THEN @uretim WHEN 6 THEN @devirgirdi WHEN 7 THEN @devircikti END) AS islem, tarih, (select depolar.adi from depolar where depolar.id = hareketdetay.depoid) as depo, miktar, (select urunler.olcu from urunler where urunler.id = hareketdetay.urunid) as olcu, birimfiyat1,birimfiyat2,pt, (select hareket.yerkod from hareket where hareket.id = hareketdetay.anaislemid) as yerkod, (select hareket.yeradi from hareket where hareket.id = hareketdetay.anaislemid) as yeradi, aciklama,id from hareketdetay " + str2 + " order by tarih,id", selectConnection);
       this.hareketParametreleriEkle(sqlDataAdapter2.SelectCommand, urunid);
       sqlDataAdapter2.Fill(dataTable2);
-      this.c1FlexGridhars2.DataSource = (object) dataTable2;
+      this.c1FlexGridhars2.DataSource = dataTable2;
       this.grharhaz2();
       sqlDataAdapter1.Dispose();
       sqlDataAdapter2.Dispose();
@@ -1300,18 +1300,18 @@ namespace WeldaFen
     /// </summary>
     private void grharhaz()
     {
-      this.c1FlexGridhars1[0, "islem"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_islem");
-      this.c1FlexGridhars1[0, "tarih"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_tarih");
-      this.c1FlexGridhars1[0, "depo"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_depo");
-      this.c1FlexGridhars1[0, "miktar"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_miktar");
-      this.c1FlexGridhars1[0, "olcu"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_olcu");
-      this.c1FlexGridhars1[0, "birimfiyat1"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_birimfiyat1");
-      this.c1FlexGridhars1[0, "birimfiyat2"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_birimfiyat2");
+      this.c1FlexGridhars1[0, "islem"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_islem");
+      this.c1FlexGridhars1[0, "tarih"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_tarih");
+      this.c1FlexGridhars1[0, "depo"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_depo");
+      this.c1FlexGridhars1[0, "miktar"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_miktar");
+      this.c1FlexGridhars1[0, "olcu"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_olcu");
+      this.c1FlexGridhars1[0, "birimfiyat1"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_birimfiyat1");
+      this.c1FlexGridhars1[0, "birimfiyat2"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_birimfiyat2");
       // The pt column shows the currency code, so it gets no header text.
-      this.c1FlexGridhars1[0, "pt"] = (object) "";
-      this.c1FlexGridhars1[0, "yerkod"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_yerkod");
-      this.c1FlexGridhars1[0, "yeradi"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_yeradi");
-      this.c1FlexGridhars1[0, "aciklama"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_aciklama");
+      this.c1FlexGridhars1[0, "pt"] = "";
+      this.c1FlexGridhars1[0, "yerkod"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_yerkod");
+      this.c1FlexGridhars1[0, "yeradi"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_yeradi");
+      this.c1FlexGridhars1[0, "aciklama"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_aciklama");
       this.c1FlexGridhars1.Styles["Fixed"].Font = new Font("Microsoft Sans Serif", 8f);
       this.c1FlexGridhars1.Styles["Fixed"].TextAlign = C1.Win.C1FlexGrid.TextAlignEnum.CenterCenter;
       this.c1FlexGridhars1.Cols["id"].Visible = false;
@@ -1322,7 +1322,7 @@ namespace WeldaFen
         // A movement with no depot gets an empty depo from the subquery, which is shown as the
         // main depot.
         if (this.c1FlexGridhars1[index, "depo"].ToString() == "")
-          this.c1FlexGridhars1[index, "depo"] = (object) Zalsatia.dil.Get("Standart", "anadepo");
+          this.c1FlexGridhars1[index, "depo"] = Zalsatia.dil.Get("Standart", "anadepo");
       }
       // Applies the saved column widths under the key c_c_urunhar. grharhaz2 uses the same key, so
       // both grids share one layout.
@@ -1330,17 +1330,17 @@ namespace WeldaFen
     }
         private void grharhaz2()
     {
-      this.c1FlexGridhars2[0, "islem"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_islem");
-      this.c1FlexGridhars2[0, "tarih"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_tarih");
-      this.c1FlexGridhars2[0, "depo"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_depo");
-      this.c1FlexGridhars2[0, "miktar"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_miktar");
-      this.c1FlexGridhars2[0, "olcu"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_olcu");
-      this.c1FlexGridhars2[0, "birimfiyat1"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_birimfiyat1");
-      this.c1FlexGridhars2[0, "birimfiyat2"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_birimfiyat2");
-      this.c1FlexGridhars2[0, "pt"] = (object) "";
-      this.c1FlexGridhars2[0, "yerkod"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_yerkod");
-      this.c1FlexGridhars2[0, "yeradi"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_yeradi");
-      this.c1FlexGridhars2[0, "aciklama"] = (object) Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_aciklama");
+      this.c1FlexGridhars2[0, "islem"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_islem");
+      this.c1FlexGridhars2[0, "tarih"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_tarih");
+      this.c1FlexGridhars2[0, "depo"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_depo");
+      this.c1FlexGridhars2[0, "miktar"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_miktar");
+      this.c1FlexGridhars2[0, "olcu"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_olcu");
+      this.c1FlexGridhars2[0, "birimfiyat1"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_birimfiyat1");
+      this.c1FlexGridhars2[0, "birimfiyat2"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_birimfiyat2");
+      this.c1FlexGridhars2[0, "pt"] = "";
+      this.c1FlexGridhars2[0, "yerkod"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_yerkod");
+      this.c1FlexGridhars2[0, "yeradi"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_yeradi");
+      this.c1FlexGridhars2[0, "aciklama"] = Zalsatia.dil.Get("FormUrunIsl_Grid", "grhars1_aciklama");
       this.c1FlexGridhars2.Styles["Fixed"].Font = new Font("Microsoft Sans Serif", 8f);
       this.c1FlexGridhars2.Styles["Fixed"].TextAlign = C1.Win.C1FlexGrid.TextAlignEnum.CenterCenter;
       this.c1FlexGridhars2.Cols["id"].Visible = false;
@@ -1349,7 +1349,7 @@ namespace WeldaFen
       for (int index = 1; index < this.c1FlexGridhars2.Rows.Count; ++index)
       {
         if (this.c1FlexGridhars2[index, "depo"].ToString() == "")
-          this.c1FlexGridhars2[index, "depo"] = (object) Zalsatia.dil.Get("Standart", "anadepo");
+          this.c1FlexGridhars2[index, "depo"] = Zalsatia.dil.Get("Standart", "anadepo");
       }
       Zalsatia.gridsutunolcuoku(this.c1FlexGridhars2, "c_c_urunhar");
     }
