@@ -104,8 +104,8 @@ namespace WeldaFen
                     {
                         birimfiyat = 0;
                         c1FlexGrid1[i, "kur"] = Zalsatia.kurDegeri;
-                        if (Zalsatia.kurIsareti == "*") { birimfiyat = Math.Round(Convert.ToDecimal(c1FlexGrid1[i, "kurfiyat"]) * Convert.ToDecimal(c1FlexGrid1[i, "kur"]), (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero); }
-                        if (Zalsatia.kurIsareti == "/") { birimfiyat = Math.Round(Convert.ToDecimal(c1FlexGrid1[i, "kurfiyat"]) / Convert.ToDecimal(c1FlexGrid1[i, "kur"]), (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero); }
+                        if (Zalsatia.kurIsareti == "*") { birimfiyat = Math.Round(Convert.ToDecimal(c1FlexGrid1[i, "kurfiyat"]) * Convert.ToDecimal(c1FlexGrid1[i, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero); }
+                        if (Zalsatia.kurIsareti == "/") { birimfiyat = Math.Round(Convert.ToDecimal(c1FlexGrid1[i, "kurfiyat"]) / Convert.ToDecimal(c1FlexGrid1[i, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero); }
                         c1FlexGrid1[i, "birimfiyat"] = birimfiyat;
                         mik = Convert.ToDecimal(c1FlexGrid1[i, "miktar"].ToString());
                         topfiyat = Math.Round(birimfiyat * mik, 2, MidpointRounding.AwayFromZero);
@@ -356,14 +356,14 @@ namespace WeldaFen
                     {
                         if (kdtut == "d")
                         {
-                            tut = Math.Round(tut / kdv, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                            tut = Math.Round(tut / kdv, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                         }
                     }
                     if (comboBoxkd.Text == Zalsatia.dil.Get("Standart", "kdvdahil"))
                     {
                         if (kdtut == "h")
                         {
-                            tut = Math.Round(tut * kdv, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                            tut = Math.Round(tut * kdv, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                         }
                     }
                     textBoxbf.Text = tut.ToString();
@@ -417,14 +417,14 @@ namespace WeldaFen
                         {
                             if (kdtut == "d")
                             {
-                                tut = Math.Round(tut / kdv, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                                tut = Math.Round(tut / kdv, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                             }
                         }
                         if (comboBoxkd.Text == Zalsatia.dil.Get("Standart", "kdvdahil"))
                         {
                             if (kdtut == "h")
                             {
-                                tut = Math.Round(tut * kdv, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                                tut = Math.Round(tut * kdv, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                             }
                         }
 

@@ -181,7 +181,7 @@ namespace WeldaFen
                     c1FlexGrid1[i, "iskontotutar"] = iskt;
                     c1FlexGrid1[i, "toplamfiyat"] = toplamfiyat;
 
-                    decimal birimfiyat = Math.Round(toplamfiyat / miktar, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    decimal birimfiyat = Math.Round(toplamfiyat / miktar, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                     c1FlexGrid1[i, "birimfiyat"] = birimfiyat;
 
                     // For a tax-inclusive line, the grand total is the discounted gross amount
@@ -197,7 +197,7 @@ namespace WeldaFen
                 if (comboBoxtpt.Text != c1FlexGrid1[i, "fiyat2pt"].ToString())
                 {
                     decimal kur1 = 0;
-                    decimal brmfyt = Math.Round((Convert.ToDecimal(c1FlexGrid1[i, "aratoplam"].ToString()) / Convert.ToDecimal(c1FlexGrid1[i, "miktar"].ToString())), (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    decimal brmfyt = Math.Round((Convert.ToDecimal(c1FlexGrid1[i, "aratoplam"].ToString()) / Convert.ToDecimal(c1FlexGrid1[i, "miktar"].ToString())), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
 
                     byte paraondalikbasamak2 = Ayar.paraOndalikBasamak;
                     if (paraondalikbasamak2 < 4)
@@ -207,9 +207,9 @@ namespace WeldaFen
                     // sign is neither "*" nor "/", the converted price stays 0.
                     Zalsatia.kurDegeriAl2(comboBoxtpt.Text + c1FlexGrid1[i, "fiyat2pt"].ToString(), kurdt);
                     if (Zalsatia.kurIsareti2 == "*")
-                        kur1 = Math.Round((brmfyt * Zalsatia.kurDegeri2), (int)paraondalikbasamak2, MidpointRounding.AwayFromZero);
+                        kur1 = Math.Round((brmfyt * Zalsatia.kurDegeri2), paraondalikbasamak2, MidpointRounding.AwayFromZero);
                     if (Zalsatia.kurIsareti2 == "/")
-                        kur1 = Math.Round((brmfyt / Zalsatia.kurDegeri2), (int)paraondalikbasamak2, MidpointRounding.AwayFromZero);
+                        kur1 = Math.Round((brmfyt / Zalsatia.kurDegeri2), paraondalikbasamak2, MidpointRounding.AwayFromZero);
 
                     c1FlexGrid1[i, "birimfiyatkz"] = kur1;
                 }
@@ -561,7 +561,7 @@ namespace WeldaFen
                     // example, 50 × 1200 / 1180 = 50.8475, which is then rounded to the configured
                     // decimal places. If erpgto is zero, the division throws and the unit price is
                     // set to 0.
-                    yenibirim = Math.Round((birim * yenigto) / erpgto, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    yenibirim = Math.Round((birim * yenigto) / erpgto, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                 }
                 catch
                 {

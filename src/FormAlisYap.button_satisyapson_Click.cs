@@ -306,9 +306,9 @@ namespace WeldaFen
                     // birimfiyat2 is the unit price after all line taxes and discounts. For
                     // example, a grand total of 100 for 3 units with 2 decimals gives 33.33. A
                     // quantity of 0 throws here and rolls back the purchase.
-                    detayKomut.Parameters["@birimfiyat2"].Value = Math.Round(genelToplam / miktar, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    detayKomut.Parameters["@birimfiyat2"].Value = Math.Round(genelToplam / miktar, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                     // birimfiyat3 is the unit price from the subtotal, rounded the same way.
-                    detayKomut.Parameters["@birimfiyat3"].Value = Math.Round(Convert.ToDecimal(c1FlexGrid1[satir, "aratoplam"].ToString()) / miktar, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    detayKomut.Parameters["@birimfiyat3"].Value = Math.Round(Convert.ToDecimal(c1FlexGrid1[satir, "aratoplam"].ToString()) / miktar, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                     detayKomut.Parameters["@birimfiyatkz"].Value = birimFiyatKz != "" ? (object)Convert.ToDecimal(birimFiyatKz) : DBNull.Value;
                     detayKomut.Parameters["@toplamtutar"].Value = genelToplam;
                     detayKomut.Parameters["@pt"].Value = c1FlexGrid1[satir, "pt"].ToString();
@@ -370,7 +370,7 @@ namespace WeldaFen
                         }
                         // The new price is rounded to the money decimal setting, with halves
                         // rounded away from zero.
-                        yeniFiyat = Math.Round(yeniFiyat, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                        yeniFiyat = Math.Round(yeniFiyat, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
 
                         // A new command per row, so parameters from the previous row never pile
                         // up.

@@ -201,7 +201,7 @@ namespace WeldaFen
                     c1FlexGrid1[i, "iskontotutar"] = iskontotutar;
                     c1FlexGrid1[i, "toplamfiyat"] = toptoplamfiyat;
 
-                    decimal bfiyat = Math.Round(toptoplamfiyat / miktar, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    decimal bfiyat = Math.Round(toptoplamfiyat / miktar, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                     c1FlexGrid1[i, "birimfiyat"] = bfiyat;
                     c1FlexGrid1[i, "otvtutar"] = 0;
                     c1FlexGrid1[i, "oivtutar"] = 0;
@@ -219,7 +219,7 @@ namespace WeldaFen
 
                     // Uses the net line amount (after all discounts) per unit, so the converted
                     // price reflects the discounts.
-                    decimal birimfiyatlar =Math.Round(Convert.ToDecimal(c1FlexGrid1[i, "aratoplam"].ToString()) / Convert.ToDecimal(c1FlexGrid1[i, "miktar"].ToString()), (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    decimal birimfiyatlar =Math.Round(Convert.ToDecimal(c1FlexGrid1[i, "aratoplam"].ToString()) / Convert.ToDecimal(c1FlexGrid1[i, "miktar"].ToString()), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
 
                     // The converted price keeps at least 4 decimals even when money is shown with
                     // fewer, to limit rounding loss on the exchange rate.
@@ -230,8 +230,8 @@ namespace WeldaFen
                     // kurIsareti2 tells whether to multiply or divide; any other sign leaves the
                     // result 0.
                     Zalsatia.kurDegeriAl2(comboBoxtpt.Text + c1FlexGrid1[i, "fiyat2pt"].ToString(), kurdt);
-					if (Zalsatia.kurIsareti2 == "*") sonuc = Math.Round(birimfiyatlar * Zalsatia.kurDegeri2, (int)ondabina1, MidpointRounding.AwayFromZero);
-					if (Zalsatia.kurIsareti2 == "/") sonuc = Math.Round(birimfiyatlar / Zalsatia.kurDegeri2, (int)ondabina1, MidpointRounding.AwayFromZero);
+					if (Zalsatia.kurIsareti2 == "*") sonuc = Math.Round(birimfiyatlar * Zalsatia.kurDegeri2, ondabina1, MidpointRounding.AwayFromZero);
+					if (Zalsatia.kurIsareti2 == "/") sonuc = Math.Round(birimfiyatlar / Zalsatia.kurDegeri2, ondabina1, MidpointRounding.AwayFromZero);
 
 					c1FlexGrid1[i, "birimfiyatkz"] = sonuc;
 				}
@@ -552,7 +552,7 @@ namespace WeldaFen
 				try
 				{
 					// A zero old total throws and is swallowed, leaving the unit price at 0.
-					bfiyat = Math.Round((birimfiyat * newGenelToplam) / oldGenelToplam, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+					bfiyat = Math.Round((birimfiyat * newGenelToplam) / oldGenelToplam, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
 				}
 				catch
 				{

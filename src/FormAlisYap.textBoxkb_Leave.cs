@@ -66,7 +66,7 @@ namespace WeldaFen
                     {
                         if (hd == "d")
                         {
-                            fiyat = Math.Round(fiyat / kdv, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                            fiyat = Math.Round(fiyat / kdv, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                         }
                     }
                     // The reverse case applies when the stored price is exclusive and the screen
@@ -75,7 +75,7 @@ namespace WeldaFen
                     {
                         if (hd == "h")
                         {
-                            fiyat = Math.Round(fiyat * kdv, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                            fiyat = Math.Round(fiyat * kdv, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                         }
                     }
                     // fiyat.ToString() uses the current culture. Zalsatia.textLeavePara then applies
@@ -139,14 +139,14 @@ namespace WeldaFen
                         {
                             if (hd == "d")
                             {
-                                ucret = Math.Round(ucret / kdv, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                                ucret = Math.Round(ucret / kdv, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                             }
                         }
                         if (comboBoxkd.Text == Zalsatia.dil.Get("Standart", "kdvdahil"))
                         {
                             if (hd == "h")
                             {
-                                ucret = Math.Round(ucret * kdv, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                                ucret = Math.Round(ucret * kdv, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                             }
                         }
                         textBoxbf.Text = ucret.ToString();

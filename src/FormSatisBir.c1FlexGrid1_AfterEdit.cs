@@ -54,7 +54,7 @@ namespace WeldaFen
                 if (Zalsatia.numaraSifirVeyaSifirdanBuyuk(c1FlexGrid1[c1FlexGrid1.Row, "birimfiyat"].ToString()) != 1) c1FlexGrid1[c1FlexGrid1.Row, "birimfiyat"] = Zalsatia.gridcelldegerDecimal;
                 // Rounds to Ayar.paraOndalikBasamak before the total is taken. The total is
                 // therefore computed from the rounded price.
-                c1FlexGrid1[c1FlexGrid1.Row, "birimfiyat"] = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "birimfiyat"]), (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                c1FlexGrid1[c1FlexGrid1.Row, "birimfiyat"] = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "birimfiyat"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                 decimal uz;
                 decimal uz2;
                 decimal uz3;
@@ -80,8 +80,8 @@ namespace WeldaFen
                         // kurDegeriAl reports. Swapping it would apply the rate the wrong way
                         // round.
                         Zalsatia.kurDegeriAl(c1FlexGrid1[c1FlexGrid1.Row, "pt"].ToString() + c1FlexGrid1[c1FlexGrid1.Row, "kurpt"].ToString());
-                        if (Zalsatia.kurIsareti == "*") c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"] = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "birimfiyat"].ToString()) * Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"].ToString()), (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
-                        if (Zalsatia.kurIsareti == "/") c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"] = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "birimfiyat"].ToString()) / Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"].ToString()), (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                        if (Zalsatia.kurIsareti == "*") c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"] = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "birimfiyat"].ToString()) * Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"].ToString()), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                        if (Zalsatia.kurIsareti == "/") c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"] = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "birimfiyat"].ToString()) / Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"].ToString()), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                     }
                 }
             }
@@ -150,15 +150,15 @@ namespace WeldaFen
                 if (Zalsatia.numaraKontrolUzunluk(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"].ToString()) != 1) c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"] = Zalsatia.gridcelldegerDecimal;
                 if (Zalsatia.numaraSifirVeyaSifirdanBuyuk(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"].ToString()) != 1) c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"] = Zalsatia.gridcelldegerDecimal;
                 // The foreign price is rounded to money precision before it is converted back.
-                c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"] = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"]), (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"] = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                 decimal uz4;
                 uz4 = 0;
                 // The pair is concatenated as kurpt then pt, because kurfiyat is converted back
                 // into birimfiyat. If kurIsareti is neither operator, uz4 stays 0, and birimfiyat
                 // and toplamfiyat become 0.
                 Zalsatia.kurDegeriAl(c1FlexGrid1[c1FlexGrid1.Row, "kurpt"].ToString()+c1FlexGrid1[c1FlexGrid1.Row, "pt"].ToString());
-                if (Zalsatia.kurIsareti == "*") uz4 = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"]) * Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"]), (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
-                if (Zalsatia.kurIsareti == "/") uz4 = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"]) / Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"]), (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                if (Zalsatia.kurIsareti == "*") uz4 = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"]) * Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                if (Zalsatia.kurIsareti == "/") uz4 = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"]) / Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                 c1FlexGrid1[c1FlexGrid1.Row, "birimfiyat"] = uz4;
                 decimal uz5;
                 decimal uz6;
@@ -179,7 +179,7 @@ namespace WeldaFen
                 if (Zalsatia.numaraSifirdanBuyuk(c1FlexGrid1[c1FlexGrid1.Row, "kur"].ToString()) != 1) c1FlexGrid1[c1FlexGrid1.Row, "kur"] = Zalsatia.gridcelldegerDecimal;
                 // The rate is rounded to Ayar.kurOndalikBasamak, not to the money precision. For
                 // example, with 4 places, 1.23456 becomes 1.2346.
-                c1FlexGrid1[c1FlexGrid1.Row, "kur"] = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"]), (int)Ayar.kurOndalikBasamak, MidpointRounding.AwayFromZero);
+                c1FlexGrid1[c1FlexGrid1.Row, "kur"] = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"]), Ayar.kurOndalikBasamak, MidpointRounding.AwayFromZero);
                 // Matching rows are only updated when the rounded rate differs from
                 // Zalsatia.gridcelldegerDecimal. For example, a rate the checks rejected and
                 // replaced with that value is not propagated.
@@ -192,8 +192,8 @@ namespace WeldaFen
                 // Same direction as the kurfiyat branch, kurpt followed by pt. Birimfiyat is
                 // rebuilt from kurfiyat using the newly entered rate.
                 Zalsatia.kurDegeriAl(c1FlexGrid1[c1FlexGrid1.Row, "kurpt"].ToString()+c1FlexGrid1[c1FlexGrid1.Row, "pt"].ToString());
-                if (Zalsatia.kurIsareti == "*") uz4 = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"]) * Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"]), (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
-                if (Zalsatia.kurIsareti == "/") uz4 = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"]) / Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"]), (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero); 
+                if (Zalsatia.kurIsareti == "*") uz4 = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"]) * Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                if (Zalsatia.kurIsareti == "/") uz4 = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"]) / Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero); 
                 c1FlexGrid1[c1FlexGrid1.Row, "birimfiyat"] = uz4;
                 decimal uz5;
                 decimal uz6;
@@ -233,11 +233,11 @@ namespace WeldaFen
                                 // Its kurfiyat is kept, and birimfiyat is rederived from it.
                                 c1FlexGrid1[i, "kur"] = Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"]);
                                 Zalsatia.kurDegeriAl(c1FlexGrid1[i, "kurpt"].ToString() + c1FlexGrid1[i, "pt"].ToString());
-                                if (Zalsatia.kurIsareti == "*") uz4 = Math.Round(Convert.ToDecimal(c1FlexGrid1[i, "kurfiyat"]) * Convert.ToDecimal(c1FlexGrid1[i, "kur"]), (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                                if (Zalsatia.kurIsareti == "*") uz4 = Math.Round(Convert.ToDecimal(c1FlexGrid1[i, "kurfiyat"]) * Convert.ToDecimal(c1FlexGrid1[i, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                                 // Division by the rate is only guarded by the greater-than-zero
                                 // check on the edited row. Each other row receives that same value
                                 // at line 191.
-                                if (Zalsatia.kurIsareti == "/") uz4 = Math.Round(Convert.ToDecimal(c1FlexGrid1[i, "kurfiyat"]) / Convert.ToDecimal(c1FlexGrid1[i, "kur"]), (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                                if (Zalsatia.kurIsareti == "/") uz4 = Math.Round(Convert.ToDecimal(c1FlexGrid1[i, "kurfiyat"]) / Convert.ToDecimal(c1FlexGrid1[i, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                                 c1FlexGrid1[i, "birimfiyat"] = uz4;
                                 uz5 = Convert.ToDecimal(c1FlexGrid1[i, "miktar"].ToString());
                                 uz6 = Math.Round(uz4 * uz5, 2, MidpointRounding.AwayFromZero);

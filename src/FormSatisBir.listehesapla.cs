@@ -90,9 +90,9 @@ namespace WeldaFen {
           // With mode 2 set, the consumption taxes go into the sales-tax base. Example: subtotal
           // 100, a 20 percent otv and an 18 percent kdv give a kdv base of 120, so kdv = 21.60.
           Decimal num8 = num4;
-          if (Ayar.otv_mod == (byte) 2)
+          if (Ayar.otv_mod == 2)
             num8 += val;
-          if (Ayar.oiv_mod == (byte) 2)
+          if (Ayar.oiv_mod == 2)
             num8 += num7;
           Decimal num9 = Math.Round(num8 / 100M * num5, 2, MidpointRounding.AwayFromZero);
           c1FlexGrid1[index1, "kdvtutar"] = num9;
@@ -125,7 +125,7 @@ namespace WeldaFen {
           c1FlexGrid1[index1, "iskontotutar"] = num10;
           c1FlexGrid1[index1, "toplamfiyat"] = num9;
           // Unit price shown is derived from the net line total; a zero quantity throws here.
-          Decimal num11 = Math.Round(num9 / num2, (int) Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+          Decimal num11 = Math.Round(num9 / num2, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
           c1FlexGrid1[index1, "birimfiyat"] = num11;
           c1FlexGrid1[index1, "otvtutar"] = 0;
           c1FlexGrid1[index1, "oivtutar"] = 0;
@@ -136,10 +136,10 @@ namespace WeldaFen {
         if (comboBoxtpt.Text != c1FlexGrid1[index1, "fiyat2pt"].ToString())
         {
           Decimal num1 = 0.0M;
-          Decimal num2 = Math.Round(Convert.ToDecimal(c1FlexGrid1[index1, "aratoplam"].ToString()) / Convert.ToDecimal(c1FlexGrid1[index1, "miktar"].ToString()), (int) Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+          Decimal num2 = Math.Round(Convert.ToDecimal(c1FlexGrid1[index1, "aratoplam"].ToString()) / Convert.ToDecimal(c1FlexGrid1[index1, "miktar"].ToString()), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
           // The converted price is shown with at least 4 decimals, or more when the money setting
           // has more.
-          Decimal num3 = Ayar.paraOndalikBasamak >= (byte) 4 ? Ayar.paraOndalikBasamak : (byte) 4;
+          Decimal num3 = Ayar.paraOndalikBasamak >= 4 ? Ayar.paraOndalikBasamak : (byte) 4;
           Zalsatia.kurDegeriAl2(comboBoxtpt.Text + c1FlexGrid1[index1, "fiyat2pt"].ToString(), kurdt);
           if (Zalsatia.kurIsareti2 == "*")
             num1 = Math.Round(num2 * Zalsatia.kurDegeri2, (int) num3, MidpointRounding.AwayFromZero);
@@ -238,9 +238,9 @@ namespace WeldaFen {
             }
           }
           Decimal num1 = Convert.ToDecimal(c1FlexGrid1[index, "aratoplam"].ToString());
-          if (Ayar.otv_mod == (byte) 2)
+          if (Ayar.otv_mod == 2)
             num1 += Convert.ToDecimal(c1FlexGrid1[index, "otvtutar"].ToString());
-          if (Ayar.oiv_mod == (byte) 2)
+          if (Ayar.oiv_mod == 2)
             num1 += Convert.ToDecimal(c1FlexGrid1[index, "oivtutar"].ToString());
           // The kdv base is built the same way as in the row calculation above, including the
           // consumption taxes when their mode is 2.
@@ -284,9 +284,9 @@ namespace WeldaFen {
         if (c1FlexGrid1[index, "tevkifat"].ToString() != Zalsatia.dil.Get("Standart", "tevkifatyok"))
         {
           Decimal num = Convert.ToDecimal(c1FlexGrid1[index, "aratoplam"].ToString());
-          if (Ayar.otv_mod == (byte) 2)
+          if (Ayar.otv_mod == 2)
             num += Convert.ToDecimal(c1FlexGrid1[index, "otvtutar"].ToString());
-          if (Ayar.oiv_mod == (byte) 2)
+          if (Ayar.oiv_mod == 2)
             num += Convert.ToDecimal(c1FlexGrid1[index, "oivtutar"].ToString());
           flag = false;
           for (int row = 0; row < dataTable4.Rows.Count; ++row)
@@ -421,7 +421,7 @@ namespace WeldaFen {
         try
         {
           // A current total of zero throws; the empty catch then leaves the price at 0.
-          num4 = Math.Round(num3 * num2 / num1, (int) Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+          num4 = Math.Round(num3 * num2 / num1, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
         }
         catch
         {

@@ -256,9 +256,9 @@ namespace WeldaFen
             // between multiply and divide. For example, with kurfiyat 10, kur 30 and "*" the
             // result is 300, rounded to paraOndalikBasamak places, halves rounded away from zero.
             if (Zalsatia.kurIsareti == "*")
-              num1 = Math.Round(Convert.ToDecimal(this.c1FlexGrid1[index, "kurfiyat"]) * Convert.ToDecimal(this.c1FlexGrid1[index, "kur"]), (int) Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+              num1 = Math.Round(Convert.ToDecimal(this.c1FlexGrid1[index, "kurfiyat"]) * Convert.ToDecimal(this.c1FlexGrid1[index, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
             if (Zalsatia.kurIsareti == "/")
-              num1 = Math.Round(Convert.ToDecimal(this.c1FlexGrid1[index, "kurfiyat"]) / Convert.ToDecimal(this.c1FlexGrid1[index, "kur"]), (int) Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+              num1 = Math.Round(Convert.ToDecimal(this.c1FlexGrid1[index, "kurfiyat"]) / Convert.ToDecimal(this.c1FlexGrid1[index, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
             this.c1FlexGrid1[index, "birimfiyat"] = num1;
             num2 = Convert.ToDecimal(this.c1FlexGrid1[index, "miktar"].ToString());
             // The line total is always rounded to 2 places, whatever paraOndalikBasamak is. For
@@ -461,7 +461,7 @@ namespace WeldaFen
       // picturemenu records which list opened the large picture: 1 for products and 2 for
       // accounts. A list is queried again only if its Guncelle counter changed, meaning the data
       // was edited since it was last loaded.
-      if ((int) this.picturemenu == 1)
+      if (this.picturemenu == 1)
       {
         if (this.guncelle_urun != Guncelle.urun || this.guncelle_uretim != Guncelle.uretim)
         {
@@ -471,7 +471,7 @@ namespace WeldaFen
         }
         this.groupBoxus1.Visible = true;
       }
-      if ((int) this.picturemenu != 2)
+      if (this.picturemenu != 2)
         return;
       if (this.guncelle_cari != Guncelle.cari)
       {

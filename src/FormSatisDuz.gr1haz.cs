@@ -130,7 +130,7 @@ namespace WeldaFen {
 
             // Header rows use the "Fixed" style, so this sets the font and centering of the
             // captions only.
-            c1FlexGrid1.Styles["Fixed"].Font = new Font("Microsoft Sans Serif", (float)8);
+            c1FlexGrid1.Styles["Fixed"].Font = new Font("Microsoft Sans Serif", 8);
             c1FlexGrid1.Styles["Fixed"].TextAlign = C1.Win.C1FlexGrid.TextAlignEnum.CenterCenter;
 
             // Degistirilmemesi gereken sutunlar

@@ -310,14 +310,14 @@ namespace WeldaFen
 					{
 						if (fiyatkd == "d")
 						{
-							fiyat = Math.Round((fiyat / kdvicindeg), (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+							fiyat = Math.Round((fiyat / kdvicindeg), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
 						}
 					}
 					if (comboBoxkd.Text == Zalsatia.dil.Get("Standart", "kdvdahil"))
 					{
 						if (fiyatkd == "h")
 						{
-							fiyat = Math.Round((fiyat * kdvicindeg), (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+							fiyat = Math.Round((fiyat * kdvicindeg), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
 						}
 					}
 					textBoxbf.Text = fiyat.ToString();
@@ -391,14 +391,14 @@ namespace WeldaFen
 						{
 							if (fiyatkd == "d")
 							{
-								fiyat = Math.Round((fiyat / kdvicindeg), (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+								fiyat = Math.Round((fiyat / kdvicindeg), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
 							}
 						}
 						if (comboBoxkd.Text == Zalsatia.dil.Get("Standart", "kdvdahil"))
 						{
 							if (fiyatkd == "h")
 							{
-								fiyat = Math.Round((fiyat * kdvicindeg), (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+								fiyat = Math.Round((fiyat * kdvicindeg), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
 							}
 						}
 						textBoxbf.Text = fiyat.ToString();

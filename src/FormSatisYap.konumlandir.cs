@@ -22,17 +22,17 @@ namespace WeldaFen
             {
                 // Popups are centred with fixed offsets. For example, form width 1000 and box
                 // width 400 give 1000/2 - 400/2 - 8 = 292.
-                groupBoxBuyukResim.Left = (int)(this.Width / 2 - groupBoxBuyukResim.Width / 2 - 8);
-                groupBoxBuyukResim.Top = (int)(this.Height / 2 - groupBoxBuyukResim.Height / 2 - 22);
+                groupBoxBuyukResim.Left = this.Width / 2 - groupBoxBuyukResim.Width / 2 - 8;
+                groupBoxBuyukResim.Top = this.Height / 2 - groupBoxBuyukResim.Height / 2 - 22;
 
-                groupBoxaltisk.Left = (int)(this.Width / 2 - groupBoxaltisk.Width / 2 - 8);
-                groupBoxaltisk.Top = (int)(this.Height / 2 - groupBoxaltisk.Height / 2 - 22);
+                groupBoxaltisk.Left = this.Width / 2 - groupBoxaltisk.Width / 2 - 8;
+                groupBoxaltisk.Top = this.Height / 2 - groupBoxaltisk.Height / 2 - 22;
 
-                groupBox3.Left = (int)(this.Width / 2 - groupBox3.Width / 2 - 8);
-                groupBox3.Top = (int)(this.Height / 2 - groupBox3.Height / 2 - 22);
+                groupBox3.Left = this.Width / 2 - groupBox3.Width / 2 - 8;
+                groupBox3.Top = this.Height / 2 - groupBox3.Height / 2 - 22;
 
-                groupBoxy_yazdir.Left = (int)(this.Width / 2 - groupBoxy_yazdir.Width / 2 - 8);
-                groupBoxy_yazdir.Top = (int)(this.Height / 2 - groupBoxy_yazdir.Height / 2 - 22);
+                groupBoxy_yazdir.Left = this.Width / 2 - groupBoxy_yazdir.Width / 2 - 8;
+                groupBoxy_yazdir.Top = this.Height / 2 - groupBoxy_yazdir.Height / 2 - 22;
 
                 groupBox_priview.Width = this.Width - 39;
                 groupBox_priview.Height = this.Height - 60;
@@ -107,28 +107,28 @@ namespace WeldaFen
                 c1FlexGrid1.Width = this.Width - 203;
                 // groupBox2 is centred over the item grid. For example, with grid Left 10 and
                 // Width 800 and a box width 500, Left is 810/2 - 250 + 8 = 163.
-                groupBox2.Left = (int)((c1FlexGrid1.Width + c1FlexGrid1.Left) / 2 - groupBox2.Width / 2 + 8);
+                groupBox2.Left = (c1FlexGrid1.Width + c1FlexGrid1.Left) / 2 - groupBox2.Width / 2 + 8;
 
                 button_satisyap.Left = this.Width - 168;
                 button_securunsil.Left = this.Width - 168;
                 button_tumunusil.Left = this.Width - 168;
                 button_fataltiskonto.Left = this.Width - 168;
 
-                label_toplam_tutar.Left = (int)(groupBox1.Width - 508);
+                label_toplam_tutar.Left = groupBox1.Width - 508;
                 label_toplam_iskonto.Left = label_toplam_tutar.Left;
                 label_toplam_aratoplam.Left = label_toplam_tutar.Left;
                 label_toplam_kdv.Left = label_toplam_tutar.Left;
                 label_toplam_tevkifat.Left = label_toplam_tutar.Left;
                 label_toplam_geneltoplam.Left = label_toplam_tutar.Left;
 
-                label_toplam_tutar_de.Left = (int)(groupBox1.Width - 292);
+                label_toplam_tutar_de.Left = groupBox1.Width - 292;
                 label_toplam_iskonto_de.Left = label_toplam_tutar_de.Left;
                 label_toplam_aratoplam_de.Left = label_toplam_tutar_de.Left;
                 label_toplam_kdv_de.Left = label_toplam_tutar_de.Left;
                 label_toplam_tevkifat_de.Left = label_toplam_tutar_de.Left;
                 label_toplam_geneltoplam_de.Left = label_toplam_tutar_de.Left;
 
-                comboBoxtpt.Left = (int)(groupBox1.Width - 196);
+                comboBoxtpt.Left = groupBox1.Width - 196;
                 label_toplam_iskonto_pt.Left = comboBoxtpt.Left;
                 label_toplam_aratoplam_pt.Left = comboBoxtpt.Left;
                 label_toplam_kdv_pt.Left = comboBoxtpt.Left;

@@ -120,7 +120,7 @@ namespace WeldaFen {
                     c1FlexGrid1[i, "toplamfiyat"] = hesToplamTl;
                     // The unit price is derived back from the net total, so it is rounded to the
                     // configured money decimals, not to 2.
-                    decimal birimFiyatTL = Math.Round(hesToplamTl / miktar, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    decimal birimFiyatTL = Math.Round(hesToplamTl / miktar, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                     c1FlexGrid1[i, "birimfiyat"] = birimFiyatTL;
 
 
@@ -139,7 +139,7 @@ namespace WeldaFen {
                     decimal kurFiyat = 0;
                     // The converted price starts from the net line amount per unit, after
                     // discounts and before taxes. A zero quantity makes this division throw.
-                    decimal itemFiyat = Math.Round(Convert.ToDecimal(c1FlexGrid1[i, "aratoplam"].ToString()) / Convert.ToDecimal(c1FlexGrid1[i, "miktar"].ToString()), (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    decimal itemFiyat = Math.Round(Convert.ToDecimal(c1FlexGrid1[i, "aratoplam"].ToString()) / Convert.ToDecimal(c1FlexGrid1[i, "miktar"].ToString()), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                     // Converted prices keep at least 4 decimals even when the money setting uses
                     // fewer, so small exchange rates are not rounded away.
                     byte kurFix = Ayar.paraOndalikBasamak;
@@ -148,8 +148,8 @@ namespace WeldaFen {
                     // call sets the shared kurIsareti2 and kurDegeri2 that the next two lines
                     // read. If the sign is neither "*" nor "/", kurFiyat stays 0.
                     Zalsatia.kurDegeriAl2(comboBoxtpt.Text + c1FlexGrid1[i, "fiyat2pt"].ToString(), kurdt);
-                    if (Zalsatia.kurIsareti2 == "*") kurFiyat = Math.Round(itemFiyat * Zalsatia.kurDegeri2, (int)kurFix, MidpointRounding.AwayFromZero);
-                    if (Zalsatia.kurIsareti2 == "/") kurFiyat = Math.Round(itemFiyat / Zalsatia.kurDegeri2, (int)kurFix, MidpointRounding.AwayFromZero);
+                    if (Zalsatia.kurIsareti2 == "*") kurFiyat = Math.Round(itemFiyat * Zalsatia.kurDegeri2, kurFix, MidpointRounding.AwayFromZero);
+                    if (Zalsatia.kurIsareti2 == "/") kurFiyat = Math.Round(itemFiyat / Zalsatia.kurDegeri2, kurFix, MidpointRounding.AwayFromZero);
                     c1FlexGrid1[i, "birimfiyatkz"] = kurFiyat;
                 } else {
                     c1FlexGrid1[i, "birimfiyatkz"] = "";

@@ -154,7 +154,7 @@ namespace WeldaFen
                     c1FlexGridSipTekHes[i, "iskontotutar"] = iskontotutar;
                     c1FlexGridSipTekHes[i, "toplamfiyat"] = tmatrah;
 
-                    decimal birimfiyat = miktar != 0 ? Math.Round((tmatrah / miktar), (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero) : 0;
+                    decimal birimfiyat = miktar != 0 ? Math.Round((tmatrah / miktar), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero) : 0;
                     c1FlexGridSipTekHes[i, "birimfiyat"] = birimfiyat;
 
                     // The line total stays the discounted gross amount. Method 2 lines get no

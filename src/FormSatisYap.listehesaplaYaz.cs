@@ -154,7 +154,7 @@ namespace WeldaFen
                     this.c1FlexGridYaz[i, "toplamfiyat"] = num12;
                     // The unit price is rounded to the configured number of money decimals, not 2.
                     // A quantity of 0 throws here.
-                    decimal num17 = Math.Round(num12 / num10, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    decimal num17 = Math.Round(num12 / num10, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                     this.c1FlexGridYaz[i, "birimfiyat"] = num17;
                     this.c1FlexGridYaz[i, "otvtutar"] = 0;
                     this.c1FlexGridYaz[i, "oivtutar"] = 0;

@@ -199,7 +199,7 @@ namespace WeldaFen
                 progressBar1.Value++;
                 // The percentage is truncated, not rounded: 37 of 200 rows gives 18.5, shown as
                 // "%18".
-                label_progbar.Text = "%" + ((Int32)((int)((double)progressBar1.Value / (double)progressBar1.Maximum * 100))).ToString();
+                label_progbar.Text = "%" + ((int)((double)progressBar1.Value / (double)progressBar1.Maximum * 100)).ToString();
                 label_progbar.Left = groupBox_progbar.Width / 2 - label_progbar.Width / 2;
                 // The bar and label are forced to repaint at 100% so the finished state is drawn
                 // before the box is hidden.

@@ -164,7 +164,7 @@ namespace WeldaFen
 
 
                     // A zero quantity gives a unit price of 0.
-                    Decimal birimfiyat = miktar == 0 ? 0 : Math.Round(orjinaltoplamfiyat / miktar, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    Decimal birimfiyat = miktar == 0 ? 0 : Math.Round(orjinaltoplamfiyat / miktar, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                     c1FlexGridYaz[i, "birimfiyat"] = birimfiyat;
 
 

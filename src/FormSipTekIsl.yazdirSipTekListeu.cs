@@ -128,7 +128,7 @@ namespace WeldaFen
 
 
             C1.C1Preview.RenderTable table = new C1.C1Preview.RenderTable();
-            table.Style.Font = new System.Drawing.Font(fontadi, (float)fontboy);
+            table.Style.Font = new System.Drawing.Font(fontadi, fontboy);
             // The 70tw right padding is the gap between columns. Column widths below take the same
             // 70tw off.
             table.CellStyle.Padding.Right = new C1.C1Preview.Unit("70tw");
@@ -218,11 +218,11 @@ namespace WeldaFen
                                 // The row font is set again on every column pass with the same
                                 // value. These rows print one point smaller than the main font,
                                 // for example 9 when fontboy is 10.
-                                table.Rows[row].Style.Font = new System.Drawing.Font(fontadi, (float)(fontboy - 1), FontStyle.Bold);
+                                table.Rows[row].Style.Font = new System.Drawing.Font(fontadi, fontboy - 1, FontStyle.Bold);
                             }
                             else
                             {
-                                table.Rows[row].Style.Font = new System.Drawing.Font(fontadi, (float)(fontboy - 1));
+                                table.Rows[row].Style.Font = new System.Drawing.Font(fontadi, fontboy - 1);
 
                                 if (hucreadi == "yerkod")
                                 {

@@ -133,7 +133,7 @@ namespace WeldaFen
 					c1FlexGrid1[i,"iskontotutar"]=lkltoplamfiyat;
 					c1FlexGrid1[i,"toplamfiyat"]=topluiskontodizifitutar;
 					// A miktar of zero throws here; this division is not guarded.
-					decimal lkbirimfiyat=Math.Round(topluiskontodizifitutar/lklmiktar,(int)Ayar.paraOndalikBasamak,MidpointRounding.AwayFromZero);
+					decimal lkbirimfiyat=Math.Round(topluiskontodizifitutar/lklmiktar,Ayar.paraOndalikBasamak,MidpointRounding.AwayFromZero);
 					c1FlexGrid1[i,"birimfiyat"]=lkbirimfiyat;
 					c1FlexGrid1[i,"otvtutar"]=0;
 					c1FlexGrid1[i,"oivtutar"]=0;
@@ -429,7 +429,7 @@ namespace WeldaFen
 				// If the current total is zero, the division throws and the unit price becomes 0.
 				try
 				{
-					yenibirimfiyat=Math.Round(birimfiyat*yeniGenelToplam/formgenel,(int)Ayar.paraOndalikBasamak,MidpointRounding.AwayFromZero);
+					yenibirimfiyat=Math.Round(birimfiyat*yeniGenelToplam/formgenel,Ayar.paraOndalikBasamak,MidpointRounding.AwayFromZero);
 				}
 				catch{}
 				c1FlexGrid1[i,"birimfiyat"]=yenibirimfiyat;

@@ -145,7 +145,7 @@ namespace WeldaFen
      
      // Division by quantity throws when quantity is zero. No catch is present here, so the
      // exception leaves the method.
-     decimal bfiyat = Math.Round(toplam/miktar, (int)(Ayar.paraOndalikBasamak), MidpointRounding.AwayFromZero);
+     decimal bfiyat = Math.Round(toplam/miktar, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
 
      c1FlexGrid1[sat,"birimfiyat"]=bfiyat;
 
@@ -462,7 +462,7 @@ namespace WeldaFen
     // Every unit price is scaled by requested / current grand total. If the current total is zero
     // the division throws and the price becomes 0. Because prices are rounded, the new total can
     // miss the requested one by a few cents.
-    try{birimfiyat_yeni=Math.Round(birimfiyat*geneltoplam_istenen/geneltoplam,(int)(Ayar.paraOndalikBasamak), MidpointRounding.AwayFromZero);}catch{}
+    try{birimfiyat_yeni=Math.Round(birimfiyat*geneltoplam_istenen/geneltoplam,Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);}catch{}
     c1FlexGrid1[r,"birimfiyat"]=birimfiyat_yeni;
     decimal miktar=Convert.ToDecimal(c1FlexGrid1[r,"miktar"].ToString());
     decimal toplamfiyat=Math.Round(birimfiyat_yeni*miktar,2,MidpointRounding.AwayFromZero);

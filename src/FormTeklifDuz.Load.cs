@@ -230,8 +230,8 @@ namespace WeldaFen
                         // Example with 2 decimals: kurfiyat 12.50 * kur 30.1234 = 376.5425, which
                         // rounds away from zero to 376.54. With "/" a rate of 0 would divide by
                         // zero.
-                        if (Zalsatia.kurIsareti == "*") kurFiyat2 = System.Math.Round(Convert.ToDecimal(c1FlexGrid1[x, "kurfiyat"]) * Convert.ToDecimal(c1FlexGrid1[x, "kur"]), (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
-                        if (Zalsatia.kurIsareti == "/") kurFiyat2 = System.Math.Round(Convert.ToDecimal(c1FlexGrid1[x, "kurfiyat"]) / Convert.ToDecimal(c1FlexGrid1[x, "kur"]), (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                        if (Zalsatia.kurIsareti == "*") kurFiyat2 = System.Math.Round(Convert.ToDecimal(c1FlexGrid1[x, "kurfiyat"]) * Convert.ToDecimal(c1FlexGrid1[x, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                        if (Zalsatia.kurIsareti == "/") kurFiyat2 = System.Math.Round(Convert.ToDecimal(c1FlexGrid1[x, "kurfiyat"]) / Convert.ToDecimal(c1FlexGrid1[x, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                         c1FlexGrid1[x, "birimfiyat"] = kurFiyat2;
                         miktar2 = Convert.ToDecimal(c1FlexGrid1[x, "miktar"].ToString());
                         // The line total is always rounded to 2 places, whatever

@@ -78,7 +78,7 @@ namespace WeldaFen
                         {
                             // Rounds half away from zero to the configured money decimals; with 2
                             // places, 100 / 1.18 = 84.745... becomes 84.75.
-                            uf = Math.Round(uf / dtkdv, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                            uf = Math.Round(uf / dtkdv, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                         }
                     }
 
@@ -86,7 +86,7 @@ namespace WeldaFen
                     {
                         if (tg == "h")
                         {
-                            uf = Math.Round(uf * dtkdv, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                            uf = Math.Round(uf * dtkdv, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                         }
                     }
 
@@ -176,7 +176,7 @@ namespace WeldaFen
                         {
                             if (tg == "d")
                             {
-                                uf = Math.Round(uf / dtkdv, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                                uf = Math.Round(uf / dtkdv, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                             }
                         }
 
@@ -184,7 +184,7 @@ namespace WeldaFen
                         {
                             if (tg == "h")
                             {
-                                uf = Math.Round(uf * dtkdv, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                                uf = Math.Round(uf * dtkdv, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                             }
                         }
 

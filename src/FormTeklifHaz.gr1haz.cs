@@ -193,7 +193,7 @@ namespace WeldaFen
         {
             decimal num = 0;
             string str = "";
-            if (tiklananbuton == (byte)1)
+            if (tiklananbuton == 1)
             {
                 num = this.pubu_fiyat2;
                 // The currency combo is switched along with the price, so the amount is shown with
@@ -201,13 +201,13 @@ namespace WeldaFen
                 this.comboBoxpt.Text = this.pubu_fiyat2pt;
                 str = this.pubu_fiyat2kd;
             }
-            if (tiklananbuton == (byte)2)
+            if (tiklananbuton == 2)
             {
                 num = this.pubu_fiyat3;
                 this.comboBoxpt.Text = this.pubu_fiyat3pt;
                 str = this.pubu_fiyat3kd;
             }
-            if (tiklananbuton == (byte)3)
+            if (tiklananbuton == 3)
             {
                 num = this.pubu_fiyat4;
                 this.comboBoxpt.Text = this.pubu_fiyat4pt;
@@ -217,12 +217,12 @@ namespace WeldaFen
             // divided by the VAT factor. For example, 118 / 1.18 = 100.00 with 2 decimals. A
             // factor of 0 throws here.
             if (this.comboBoxkd.Text == Zalsatia.dil.Get("Standart", "kdvharic") && str == "d")
-                num = Math.Round(num / this.pubu_kdvicindeg, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                num = Math.Round(num / this.pubu_kdvicindeg, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
             // "h" marks a VAT-exclusive price. When the quotation is VAT-inclusive it is
             // multiplied, so 100 * 1.18 = 118.00. Matching cases, and any other flag, pass the
             // price through unchanged.
             if (this.comboBoxkd.Text == Zalsatia.dil.Get("Standart", "kdvdahil") && str == "h")
-                num = Math.Round(num * this.pubu_kdvicindeg, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                num = Math.Round(num * this.pubu_kdvicindeg, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
             this.textBoxbf.Text = num.ToString();
             // Runs the same formatting as leaving the box by hand, so the text is displayed in
             // money format.

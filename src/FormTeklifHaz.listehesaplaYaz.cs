@@ -158,7 +158,7 @@ namespace WeldaFen
                     c1FlexGridYaz[k, "toplamfiyat"] = s2ToplamFiyatYaz;                    
 
                     // A zero quantity makes this division throw.
-                    decimal sBirimFiyatiYeniYaz = Math.Round(s2ToplamFiyatYaz / sMiktarYaz, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    decimal sBirimFiyatiYeniYaz = Math.Round(s2ToplamFiyatYaz / sMiktarYaz, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                     c1FlexGridYaz[k, "birimfiyat"] = sBirimFiyatiYeniYaz;
 
 

@@ -280,7 +280,7 @@ namespace WeldaFen
             c1FlexGridus1[0, "ozellik5"] = Zalsatia.dil.Get("UrunSecmeListesi_Grid", "gr1_ozellik5");
             // Every grid cell is addressed by column name, so renaming a selected SQL column
             // without updating these lines throws when the column is looked up.
-            c1FlexGridus1.Styles["Fixed"].Font = new Font("Microsoft Sans Serif", (float)8);
+            c1FlexGridus1.Styles["Fixed"].Font = new Font("Microsoft Sans Serif", 8);
             c1FlexGridus1.Styles["Fixed"].TextAlign = TextAlignEnum.CenterCenter;
             c1FlexGridus1.Cols["resim1"].Visible = false;
             c1FlexGridus1.Cols["resim2"].Visible = false;
@@ -349,7 +349,7 @@ namespace WeldaFen
             c1FlexGridcs1[0, "bilgi5"] = Zalsatia.dil.Get("FormCariDuz_Grid", "gr1_bilgi5");
             c1FlexGridcs1[0, "bakiyeborc"] = Zalsatia.dil.Get("FormCariDuz_Grid", "gr1_bakborc");
             c1FlexGridcs1[0, "bakiyealacak"] = Zalsatia.dil.Get("FormCariDuz_Grid", "gr1_bakalacak");
-            c1FlexGridcs1.Styles["Fixed"].Font = new Font("Microsoft Sans Serif", (float)8);
+            c1FlexGridcs1.Styles["Fixed"].Font = new Font("Microsoft Sans Serif", 8);
             c1FlexGridcs1.Styles["Fixed"].TextAlign = TextAlignEnum.CenterCenter;
             c1FlexGridcs1.Cols["resim1"].Visible = false;
             c1FlexGridcs1.Cols["resim2"].Visible = false;

@@ -105,7 +105,7 @@ namespace WeldaFen
                         {
                             // Included to excluded: 118 / 1.18 = 100, rounded to
                             // paraOndalikBasamak places with halves going away from zero.
-                            paraint = Math.Round(paraint / kdvicindeg, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                            paraint = Math.Round(paraint / kdvicindeg, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                         }
 
                     }
@@ -115,7 +115,7 @@ namespace WeldaFen
                         if (parastr == "h")
                         {
                             // Excluded to included: 100 * 1.18 = 118, rounded the same way.
-                            paraint = Math.Round(paraint * kdvicindeg, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                            paraint = Math.Round(paraint * kdvicindeg, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                         }
 
                     }
@@ -224,7 +224,7 @@ namespace WeldaFen
                         {
                             if (parastr == "d")
                             {
-                                paraint = Math.Round(paraint / kdvicindeg, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                                paraint = Math.Round(paraint / kdvicindeg, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                             }
 
                         }
@@ -233,7 +233,7 @@ namespace WeldaFen
                         {
                             if (parastr == "h")
                             {
-                                paraint = Math.Round(paraint * kdvicindeg, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                                paraint = Math.Round(paraint * kdvicindeg, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                             }
 
                         }
