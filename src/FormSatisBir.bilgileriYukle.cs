@@ -176,10 +176,10 @@ namespace WeldaFen
 
             ekleformYapi();
 
-            if (this_aciklama_var) ((C1FlexGrid)c1FlexGrid1).Cols["aciklama"].Visible = true;
-            if (this_oiv_var) ((C1FlexGrid)c1FlexGrid1).Cols["oiv"].Visible = true;
-            if (this_otv_var) ((C1FlexGrid)c1FlexGrid1).Cols["otv"].Visible = true;
-            if (this_tevkifat_var) ((C1FlexGrid)c1FlexGrid1).Cols["tevkifat"].Visible = true;
+            if (this_aciklama_var) c1FlexGrid1.Cols["aciklama"].Visible = true;
+            if (this_oiv_var) c1FlexGrid1.Cols["oiv"].Visible = true;
+            if (this_otv_var) c1FlexGrid1.Cols["otv"].Visible = true;
+            if (this_tevkifat_var) c1FlexGrid1.Cols["tevkifat"].Visible = true;
             button_carihesabisec.Visible = false;
             button_carihesabisec_iptalet.Visible = true;
             label_secilencari.Visible = true;

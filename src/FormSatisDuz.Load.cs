@@ -307,7 +307,7 @@ namespace WeldaFen
       this.ekleformYapi();
       this.timer1.Enabled = true;
       this.gridStilYukle();
-      Zalsatia.dil.loadFormObjects((Form) this, "FormSatisDuz_Obje");
+      Zalsatia.dil.loadFormObjects(this, "FormSatisDuz_Obje");
       // The price group buttons are not plain buttons, which loadFormObjects leaves as they are.
       this.PushButton1.Text = Zalsatia.dil.Get("FormSatisDuz_Obje", "PushButton1");
       this.PushButton2.Text = Zalsatia.dil.Get("FormSatisDuz_Obje", "PushButton2");
@@ -378,8 +378,8 @@ namespace WeldaFen
 
     private void comboBoxKodBarkod_SelectedValueChanged(object sender, EventArgs e)
     {
-      ((Control) this.textBoxkb).Text = "";
-      ((Control) this.textBoxua).Text = "";
+      this.textBoxkb.Text = "";
+      this.textBoxua.Text = "";
       this.secilenurunid = 0;
     }
 
@@ -389,10 +389,10 @@ namespace WeldaFen
       if ((e.State & DrawItemState.Selected) == DrawItemState.Selected)
         e.Graphics.FillRectangle((Brush) new SolidBrush(Color.FromArgb(51, 153, (int) byte.MaxValue)), e.Bounds);
       else
-        e.Graphics.FillRectangle((Brush) new SolidBrush(SystemColors.Window), e.Bounds);
+        e.Graphics.FillRectangle(new SolidBrush(SystemColors.Window), e.Bounds);
       // Items are drawn right-aligned. Index -1 (no item) draws only the background.
       if (e.Index < 0) return;
-      TextRenderer.DrawText((IDeviceContext) e.Graphics, comboBox.Items[e.Index].ToString(), e.Font, e.Bounds, comboBox.ForeColor, Color.Empty, TextFormatFlags.Right);
+      TextRenderer.DrawText(e.Graphics, comboBox.Items[e.Index].ToString(), e.Font, e.Bounds, comboBox.ForeColor, Color.Empty, TextFormatFlags.Right);
     }
 
     /// <summary>
@@ -420,30 +420,30 @@ namespace WeldaFen
     private void textBoxbf_KeyPress(object sender, KeyPressEventArgs e)
     {
       Zalsatia.sadeceSayiOndalik(sender, e);
-      Zalsatia.sonrakiKontrolKeyPress(sender, e, (Form) this);
+      Zalsatia.sonrakiKontrolKeyPress(sender, e, this);
     }
 
     private void textBoxotv_KeyPress(object sender, KeyPressEventArgs e)
     {
       Zalsatia.sadeceSayiOndalik(sender, e);
-      Zalsatia.sonrakiKontrolKeyPress(sender, e, (Form) this);
+      Zalsatia.sonrakiKontrolKeyPress(sender, e, this);
     }
 
     private void textBoxmi_KeyPress(object sender, KeyPressEventArgs e)
     {
       Zalsatia.sadeceSayiOndalik(sender, e);
-      Zalsatia.sonrakiKontrolKeyPress(sender, e, (Form) this);
+      Zalsatia.sonrakiKontrolKeyPress(sender, e, this);
     }
 
     private void textBoxis_KeyPress(object sender, KeyPressEventArgs e)
     {
       Zalsatia.sadeceSayiOndalikBosluk(sender, e);
-      Zalsatia.sonrakiKontrolKeyPress(sender, e, (Form) this);
+      Zalsatia.sonrakiKontrolKeyPress(sender, e, this);
     }
 
     private void textBoxis_Leave(object sender, EventArgs e)
     {
-      ((Control) this.textBoxis).Text = Zalsatia.iskontoDuzenle(((Control) this.textBoxis).Text);
+      this.textBoxis.Text = Zalsatia.iskontoDuzenle(this.textBoxis.Text);
     }
 
     private void button_urun_bul_Click(object sender, EventArgs e)
@@ -452,7 +452,7 @@ namespace WeldaFen
         this.sorguus1();
       this.groupBox1.Visible = false;
       this.groupBoxus1.Visible = true;
-      ((Control) this.textBoxus1).Focus();
+      this.textBoxus1.Focus();
     }
 
     private void button_buyres_mencik_Click(object sender, EventArgs e)

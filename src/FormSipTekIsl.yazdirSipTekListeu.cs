@@ -395,13 +395,13 @@ namespace WeldaFen
                 {
                     c1FlexGrids1.SetCellStyle(i, "tutar", c1FlexGrids1.Styles["saghiza"]);
                     c1FlexGrids1.SetCellStyle(i, "kur", c1FlexGrids1.Styles["saghiza"]);
-                    c1FlexGrids1.SetCellStyle(i, "durum", (CellStyle)null);
-                    c1FlexGrids1.SetCellStyle(i, "tarih", (CellStyle)null);
-                    c1FlexGrids1.SetCellStyle(i, "yerkod", (CellStyle)null);
-                    c1FlexGrids1.SetCellStyle(i, "yeradi", (CellStyle)null);
-                    c1FlexGrids1.SetCellStyle(i, "pt", (CellStyle)null);
-                    c1FlexGrids1.SetCellStyle(i, "aciklama", (CellStyle)null);
-                    c1FlexGrids1.SetCellStyle(i, "aciklama2", (CellStyle)null);
+                    c1FlexGrids1.SetCellStyle(i, "durum", null);
+                    c1FlexGrids1.SetCellStyle(i, "tarih", null);
+                    c1FlexGrids1.SetCellStyle(i, "yerkod", null);
+                    c1FlexGrids1.SetCellStyle(i, "yeradi", null);
+                    c1FlexGrids1.SetCellStyle(i, "pt", null);
+                    c1FlexGrids1.SetCellStyle(i, "aciklama", null);
+                    c1FlexGrids1.SetCellStyle(i, "aciklama2", null);
                 }
 
                 if (c1FlexGrids1[i, "tur"].ToString() == "")

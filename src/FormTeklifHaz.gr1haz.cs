@@ -17,7 +17,7 @@ namespace WeldaFen
             {
                 // The style is cleared first so a row whose type or mark has changed loses its old
                 // colour. A row that matches nothing keeps the default style.
-                this.c1FlexGridcs1.Rows[i].Style = (CellStyle)null;
+                this.c1FlexGridcs1.Rows[i].Style = null;
                 // The comparison uses the translated text, so these cells must hold the same dil
                 // string the grid was filled with. A null cell throws here, because ToString is
                 // called on it directly.
@@ -43,7 +43,7 @@ namespace WeldaFen
         {
             for (int i = 1; i < this.c1FlexGridus1.Rows.Count; ++i)
             {
-                this.c1FlexGridus1.Rows[i].Style = (CellStyle)null;
+                this.c1FlexGridus1.Rows[i].Style = null;
                 // The match is against the translated "urunuretim_uretim" text, not a code, so a
                 // change of language text has to match the stored cell value.
                 if (this.c1FlexGridus1[i, "uretim"].ToString() == Zalsatia.dil.Get("Standart", "urunuretim_uretim"))
@@ -58,11 +58,11 @@ namespace WeldaFen
         /// </summary>
         private void grus1resimgoster()
         {
-            this.pictureBoxus1.Image = (System.Drawing.Image)null;
-            this.pictureBoxus2.Image = (System.Drawing.Image)null;
-            this.pictureBoxus3.Image = (System.Drawing.Image)null;
-            this.pictureBoxus4.Image = (System.Drawing.Image)null;
-            this.pictureBoxus5.Image = (System.Drawing.Image)null;
+            this.pictureBoxus1.Image = null;
+            this.pictureBoxus2.Image = null;
+            this.pictureBoxus3.Image = null;
+            this.pictureBoxus4.Image = null;
+            this.pictureBoxus5.Image = null;
             try
             {
                 // Row is at most 0 when nothing or only the caption row is selected. In that case,
@@ -124,11 +124,11 @@ namespace WeldaFen
         /// </summary>
         private void grcs1resimgoster()
         {
-            this.pictureBoxcs1.Image = (System.Drawing.Image)null;
-            this.pictureBoxcs2.Image = (System.Drawing.Image)null;
-            this.pictureBoxcs3.Image = (System.Drawing.Image)null;
-            this.pictureBoxcs4.Image = (System.Drawing.Image)null;
-            this.pictureBoxcs5.Image = (System.Drawing.Image)null;
+            this.pictureBoxcs1.Image = null;
+            this.pictureBoxcs2.Image = null;
+            this.pictureBoxcs3.Image = null;
+            this.pictureBoxcs4.Image = null;
+            this.pictureBoxcs5.Image = null;
             try
             {
                 // Row is at most 0 when nothing or only the caption row is selected. In that case,
