@@ -155,8 +155,7 @@ namespace WeldaFen
 				this.label_toplam_geneltoplam_pt.Top = this.label_toplam_geneltoplam.Top;
 				// gridview1uzun extends the item grid down to the grand total row instead of
 				// stopping above the first total row. The row-count label follows the same choice.
-				bool flag2 = !this.gridview1uzun;
-				if (flag2)
+				if (!this.gridview1uzun)
 				{
 					this.c1FlexGrid1.Height = this.label_toplam_tutar.Top - this.c1FlexGrid1.Top - 15;
 				}
@@ -168,13 +167,11 @@ namespace WeldaFen
 				// placed after the grid height is final.
 				this.button_asagi.Top = this.c1FlexGrid1.Top + this.c1FlexGrid1.Height - 23;
 				this.button_yukari.Top = this.c1FlexGrid1.Top + this.c1FlexGrid1.Height - 23;
-				bool flag3 = !this.gridview1uzun;
-				if (flag3)
+				if (!this.gridview1uzun)
 				{
 					this.label_kalemsatir.Top = this.label_toplam_tutar.Top;
 				}
-				bool flag4 = this.gridview1uzun;
-				if (flag4)
+				if (this.gridview1uzun)
 				{
 					this.label_kalemsatir.Top = this.label_toplam_geneltoplam.Top;
 				}
@@ -197,8 +194,7 @@ namespace WeldaFen
 			bool flag4 = false;
 			// The same rule as the layout method applies here: new documents follow the global
 			// settings, while documents tied to an order or a return keep their own flags.
-			bool flag5 = this.siptekId == 0 && this.iadeId == 0;
-			if (flag5)
+			if (this.siptekId == 0 && this.iadeId == 0)
 			{
 				flag = Ayar.otv_var;
 				flag2 = Ayar.oiv_var;
@@ -213,8 +209,7 @@ namespace WeldaFen
 				flag4 = this.this_aciklama_var;
 			}
 			int num = this.textBoxis.Top;
-			bool flag6 = flag;
-			if (flag6)
+			if (flag)
 			{
 				this.textBoxotv.Visible = true;
 				this.label_otv.Visible = true;
@@ -227,8 +222,7 @@ namespace WeldaFen
 				this.textBoxotv.Visible = false;
 				this.label_otv.Visible = false;
 			}
-			bool flag7 = flag2;
-			if (flag7)
+			if (flag2)
 			{
 				this.textBoxoiv.Visible = true;
 				this.label_oiv.Visible = true;
@@ -241,8 +235,7 @@ namespace WeldaFen
 				this.textBoxoiv.Visible = false;
 				this.label_oiv.Visible = false;
 			}
-			bool flag8 = flag3;
-			if (flag8)
+			if (flag3)
 			{
 				// Hiding tevkifat also hides its three totals labels. konumlandir must then use
 				// its no-tevkifat layout, or an empty gap is left.
@@ -266,8 +259,7 @@ namespace WeldaFen
 				this.label_toplam_tevkifat_de.Visible = false;
 				this.label_toplam_tevkifat_pt.Visible = false;
 			}
-			bool flag9 = flag4;
-			if (flag9)
+			if (flag4)
 			{
 				this.comboBoxurac.Visible = true;
 				this.label_urun_aciklama.Visible = true;
@@ -300,8 +292,7 @@ namespace WeldaFen
 		{
 			// Both search methods return without touching the grid while sorguyap is false. This
 			// lets the caller fill filter boxes without firing a query for each change.
-			bool flag = !this.sorguyap;
-			if (!flag)
+			if (this.sorguyap)
 			{
 				Cursor.Current = Cursors.WaitCursor;
 				SqlConnection sqlConnection = new SqlConnection("Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + "\\data\\" + Zalsatia.sirketdosyaadi + "'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
@@ -309,10 +300,7 @@ namespace WeldaFen
 				DataTable dataTable = new DataTable();
 				this.deposorgutext = Zalsatia.depoSorguTextHazirla();
 				string values = "";
-				string text = this.comboBoxus7.Text;
-				string text2 = text;
-				bool flag2 = text2 == Zalsatia.dil.Get("Standart", "urunuretim_urun");
-				if (flag2)
+				if (this.comboBoxus7.Text == Zalsatia.dil.Get("Standart", "urunuretim_urun"))
 				{
 					// The values fragment starts with "and", so it is appended after the last LIKE
 					// condition. It is only used in the non-barcode query.
@@ -320,10 +308,7 @@ namespace WeldaFen
 				}
 				else
 				{
-					string text3 = this.comboBoxus7.Text;
-					string text4 = text3;
-					bool flag3 = text4 == Zalsatia.dil.Get("Standart", "urunuretim_uretim");
-					if (flag3)
+					if (this.comboBoxus7.Text == Zalsatia.dil.Get("Standart", "urunuretim_uretim"))
 					{
 						values = "and uretim = 1";
 					}
@@ -332,8 +317,7 @@ namespace WeldaFen
 				// With aynibarkodluurun set, the barcode must match exactly and all other filters
 				// are ignored. The LIKE parameters below are still added to that command even
 				// though its text does not reference them.
-				bool flag4 = this.aynibarkodluurun;
-				if (flag4)
+				if (this.aynibarkodluurun)
 				{
 					sqlDataAdapter = new SqlDataAdapter(string.Concat(new string[]
 					{
@@ -406,8 +390,7 @@ namespace WeldaFen
 				sqlDataAdapter.Fill(dataTable);
 				// When sirurunkod is "n", kodno is reordered numerically after Fill. This
 				// overrides the "order by adi" in the query.
-				bool flag6 = Ayar.sirurunkod == "n";
-				if (flag6)
+				if (Ayar.sirurunkod == "n")
 				{
 					Zalsatia.sayisalsiralaIslem1(dataTable, "kodno", "sayisalsirala");
 				}
@@ -429,18 +412,14 @@ namespace WeldaFen
 		}
 		private void sorgucs1()
 		{
-			bool flag = !this.sorguyap;
-			if (!flag)
+			if (this.sorguyap)
 			{
 				Cursor.Current = Cursors.WaitCursor;
 				SqlConnection sqlConnection = new SqlConnection("Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + "\\data\\" + Zalsatia.sirketdosyaadi + "'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
 				sqlConnection.Open();
 				DataTable dataTable = new DataTable();
 				string values = "";
-				string text = this.comboBoxcs1.Text;
-				string text2 = text;
-				bool flag2 = text2 == Zalsatia.dil.Get("Standart", "alıcı");
-				if (flag2)
+				if (this.comboBoxcs1.Text == Zalsatia.dil.Get("Standart", "alıcı"))
 				{
 					// The filter applies only when the combo text equals the translated label. Any
 					// other text, including empty, adds no ht condition and lists both kinds.
@@ -448,10 +427,7 @@ namespace WeldaFen
 				}
 				else
 				{
-					string text3 = this.comboBoxcs1.Text;
-					string text4 = text3;
-					bool flag3 = text4 == Zalsatia.dil.Get("Standart", "satıcı");
-					if (flag3)
+					if (this.comboBoxcs1.Text == Zalsatia.dil.Get("Standart", "satıcı"))
 					{
 						values = " and ht = 's'";
 					}
@@ -495,22 +471,19 @@ namespace WeldaFen
 					// goes to the debit column (bakiyeborc) and a negative one goes to the credit
 					// column (bakiyealacak) as its absolute value. Zero puts 0 in both. Example: a
 					// balance of -250 gives debit 0 and credit 250.
-					bool flag4 = Zalsatia.decimalZorla(dataTable.Rows[i]["bakiye"].ToString()) == 0m;
-					if (flag4)
+					if (Zalsatia.decimalZorla(dataTable.Rows[i]["bakiye"].ToString()) == 0m)
 					{
 						dataTable.Rows[i]["bakiyeborc"] = 0;
 						dataTable.Rows[i]["bakiyealacak"] = 0;
 					}
 					else
 					{
-						bool flag5 = Zalsatia.decimalZorla(dataTable.Rows[i]["bakiye"].ToString()) > 0m;
-						if (flag5)
+						if (Zalsatia.decimalZorla(dataTable.Rows[i]["bakiye"].ToString()) > 0m)
 						{
 							dataTable.Rows[i]["bakiyeborc"] = Zalsatia.decimalZorla(dataTable.Rows[i]["bakiye"].ToString());
 							dataTable.Rows[i]["bakiyealacak"] = 0;
 						}
-						bool flag6 = Zalsatia.decimalZorla(dataTable.Rows[i]["bakiye"].ToString()) < 0m;
-						if (flag6)
+						if (Zalsatia.decimalZorla(dataTable.Rows[i]["bakiye"].ToString()) < 0m)
 						{
 							dataTable.Rows[i]["bakiyeborc"] = 0;
 							dataTable.Rows[i]["bakiyealacak"] = Math.Abs(Zalsatia.decimalZorla(dataTable.Rows[i]["bakiye"].ToString()));
@@ -521,21 +494,17 @@ namespace WeldaFen
 					// cells. Permission 74 does the same for "satıcı" rows. These checks compare
 					// against the translated text produced by the CASE in the query, so the label
 					// strings must match exactly.
-					bool flag7 = !Zalsatia.kullaniciyetki[73];
-					if (flag7)
+					if (!Zalsatia.kullaniciyetki[73])
 					{
-						bool flag8 = dataTable.Rows[i]["ht"].ToString() == Zalsatia.dil.Get("Standart", "alıcı");
-						if (flag8)
+						if (dataTable.Rows[i]["ht"].ToString() == Zalsatia.dil.Get("Standart", "alıcı"))
 						{
 							dataTable.Rows[i]["bakiyeborc"] = DBNull.Value;
 							dataTable.Rows[i]["bakiyealacak"] = DBNull.Value;
 						}
 					}
-					bool flag9 = !Zalsatia.kullaniciyetki[74];
-					if (flag9)
+					if (!Zalsatia.kullaniciyetki[74])
 					{
-						bool flag10 = dataTable.Rows[i]["ht"].ToString() == Zalsatia.dil.Get("Standart", "satıcı");
-						if (flag10)
+						if (dataTable.Rows[i]["ht"].ToString() == Zalsatia.dil.Get("Standart", "satıcı"))
 						{
 							dataTable.Rows[i]["bakiyeborc"] = DBNull.Value;
 							dataTable.Rows[i]["bakiyealacak"] = DBNull.Value;
@@ -544,8 +513,7 @@ namespace WeldaFen
 				}
 				// Numeric ordering of kodno is applied after the split and masking, and before the
 				// table is bound. It replaces the SQL "order by adi" whenever the setting is "n".
-				bool flag11 = Ayar.sircarikod == "n";
-				if (flag11)
+				if (Ayar.sircarikod == "n")
 				{
 					Zalsatia.sayisalsiralaIslem1(dataTable, "kodno", "sayisalsirala");
 				}

@@ -16,10 +16,9 @@ namespace WeldaFen
         /// </summary>
         private void c1FlexGrid1_BeforeEdit(object sender, RowColEventArgs e)
         {
-            bool flag = this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "miktar";
             checked
             {
-                if (flag)
+                if (this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "miktar")
                 {
                     try
                     {
@@ -34,8 +33,7 @@ namespace WeldaFen
                         Zalsatia.gridcelldegerDecimal = 1m;
                     }
                 }
-                bool flag2 = this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "birimfiyat";
-                if (flag2)
+                if (this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "birimfiyat")
                 {
                     try
                     {
@@ -46,8 +44,7 @@ namespace WeldaFen
                         Zalsatia.gridcelldegerDecimal = 1m;
                     }
                 }
-                bool flag3 = this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "kdv";
-                if (flag3)
+                if (this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "kdv")
                 {
                     try
                     {
@@ -58,8 +55,7 @@ namespace WeldaFen
                         Zalsatia.gridcelldegerDecimal = 1m;
                     }
                 }
-                bool flag4 = this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "otv";
-                if (flag4)
+                if (this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "otv")
                 {
                     try
                     {
@@ -72,8 +68,7 @@ namespace WeldaFen
                         Zalsatia.gridcelldegerString = "";
                     }
                 }
-                bool flag5 = this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "oiv";
-                if (flag5)
+                if (this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "oiv")
                 {
                     try
                     {
@@ -84,8 +79,7 @@ namespace WeldaFen
                         Zalsatia.gridcelldegerString = "";
                     }
                 }
-                bool flag6 = this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "iskonto";
-                if (flag6)
+                if (this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "iskonto")
                 {
                     try
                     {
@@ -96,8 +90,7 @@ namespace WeldaFen
                         Zalsatia.gridcelldegerString = "";
                     }
                 }
-                bool flag7 = this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "kurfiyat";
-                if (flag7)
+                if (this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "kurfiyat")
                 {
                     string text = "";
                     try
@@ -108,8 +101,7 @@ namespace WeldaFen
                     // An empty or null kurfiyat cell leaves gridcelldegerDecimal as it was, so
                     // this branch changes it only when the cell holds text. Text that is not a
                     // number falls back to 1.
-                    bool flag8 = text != "";
-                    if (flag8)
+                    if (text != "")
                     {
                         try
                         {
@@ -121,8 +113,7 @@ namespace WeldaFen
                         }
                     }
                 }
-                bool flag9 = this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "kur";
-                if (flag9)
+                if (this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "kur")
                 {
                     string text = "";
                     try
@@ -132,8 +123,7 @@ namespace WeldaFen
                     catch { }
                     // As with kurfiyat, an empty kur cell leaves gridcelldegerDecimal untouched.
                     // Only non-empty text that fails to parse becomes 1.
-                    bool flag10 = text != "";
-                    if (flag10)
+                    if (text != "")
                     {
                         try
                         {
@@ -150,16 +140,14 @@ namespace WeldaFen
 
         private void c1FlexGrid1_KeyPressEdit(object sender, KeyPressEditEventArgs e)
         {
-            bool flag = this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "otv" || this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "oiv" || this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "kdv" || this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "miktar" || this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "birimfiyat" || this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "kurfiyat" || this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "kur";
-            if (flag)
+            if (this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "otv" || this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "oiv" || this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "kdv" || this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "miktar" || this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "birimfiyat" || this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "kurfiyat" || this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "kur")
             {
                 // Only digits, control keys such as Backspace, and the culture's currency decimal
                 // separator get through. A minus sign is blocked, so negative values cannot be
                 // typed. Convert.ToChar needs the separator to be exactly one character.
                 e.Handled = (!char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar) && e.KeyChar != Convert.ToChar(CultureInfo.CurrentCulture.NumberFormat.CurrencyDecimalSeparator.ToString()));
             }
-            bool flag2 = this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "iskonto";
-            if (flag2)
+            if (this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "iskonto")
             {
                 // iskonto also accepts whitespace, so its text can hold spaces between numbers.
                 e.Handled = (!char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar) && !char.IsWhiteSpace(e.KeyChar) && e.KeyChar != Convert.ToChar(CultureInfo.CurrentCulture.NumberFormat.CurrencyDecimalSeparator.ToString()));
@@ -168,16 +156,14 @@ namespace WeldaFen
 
         private void c1FlexGrid1_StartEdit(object sender, RowColEventArgs e)
         {
-            bool flag = this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "kurfiyat" || this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "kur";
             checked
             {
-                if (flag)
+                if (this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "kurfiyat" || this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "kur")
                 {
                     // Exchange price and rate cannot be edited while the row has no kurpt value.
                     // FinishEditing ends the edit at once, and the return skips installing the
                     // editor.
-                    bool flag2 = this.c1FlexGrid1[this.c1FlexGrid1.Row, "kurpt"] == null || this.c1FlexGrid1[this.c1FlexGrid1.Row, "kurpt"].ToString() == "";
-                    if (flag2)
+                    if (this.c1FlexGrid1[this.c1FlexGrid1.Row, "kurpt"] == null || this.c1FlexGrid1[this.c1FlexGrid1.Row, "kurpt"].ToString() == "")
                     {
                         e.Cancel = true;
                         this.c1FlexGrid1.FinishEditing();
@@ -204,8 +190,7 @@ namespace WeldaFen
                 // activation.
                 if (this.guncelle_urun != Guncelle.urun || this.guncelle_uretim != Guncelle.uretim)
                 {
-                    bool visible = this.groupBoxus1.Visible;
-                    if (visible)
+                    if (this.groupBoxus1.Visible)
                     {
                         this.ActiveControl = null;
                         this.sorguus1();
@@ -215,17 +200,14 @@ namespace WeldaFen
                 }
                 if (this.guncelle_cari != Guncelle.cari)
                 {
-                    bool visible2 = this.groupBoxcs1.Visible;
-                    if (visible2)
+                    if (this.groupBoxcs1.Visible)
                     {
                         this.ActiveControl = null;
                         this.sorgucs1();
                         this.guncelle_cari = Guncelle.cari;
                     }
                 }
-                int num = this.guncelle_depo;
-                int depo = Guncelle.depo;
-                if (num != depo)
+                if (this.guncelle_depo != Guncelle.depo)
                 {
                     // Keeps the selected warehouse text across the reload. If it comes back empty,
                     // the main warehouse name is used.
@@ -233,21 +215,18 @@ namespace WeldaFen
                     this.comboBoxdep.Items.Clear();
                     Zalsatia.depocomboboxYukle(this.comboBoxdep);
                     this.comboBoxdep.Text = text;
-                    bool flag = this.comboBoxdep.Text == "";
-                    if (flag)
+                    if (this.comboBoxdep.Text == "")
                     {
                         this.comboBoxdep.Text = Zalsatia.dil.Get("Standart", "anadepo");
                     }
-                    int num2 = 1;
                     int count = this.c1FlexGrid1.Rows.Count;
                     // Starts at 1 to skip the header row. Convert.ToInt32 turns a null depoid into
                     // 0. A name that comes back empty resets the row to the main warehouse with id
                     // 0.
-                    for (int i = num2; i < count; i++)
+                    for (int i = 1; i < count; i++)
                     {
                         this.c1FlexGrid1[i, "depo"] = Zalsatia.depoAdiGetir(Convert.ToInt32(this.c1FlexGrid1[i, "depoid"]));
-                        bool flag2 = this.c1FlexGrid1[i, "depo"].ToString() == "";
-                        if (flag2)
+                        if (this.c1FlexGrid1[i, "depo"].ToString() == "")
                         {
                             this.c1FlexGrid1[i, "depo"] = Zalsatia.dil.Get("Standart", "anadepo");
                             this.c1FlexGrid1[i, "depoid"] = 0;
@@ -278,8 +257,7 @@ namespace WeldaFen
         {
             // With search method "e", a search runs only on Enter and not on every change. The
             // other search boxes below follow the same rule.
-            bool flag = Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return);
-            if (flag)
+            if (Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return))
             {
                 this.sorgucs1();
             }
@@ -287,8 +265,7 @@ namespace WeldaFen
 
         private void textBoxcs2_KeyDown(object sender, KeyEventArgs e)
         {
-            bool flag = Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return);
-            if (flag)
+            if (Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return))
             {
                 this.sorgucs1();
             }
@@ -296,8 +273,7 @@ namespace WeldaFen
 
         private void textBoxcs3_KeyDown(object sender, KeyEventArgs e)
         {
-            bool flag = Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return);
-            if (flag)
+            if (Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return))
             {
                 this.sorgucs1();
             }
@@ -305,8 +281,7 @@ namespace WeldaFen
 
         private void textBoxcs4_KeyDown(object sender, KeyEventArgs e)
         {
-            bool flag = Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return);
-            if (flag)
+            if (Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return))
             {
                 this.sorgucs1();
             }
@@ -314,8 +289,7 @@ namespace WeldaFen
 
         private void textBoxcs5_KeyDown(object sender, KeyEventArgs e)
         {
-            bool flag = Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return);
-            if (flag)
+            if (Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return))
             {
                 this.sorgucs1();
             }
@@ -323,8 +297,7 @@ namespace WeldaFen
 
         private void textBoxcs6_KeyDown(object sender, KeyEventArgs e)
         {
-            bool flag = Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return);
-            if (flag)
+            if (Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return))
             {
                 this.sorgucs1();
             }
@@ -332,8 +305,7 @@ namespace WeldaFen
 
         private void textBoxcs7_KeyDown(object sender, KeyEventArgs e)
         {
-            bool flag = Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return);
-            if (flag)
+            if (Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return))
             {
                 this.sorgucs1();
             }
@@ -341,8 +313,7 @@ namespace WeldaFen
 
         private void textBoxcs8_KeyDown(object sender, KeyEventArgs e)
         {
-            bool flag = Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return);
-            if (flag)
+            if (Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return))
             {
                 this.sorgucs1();
             }
@@ -350,8 +321,7 @@ namespace WeldaFen
 
         private void textBoxcs9_KeyDown(object sender, KeyEventArgs e)
         {
-            bool flag = Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return);
-            if (flag)
+            if (Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return))
             {
                 this.sorgucs1();
             }
@@ -360,8 +330,7 @@ namespace WeldaFen
         private void textBoxus1_KeyDown(object sender, KeyEventArgs e)
         {
             // Product search boxes use the same Enter-only rule as the customer boxes.
-            bool flag = Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return);
-            if (flag)
+            if (Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return))
             {
                 this.sorguus1();
             }
@@ -369,8 +338,7 @@ namespace WeldaFen
 
         private void textBoxus2_KeyDown(object sender, KeyEventArgs e)
         {
-            bool flag = Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return);
-            if (flag)
+            if (Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return))
             {
                 this.sorguus1();
             }
@@ -378,8 +346,7 @@ namespace WeldaFen
 
         private void textBoxus3_KeyDown(object sender, KeyEventArgs e)
         {
-            bool flag = Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return);
-            if (flag)
+            if (Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return))
             {
                 this.sorguus1();
             }
@@ -387,8 +354,7 @@ namespace WeldaFen
 
         private void comboBoxus1_KeyDown(object sender, KeyEventArgs e)
         {
-            bool flag = Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return);
-            if (flag)
+            if (Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return))
             {
                 this.sorguus1();
             }
@@ -396,8 +362,7 @@ namespace WeldaFen
 
         private void comboBoxus2_KeyDown(object sender, KeyEventArgs e)
         {
-            bool flag = Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return);
-            if (flag)
+            if (Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return))
             {
                 this.sorguus1();
             }
@@ -405,8 +370,7 @@ namespace WeldaFen
 
         private void comboBoxus3_KeyDown(object sender, KeyEventArgs e)
         {
-            bool flag = Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return);
-            if (flag)
+            if (Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return))
             {
                 this.sorguus1();
             }
@@ -414,8 +378,7 @@ namespace WeldaFen
 
         private void comboBoxus4_KeyDown(object sender, KeyEventArgs e)
         {
-            bool flag = Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return);
-            if (flag)
+            if (Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return))
             {
                 this.sorguus1();
             }
@@ -423,8 +386,7 @@ namespace WeldaFen
 
         private void comboBoxus5_KeyDown(object sender, KeyEventArgs e)
         {
-            bool flag = Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return);
-            if (flag)
+            if (Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return))
             {
                 this.sorguus1();
             }
@@ -432,8 +394,7 @@ namespace WeldaFen
 
         private void comboBoxus6_KeyDown(object sender, KeyEventArgs e)
         {
-            bool flag = Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return);
-            if (flag)
+            if (Ayar.ara_yontem == "e" && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return))
             {
                 this.sorguus1();
             }
@@ -444,8 +405,7 @@ namespace WeldaFen
             string str = "";
             // With a warehouse query active, the quantity column name gets the extra part that
             // urunListesiSutunAdlariIsleOlustur returns. Without one it is plain miktar.
-            bool flag = this.deposorgutext != "";
-            if (flag)
+            if (this.deposorgutext != "")
             {
                 str = Zalsatia.urunListesiSutunAdlariIsleOlustur(this.c1FlexGridus1);
             }
@@ -459,8 +419,7 @@ namespace WeldaFen
             // FormOnOff keeps one definition screen open at a time. A new one opens as a child of
             // MdiForm. If the flag is set but no form by that name is open, OpenForms returns
             // null.
-            bool flag = !FormOnOff.FormCariTan;
-            if (flag)
+            if (!FormOnOff.FormCariTan)
             {
                 FormCariTan formCariTan = new FormCariTan();
                 formCariTan.MdiParent = Application.OpenForms["MdiForm"];
@@ -476,8 +435,7 @@ namespace WeldaFen
         private void button_urun_tanimla_Click(object sender, EventArgs e)
         {
             // Same single-instance rule for the product definition screen.
-            bool flag = !FormOnOff.FormUrunTan;
-            if (flag)
+            if (!FormOnOff.FormUrunTan)
             {
                 FormUrunTan formUrunTan = new FormUrunTan();
                 formUrunTan.MdiParent = Application.OpenForms["MdiForm"];
@@ -517,8 +475,7 @@ namespace WeldaFen
 
         private void c1FlexGrid1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            bool flag = this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "otv" || this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "oiv" || this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "kdv" || this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "miktar" || this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "birimfiyat" || this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "iskonto" || this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "kurfiyat" || this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "kur";
-            if (flag)
+            if (this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "otv" || this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "oiv" || this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "kdv" || this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "miktar" || this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "birimfiyat" || this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "iskonto" || this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "kurfiyat" || this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "kur")
             {
                 // In numeric columns, typing must reach the editor and not jump to a matching row.
                 // Every other column searches from the current row.
@@ -533,8 +490,7 @@ namespace WeldaFen
         private void c1FlexGridus1_KeyDown(object sender, KeyEventArgs e)
         {
             // Enter picks the highlighted product only while the select button is enabled.
-            bool flag = this.button_urun_seciliyisec.Enabled && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return);
-            if (flag)
+            if (this.button_urun_seciliyisec.Enabled && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return))
             {
                 this.button_urun_seciliyisec_Click(sender, e);
             }
@@ -543,8 +499,7 @@ namespace WeldaFen
         private void c1FlexGridcs1_KeyDown(object sender, KeyEventArgs e)
         {
             // Enter picks the highlighted customer only while the select button is enabled.
-            bool flag = this.button_cari_seciliyisec.Enabled && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return);
-            if (flag)
+            if (this.button_cari_seciliyisec.Enabled && (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return))
             {
                 this.button_cari_seciliyisec_Click(sender, e);
             }
@@ -554,8 +509,7 @@ namespace WeldaFen
         {
             // With setting "n", the helper sorts product codes numerically. AfterSort is called
             // directly so formatting and colours follow this custom sort as well.
-            bool flag = Ayar.sirurunkod == "n";
-            if (flag)
+            if (Ayar.sirurunkod == "n")
             {
                 Zalsatia.sayisalsiralaIslem2(this.c1FlexGridus1, e, "kodno", "sayisalsirala");
                 this.c1FlexGridus1_AfterSort(sender, e);
@@ -565,8 +519,7 @@ namespace WeldaFen
         private void c1FlexGridcs1_BeforeSort(object sender, SortColEventArgs e)
         {
             // Same numeric code sort for the customer list. Only colours need reapplying there.
-            bool flag = Ayar.sircarikod == "n";
-            if (flag)
+            if (Ayar.sircarikod == "n")
             {
                 Zalsatia.sayisalsiralaIslem2(this.c1FlexGridcs1, e, "kodno", "sayisalsirala");
                 this.c1FlexGridcs1_AfterSort(sender, e);
@@ -580,8 +533,7 @@ namespace WeldaFen
 
         protected override void Dispose(bool disposing)
         {
-            bool flag = disposing && this.components != null;
-            if (flag)
+            if (disposing && this.components != null)
             {
                 this.components.Dispose();
             }

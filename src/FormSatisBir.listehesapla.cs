@@ -106,7 +106,6 @@ namespace WeldaFen {
           Decimal num1 = Convert.ToDecimal(c1FlexGrid1[index1, "hambirimfiyat"].ToString());
           Decimal num2 = Convert.ToDecimal(c1FlexGrid1[index1, "miktar"].ToString());
           Decimal num3 = Math.Round(num1 * num2, 2, MidpointRounding.AwayFromZero);
-          Decimal num4 = num3;
           Decimal num5 = Zalsatia.iskontoHesapla(num3, c1FlexGrid1[index1, "iskonto"].ToString());
           Decimal num6 = num3 - num5;
           // Divisor for backing the tax out. Example: kdv 18 gives 1.18, so an inclusive 118.00
@@ -120,7 +119,7 @@ namespace WeldaFen {
           c1FlexGrid1[index1, "kdvtutar"] = val;
           // The net value of the line before its discount; the displayed discount is the gap
           // between it and the discounted net.
-          Decimal num9 = Math.Round(num4 / num7, 2, MidpointRounding.AwayFromZero);
+          Decimal num9 = Math.Round(num3 / num7, 2, MidpointRounding.AwayFromZero);
           Decimal num10 = num9 - num8;
           c1FlexGrid1[index1, "iskontotutar"] = num10;
           c1FlexGrid1[index1, "toplamfiyat"] = num9;
@@ -349,14 +348,13 @@ namespace WeldaFen {
       for (int row = 0; row < dataTable5.Rows.Count; ++row)
       {
         Decimal num1 = Convert.ToDecimal(dataTable5.Rows[row]["tutar"].ToString());
-        Decimal num2 = num1;
         Decimal num3 = Zalsatia.iskontoHesapla(num1, dataTable5.Rows[row]["iskonto"].ToString());
         dataTable5.Rows[row]["geneltoplamtutar"] = num1 - num3;
         Decimal num4 = Convert.ToDecimal(dataTable5.Rows[row]["kdvoran"].ToString()) / 100M + 1M;
         Decimal num5 = Math.Round((num1 - num3) / num4, 2, MidpointRounding.AwayFromZero);
         dataTable5.Rows[row]["aratoplamtutar"] = num5;
         dataTable5.Rows[row]["kdvtoplamtutar"] = num1 - num3 - num5;
-        Decimal num6 = Math.Round(num2 / num4, 2, MidpointRounding.AwayFromZero);
+        Decimal num6 = Math.Round(num1 / num4, 2, MidpointRounding.AwayFromZero);
         dataTable5.Rows[row]["toplamtutar"] = num6;
         dataTable5.Rows[row]["iskontotutar"] = num6 - num5;
         num12 += Convert.ToDecimal(dataTable5.Rows[row]["toplamtutar"].ToString());
