@@ -110,20 +110,20 @@ namespace WeldaFen
 				// Order-based or return-based documents (siptekId or iadeId non-zero) use their
 				// own stored tevkifat flag instead of the current setting. ekleformYapi makes the
 				// same choice, so the totals area and the entry fields stay consistent.
-				bool flag = false;
+				bool tevkifatvar = false;
 				if (this.siptekId == 0 && this.iadeId == 0)
 				{
-					flag = Ayar.tevkifat_var;
+					tevkifatvar = Ayar.tevkifat_var;
 				}
 				else
 				{
-					flag = this.this_tevkifat_var;
+					tevkifatvar = this.this_tevkifat_var;
 				}
 				// With tevkifat shown there are six total rows spaced 23 pixels apart, ending 31
 				// above the group bottom. Without it the tevkifat row is dropped and the other
 				// rows shift down one step. For example, tutar moves from Height-146 to
 				// Height-123.
-				if (flag)
+				if (tevkifatvar)
 				{
 					this.comboBoxtpt.Top = this.groupBox1.Height - 150;
 					this.label_toplam_tutar.Top = this.groupBox1.Height - 146;
@@ -188,33 +188,33 @@ namespace WeldaFen
 		/// </summary>
 		private void ekleformYapi()
 		{
-			bool flag = false;
-			bool flag2 = false;
-			bool flag3 = false;
-			bool flag4 = false;
+			bool otvvar = false;
+			bool oivvar = false;
+			bool tevkifatvar = false;
+			bool aciklamavar = false;
 			// The same rule as the layout method applies here: new documents follow the global
 			// settings, while documents tied to an order or a return keep their own flags.
 			if (this.siptekId == 0 && this.iadeId == 0)
 			{
-				flag = Ayar.otv_var;
-				flag2 = Ayar.oiv_var;
-				flag3 = Ayar.tevkifat_var;
-				flag4 = Ayar.aciklama_var;
+				otvvar = Ayar.otv_var;
+				oivvar = Ayar.oiv_var;
+				tevkifatvar = Ayar.tevkifat_var;
+				aciklamavar = Ayar.aciklama_var;
 			}
 			else
 			{
-				flag = this.this_otv_var;
-				flag2 = this.this_oiv_var;
-				flag3 = this.this_tevkifat_var;
-				flag4 = this.this_aciklama_var;
+				otvvar = this.this_otv_var;
+				oivvar = this.this_oiv_var;
+				tevkifatvar = this.this_tevkifat_var;
+				aciklamavar = this.this_aciklama_var;
 			}
-			int num = this.textBoxis.Top;
-			if (flag)
+			int ustKonum = this.textBoxis.Top;
+			if (otvvar)
 			{
 				this.textBoxotv.Visible = true;
 				this.label_otv.Visible = true;
-				num += 29;
-				this.textBoxotv.Top = num;
+				ustKonum += 29;
+				this.textBoxotv.Top = ustKonum;
 				this.label_otv.Top = this.textBoxotv.Top + 3;
 			}
 			else
@@ -222,12 +222,12 @@ namespace WeldaFen
 				this.textBoxotv.Visible = false;
 				this.label_otv.Visible = false;
 			}
-			if (flag2)
+			if (oivvar)
 			{
 				this.textBoxoiv.Visible = true;
 				this.label_oiv.Visible = true;
-				num += 29;
-				this.textBoxoiv.Top = num;
+				ustKonum += 29;
+				this.textBoxoiv.Top = ustKonum;
 				this.label_oiv.Top = this.textBoxoiv.Top + 3;
 			}
 			else
@@ -235,7 +235,7 @@ namespace WeldaFen
 				this.textBoxoiv.Visible = false;
 				this.label_oiv.Visible = false;
 			}
-			if (flag3)
+			if (tevkifatvar)
 			{
 				// Hiding tevkifat also hides its three totals labels. konumlandir must then use
 				// its no-tevkifat layout, or an empty gap is left.
@@ -244,12 +244,12 @@ namespace WeldaFen
 				this.label_toplam_tevkifat.Visible = true;
 				this.label_toplam_tevkifat_de.Visible = true;
 				this.label_toplam_tevkifat_pt.Visible = true;
-				num += 29;
-				this.comboBoxtev.Top = num;
+				ustKonum += 29;
+				this.comboBoxtev.Top = ustKonum;
 				this.label_tevkifat.Top = this.comboBoxtev.Top + 4;
 				// The tevkifat combo takes two extra pixels, so every field below it shifts by 31
 				// pixels instead of 29.
-				num += 2;
+				ustKonum += 2;
 			}
 			else
 			{
@@ -259,12 +259,12 @@ namespace WeldaFen
 				this.label_toplam_tevkifat_de.Visible = false;
 				this.label_toplam_tevkifat_pt.Visible = false;
 			}
-			if (flag4)
+			if (aciklamavar)
 			{
 				this.comboBoxurac.Visible = true;
 				this.label_urun_aciklama.Visible = true;
-				num += 29;
-				this.comboBoxurac.Top = num;
+				ustKonum += 29;
+				this.comboBoxurac.Top = ustKonum;
 				this.label_urun_aciklama.Top = this.comboBoxurac.Top + 3;
 			}
 			else
@@ -275,11 +275,11 @@ namespace WeldaFen
 			// Example: with only ÖTV and açıklama visible, the quantity row sits 87 pixels below
 			// textBoxis. groupBox2 is then 40 pixels taller than that offset, and the grid starts
 			// 32 pixels below groupBox2.
-			num += 29;
-			this.textBoxmi.Top = num;
+			ustKonum += 29;
+			this.textBoxmi.Top = ustKonum;
 			this.label_urun_miktar.Top = this.textBoxmi.Top + 3;
 			this.button_ekle.Top = this.textBoxmi.Top - 2;
-			this.groupBox2.Height = num + 40;
+			this.groupBox2.Height = ustKonum + 40;
 			this.c1FlexGrid1.Top = this.groupBox2.Height + 32;
 			// The side buttons are stacked 33 pixels apart, starting at the grid top.
 			this.button_satisyap.Top = this.c1FlexGrid1.Top;

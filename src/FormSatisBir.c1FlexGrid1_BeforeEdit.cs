@@ -92,16 +92,16 @@ namespace WeldaFen
                 }
                 if (this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "kurfiyat")
                 {
-                    string text = "";
+                    string hucredeger = "";
                     try
                     {
-                        text = this.c1FlexGrid1[this.c1FlexGrid1.Row, "kurfiyat"].ToString();
+                        hucredeger = this.c1FlexGrid1[this.c1FlexGrid1.Row, "kurfiyat"].ToString();
                     }
                     catch { }
                     // An empty or null kurfiyat cell leaves gridcelldegerDecimal as it was, so
                     // this branch changes it only when the cell holds text. Text that is not a
                     // number falls back to 1.
-                    if (text != "")
+                    if (hucredeger != "")
                     {
                         try
                         {
@@ -115,15 +115,15 @@ namespace WeldaFen
                 }
                 if (this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "kur")
                 {
-                    string text = "";
+                    string hucredeger = "";
                     try
                     {
-                        text = this.c1FlexGrid1[this.c1FlexGrid1.Row, "kur"].ToString();
+                        hucredeger = this.c1FlexGrid1[this.c1FlexGrid1.Row, "kur"].ToString();
                     }
                     catch { }
                     // As with kurfiyat, an empty kur cell leaves gridcelldegerDecimal untouched.
                     // Only non-empty text that fails to parse becomes 1.
-                    if (text != "")
+                    if (hucredeger != "")
                     {
                         try
                         {
@@ -211,10 +211,10 @@ namespace WeldaFen
                 {
                     // Keeps the selected warehouse text across the reload. If it comes back empty,
                     // the main warehouse name is used.
-                    string text = this.comboBoxdep.Text;
+                    string secilidepo = this.comboBoxdep.Text;
                     this.comboBoxdep.Items.Clear();
                     Zalsatia.depocomboboxYukle(this.comboBoxdep);
-                    this.comboBoxdep.Text = text;
+                    this.comboBoxdep.Text = secilidepo;
                     if (this.comboBoxdep.Text == "")
                     {
                         this.comboBoxdep.Text = Zalsatia.dil.Get("Standart", "anadepo");
@@ -402,14 +402,14 @@ namespace WeldaFen
 
         private void c1FlexGridus1_AfterSort(object sender, SortColEventArgs e)
         {
-            string str = "";
+            string sutunek = "";
             // With a warehouse query active, the quantity column name gets the extra part that
             // urunListesiSutunAdlariIsleOlustur returns. Without one it is plain miktar.
             if (this.deposorgutext != "")
             {
-                str = Zalsatia.urunListesiSutunAdlariIsleOlustur(this.c1FlexGridus1);
+                sutunek = Zalsatia.urunListesiSutunAdlariIsleOlustur(this.c1FlexGridus1);
             }
-            Zalsatia.gridMiktarFormatla2(this.c1FlexGridus1, "miktar" + str);
+            Zalsatia.gridMiktarFormatla2(this.c1FlexGridus1, "miktar" + sutunek);
             // Row colours follow row positions, so they are reapplied after every sort.
             this.grus1renk();
         }

@@ -22,169 +22,168 @@ namespace WeldaFen {
       }
       if (faturaaltiskontoTutar != 0.0M)
       {
-        Decimal num = 0.0M;
-        Decimal val = 0.0M;
+        Decimal satirlarToplami = 0.0M;
+        Decimal dagitilanIskonto = 0.0M;
         for (int index1 = 1; index1 < c1FlexGrid1.Rows.Count; ++index1)
         {
-          num += Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(c1FlexGrid1[index1, "toplamfiyat"].ToString()));
+          satirlarToplami += Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(c1FlexGrid1[index1, "toplamfiyat"].ToString()));
           // Any invoice-wide discount forces every row to mode "1", because the share is only
           // subtracted in the mode "1" branch.
           c1FlexGrid1[index1, "hesapyontem"] = 1;
         }
         for (int index1 = 1; index1 < c1FlexGrid1.Rows.Count; ++index1)
         {
-          Decimal num1 = 0.0M;
-          Decimal num2 = Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(c1FlexGrid1[index1, "toplamfiyat"].ToString()));
+          Decimal altIskontoPayi = 0.0M;
+          Decimal satirToplami = Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(c1FlexGrid1[index1, "toplamfiyat"].ToString()));
           try
           {
             // If the lines add up to zero the division throws and the empty catch leaves this
             // row's share at 0; the remainder step then puts the whole discount on row 1.
-            num1 = Math.Round(num2 * faturaaltiskontoTutar / num, 2, MidpointRounding.AwayFromZero);
+            altIskontoPayi = Math.Round(satirToplami * faturaaltiskontoTutar / satirlarToplami, 2, MidpointRounding.AwayFromZero);
           }
           catch
           {
           }
-          c1FlexGrid1[index1, "altiskontotutar"] = num1;
-          val += num1;
+          c1FlexGrid1[index1, "altiskontotutar"] = altIskontoPayi;
+          dagitilanIskonto += altIskontoPayi;
         }
-        if (faturaaltiskontoTutar != val && c1FlexGrid1.Rows.Count > 1)
+        if (faturaaltiskontoTutar != dagitilanIskonto && c1FlexGrid1.Rows.Count > 1)
         {
           // Per-row rounding can leave the shares a cent or two off the invoice-wide discount; the
           // whole remainder goes onto the first row so the shares add up exactly. Example: 10.00
           // split over three equal rows gives 3.33 each, 9.99 in all, so row 1 becomes 3.34.
-          Decimal num3 = faturaaltiskontoTutar - val;
-          c1FlexGrid1[1, "altiskontotutar"] = Convert.ToDecimal(c1FlexGrid1[1, "altiskontotutar"].ToString()) + num3;
+          Decimal kalanAltIskonto = faturaaltiskontoTutar - dagitilanIskonto;
+          c1FlexGrid1[1, "altiskontotutar"] = Convert.ToDecimal(c1FlexGrid1[1, "altiskontotutar"].ToString()) + kalanAltIskonto;
         }
       }
       for (int index1 = 1; index1 < c1FlexGrid1.Rows.Count; ++index1)
       {
         if (c1FlexGrid1[index1, "hesapyontem"].ToString() == "1")
         {
-          Decimal num1 = Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(c1FlexGrid1[index1, "toplamfiyat"].ToString()));
-          Decimal num2 = Zalsatia.iskontoHesapla(num1, c1FlexGrid1[index1, "iskonto"].ToString());
-          c1FlexGrid1[index1, "iskontotutar"] = num2;
-          Decimal num3 = Convert.ToDecimal(c1FlexGrid1[index1, "altiskontotutar"].ToString());
+          Decimal toplamfiyat = Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(c1FlexGrid1[index1, "toplamfiyat"].ToString()));
+          Decimal iskontotutar = Zalsatia.iskontoHesapla(toplamfiyat, c1FlexGrid1[index1, "iskonto"].ToString());
+          c1FlexGrid1[index1, "iskontotutar"] = iskontotutar;
+          Decimal altiskontotutar = Convert.ToDecimal(c1FlexGrid1[index1, "altiskontotutar"].ToString());
           // Line subtotal = line total - line discount - invoice-wide share. Example: 100.00 with
           // a 10.00 line discount and a 5.00 share gives 85.00.
-          Decimal num4 = Math.Round(num1 - num2 - num3, 2, MidpointRounding.AwayFromZero);
-          c1FlexGrid1[index1, "aratoplam"] = num4;
-          Decimal num5 = Convert.ToDecimal(c1FlexGrid1[index1, "kdv"].ToString());
-          Decimal val;
+          Decimal aratoplam = Math.Round(toplamfiyat - iskontotutar - altiskontotutar, 2, MidpointRounding.AwayFromZero);
+          c1FlexGrid1[index1, "aratoplam"] = aratoplam;
+          Decimal kdvOran = Convert.ToDecimal(c1FlexGrid1[index1, "kdv"].ToString());
+          Decimal otvtutar;
           if (c1FlexGrid1[index1, "otv"] != null && c1FlexGrid1[index1, "otv"].ToString() != "")
           {
-            Decimal num6 = Convert.ToDecimal(c1FlexGrid1[index1, "otv"].ToString());
-            val = Math.Round(num4 / 100M * num6, 2, MidpointRounding.AwayFromZero);
+            Decimal otvOran = Convert.ToDecimal(c1FlexGrid1[index1, "otv"].ToString());
+            otvtutar = Math.Round(aratoplam / 100M * otvOran, 2, MidpointRounding.AwayFromZero);
           }
           else
-            val = 0.0M;
-          c1FlexGrid1[index1, "otvtutar"] = val;
-          Decimal num7;
+            otvtutar = 0.0M;
+          c1FlexGrid1[index1, "otvtutar"] = otvtutar;
+          Decimal oivtutar;
           if (c1FlexGrid1[index1, "oiv"] != null && c1FlexGrid1[index1, "oiv"].ToString() != "")
           {
-            Decimal num6 = Convert.ToDecimal(c1FlexGrid1[index1, "oiv"].ToString());
-            num7 = Math.Round(num4 / 100M * num6, 2, MidpointRounding.AwayFromZero);
+            Decimal oivOran = Convert.ToDecimal(c1FlexGrid1[index1, "oiv"].ToString());
+            oivtutar = Math.Round(aratoplam / 100M * oivOran, 2, MidpointRounding.AwayFromZero);
           }
           else
-            num7 = 0.0M;
-          c1FlexGrid1[index1, "oivtutar"] = num7;
+            oivtutar = 0.0M;
+          c1FlexGrid1[index1, "oivtutar"] = oivtutar;
           // With mode 2 set, the consumption taxes go into the sales-tax base. Example: subtotal
           // 100, a 20 percent otv and an 18 percent kdv give a kdv base of 120, so kdv = 21.60.
-          Decimal num8 = num4;
+          Decimal kdvMatrah = aratoplam;
           if (Ayar.otv_mod == 2)
-            num8 += val;
+            kdvMatrah += otvtutar;
           if (Ayar.oiv_mod == 2)
-            num8 += num7;
-          Decimal num9 = Math.Round(num8 / 100M * num5, 2, MidpointRounding.AwayFromZero);
-          c1FlexGrid1[index1, "kdvtutar"] = num9;
-          Decimal num10 = Zalsatia.tevkifatHesapla(num9, c1FlexGrid1[index1, "tevkifat"].ToString());
-          c1FlexGrid1[index1, "tevkifattutar"] = num10;
+            kdvMatrah += oivtutar;
+          Decimal kdvtutar = Math.Round(kdvMatrah / 100M * kdvOran, 2, MidpointRounding.AwayFromZero);
+          c1FlexGrid1[index1, "kdvtutar"] = kdvtutar;
+          Decimal tevkifattutar = Zalsatia.tevkifatHesapla(kdvtutar, c1FlexGrid1[index1, "tevkifat"].ToString());
+          c1FlexGrid1[index1, "tevkifattutar"] = tevkifattutar;
           // Row total = subtotal + both consumption taxes + sales tax - withheld tax.
-          c1FlexGrid1[index1, "geneltoplam"] = num4 + val + num7 + num9 - num10;
+          c1FlexGrid1[index1, "geneltoplam"] = aratoplam + otvtutar + oivtutar + kdvtutar - tevkifattutar;
         }
         if (c1FlexGrid1[index1, "hesapyontem"].ToString() == "2")
         {
-          Decimal num1 = Convert.ToDecimal(c1FlexGrid1[index1, "hambirimfiyat"].ToString());
-          Decimal num2 = Convert.ToDecimal(c1FlexGrid1[index1, "miktar"].ToString());
-          Decimal num3 = Math.Round(num1 * num2, 2, MidpointRounding.AwayFromZero);
-          Decimal num5 = Zalsatia.iskontoHesapla(num3, c1FlexGrid1[index1, "iskonto"].ToString());
-          Decimal num6 = num3 - num5;
+          Decimal hambirimfiyat = Convert.ToDecimal(c1FlexGrid1[index1, "hambirimfiyat"].ToString());
+          Decimal miktar = Convert.ToDecimal(c1FlexGrid1[index1, "miktar"].ToString());
+          Decimal tutar = Math.Round(hambirimfiyat * miktar, 2, MidpointRounding.AwayFromZero);
+          Decimal iskonto = Zalsatia.iskontoHesapla(tutar, c1FlexGrid1[index1, "iskonto"].ToString());
+          Decimal iskontoluTutar = tutar - iskonto;
           // Divisor for backing the tax out. Example: kdv 18 gives 1.18, so an inclusive 118.00
           // splits into 100.00 net and 18.00 tax.
-          Decimal num7 = Convert.ToDecimal(c1FlexGrid1[index1, "kdv"].ToString()) / 100M + 1M;
-          Decimal num8 = Math.Round(num6 / num7, 2, MidpointRounding.AwayFromZero);
-          c1FlexGrid1[index1, "aratoplam"] = num8;
+          Decimal kdvBolen = Convert.ToDecimal(c1FlexGrid1[index1, "kdv"].ToString()) / 100M + 1M;
+          Decimal aratoplam = Math.Round(iskontoluTutar / kdvBolen, 2, MidpointRounding.AwayFromZero);
+          c1FlexGrid1[index1, "aratoplam"] = aratoplam;
           // Tax is the difference, not a separate rounding, so net + tax always equals the
           // inclusive amount after the line discount.
-          Decimal val = num6 - num8;
-          c1FlexGrid1[index1, "kdvtutar"] = val;
+          Decimal kdvtutar = iskontoluTutar - aratoplam;
+          c1FlexGrid1[index1, "kdvtutar"] = kdvtutar;
           // The net value of the line before its discount; the displayed discount is the gap
           // between it and the discounted net.
-          Decimal num9 = Math.Round(num3 / num7, 2, MidpointRounding.AwayFromZero);
-          Decimal num10 = num9 - num8;
-          c1FlexGrid1[index1, "iskontotutar"] = num10;
-          c1FlexGrid1[index1, "toplamfiyat"] = num9;
+          Decimal netTutar = Math.Round(tutar / kdvBolen, 2, MidpointRounding.AwayFromZero);
+          Decimal iskontotutar = netTutar - aratoplam;
+          c1FlexGrid1[index1, "iskontotutar"] = iskontotutar;
+          c1FlexGrid1[index1, "toplamfiyat"] = netTutar;
           // Unit price shown is derived from the net line total; a zero quantity throws here.
-          Decimal num11 = Math.Round(num9 / num2, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
-          c1FlexGrid1[index1, "birimfiyat"] = num11;
+          Decimal birimfiyat = Math.Round(netTutar / miktar, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+          c1FlexGrid1[index1, "birimfiyat"] = birimfiyat;
           c1FlexGrid1[index1, "otvtutar"] = 0;
           c1FlexGrid1[index1, "oivtutar"] = 0;
-          c1FlexGrid1[index1, "geneltoplam"] = num6;
+          c1FlexGrid1[index1, "geneltoplam"] = iskontoluTutar;
         }
         // The second-currency unit price is only filled when the row's currency differs from the
         // one chosen in comboBoxtpt; otherwise the cell is blanked.
         if (comboBoxtpt.Text != c1FlexGrid1[index1, "fiyat2pt"].ToString())
         {
-          Decimal num1 = 0.0M;
-          Decimal num2 = Math.Round(Convert.ToDecimal(c1FlexGrid1[index1, "aratoplam"].ToString()) / Convert.ToDecimal(c1FlexGrid1[index1, "miktar"].ToString()), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+          Decimal birimfiyatkz = 0.0M;
+          Decimal birimfiyat = Math.Round(Convert.ToDecimal(c1FlexGrid1[index1, "aratoplam"].ToString()) / Convert.ToDecimal(c1FlexGrid1[index1, "miktar"].ToString()), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
           // The converted price is shown with at least 4 decimals, or more when the money setting
           // has more.
-          Decimal num3 = Ayar.paraOndalikBasamak >= 4 ? Ayar.paraOndalikBasamak : (byte) 4;
+          Decimal ondalik = Ayar.paraOndalikBasamak >= 4 ? Ayar.paraOndalikBasamak : (byte) 4;
           Zalsatia.kurDegeriAl2(comboBoxtpt.Text + c1FlexGrid1[index1, "fiyat2pt"].ToString(), kurdt);
           if (Zalsatia.kurIsareti2 == "*")
-            num1 = Math.Round(num2 * Zalsatia.kurDegeri2, (int) num3, MidpointRounding.AwayFromZero);
+            birimfiyatkz = Math.Round(birimfiyat * Zalsatia.kurDegeri2, (int) ondalik, MidpointRounding.AwayFromZero);
           if (Zalsatia.kurIsareti2 == "/")
-            num1 = Math.Round(num2 / Zalsatia.kurDegeri2, (int) num3, MidpointRounding.AwayFromZero);
-          c1FlexGrid1[index1, "birimfiyatkz"] = num1;
+            birimfiyatkz = Math.Round(birimfiyat / Zalsatia.kurDegeri2, (int) ondalik, MidpointRounding.AwayFromZero);
+          c1FlexGrid1[index1, "birimfiyatkz"] = birimfiyatkz;
         }
         else
           c1FlexGrid1[index1, "birimfiyatkz"] = "";
       }
-      Decimal num12 = 0.0M;
-      Decimal num13 = 0.0M;
-      Decimal num14 = 0.0M;
-      Decimal num15 = 0.0M;
-      Decimal num16 = 0.0M;
-      Decimal num17 = 0.0M;
-      Decimal num18 = 0.0M;
-      Decimal num19 = 0.0M;
-      Decimal num20 = 0.0M;
-      bool flag = false;
-      System.Data.DataTable dataTable1 = new System.Data.DataTable();
-      dataTable1.Columns.Add("otvoran");
-      dataTable1.Columns.Add("otvmatrah");
-      dataTable1.Columns.Add("otvtutar");
-      System.Data.DataTable dataTable2 = new System.Data.DataTable();
-      dataTable2.Columns.Add("oivoran");
-      dataTable2.Columns.Add("oivmatrah");
-      dataTable2.Columns.Add("oivtutar");
-      System.Data.DataTable dataTable3 = new System.Data.DataTable();
-      dataTable3.Columns.Add("kdvoran");
-      dataTable3.Columns.Add("kdvmatrah");
-      dataTable3.Columns.Add("kdvtutar");
-      System.Data.DataTable dataTable4 = new System.Data.DataTable();
-      dataTable4.Columns.Add("kdvoran");
-      dataTable4.Columns.Add("kdvmatrah");
-      dataTable4.Columns.Add("tevkifat");
-      dataTable4.Columns.Add("hestevkifat");
-      System.Data.DataTable dataTable5 = new System.Data.DataTable();
-      dataTable5.Columns.Add("kdvoran");
-      dataTable5.Columns.Add("iskonto");
-      dataTable5.Columns.Add("tutar");
-      dataTable5.Columns.Add("toplamtutar");
-      dataTable5.Columns.Add("iskontotutar");
-      dataTable5.Columns.Add("aratoplamtutar");
-      dataTable5.Columns.Add("kdvtoplamtutar");
-      dataTable5.Columns.Add("geneltoplamtutar");
+      Decimal toplamtutar_alt = 0.0M;
+      Decimal iskontotutar_alt = 0.0M;
+      Decimal altiskontotutar_alt = 0.0M;
+      Decimal aratoplamtutar_alt = 0.0M;
+      Decimal otvtoplam_alt = 0.0M;
+      Decimal oivtoplam_alt = 0.0M;
+      Decimal kdvtoplam_alt = 0.0M;
+      Decimal tevkifattoplam_alt = 0.0M;
+      bool bulundu = false;
+      System.Data.DataTable otvdt = new System.Data.DataTable();
+      otvdt.Columns.Add("otvoran");
+      otvdt.Columns.Add("otvmatrah");
+      otvdt.Columns.Add("otvtutar");
+      System.Data.DataTable oivdt = new System.Data.DataTable();
+      oivdt.Columns.Add("oivoran");
+      oivdt.Columns.Add("oivmatrah");
+      oivdt.Columns.Add("oivtutar");
+      System.Data.DataTable kdvdt = new System.Data.DataTable();
+      kdvdt.Columns.Add("kdvoran");
+      kdvdt.Columns.Add("kdvmatrah");
+      kdvdt.Columns.Add("kdvtutar");
+      System.Data.DataTable tevdt = new System.Data.DataTable();
+      tevdt.Columns.Add("kdvoran");
+      tevdt.Columns.Add("kdvmatrah");
+      tevdt.Columns.Add("tevkifat");
+      tevdt.Columns.Add("hestevkifat");
+      System.Data.DataTable kdvdahildt = new System.Data.DataTable();
+      kdvdahildt.Columns.Add("kdvoran");
+      kdvdahildt.Columns.Add("iskonto");
+      kdvdahildt.Columns.Add("tutar");
+      kdvdahildt.Columns.Add("toplamtutar");
+      kdvdahildt.Columns.Add("iskontotutar");
+      kdvdahildt.Columns.Add("aratoplamtutar");
+      kdvdahildt.Columns.Add("kdvtoplamtutar");
+      kdvdahildt.Columns.Add("geneltoplamtutar");
       // Mode "1" rows are grouped by rate, and each tax is computed once per rate on the summed
       // base rather than summed from the row amounts, so the invoice totals can differ by cents
       // from the row totals.
@@ -192,89 +191,89 @@ namespace WeldaFen {
       {
         if (c1FlexGrid1[index, "hesapyontem"].ToString() == "1")
         {
-          num12 += Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(c1FlexGrid1[index, "toplamfiyat"].ToString()));
-          num13 += Convert.ToDecimal(c1FlexGrid1[index, "iskontotutar"].ToString());
-          num14 += Convert.ToDecimal(c1FlexGrid1[index, "altiskontotutar"].ToString());
-          num15 += Convert.ToDecimal(c1FlexGrid1[index, "aratoplam"].ToString());
+          toplamtutar_alt += Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(c1FlexGrid1[index, "toplamfiyat"].ToString()));
+          iskontotutar_alt += Convert.ToDecimal(c1FlexGrid1[index, "iskontotutar"].ToString());
+          altiskontotutar_alt += Convert.ToDecimal(c1FlexGrid1[index, "altiskontotutar"].ToString());
+          aratoplamtutar_alt += Convert.ToDecimal(c1FlexGrid1[index, "aratoplam"].ToString());
           if (c1FlexGrid1[index, "otv"] != null && c1FlexGrid1[index, "otv"].ToString() != "")
           {
             // The match flag is reset before each table search, because it is shared across all
             // the groupings.
-            flag = false;
-            for (int row = 0; row < dataTable1.Rows.Count; ++row)
+            bulundu = false;
+            for (int row = 0; row < otvdt.Rows.Count; ++row)
             {
-              if (dataTable1.Rows[row]["otvoran"].ToString() == c1FlexGrid1[index, "otv"].ToString())
+              if (otvdt.Rows[row]["otvoran"].ToString() == c1FlexGrid1[index, "otv"].ToString())
               {
-                dataTable1.Rows[row]["otvmatrah"] = Convert.ToDecimal(dataTable1.Rows[row]["otvmatrah"]) + Convert.ToDecimal(c1FlexGrid1[index, "aratoplam"].ToString());
-                flag = true;
+                otvdt.Rows[row]["otvmatrah"] = Convert.ToDecimal(otvdt.Rows[row]["otvmatrah"]) + Convert.ToDecimal(c1FlexGrid1[index, "aratoplam"].ToString());
+                bulundu = true;
               }
             }
-            if (!flag)
+            if (!bulundu)
             {
-              System.Data.DataRow row = dataTable1.NewRow();
+              System.Data.DataRow row = otvdt.NewRow();
               row["otvoran"] = c1FlexGrid1[index, "otv"].ToString();
               row["otvmatrah"] = Convert.ToDecimal(c1FlexGrid1[index, "aratoplam"].ToString());
-              dataTable1.Rows.Add(row);
+              otvdt.Rows.Add(row);
             }
           }
           if (c1FlexGrid1[index, "oiv"] != null && c1FlexGrid1[index, "oiv"].ToString() != "")
           {
-            flag = false;
-            for (int row = 0; row < dataTable2.Rows.Count; ++row)
+            bulundu = false;
+            for (int row = 0; row < oivdt.Rows.Count; ++row)
             {
-              if (dataTable2.Rows[row]["oivoran"].ToString() == c1FlexGrid1[index, "oiv"].ToString())
+              if (oivdt.Rows[row]["oivoran"].ToString() == c1FlexGrid1[index, "oiv"].ToString())
               {
-                dataTable2.Rows[row]["oivmatrah"] = Convert.ToDecimal(dataTable2.Rows[row]["oivmatrah"]) + Convert.ToDecimal(c1FlexGrid1[index, "aratoplam"].ToString());
-                flag = true;
+                oivdt.Rows[row]["oivmatrah"] = Convert.ToDecimal(oivdt.Rows[row]["oivmatrah"]) + Convert.ToDecimal(c1FlexGrid1[index, "aratoplam"].ToString());
+                bulundu = true;
               }
             }
-            if (!flag)
+            if (!bulundu)
             {
-              System.Data.DataRow row = dataTable2.NewRow();
+              System.Data.DataRow row = oivdt.NewRow();
               row["oivoran"] = c1FlexGrid1[index, "oiv"].ToString();
               row["oivmatrah"] = Convert.ToDecimal(c1FlexGrid1[index, "aratoplam"].ToString());
-              dataTable2.Rows.Add(row);
+              oivdt.Rows.Add(row);
             }
           }
-          Decimal num1 = Convert.ToDecimal(c1FlexGrid1[index, "aratoplam"].ToString());
+          Decimal kdvMatrah = Convert.ToDecimal(c1FlexGrid1[index, "aratoplam"].ToString());
           if (Ayar.otv_mod == 2)
-            num1 += Convert.ToDecimal(c1FlexGrid1[index, "otvtutar"].ToString());
+            kdvMatrah += Convert.ToDecimal(c1FlexGrid1[index, "otvtutar"].ToString());
           if (Ayar.oiv_mod == 2)
-            num1 += Convert.ToDecimal(c1FlexGrid1[index, "oivtutar"].ToString());
+            kdvMatrah += Convert.ToDecimal(c1FlexGrid1[index, "oivtutar"].ToString());
           // The kdv base is built the same way as in the row calculation above, including the
           // consumption taxes when their mode is 2.
-          flag = false;
-          for (int row = 0; row < dataTable3.Rows.Count; ++row)
+          bulundu = false;
+          for (int row = 0; row < kdvdt.Rows.Count; ++row)
           {
-            if (dataTable3.Rows[row]["kdvoran"].ToString() == c1FlexGrid1[index, "kdv"].ToString())
+            if (kdvdt.Rows[row]["kdvoran"].ToString() == c1FlexGrid1[index, "kdv"].ToString())
             {
-              dataTable3.Rows[row]["kdvmatrah"] = Convert.ToDecimal(dataTable3.Rows[row]["kdvmatrah"]) + num1;
-              flag = true;
+              kdvdt.Rows[row]["kdvmatrah"] = Convert.ToDecimal(kdvdt.Rows[row]["kdvmatrah"]) + kdvMatrah;
+              bulundu = true;
             }
           }
-          if (!flag)
+          if (!bulundu)
           {
-            System.Data.DataRow row = dataTable3.NewRow();
+            System.Data.DataRow row = kdvdt.NewRow();
             row["kdvoran"] = c1FlexGrid1[index, "kdv"].ToString();
-            row["kdvmatrah"] = num1;
-            dataTable3.Rows.Add(row);
+            row["kdvmatrah"] = kdvMatrah;
+            kdvdt.Rows.Add(row);
           }
         }
       }
-      for (int row = 0; row < dataTable1.Rows.Count; ++row)
+      for (int row = 0; row < otvdt.Rows.Count; ++row)
       {
-        dataTable1.Rows[row]["otvtutar"] = Math.Round(Convert.ToDecimal(dataTable1.Rows[row]["otvmatrah"]) * Convert.ToDecimal(dataTable1.Rows[row]["otvoran"]) / 100M, 2, MidpointRounding.AwayFromZero);
-        num16 += Convert.ToDecimal(dataTable1.Rows[row]["otvtutar"]);
+        otvdt.Rows[row]["otvtutar"] = Math.Round(Convert.ToDecimal(otvdt.Rows[row]["otvmatrah"]) * Convert.ToDecimal(otvdt.Rows[row]["otvoran"]) / 100M, 2, MidpointRounding.AwayFromZero);
+        otvtoplam_alt += Convert.ToDecimal(otvdt.Rows[row]["otvtutar"]);
       }
-      for (int row = 0; row < dataTable2.Rows.Count; ++row)
+      for (int row = 0; row < oivdt.Rows.Count; ++row)
       {
-        dataTable2.Rows[row]["oivtutar"] = Math.Round(Convert.ToDecimal(dataTable2.Rows[row]["oivmatrah"]) * Convert.ToDecimal(dataTable2.Rows[row]["oivoran"]) / 100M, 2, MidpointRounding.AwayFromZero);
-        num17 += Convert.ToDecimal(dataTable2.Rows[row]["oivtutar"]);
+        oivdt.Rows[row]["oivtutar"] = Math.Round(Convert.ToDecimal(oivdt.Rows[row]["oivmatrah"]) * Convert.ToDecimal(oivdt.Rows[row]["oivoran"]) / 100M, 2, MidpointRounding.AwayFromZero);
+        oivtoplam_alt += Convert.ToDecimal(oivdt.Rows[row]["oivtutar"]);
       }
-      for (int row = 0; row < dataTable3.Rows.Count; ++row)
+      for (int row = 0; row < kdvdt.Rows.Count; ++row)
       {
-        dataTable3.Rows[row]["kdvtutar"] = Math.Round(Convert.ToDecimal(dataTable3.Rows[row]["kdvmatrah"]) * Convert.ToDecimal(dataTable3.Rows[row]["kdvoran"]) / 100M, 2, MidpointRounding.AwayFromZero);
-        num18 += Convert.ToDecimal(dataTable3.Rows[row]["kdvtutar"]);
+        kdvdt.Rows[row]["kdvtutar"] = Math.Round(Convert.ToDecimal(kdvdt.Rows[row]["kdvmatrah"]) * Convert.ToDecimal(kdvdt.Rows[row]["kdvoran"]) / 100M, 2, MidpointRounding.AwayFromZero);
+        kdvtoplam_alt += Convert.ToDecimal(kdvdt.Rows[row]["kdvtutar"]);
       }
       // Withholding covers every row of either mode whose tevkifat differs from the localized
       // "none" text. Rows are grouped by both kdv rate and withholding type.
@@ -282,101 +281,101 @@ namespace WeldaFen {
       {
         if (c1FlexGrid1[index, "tevkifat"].ToString() != Zalsatia.dil.Get("Standart", "tevkifatyok"))
         {
-          Decimal num = Convert.ToDecimal(c1FlexGrid1[index, "aratoplam"].ToString());
+          Decimal kdvMatrah = Convert.ToDecimal(c1FlexGrid1[index, "aratoplam"].ToString());
           if (Ayar.otv_mod == 2)
-            num += Convert.ToDecimal(c1FlexGrid1[index, "otvtutar"].ToString());
+            kdvMatrah += Convert.ToDecimal(c1FlexGrid1[index, "otvtutar"].ToString());
           if (Ayar.oiv_mod == 2)
-            num += Convert.ToDecimal(c1FlexGrid1[index, "oivtutar"].ToString());
-          flag = false;
-          for (int row = 0; row < dataTable4.Rows.Count; ++row)
+            kdvMatrah += Convert.ToDecimal(c1FlexGrid1[index, "oivtutar"].ToString());
+          bulundu = false;
+          for (int row = 0; row < tevdt.Rows.Count; ++row)
           {
-            if (dataTable4.Rows[row]["kdvoran"].ToString() == c1FlexGrid1[index, "kdv"].ToString() && dataTable4.Rows[row]["tevkifat"].ToString() == c1FlexGrid1[index, "tevkifat"].ToString())
+            if (tevdt.Rows[row]["kdvoran"].ToString() == c1FlexGrid1[index, "kdv"].ToString() && tevdt.Rows[row]["tevkifat"].ToString() == c1FlexGrid1[index, "tevkifat"].ToString())
             {
-              dataTable4.Rows[row]["kdvmatrah"] = Convert.ToDecimal(dataTable4.Rows[row]["kdvmatrah"]) + num;
-              flag = true;
+              tevdt.Rows[row]["kdvmatrah"] = Convert.ToDecimal(tevdt.Rows[row]["kdvmatrah"]) + kdvMatrah;
+              bulundu = true;
             }
           }
-          if (!flag)
+          if (!bulundu)
           {
-            System.Data.DataRow row = dataTable4.NewRow();
+            System.Data.DataRow row = tevdt.NewRow();
             row["kdvoran"] = c1FlexGrid1[index, "kdv"].ToString();
-            row["kdvmatrah"] = num;
+            row["kdvmatrah"] = kdvMatrah;
             row["tevkifat"] = c1FlexGrid1[index, "tevkifat"].ToString();
-            dataTable4.Rows.Add(row);
+            tevdt.Rows.Add(row);
           }
         }
       }
-      for (int row = 0; row < dataTable4.Rows.Count; ++row)
+      for (int row = 0; row < tevdt.Rows.Count; ++row)
       {
         // The kdvmatrah column is overwritten with the kdv amount of the group; the next line
         // works out withholding on that amount, not on the base.
-        dataTable4.Rows[row]["kdvmatrah"] = Math.Round(Convert.ToDecimal(dataTable4.Rows[row]["kdvmatrah"].ToString()) * Convert.ToDecimal(dataTable4.Rows[row]["kdvoran"].ToString()) / 100M, 2, MidpointRounding.AwayFromZero);
-        dataTable4.Rows[row]["hestevkifat"] = Zalsatia.tevkifatHesapla(Convert.ToDecimal(dataTable4.Rows[row]["kdvmatrah"].ToString()), dataTable4.Rows[row]["tevkifat"].ToString());
-        num19 += Convert.ToDecimal(dataTable4.Rows[row]["hestevkifat"].ToString());
+        tevdt.Rows[row]["kdvmatrah"] = Math.Round(Convert.ToDecimal(tevdt.Rows[row]["kdvmatrah"].ToString()) * Convert.ToDecimal(tevdt.Rows[row]["kdvoran"].ToString()) / 100M, 2, MidpointRounding.AwayFromZero);
+        tevdt.Rows[row]["hestevkifat"] = Zalsatia.tevkifatHesapla(Convert.ToDecimal(tevdt.Rows[row]["kdvmatrah"].ToString()), tevdt.Rows[row]["tevkifat"].ToString());
+        tevkifattoplam_alt += Convert.ToDecimal(tevdt.Rows[row]["hestevkifat"].ToString());
       }
       // This sum covers only mode "1" rows: subtotal + kdv - withholding + otv + oiv. The mode "2"
       // groups are added in the loop below.
-      Decimal num21 = num15 + (num18 - num19) + num16 + num17;
+      Decimal geneltoplam_alt = aratoplamtutar_alt + (kdvtoplam_alt - tevkifattoplam_alt) + otvtoplam_alt + oivtoplam_alt;
       // Mode "2" rows are grouped by kdv rate and discount text, and the tax is backed out once
       // per group, the same way as for a single row.
       for (int index = 1; index < c1FlexGrid1.Rows.Count; ++index)
       {
         if (c1FlexGrid1[index, "hesapyontem"].ToString() == "2")
         {
-          Decimal num1 = Convert.ToDecimal(c1FlexGrid1[index, "hambirimfiyat"].ToString());
-          Decimal num2 = Convert.ToDecimal(c1FlexGrid1[index, "miktar"].ToString());
-          Decimal num3 = Math.Round(num1 * num2, 2, MidpointRounding.AwayFromZero);
-          flag = false;
-          for (int row = 0; row < dataTable5.Rows.Count; ++row)
+          Decimal hambirimfiyat = Convert.ToDecimal(c1FlexGrid1[index, "hambirimfiyat"].ToString());
+          Decimal miktar = Convert.ToDecimal(c1FlexGrid1[index, "miktar"].ToString());
+          Decimal tutar = Math.Round(hambirimfiyat * miktar, 2, MidpointRounding.AwayFromZero);
+          bulundu = false;
+          for (int row = 0; row < kdvdahildt.Rows.Count; ++row)
           {
-            if (dataTable5.Rows[row]["kdvoran"].ToString() == c1FlexGrid1[index, "kdv"].ToString() && dataTable5.Rows[row]["iskonto"].ToString() == c1FlexGrid1[index, "iskonto"].ToString())
+            if (kdvdahildt.Rows[row]["kdvoran"].ToString() == c1FlexGrid1[index, "kdv"].ToString() && kdvdahildt.Rows[row]["iskonto"].ToString() == c1FlexGrid1[index, "iskonto"].ToString())
             {
-              dataTable5.Rows[row]["tutar"] = Convert.ToDecimal(dataTable5.Rows[row]["tutar"]) + num3;
-              flag = true;
+              kdvdahildt.Rows[row]["tutar"] = Convert.ToDecimal(kdvdahildt.Rows[row]["tutar"]) + tutar;
+              bulundu = true;
             }
           }
-          if (!flag)
+          if (!bulundu)
           {
-            System.Data.DataRow row = dataTable5.NewRow();
+            System.Data.DataRow row = kdvdahildt.NewRow();
             row["kdvoran"] = c1FlexGrid1[index, "kdv"].ToString();
             row["iskonto"] = c1FlexGrid1[index, "iskonto"].ToString();
-            row["tutar"] = num3;
-            dataTable5.Rows.Add(row);
+            row["tutar"] = tutar;
+            kdvdahildt.Rows.Add(row);
           }
         }
       }
-      for (int row = 0; row < dataTable5.Rows.Count; ++row)
+      for (int row = 0; row < kdvdahildt.Rows.Count; ++row)
       {
-        Decimal num1 = Convert.ToDecimal(dataTable5.Rows[row]["tutar"].ToString());
-        Decimal num3 = Zalsatia.iskontoHesapla(num1, dataTable5.Rows[row]["iskonto"].ToString());
-        dataTable5.Rows[row]["geneltoplamtutar"] = num1 - num3;
-        Decimal num4 = Convert.ToDecimal(dataTable5.Rows[row]["kdvoran"].ToString()) / 100M + 1M;
-        Decimal num5 = Math.Round((num1 - num3) / num4, 2, MidpointRounding.AwayFromZero);
-        dataTable5.Rows[row]["aratoplamtutar"] = num5;
-        dataTable5.Rows[row]["kdvtoplamtutar"] = num1 - num3 - num5;
-        Decimal num6 = Math.Round(num1 / num4, 2, MidpointRounding.AwayFromZero);
-        dataTable5.Rows[row]["toplamtutar"] = num6;
-        dataTable5.Rows[row]["iskontotutar"] = num6 - num5;
-        num12 += Convert.ToDecimal(dataTable5.Rows[row]["toplamtutar"].ToString());
-        num13 += Convert.ToDecimal(dataTable5.Rows[row]["iskontotutar"].ToString());
-        num15 += Convert.ToDecimal(dataTable5.Rows[row]["aratoplamtutar"].ToString());
-        num18 += Convert.ToDecimal(dataTable5.Rows[row]["kdvtoplamtutar"].ToString());
+        Decimal tutar = Convert.ToDecimal(kdvdahildt.Rows[row]["tutar"].ToString());
+        Decimal iskonto = Zalsatia.iskontoHesapla(tutar, kdvdahildt.Rows[row]["iskonto"].ToString());
+        kdvdahildt.Rows[row]["geneltoplamtutar"] = tutar - iskonto;
+        Decimal kdvBolen = Convert.ToDecimal(kdvdahildt.Rows[row]["kdvoran"].ToString()) / 100M + 1M;
+        Decimal aratoplam = Math.Round((tutar - iskonto) / kdvBolen, 2, MidpointRounding.AwayFromZero);
+        kdvdahildt.Rows[row]["aratoplamtutar"] = aratoplam;
+        kdvdahildt.Rows[row]["kdvtoplamtutar"] = tutar - iskonto - aratoplam;
+        Decimal netTutar = Math.Round(tutar / kdvBolen, 2, MidpointRounding.AwayFromZero);
+        kdvdahildt.Rows[row]["toplamtutar"] = netTutar;
+        kdvdahildt.Rows[row]["iskontotutar"] = netTutar - aratoplam;
+        toplamtutar_alt += Convert.ToDecimal(kdvdahildt.Rows[row]["toplamtutar"].ToString());
+        iskontotutar_alt += Convert.ToDecimal(kdvdahildt.Rows[row]["iskontotutar"].ToString());
+        aratoplamtutar_alt += Convert.ToDecimal(kdvdahildt.Rows[row]["aratoplamtutar"].ToString());
+        kdvtoplam_alt += Convert.ToDecimal(kdvdahildt.Rows[row]["kdvtoplamtutar"].ToString());
         // The inclusive amount after discount is added as-is, because it already holds the tax.
-        num21 += Convert.ToDecimal(dataTable5.Rows[row]["geneltoplamtutar"].ToString());
+        geneltoplam_alt += Convert.ToDecimal(kdvdahildt.Rows[row]["geneltoplamtutar"].ToString());
       }
-      this.label_toplam_tutar_de.Text = Zalsatia.paraformatliGosterim2(num12);
+      this.label_toplam_tutar_de.Text = Zalsatia.paraformatliGosterim2(toplamtutar_alt);
       // The discount label shows line discounts plus invoice-wide shares.
-      this.label_toplam_iskonto_de.Text = Zalsatia.paraformatliGosterim2(num13 + num14);
-      this.label_toplam_aratoplam_de.Text = Zalsatia.paraformatliGosterim2(num15);
+      this.label_toplam_iskonto_de.Text = Zalsatia.paraformatliGosterim2(iskontotutar_alt + altiskontotutar_alt);
+      this.label_toplam_aratoplam_de.Text = Zalsatia.paraformatliGosterim2(aratoplamtutar_alt);
       // The tax label merges kdv, otv and oiv into one figure.
-      this.label_toplam_kdv_de.Text = Zalsatia.paraformatliGosterim2(num18 + num16 + num17);
-      this.label_toplam_tevkifat_de.Text = Zalsatia.paraformatliGosterim2(num19);
-      this.label_toplam_geneltoplam_de.Text = Zalsatia.paraformatliGosterim2(num21);
-      dataTable1.Dispose();
-      dataTable2.Dispose();
-      dataTable3.Dispose();
-      dataTable4.Dispose();
-      dataTable5.Dispose();
+      this.label_toplam_kdv_de.Text = Zalsatia.paraformatliGosterim2(kdvtoplam_alt + otvtoplam_alt + oivtoplam_alt);
+      this.label_toplam_tevkifat_de.Text = Zalsatia.paraformatliGosterim2(tevkifattoplam_alt);
+      this.label_toplam_geneltoplam_de.Text = Zalsatia.paraformatliGosterim2(geneltoplam_alt);
+      otvdt.Dispose();
+      oivdt.Dispose();
+      kdvdt.Dispose();
+      tevdt.Dispose();
+      kdvdahildt.Dispose();
       // The currency-price columns are only shown while some row has a kurfiyat value.
       if (kurFiyatVar)
       {
@@ -407,33 +406,33 @@ namespace WeldaFen {
     private void geneltoplamdegistir()
     {
       Cursor.Current = Cursors.WaitCursor;
-      Decimal num1 = Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(this.label_toplam_geneltoplam_de.Text));
-      Decimal num2 = Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(this.textBox_geto.Text));
+      Decimal geneltoplam = Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(this.label_toplam_geneltoplam_de.Text));
+      Decimal geneltoplam_istenen = Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(this.textBox_geto.Text));
       for (int index = 1; index < c1FlexGrid1.Rows.Count; ++index)
       {
         // Rows are forced to mode "1" because the rescaled prices are treated as tax-exclusive
         // unit prices.
         c1FlexGrid1[index, "hesapyontem"] = 1;
-        Decimal num3 = Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(c1FlexGrid1[index, "birimfiyat"].ToString()));
-        Decimal num4 = 0.0M;
+        Decimal birimfiyat = Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(c1FlexGrid1[index, "birimfiyat"].ToString()));
+        Decimal yeniBirimfiyat = 0.0M;
         try
         {
           // A current total of zero throws; the empty catch then leaves the price at 0.
-          num4 = Math.Round(num3 * num2 / num1, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+          yeniBirimfiyat = Math.Round(birimfiyat * geneltoplam_istenen / geneltoplam, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
         }
         catch
         {
         }
-        c1FlexGrid1[index, "birimfiyat"] = num4;
-        Decimal num5 = Convert.ToDecimal(c1FlexGrid1[index, "miktar"].ToString());
-        Decimal num6 = Math.Round(num4 * num5, 2, MidpointRounding.AwayFromZero);
-        c1FlexGrid1[index, "toplamfiyat"] = num6;
+        c1FlexGrid1[index, "birimfiyat"] = yeniBirimfiyat;
+        Decimal miktar = Convert.ToDecimal(c1FlexGrid1[index, "miktar"].ToString());
+        Decimal toplamfiyat = Math.Round(yeniBirimfiyat * miktar, 2, MidpointRounding.AwayFromZero);
+        c1FlexGrid1[index, "toplamfiyat"] = toplamfiyat;
       }
       // The invoice-wide discount is scaled by the same ratio, and the textbox is updated to
       // match.
       if (faturaaltiskontoTutar != 0.0M)
       {
-        faturaaltiskontoTutar = Math.Round(faturaaltiskontoTutar * num2 / num1, 2, MidpointRounding.AwayFromZero);
+        faturaaltiskontoTutar = Math.Round(faturaaltiskontoTutar * geneltoplam_istenen / geneltoplam, 2, MidpointRounding.AwayFromZero);
         textBoxait.Text = faturaaltiskontoTutar.ToString();
       }
       this.listehesapla();
