@@ -16,10 +16,10 @@ namespace WeldaFen
         private void listehesaplaYaz()
         {
             Cursor.Current = Cursors.WaitCursor;
-            var row = this.c1FlexGridYaz.Rows;
+            var satirlar = this.c1FlexGridYaz.Rows;
             // Grid loops start at 1 so the fixed header row is skipped. The invoice-level discount
             // share is cleared first, so a removed discount leaves no stale amounts on the lines.
-            for (int i = 1; i < row.Count; i++)
+            for (int i = 1; i < satirlar.Count; i++)
             {
                 this.c1FlexGridYaz[i, "altiskontotutar"] = 0;
             }
@@ -28,45 +28,45 @@ namespace WeldaFen
             // gross amount.
             if (this.faturaaltiskontoTutarYaz != 0)
             {
-                decimal num = 0;
-                decimal num2 = 0;
-                for (int i = 1; i < row.Count; i++)
+                decimal satirlarToplami = 0;
+                decimal dagitilanIskonto = 0;
+                for (int i = 1; i < satirlar.Count; i++)
                 {
-                    num += Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(this.c1FlexGridYaz[i, "toplamfiyat"].ToString()));
+                    satirlarToplami += Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(this.c1FlexGridYaz[i, "toplamfiyat"].ToString()));
                     // While an invoice-level discount exists, every line is forced to the
                     // tax-exclusive method. The proportional split only works on net amounts.
                     this.c1FlexGridYaz[i, "hesapyontem"] = 1;
                 }
 
-                for (int i = 1; i < row.Count; i++)
+                for (int i = 1; i < satirlar.Count; i++)
                 {
                     decimal toplamTutar = Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(this.c1FlexGridYaz[i, "toplamfiyat"].ToString()));
-                    decimal num3 = 0;
+                    decimal altIskontoPayi = 0;
                     // If all line totals sum to zero, the division throws and the line's share
                     // stays 0.
                     try
                     {
-                        num3 = Math.Round(toplamTutar * this.faturaaltiskontoTutarYaz / num, 2, MidpointRounding.AwayFromZero);
+                        altIskontoPayi = Math.Round(toplamTutar * this.faturaaltiskontoTutarYaz / satirlarToplami, 2, MidpointRounding.AwayFromZero);
                     }
                     catch
                     {
                     }
 
-                    this.c1FlexGridYaz[i, "altiskontotutar"] = num3;
-                    num2 += num3;
+                    this.c1FlexGridYaz[i, "altiskontotutar"] = altIskontoPayi;
+                    dagitilanIskonto += altIskontoPayi;
                 }
 
                 // Per-line rounding can leave a few cents unassigned, and row 1 absorbs the
                 // difference. Example: 10.00 spread over three lines of 10.00 gives 3.33 each,
                 // 9.99 in total, so row 1 gets 3.34.
-                if (this.faturaaltiskontoTutarYaz != num2 && row.Count > 1)
+                if (this.faturaaltiskontoTutarYaz != dagitilanIskonto && satirlar.Count > 1)
                 {
-                    decimal num4 = this.faturaaltiskontoTutarYaz - num2;
-                    this.c1FlexGridYaz[1, "altiskontotutar"] = Convert.ToDecimal(this.c1FlexGridYaz[1, "altiskontotutar"].ToString()) + num4;
+                    decimal kalanAltIskonto = this.faturaaltiskontoTutarYaz - dagitilanIskonto;
+                    this.c1FlexGridYaz[1, "altiskontotutar"] = Convert.ToDecimal(this.c1FlexGridYaz[1, "altiskontotutar"].ToString()) + kalanAltIskonto;
                 }
             }
 
-            for (int i = 1; i < row.Count; i++)
+            for (int i = 1; i < satirlar.Count; i++)
             {
                 if (this.c1FlexGridYaz[i, "hesapyontem"].ToString() == "1")
                 {
@@ -90,75 +90,75 @@ namespace WeldaFen
                     }
 
                     this.c1FlexGridYaz[i, "otvtutar"] = otv;
-                    decimal num5 = 0;
+                    decimal oiv = 0;
                     if (this.c1FlexGridYaz[i, "oiv"] != null && this.c1FlexGridYaz[i, "oiv"].ToString() != "")
                     {
-                        decimal num6 = Convert.ToDecimal(this.c1FlexGridYaz[i, "oiv"].ToString());
-                        num5 = Math.Round(aratoplam / 100M * num6, 2, MidpointRounding.AwayFromZero);
+                        decimal oivOran = Convert.ToDecimal(this.c1FlexGridYaz[i, "oiv"].ToString());
+                        oiv = Math.Round(aratoplam / 100M * oivOran, 2, MidpointRounding.AwayFromZero);
                     }
 
-                    this.c1FlexGridYaz[i, "oivtutar"] = num5;
-                    decimal num7;
+                    this.c1FlexGridYaz[i, "oivtutar"] = oiv;
+                    decimal kdvMatrah;
                     // When otv_mod is 2, ÖTV becomes part of the VAT base. Example: net 100.00
                     // with ÖTV 10% and VAT 20% gives a base of 110.00 and VAT of 22.00. In any
                     // other mode VAT is 20.00.
                     if (Ayar.otv_mod == 2)
                     {
-                        num7 = aratoplam + otv;
+                        kdvMatrah = aratoplam + otv;
                     }
                     else
                     {
-                        num7 = aratoplam;
+                        kdvMatrah = aratoplam;
                     }
 
                     // oiv_mod 2 likewise adds ÖİV into the VAT base. Both modes can apply at once.
                     if (Ayar.oiv_mod == 2)
                     {
-                        num7 += num5;
+                        kdvMatrah += oiv;
                     }
 
-                    decimal kdv = Math.Round(num7 / 100M * kdvOran, 2, MidpointRounding.AwayFromZero);
+                    decimal kdv = Math.Round(kdvMatrah / 100M * kdvOran, 2, MidpointRounding.AwayFromZero);
                     this.c1FlexGridYaz[i, "kdvtutar"] = kdv;
-                    decimal num8 = Zalsatia.tevkifatHesapla(kdv, this.c1FlexGridYaz[i, "tevkifat"].ToString());
-                    this.c1FlexGridYaz[i, "tevkifattutar"] = num8;
+                    decimal tevkifattutar = Zalsatia.tevkifatHesapla(kdv, this.c1FlexGridYaz[i, "tevkifat"].ToString());
+                    this.c1FlexGridYaz[i, "tevkifattutar"] = tevkifattutar;
                     // The withheld part of VAT is subtracted, because the buyer pays it directly.
-                    this.c1FlexGridYaz[i, "geneltoplam"] = aratoplam + otv + num5 + kdv - num8;
+                    this.c1FlexGridYaz[i, "geneltoplam"] = aratoplam + otv + oiv + kdv - tevkifattutar;
                 }
 
                 // Tax-inclusive method: raw unit price times quantity is a gross amount that
                 // already contains VAT.
                 if (this.c1FlexGridYaz[i, "hesapyontem"].ToString() == "2")
                 {
-                    decimal num9 = Convert.ToDecimal(this.c1FlexGridYaz[i, "hambirimfiyat"].ToString());
-                    decimal num10 = Convert.ToDecimal(this.c1FlexGridYaz[i, "miktar"].ToString());
-                    decimal num11 = Math.Round(num9 * num10, 2, MidpointRounding.AwayFromZero);
-                    decimal num12 = num11;
+                    decimal hambirimfiyat = Convert.ToDecimal(this.c1FlexGridYaz[i, "hambirimfiyat"].ToString());
+                    decimal miktar = Convert.ToDecimal(this.c1FlexGridYaz[i, "miktar"].ToString());
+                    decimal kdvliToplam = Math.Round(hambirimfiyat * miktar, 2, MidpointRounding.AwayFromZero);
+                    decimal iskontosuzToplam = kdvliToplam;
                     string iskontoOran2 = this.c1FlexGridYaz[i, "iskonto"].ToString();
                     // The line discount is applied to the gross amount before VAT is extracted.
-                    num11 -= Zalsatia.iskontoHesapla(num11, iskontoOran2);
-                    decimal num13 = Convert.ToDecimal(this.c1FlexGridYaz[i, "kdv"].ToString());
-                    num13 = num13 / 100M + 1M;
+                    kdvliToplam -= Zalsatia.iskontoHesapla(kdvliToplam, iskontoOran2);
+                    decimal kdvBolen = Convert.ToDecimal(this.c1FlexGridYaz[i, "kdv"].ToString());
+                    kdvBolen = kdvBolen / 100M + 1M;
                     // The base is the gross divided by (1 + rate/100). Example: 118.00 at 18%
                     // gives 100.00 base and 18.00 VAT. VAT is taken as the remainder, so base +
                     // VAT always equals the discounted gross.
-                    decimal num14 = Math.Round(num11 / num13, 2, MidpointRounding.AwayFromZero);
-                    this.c1FlexGridYaz[i, "aratoplam"] = num14;
-                    decimal num15 = num11 - num14;
-                    this.c1FlexGridYaz[i, "kdvtutar"] = num15;
+                    decimal aratoplam = Math.Round(kdvliToplam / kdvBolen, 2, MidpointRounding.AwayFromZero);
+                    this.c1FlexGridYaz[i, "aratoplam"] = aratoplam;
+                    decimal kdv = kdvliToplam - aratoplam;
+                    this.c1FlexGridYaz[i, "kdvtutar"] = kdv;
                     // The undiscounted gross is also converted to net, and the discount shown on
                     // the line is the net difference. toplamfiyat and birimfiyat are overwritten
                     // with these net values.
-                    num12 = Math.Round(num12 / num13, 2, MidpointRounding.AwayFromZero);
-                    decimal num16 = num12 - num14;
-                    this.c1FlexGridYaz[i, "iskontotutar"] = num16;
-                    this.c1FlexGridYaz[i, "toplamfiyat"] = num12;
+                    iskontosuzToplam = Math.Round(iskontosuzToplam / kdvBolen, 2, MidpointRounding.AwayFromZero);
+                    decimal iskontotutar = iskontosuzToplam - aratoplam;
+                    this.c1FlexGridYaz[i, "iskontotutar"] = iskontotutar;
+                    this.c1FlexGridYaz[i, "toplamfiyat"] = iskontosuzToplam;
                     // The unit price is rounded to the configured number of money decimals, not 2.
                     // A quantity of 0 throws here.
-                    decimal num17 = Math.Round(num12 / num10, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
-                    this.c1FlexGridYaz[i, "birimfiyat"] = num17;
+                    decimal birimfiyat = Math.Round(iskontosuzToplam / miktar, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    this.c1FlexGridYaz[i, "birimfiyat"] = birimfiyat;
                     this.c1FlexGridYaz[i, "otvtutar"] = 0;
                     this.c1FlexGridYaz[i, "oivtutar"] = 0;
-                    this.c1FlexGridYaz[i, "geneltoplam"] = num11;
+                    this.c1FlexGridYaz[i, "geneltoplam"] = kdvliToplam;
                 }
             }
 
@@ -173,7 +173,7 @@ namespace WeldaFen
             this.geneltoplam_altYaz = 0M;
             // One flag is shared by every grouping loop below, so each loop resets it before its
             // search.
-            bool flag = false;
+            bool bulundu = false;
             this.otvdtYaz = new DataTable();
             this.otvdtYaz.Columns.Add("otvoran", typeof(decimal));
             this.otvdtYaz.Columns.Add("otvmatrah");
@@ -204,7 +204,7 @@ namespace WeldaFen
             dataTable.Columns.Add("geneltoplamtutar");
             // Only tax-exclusive lines are totalled and grouped in this pass. Tax-inclusive lines
             // are grouped separately further down.
-            for (int i = 1; i < row.Count; i++)
+            for (int i = 1; i < satirlar.Count; i++)
             {
                 if (this.c1FlexGridYaz[i, "hesapyontem"].ToString() == "1")
                 {
@@ -214,7 +214,7 @@ namespace WeldaFen
                     this.aratoplamtutar_altYaz += Convert.ToDecimal(this.c1FlexGridYaz[i, "aratoplam"].ToString());
                     if (this.c1FlexGridYaz[i, "otv"] != null && this.c1FlexGridYaz[i, "otv"].ToString() != "")
                     {
-                        flag = false;
+                        bulundu = false;
                         for (int j = 0; j < this.otvdtYaz.Rows.Count; j++)
                         {
                             // Rows in a group are matched by the rate's text form. Each distinct
@@ -223,69 +223,69 @@ namespace WeldaFen
                             if (this.otvdtYaz.Rows[j]["otvoran"].ToString() == this.c1FlexGridYaz[i, "otv"].ToString())
                             {
                                 this.otvdtYaz.Rows[j]["otvmatrah"] = Convert.ToDecimal(this.otvdtYaz.Rows[j]["otvmatrah"]) + Convert.ToDecimal(this.c1FlexGridYaz[i, "aratoplam"].ToString());
-                                flag = true;
+                                bulundu = true;
                             }
                         }
 
-                        if (!flag)
+                        if (!bulundu)
                         {
-                            DataRow dataRow = this.otvdtYaz.NewRow();
-                            dataRow["otvoran"] = this.c1FlexGridYaz[i, "otv"].ToString();
-                            dataRow["otvmatrah"] = Convert.ToDecimal(this.c1FlexGridYaz[i, "aratoplam"].ToString());
-                            this.otvdtYaz.Rows.Add(dataRow);
+                            DataRow yeniSatir = this.otvdtYaz.NewRow();
+                            yeniSatir["otvoran"] = this.c1FlexGridYaz[i, "otv"].ToString();
+                            yeniSatir["otvmatrah"] = Convert.ToDecimal(this.c1FlexGridYaz[i, "aratoplam"].ToString());
+                            this.otvdtYaz.Rows.Add(yeniSatir);
                         }
                     }
 
                     if (this.c1FlexGridYaz[i, "oiv"] != null && this.c1FlexGridYaz[i, "oiv"].ToString() != "")
                     {
-                        flag = false;
+                        bulundu = false;
                         for (int j = 0; j < this.oivdtYaz.Rows.Count; j++)
                         {
                             if (this.oivdtYaz.Rows[j]["oivoran"].ToString() == this.c1FlexGridYaz[i, "oiv"].ToString())
                             {
                                 this.oivdtYaz.Rows[j]["oivmatrah"] = Convert.ToDecimal(this.oivdtYaz.Rows[j]["oivmatrah"]) + Convert.ToDecimal(this.c1FlexGridYaz[i, "aratoplam"].ToString());
-                                flag = true;
+                                bulundu = true;
                             }
                         }
 
-                        if (!flag)
+                        if (!bulundu)
                         {
-                            DataRow dataRow2 = this.oivdtYaz.NewRow();
-                            dataRow2["oivoran"] = this.c1FlexGridYaz[i, "oiv"].ToString();
-                            dataRow2["oivmatrah"] = Convert.ToDecimal(this.c1FlexGridYaz[i, "aratoplam"].ToString());
-                            this.oivdtYaz.Rows.Add(dataRow2);
+                            DataRow yeniSatir = this.oivdtYaz.NewRow();
+                            yeniSatir["oivoran"] = this.c1FlexGridYaz[i, "oiv"].ToString();
+                            yeniSatir["oivmatrah"] = Convert.ToDecimal(this.c1FlexGridYaz[i, "aratoplam"].ToString());
+                            this.oivdtYaz.Rows.Add(yeniSatir);
                         }
                     }
 
                     // The VAT base per line follows the same otv_mod/oiv_mod rules as the line
                     // calculation, so the grouped base matches what the line VAT was computed on.
-                    decimal num = Convert.ToDecimal(this.c1FlexGridYaz[i, "aratoplam"].ToString());
+                    decimal kdvMatrah = Convert.ToDecimal(this.c1FlexGridYaz[i, "aratoplam"].ToString());
                     if (Ayar.otv_mod == 2)
                     {
-                        num += Convert.ToDecimal(this.c1FlexGridYaz[i, "otvtutar"].ToString());
+                        kdvMatrah += Convert.ToDecimal(this.c1FlexGridYaz[i, "otvtutar"].ToString());
                     }
 
                     if (Ayar.oiv_mod == 2)
                     {
-                        num += Convert.ToDecimal(this.c1FlexGridYaz[i, "oivtutar"].ToString());
+                        kdvMatrah += Convert.ToDecimal(this.c1FlexGridYaz[i, "oivtutar"].ToString());
                     }
 
-                    flag = false;
+                    bulundu = false;
                     for (int j = 0; j < this.kdvdtYaz.Rows.Count; j++)
                     {
                         if (this.kdvdtYaz.Rows[j]["kdvoran"].ToString() == this.c1FlexGridYaz[i, "kdv"].ToString())
                         {
-                            this.kdvdtYaz.Rows[j]["kdvmatrah"] = Convert.ToDecimal(this.kdvdtYaz.Rows[j]["kdvmatrah"]) + num;
-                            flag = true;
+                            this.kdvdtYaz.Rows[j]["kdvmatrah"] = Convert.ToDecimal(this.kdvdtYaz.Rows[j]["kdvmatrah"]) + kdvMatrah;
+                            bulundu = true;
                         }
                     }
 
-                    if (!flag)
+                    if (!bulundu)
                     {
-                        DataRow dataRow3 = this.kdvdtYaz.NewRow();
-                        dataRow3["kdvoran"] = this.c1FlexGridYaz[i, "kdv"].ToString();
-                        dataRow3["kdvmatrah"] = num;
-                        this.kdvdtYaz.Rows.Add(dataRow3);
+                        DataRow yeniSatir = this.kdvdtYaz.NewRow();
+                        yeniSatir["kdvoran"] = this.c1FlexGridYaz[i, "kdv"].ToString();
+                        yeniSatir["kdvmatrah"] = kdvMatrah;
+                        this.kdvdtYaz.Rows.Add(yeniSatir);
                     }
                 }
             }
@@ -313,38 +313,38 @@ namespace WeldaFen
             // Withholding groups are keyed by both VAT rate and withholding ratio. Lines whose
             // ratio equals the localized "none" text are skipped. This pass runs over all rows
             // regardless of method.
-            for (int i = 1; i < row.Count; i++)
+            for (int i = 1; i < satirlar.Count; i++)
             {
                 if (this.c1FlexGridYaz[i, "tevkifat"].ToString() != Zalsatia.dil.Get("Standart", "tevkifatyok"))
                 {
-                    decimal num = Convert.ToDecimal(this.c1FlexGridYaz[i, "aratoplam"].ToString());
+                    decimal kdvMatrah = Convert.ToDecimal(this.c1FlexGridYaz[i, "aratoplam"].ToString());
                     if (Ayar.otv_mod == 2)
                     {
-                        num += Convert.ToDecimal(this.c1FlexGridYaz[i, "otvtutar"].ToString());
+                        kdvMatrah += Convert.ToDecimal(this.c1FlexGridYaz[i, "otvtutar"].ToString());
                     }
 
                     if (Ayar.oiv_mod == 2)
                     {
-                        num += Convert.ToDecimal(this.c1FlexGridYaz[i, "oivtutar"].ToString());
+                        kdvMatrah += Convert.ToDecimal(this.c1FlexGridYaz[i, "oivtutar"].ToString());
                     }
 
-                    flag = false;
+                    bulundu = false;
                     for (int j = 0; j < this.tevdtYaz.Rows.Count; j++)
                     {
                         if (this.tevdtYaz.Rows[j]["kdvoran"].ToString() == this.c1FlexGridYaz[i, "kdv"].ToString() && this.tevdtYaz.Rows[j]["tevkifat"].ToString() == this.c1FlexGridYaz[i, "tevkifat"].ToString())
                         {
-                            this.tevdtYaz.Rows[j]["kdvmatrah"] = Convert.ToDecimal(this.tevdtYaz.Rows[j]["kdvmatrah"]) + num;
-                            flag = true;
+                            this.tevdtYaz.Rows[j]["kdvmatrah"] = Convert.ToDecimal(this.tevdtYaz.Rows[j]["kdvmatrah"]) + kdvMatrah;
+                            bulundu = true;
                         }
                     }
 
-                    if (!flag)
+                    if (!bulundu)
                     {
-                        DataRow dataRow4 = this.tevdtYaz.NewRow();
-                        dataRow4["kdvoran"] = this.c1FlexGridYaz[i, "kdv"].ToString();
-                        dataRow4["kdvmatrah"] = num;
-                        dataRow4["tevkifat"] = this.c1FlexGridYaz[i, "tevkifat"].ToString();
-                        this.tevdtYaz.Rows.Add(dataRow4);
+                        DataRow yeniSatir = this.tevdtYaz.NewRow();
+                        yeniSatir["kdvoran"] = this.c1FlexGridYaz[i, "kdv"].ToString();
+                        yeniSatir["kdvmatrah"] = kdvMatrah;
+                        yeniSatir["tevkifat"] = this.c1FlexGridYaz[i, "tevkifat"].ToString();
+                        this.tevdtYaz.Rows.Add(yeniSatir);
                     }
                 }
             }
@@ -363,53 +363,53 @@ namespace WeldaFen
             this.geneltoplam_altYaz = this.aratoplamtutar_altYaz + (this.kdvtoplam_altYaz - this.tevkifattoplam_altYaz) + this.otvtoplam_altYaz + this.oivtoplam_altYaz;
             // Tax-inclusive lines are grouped by VAT rate and line discount together. The discount
             // is then applied once per group on the summed gross.
-            for (int i = 1; i < row.Count; i++)
+            for (int i = 1; i < satirlar.Count; i++)
             {
                 if (this.c1FlexGridYaz[i, "hesapyontem"].ToString() == "2")
                 {
-                    decimal num19 = Convert.ToDecimal(this.c1FlexGridYaz[i, "hambirimfiyat"].ToString());
-                    decimal num20 = Convert.ToDecimal(this.c1FlexGridYaz[i, "miktar"].ToString());
-                    decimal num21 = Math.Round(num19 * num20, 2, MidpointRounding.AwayFromZero);
-                    flag = false;
+                    decimal hambirimfiyat = Convert.ToDecimal(this.c1FlexGridYaz[i, "hambirimfiyat"].ToString());
+                    decimal miktar = Convert.ToDecimal(this.c1FlexGridYaz[i, "miktar"].ToString());
+                    decimal tutar = Math.Round(hambirimfiyat * miktar, 2, MidpointRounding.AwayFromZero);
+                    bulundu = false;
                     for (int j = 0; j < dataTable.Rows.Count; j++)
                     {
                         if (dataTable.Rows[j]["kdvoran"].ToString() == this.c1FlexGridYaz[i, "kdv"].ToString() && dataTable.Rows[j]["iskonto"].ToString() == this.c1FlexGridYaz[i, "iskonto"].ToString())
                         {
-                            dataTable.Rows[j]["tutar"] = Convert.ToDecimal(dataTable.Rows[j]["tutar"]) + num21;
-                            flag = true;
+                            dataTable.Rows[j]["tutar"] = Convert.ToDecimal(dataTable.Rows[j]["tutar"]) + tutar;
+                            bulundu = true;
                         }
                     }
 
-                    if (!flag)
+                    if (!bulundu)
                     {
-                        DataRow dataRow5 = dataTable.NewRow();
-                        dataRow5["kdvoran"] = this.c1FlexGridYaz[i, "kdv"].ToString();
-                        dataRow5["iskonto"] = this.c1FlexGridYaz[i, "iskonto"].ToString();
-                        dataRow5["tutar"] = num21;
-                        dataTable.Rows.Add(dataRow5);
+                        DataRow yeniSatir = dataTable.NewRow();
+                        yeniSatir["kdvoran"] = this.c1FlexGridYaz[i, "kdv"].ToString();
+                        yeniSatir["iskonto"] = this.c1FlexGridYaz[i, "iskonto"].ToString();
+                        yeniSatir["tutar"] = tutar;
+                        dataTable.Rows.Add(yeniSatir);
                     }
                 }
             }
 
             for (int i = 0; i < dataTable.Rows.Count; i++)
             {
-                decimal num19 = Convert.ToDecimal(dataTable.Rows[i]["tutar"].ToString());
-                decimal num22 = num19;
+                decimal tutar = Convert.ToDecimal(dataTable.Rows[i]["tutar"].ToString());
+                decimal iskontosuzTutar = tutar;
                 string iskontoOran3 = dataTable.Rows[i]["iskonto"].ToString();
-                num19 -= Zalsatia.iskontoHesapla(num19, iskontoOran3);
-                dataTable.Rows[i]["geneltoplamtutar"] = num19;
+                tutar -= Zalsatia.iskontoHesapla(tutar, iskontoOran3);
+                dataTable.Rows[i]["geneltoplamtutar"] = tutar;
                 decimal oran = Convert.ToDecimal(dataTable.Rows[i]["kdvoran"].ToString());
                 oran = oran / 100M + 1M;
                 // Same split as the per-line inclusive calculation, done at group level. VAT is
                 // the remainder, so the group base + VAT equals the discounted gross exactly.
-                decimal num23 = Math.Round(num19 / oran, 2, MidpointRounding.AwayFromZero);
-                dataTable.Rows[i]["aratoplamtutar"] = num23;
-                decimal num24 = num19 - num23;
-                dataTable.Rows[i]["kdvtoplamtutar"] = num24;
-                num22 = Math.Round(num22 / oran, 2, MidpointRounding.AwayFromZero);
-                dataTable.Rows[i]["toplamtutar"] = num22;
-                decimal num25 = num22 - num23;
-                dataTable.Rows[i]["iskontotutar"] = num25;
+                decimal aratoplamtutar = Math.Round(tutar / oran, 2, MidpointRounding.AwayFromZero);
+                dataTable.Rows[i]["aratoplamtutar"] = aratoplamtutar;
+                decimal kdvtoplamtutar = tutar - aratoplamtutar;
+                dataTable.Rows[i]["kdvtoplamtutar"] = kdvtoplamtutar;
+                iskontosuzTutar = Math.Round(iskontosuzTutar / oran, 2, MidpointRounding.AwayFromZero);
+                dataTable.Rows[i]["toplamtutar"] = iskontosuzTutar;
+                decimal iskontotutar = iskontosuzTutar - aratoplamtutar;
+                dataTable.Rows[i]["iskontotutar"] = iskontotutar;
                 this.toplamtutar_altYaz += Convert.ToDecimal(dataTable.Rows[i]["toplamtutar"].ToString());
                 this.iskontotutar_altYaz += Convert.ToDecimal(dataTable.Rows[i]["iskontotutar"].ToString());
                 this.aratoplamtutar_altYaz += Convert.ToDecimal(dataTable.Rows[i]["aratoplamtutar"].ToString());
@@ -422,25 +422,25 @@ namespace WeldaFen
             // rate. break stops at the first matching rate.
             for (int i = 0; i < dataTable.Rows.Count; i++)
             {
-                flag = false;
+                bulundu = false;
                 for (int j = 0; j < this.kdvdtYaz.Rows.Count; j++)
                 {
                     if (dataTable.Rows[i]["kdvoran"].ToString() == this.kdvdtYaz.Rows[j]["kdvoran"].ToString())
                     {
                         this.kdvdtYaz.Rows[j]["kdvmatrah"] = Convert.ToDecimal(this.kdvdtYaz.Rows[j]["kdvmatrah"]) + Convert.ToDecimal(dataTable.Rows[i]["aratoplamtutar"]);
                         this.kdvdtYaz.Rows[j]["kdvtutar"] = Convert.ToDecimal(this.kdvdtYaz.Rows[j]["kdvtutar"]) + Convert.ToDecimal(dataTable.Rows[i]["kdvtoplamtutar"]);
-                        flag = true;
+                        bulundu = true;
                         break;
                     }
                 }
 
-                if (!flag)
+                if (!bulundu)
                 {
-                    DataRow dataRow6 = this.kdvdtYaz.NewRow();
-                    dataRow6["kdvoran"] = dataTable.Rows[i]["kdvoran"].ToString();
-                    dataRow6["kdvmatrah"] = dataTable.Rows[i]["aratoplamtutar"].ToString();
-                    dataRow6["kdvtutar"] = dataTable.Rows[i]["kdvtoplamtutar"].ToString();
-                    this.kdvdtYaz.Rows.Add(dataRow6);
+                    DataRow yeniSatir = this.kdvdtYaz.NewRow();
+                    yeniSatir["kdvoran"] = dataTable.Rows[i]["kdvoran"].ToString();
+                    yeniSatir["kdvmatrah"] = dataTable.Rows[i]["aratoplamtutar"].ToString();
+                    yeniSatir["kdvtutar"] = dataTable.Rows[i]["kdvtoplamtutar"].ToString();
+                    this.kdvdtYaz.Rows.Add(yeniSatir);
                 }
             }
 
@@ -518,7 +518,7 @@ namespace WeldaFen
             }
 
             this.tevkifatoncesiaratoplam_altYaz = 0M;
-            decimal num26 = 0M;
+            decimal tevkifatliKdvToplam = 0M;
             for (int i = 0; i < this.tevdtYaz.Rows.Count; i++)
             {
                 // tevkifat2 is the complement of the withheld ratio, the share of VAT still
@@ -575,12 +575,12 @@ namespace WeldaFen
 
                 // hestevkifat2 = group VAT minus withheld VAT, the part the seller collects.
                 this.tevdtYaz.Rows[i]["hestevkifat2"] = (Convert.ToDecimal(this.tevdtYaz.Rows[i]["kdvmatrah"]) - Convert.ToDecimal(this.tevdtYaz.Rows[i]["hestevkifat"])).ToString();
-                num26 += Convert.ToDecimal(this.tevdtYaz.Rows[i]["kdvmatrah"]);
+                tevkifatliKdvToplam += Convert.ToDecimal(this.tevdtYaz.Rows[i]["kdvmatrah"]);
             }
 
             // Subtotal before withholding = net subtotal plus the VAT of the groups that carry a
             // withholding ratio.
-            this.tevkifatoncesiaratoplam_altYaz = this.aratoplamtutar_altYaz + num26;
+            this.tevkifatoncesiaratoplam_altYaz = this.aratoplamtutar_altYaz + tevkifatliKdvToplam;
             this.otvdtYaz.Dispose();
             this.oivdtYaz.Dispose();
             this.kdvdtYaz.Dispose();
