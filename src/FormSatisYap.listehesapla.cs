@@ -77,13 +77,13 @@ namespace WeldaFen {
                     }
                     c1FlexGrid1[i, "oivtutar"] = oivTutar;
 
-                    decimal kdvTutar = aratoplam;
+                    decimal kdvMatrah = aratoplam;
                     // When otv_mod or oiv_mod is 2, that tax is added to the VAT base. The same
                     // rule is repeated for the totals and the withholding base below, and all
                     // three places must stay in step.
-                    if (Ayar.otv_mod == 2) kdvTutar = kdvTutar + otvTutar;
-                    if (Ayar.oiv_mod == 2) kdvTutar = kdvTutar + oivTutar;
-                    decimal stopajKdvs = Math.Round(kdvTutar / 100 * kdvOrani, 2, MidpointRounding.AwayFromZero);
+                    if (Ayar.otv_mod == 2) kdvMatrah = kdvMatrah + otvTutar;
+                    if (Ayar.oiv_mod == 2) kdvMatrah = kdvMatrah + oivTutar;
+                    decimal stopajKdvs = Math.Round(kdvMatrah / 100 * kdvOrani, 2, MidpointRounding.AwayFromZero);
                     c1FlexGrid1[i, "kdvtutar"] = stopajKdvs;
                     // Withholding is taken out of this line's VAT amount, and the line total is
                     // reduced by it.
@@ -115,8 +115,8 @@ namespace WeldaFen {
                     // discounted net is stored as the discount, so the discount is shown without
                     // VAT.
                     hesToplamTl = Math.Round(hesToplamTl / kdvOrani, 2, MidpointRounding.AwayFromZero);
-                    decimal kdvTutar = hesToplamTl - aratoplam;
-                    c1FlexGrid1[i, "iskontotutar"] = kdvTutar;
+                    decimal iskontoTutar = hesToplamTl - aratoplam;
+                    c1FlexGrid1[i, "iskontotutar"] = iskontoTutar;
                     c1FlexGrid1[i, "toplamfiyat"] = hesToplamTl;
                     // The unit price is derived back from the net total, so it is rounded to the
                     // configured money decimals, not to 2.
@@ -376,8 +376,8 @@ namespace WeldaFen {
                 // discounted net. It is stored in the iskontotutar column.
                 toplamTutarTL = Math.Round(toplamTutarTL / kdvOrani, 2, MidpointRounding.AwayFromZero);
                 iskontotablo.Rows[ix]["toplamtutar"] = toplamTutarTL;
-                decimal kdvTutar = toplamTutarTL - aratoplam;
-                iskontotablo.Rows[ix]["iskontotutar"] = kdvTutar;
+                decimal iskontoTutar = toplamTutarTL - aratoplam;
+                iskontotablo.Rows[ix]["iskontotutar"] = iskontoTutar;
 
                 toplamtutar += Convert.ToDecimal(iskontotablo.Rows[ix]["toplamtutar"].ToString());
                 iskontotutar += Convert.ToDecimal(iskontotablo.Rows[ix]["iskontotutar"].ToString());
