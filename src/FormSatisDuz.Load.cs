@@ -42,10 +42,10 @@ namespace WeldaFen
       // The id is passed as a parameter. If no product row is selected, the value read here
       // decides which product is queried.
       object urunid = this.c1FlexGridus1[this.c1FlexGridus1.Row, "id"];
-      string str1 = " where urunid = @urunid and (islem=2 or islem=6)";
+      string girdiKosulu = " where urunid = @urunid and (islem=2 or islem=6)";
       // The CASE turns the islem codes into display text in the current language. Its labels are
       // supplied as parameters so the query text stays the same in every language.
-      SqlDataAdapter sqlDataAdapter1 = new SqlDataAdapter("select (CASE islem WHEN 2 THEN @girdi WHEN 3 THEN @cikti WHEN 5 THEN @uretim WHEN 6 THEN @devirgirdi WHEN 7 THEN @devircikti END) AS islem, tarih, (select depolar.adi from depolar where depolar.id = hareketdetay.depoid) as depo, miktar, (select urunler.olcu from urunler where urunler.id = hareketdetay.urunid) as olcu, birimfiyat1,birimfiyat2,pt, (select hareket.yerkod from hareket where hareket.id = hareketdetay.anaislemid) as yerkod, (select hareket.yeradi from hareket where hareket.id = hareketdetay.anaislemid) as yeradi, aciklama,id from hareketdetay " + str1 + " order by tarih,id", selectConnection);
+      SqlDataAdapter sqlDataAdapter1 = new SqlDataAdapter("select (CASE islem WHEN 2 THEN @girdi WHEN 3 THEN @cikti WHEN 5 THEN @uretim WHEN 6 THEN @devirgirdi WHEN 7 THEN @devircikti END) AS islem, tarih, (select depolar.adi from depolar where depolar.id = hareketdetay.depoid) as depo, miktar, (select urunler.olcu from urunler where urunler.id = hareketdetay.urunid) as olcu, birimfiyat1,birimfiyat2,pt, (select hareket.yerkod from hareket where hareket.id = hareketdetay.anaislemid) as yerkod, (select hareket.yeradi from hareket where hareket.id = hareketdetay.anaislemid) as yeradi, aciklama,id from hareketdetay " + girdiKosulu + " order by tarih,id", selectConnection);
       this.hareketParametreleriEkle(sqlDataAdapter1.SelectCommand, urunid);
       sqlDataAdapter1.Fill(dataTable1);
       // The query always runs, but the incoming grid is bound only when permission 66 is granted.
@@ -55,12 +55,12 @@ namespace WeldaFen
         this.grharhaz();
       }
       DataTable dataTable2 = new DataTable();
-      string str2 = " where urunid = @urunid and (islem=3 or islem=7)";
+      string ciktiKosulu = " where urunid = @urunid and (islem=3 or islem=7)";
       // With a selected account, outgoing rows are limited to main movements with yer='m' for that
       // account. A secilencariid of 0 shows all of them.
       if (this.secilencariid != 0)
-        str2 = str2 + " and anaislemid IN (SELECT id FROM hareket WHERE yer='m' and yerid=" + this.secilencariid + ")";
-      SqlDataAdapter sqlDataAdapter2 = new SqlDataAdapter("select (CASE islem WHEN 2 THEN @girdi WHEN 3 THEN @cikti WHEN 5 THEN @uretim WHEN 6 THEN @devirgirdi WHEN 7 THEN @devircikti END) AS islem, tarih, (select depolar.adi from depolar where depolar.id = hareketdetay.depoid) as depo, miktar, (select urunler.olcu from urunler where urunler.id = hareketdetay.urunid) as olcu, birimfiyat1,birimfiyat2,pt, (select hareket.yerkod from hareket where hareket.id = hareketdetay.anaislemid) as yerkod, (select hareket.yeradi from hareket where hareket.id = hareketdetay.anaislemid) as yeradi, aciklama,id from hareketdetay " + str2 + " order by tarih,id", selectConnection);
+        ciktiKosulu = ciktiKosulu + " and anaislemid IN (SELECT id FROM hareket WHERE yer='m' and yerid=" + this.secilencariid + ")";
+      SqlDataAdapter sqlDataAdapter2 = new SqlDataAdapter("select (CASE islem WHEN 2 THEN @girdi WHEN 3 THEN @cikti WHEN 5 THEN @uretim WHEN 6 THEN @devirgirdi WHEN 7 THEN @devircikti END) AS islem, tarih, (select depolar.adi from depolar where depolar.id = hareketdetay.depoid) as depo, miktar, (select urunler.olcu from urunler where urunler.id = hareketdetay.urunid) as olcu, birimfiyat1,birimfiyat2,pt, (select hareket.yerkod from hareket where hareket.id = hareketdetay.anaislemid) as yerkod, (select hareket.yeradi from hareket where hareket.id = hareketdetay.anaislemid) as yeradi, aciklama,id from hareketdetay " + ciktiKosulu + " order by tarih,id", selectConnection);
       this.hareketParametreleriEkle(sqlDataAdapter2.SelectCommand, urunid);
       sqlDataAdapter2.Fill(dataTable2);
       this.c1FlexGridhars2.DataSource = dataTable2;
@@ -160,7 +160,7 @@ namespace WeldaFen
       // pair, and both are read after the loop to decide whether new rows are needed and which
       // operator they get.
       Zalsatia.kurDegeriAl(kurpt + pt);
-      bool flag = false;
+      bool bulundu = false;
       for (int index = 0; index < this.kurdt.Rows.Count; ++index)
       {
         // Matches the pair in either order, so both mirrored rows of an existing pair are updated
@@ -168,12 +168,12 @@ namespace WeldaFen
         if (kurpt == this.kurdt.Rows[index]["kod1"].ToString() && pt == this.kurdt.Rows[index]["kod2"].ToString() || kurpt == this.kurdt.Rows[index]["kod2"].ToString() && pt == this.kurdt.Rows[index]["kod1"].ToString())
         {
           this.kurdt.Rows[index]["deger"] = kur;
-          flag = true;
+          bulundu = true;
         }
       }
       // New rows are added only when the pair was not already present and kur differs from the
       // value just looked up. A rate equal to the stored one adds nothing to kurdt.
-      if (flag || kur == Zalsatia.kurDegeri)
+      if (bulundu || kur == Zalsatia.kurDegeri)
         return;
       DataRow row1 = this.kurdt.NewRow();
       row1["kod1"] = kurpt;
@@ -206,18 +206,18 @@ namespace WeldaFen
       for (int index1 = this.kurdt.Rows.Count - 1; index1 >= 0; --index1)
       {
         DataRow row = this.kurdt.Rows[index1];
-        bool flag = false;
+        bool kullaniliyor = false;
         for (int index2 = 1; index2 < this.c1FlexGrid1.Rows.Count; ++index2)
         {
           // The null check on kurpt keeps lines without a foreign currency from being matched. Row
           // 0 is the grid header, so the loop starts at 1.
           if (this.c1FlexGrid1[index2, "kurpt"] != null && (this.c1FlexGrid1[index2, "kurpt"].ToString() == row["kod1"].ToString() && this.c1FlexGrid1[index2, "pt"].ToString() == row["kod2"].ToString() || this.c1FlexGrid1[index2, "kurpt"].ToString() == row["kod2"].ToString() && this.c1FlexGrid1[index2, "pt"].ToString() == row["kod1"].ToString()))
           {
-            flag = true;
+            kullaniliyor = true;
             break;
           }
         }
-        if (!flag)
+        if (!kullaniliyor)
           row.Delete();
       }
       // AcceptChanges turns the rows marked by Delete into real removals. Without it they would
@@ -234,43 +234,43 @@ namespace WeldaFen
       Cursor.Current = Cursors.WaitCursor;
       for (int index = 1; index < this.c1FlexGrid1.Rows.Count; ++index)
       {
-        string str = "";
-        // A missing kurpt cell leaves str empty, so that line is skipped as a local-currency line.
+        string satirkurpt = "";
+        // A missing kurpt cell leaves satirkurpt empty, so that line is skipped as a local-currency line.
         try
         {
-          str = this.c1FlexGrid1[index, "kurpt"].ToString();
+          satirkurpt = this.c1FlexGrid1[index, "kurpt"].ToString();
         }
         catch
         {
         }
-        if (str != "")
+        if (satirkurpt != "")
         {
           Zalsatia.kurDegeriAl(this.c1FlexGrid1[index, "kurpt"].ToString() + this.c1FlexGrid1[index, "pt"].ToString());
           if (Convert.ToDecimal(this.c1FlexGrid1[index, "kur"]) != Zalsatia.kurDegeri)
           {
-            Decimal num1 = 0M;
-            Decimal num2 = 0M;
-            Decimal num3 = 0M;
+            Decimal birimfiyat = 0M;
+            Decimal miktar = 0M;
+            Decimal toplamfiyat = 0M;
             this.c1FlexGrid1[index, "kur"] = Zalsatia.kurDegeri;
             // kurfiyat is the price in the foreign currency. The operator from kurDegeriAl decides
             // between multiply and divide. For example, with kurfiyat 10, kur 30 and "*" the
             // result is 300, rounded to paraOndalikBasamak places, halves rounded away from zero.
             if (Zalsatia.kurIsareti == "*")
-              num1 = Math.Round(Convert.ToDecimal(this.c1FlexGrid1[index, "kurfiyat"]) * Convert.ToDecimal(this.c1FlexGrid1[index, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+              birimfiyat = Math.Round(Convert.ToDecimal(this.c1FlexGrid1[index, "kurfiyat"]) * Convert.ToDecimal(this.c1FlexGrid1[index, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
             if (Zalsatia.kurIsareti == "/")
-              num1 = Math.Round(Convert.ToDecimal(this.c1FlexGrid1[index, "kurfiyat"]) / Convert.ToDecimal(this.c1FlexGrid1[index, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
-            this.c1FlexGrid1[index, "birimfiyat"] = num1;
-            num2 = Convert.ToDecimal(this.c1FlexGrid1[index, "miktar"].ToString());
+              birimfiyat = Math.Round(Convert.ToDecimal(this.c1FlexGrid1[index, "kurfiyat"]) / Convert.ToDecimal(this.c1FlexGrid1[index, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+            this.c1FlexGrid1[index, "birimfiyat"] = birimfiyat;
+            miktar = Convert.ToDecimal(this.c1FlexGrid1[index, "miktar"].ToString());
             // The line total is always rounded to 2 places, whatever paraOndalikBasamak is. For
             // example, 300 × 1.5 gives 450.00.
-            num3 = Math.Round(num1 * num2, 2, MidpointRounding.AwayFromZero);
-            this.c1FlexGrid1[index, "toplamfiyat"] = num3;
+            toplamfiyat = Math.Round(birimfiyat * miktar, 2, MidpointRounding.AwayFromZero);
+            this.c1FlexGrid1[index, "toplamfiyat"] = toplamfiyat;
             // After repricing, the line is marked with calculation method 1 and tax flag "h", and
             // the raw unit price is reset to the new unit price. Any earlier per-line setting is
             // overwritten.
             this.c1FlexGrid1[index, "hesapyontem"] = 1;
             this.c1FlexGrid1[index, "kd"] = "h";
-            this.c1FlexGrid1[index, "hambirimfiyat"] = num1;
+            this.c1FlexGrid1[index, "hambirimfiyat"] = birimfiyat;
           }
         }
       }

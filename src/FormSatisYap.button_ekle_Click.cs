@@ -1250,10 +1250,10 @@ namespace WeldaFen
       // The id is passed as a parameter. If no product row is selected, the value read here
       // decides which product is queried.
       object urunid = this.c1FlexGridus1[this.c1FlexGridus1.Row, "id"];
-      string str1 = " where urunid = @urunid and (islem=2 or islem=6)";
+      string girdiKosulu = " where urunid = @urunid and (islem=2 or islem=6)";
       // The CASE turns the islem codes into display text in the current language. Its labels are
       // supplied as parameters so the query text stays the same in every language.
-      SqlDataAdapter sqlDataAdapter1 = new SqlDataAdapter("select (CASE islem WHEN 2 THEN @girdi WHEN 3 THEN @cikti WHEN 5 THEN @uretim WHEN 6 THEN @devirgirdi WHEN 7 THEN @devircikti END) AS islem, tarih, (select depolar.adi from depolar where depolar.id = hareketdetay.depoid) as depo, miktar, (select urunler.olcu from urunler where urunler.id = hareketdetay.urunid) as olcu, birimfiyat1,birimfiyat2,pt, (select hareket.yerkod from hareket where hareket.id = hareketdetay.anaislemid) as yerkod, (select hareket.yeradi from hareket where hareket.id = hareketdetay.anaislemid) as yeradi, aciklama,id from hareketdetay " + str1 + " order by tarih,id", selectConnection);
+      SqlDataAdapter sqlDataAdapter1 = new SqlDataAdapter("select (CASE islem WHEN 2 THEN @girdi WHEN 3 THEN @cikti WHEN 5 THEN @uretim WHEN 6 THEN @devirgirdi WHEN 7 THEN @devircikti END) AS islem, tarih, (select depolar.adi from depolar where depolar.id = hareketdetay.depoid) as depo, miktar, (select urunler.olcu from urunler where urunler.id = hareketdetay.urunid) as olcu, birimfiyat1,birimfiyat2,pt, (select hareket.yerkod from hareket where hareket.id = hareketdetay.anaislemid) as yerkod, (select hareket.yeradi from hareket where hareket.id = hareketdetay.anaislemid) as yeradi, aciklama,id from hareketdetay " + girdiKosulu + " order by tarih,id", selectConnection);
       this.hareketParametreleriEkle(sqlDataAdapter1.SelectCommand, urunid);
       sqlDataAdapter1.Fill(dataTable1);
       // The query always runs, but the incoming grid is bound only when permission 66 is granted.
@@ -1263,12 +1263,12 @@ namespace WeldaFen
         this.grharhaz();
       }
       DataTable dataTable2 = new DataTable();
-      string str2 = " where urunid = @urunid and (islem=3 or islem=7)";
+      string ciktiKosulu = " where urunid = @urunid and (islem=3 or islem=7)";
       // With a selected account, outgoing rows are limited to main movements with yer='m' for that
       // account. A secilencariid of 0 shows all of them.
       if (this.secilencariid != 0)
-        str2 = str2 + " and anaislemid IN (SELECT id FROM hareket WHERE yer='m' and yerid=" + this.secilencariid + ")";
-      SqlDataAdapter sqlDataAdapter2 = new SqlDataAdapter("select (CASE islem WHEN 2 THEN @girdi WHEN 3 THEN @cikti WHEN 5 THEN @uretim WHEN 6 THEN @devirgirdi WHEN 7 THEN @devircikti END) AS islem, tarih, (select depolar.adi from depolar where depolar.id = hareketdetay.depoid) as depo, miktar, (select urunler.olcu from urunler where urunler.id = hareketdetay.urunid) as olcu, birimfiyat1,birimfiyat2,pt, (select hareket.yerkod from hareket where hareket.id = hareketdetay.anaislemid) as yerkod, (select hareket.yeradi from hareket where hareket.id = hareketdetay.anaislemid) as yeradi, aciklama,id from hareketdetay " + str2 + " order by tarih,id", selectConnection);
+        ciktiKosulu = ciktiKosulu + " and anaislemid IN (SELECT id FROM hareket WHERE yer='m' and yerid=" + this.secilencariid + ")";
+      SqlDataAdapter sqlDataAdapter2 = new SqlDataAdapter("select (CASE islem WHEN 2 THEN @girdi WHEN 3 THEN @cikti WHEN 5 THEN @uretim WHEN 6 THEN @devirgirdi WHEN 7 THEN @devircikti END) AS islem, tarih, (select depolar.adi from depolar where depolar.id = hareketdetay.depoid) as depo, miktar, (select urunler.olcu from urunler where urunler.id = hareketdetay.urunid) as olcu, birimfiyat1,birimfiyat2,pt, (select hareket.yerkod from hareket where hareket.id = hareketdetay.anaislemid) as yerkod, (select hareket.yeradi from hareket where hareket.id = hareketdetay.anaislemid) as yeradi, aciklama,id from hareketdetay " + ciktiKosulu + " order by tarih,id", selectConnection);
       this.hareketParametreleriEkle(sqlDataAdapter2.SelectCommand, urunid);
       sqlDataAdapter2.Fill(dataTable2);
       this.c1FlexGridhars2.DataSource = dataTable2;

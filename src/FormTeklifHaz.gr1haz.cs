@@ -186,44 +186,44 @@ namespace WeldaFen
 
         /// <summary>
         /// Puts the chosen alternative price into the unit price box. Button 1 takes price 2,
-        /// button 2 takes price 3 and button 3 takes price 4. Any other value leaves num at 0 and
-        /// str empty. No conversion then runs, 0 is shown, and comboBoxpt keeps its text.
+        /// button 2 takes price 3 and button 3 takes price 4. Any other value leaves fiyat at 0 and
+        /// kd empty. No conversion then runs, 0 is shown, and comboBoxpt keeps its text.
         /// </summary>
         private void pushbuttonfiyat(byte tiklananbuton)
         {
-            decimal num = 0;
-            string str = "";
+            decimal fiyat = 0;
+            string kd = "";
             if (tiklananbuton == 1)
             {
-                num = this.pubu_fiyat2;
+                fiyat = this.pubu_fiyat2;
                 // The currency combo is switched along with the price, so the amount is shown with
                 // the currency it was stored in.
                 this.comboBoxpt.Text = this.pubu_fiyat2pt;
-                str = this.pubu_fiyat2kd;
+                kd = this.pubu_fiyat2kd;
             }
             if (tiklananbuton == 2)
             {
-                num = this.pubu_fiyat3;
+                fiyat = this.pubu_fiyat3;
                 this.comboBoxpt.Text = this.pubu_fiyat3pt;
-                str = this.pubu_fiyat3kd;
+                kd = this.pubu_fiyat3kd;
             }
             if (tiklananbuton == 3)
             {
-                num = this.pubu_fiyat4;
+                fiyat = this.pubu_fiyat4;
                 this.comboBoxpt.Text = this.pubu_fiyat4pt;
-                str = this.pubu_fiyat4kd;
+                kd = this.pubu_fiyat4kd;
             }
             // "d" marks a price stored VAT-inclusive. When the quotation is VAT-exclusive it is
             // divided by the VAT factor. For example, 118 / 1.18 = 100.00 with 2 decimals. A
             // factor of 0 throws here.
-            if (this.comboBoxkd.Text == Zalsatia.dil.Get("Standart", "kdvharic") && str == "d")
-                num = Math.Round(num / this.pubu_kdvicindeg, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+            if (this.comboBoxkd.Text == Zalsatia.dil.Get("Standart", "kdvharic") && kd == "d")
+                fiyat = Math.Round(fiyat / this.pubu_kdvicindeg, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
             // "h" marks a VAT-exclusive price. When the quotation is VAT-inclusive it is
             // multiplied, so 100 * 1.18 = 118.00. Matching cases, and any other flag, pass the
             // price through unchanged.
-            if (this.comboBoxkd.Text == Zalsatia.dil.Get("Standart", "kdvdahil") && str == "h")
-                num = Math.Round(num * this.pubu_kdvicindeg, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
-            this.textBoxbf.Text = num.ToString();
+            if (this.comboBoxkd.Text == Zalsatia.dil.Get("Standart", "kdvdahil") && kd == "h")
+                fiyat = Math.Round(fiyat * this.pubu_kdvicindeg, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+            this.textBoxbf.Text = fiyat.ToString();
             // Runs the same formatting as leaving the box by hand, so the text is displayed in
             // money format.
             Zalsatia.textLeavePara(this.textBoxbf);
