@@ -65,8 +65,7 @@ namespace WeldaFen
      decimal toplamfiyat=Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(c1FlexGrid1[sat,"toplamfiyat"].ToString()));
     
      string iskontooran=c1FlexGrid1[sat,"iskonto"].ToString();
-     decimal ddd=Zalsatia.iskontoHesapla(toplamfiyat, iskontooran);
-     decimal iskontotutar=ddd;
+     decimal iskontotutar=Zalsatia.iskontoHesapla(toplamfiyat, iskontooran);
      c1FlexGrid1[sat,"iskontotutar"]=iskontotutar;
 
      decimal altiskontotutar=Convert.ToDecimal(c1FlexGrid1[sat,"altiskontotutar"].ToString());
