@@ -313,15 +313,15 @@ namespace WeldaFen
         private void c1FlexGridus1_AfterSort(object sender, C1.Win.C1FlexGrid.SortColEventArgs e)
 		{
 			
-			string xyz = "";
+			string sutunek = "";
 			// While a warehouse filter text is set, the quantity column name carries a suffix, so
 			// the formatter has to be given "miktar" plus that suffix.
 			if (deposorgutext != "") {
-                xyz = Zalsatia.urunListesiSutunAdlariIsleOlustur(c1FlexGridus1);
+                sutunek = Zalsatia.urunListesiSutunAdlariIsleOlustur(c1FlexGridus1);
 			}
             
 			
-            Zalsatia.gridMiktarFormatla2(c1FlexGridus1, "miktar" + xyz);
+            Zalsatia.gridMiktarFormatla2(c1FlexGridus1, "miktar" + sutunek);
             grus1renk();
 		}
 

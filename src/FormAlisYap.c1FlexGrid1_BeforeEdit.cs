@@ -549,10 +549,10 @@ namespace WeldaFen
             {
                 // The typed selection is saved and restored across the reload. An empty result
                 // falls back to the main warehouse label.
-                string cxv = comboBoxdep.Text;
+                string secilidepo = comboBoxdep.Text;
                 comboBoxdep.Items.Clear();
                 Zalsatia.depocomboboxYukle(comboBoxdep);
-                comboBoxdep.Text = cxv;
+                comboBoxdep.Text = secilidepo;
                 if (comboBoxdep.Text == "") comboBoxdep.Text = Zalsatia.dil.Get("Standart", "anadepo");
                 // Starts at row 1 to skip the header. Each row's warehouse name is looked up again
                 // from depoid; a name that is not found sets the row to the main warehouse with id

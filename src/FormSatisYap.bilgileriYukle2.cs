@@ -45,14 +45,14 @@ namespace WeldaFen
             DataTable urunleraliyor = new DataTable();
             // Only detail rows with islem 2 or 3 belong to the item grid; ordering by id keeps the
             // grid in the order the lines were saved.
-            SqlDataAdapter gdfg = new SqlDataAdapter("select urunid,depoid,miktar,iskonto,otv,oiv,kdv,tevkifat,aciklama,birimfiyat1,birimfiyat2,birimfiyatkz,pt,hesapyontem,hambirimfiyat,kurfiyat,kurpt,kur from hareketdetay where (islem = 2 or islem = 3) and anaislemid=" + iadeId + " order by id", baglanti);
-            gdfg.Fill(urunleraliyor);
+            SqlDataAdapter dadetay = new SqlDataAdapter("select urunid,depoid,miktar,iskonto,otv,oiv,kdv,tevkifat,aciklama,birimfiyat1,birimfiyat2,birimfiyatkz,pt,hesapyontem,hambirimfiyat,kurfiyat,kurpt,kur from hareketdetay where (islem = 2 or islem = 3) and anaislemid=" + iadeId + " order by id", baglanti);
+            dadetay.Fill(urunleraliyor);
 
             DataTable cariler = new DataTable();
             // The customer is read by yerid before we know the place is a customer; its rows are
             // only used when yer is "m".
-            SqlDataAdapter afsd = new SqlDataAdapter("select kodno,adi,sfg from cariler where id=" + Convert.ToInt32(align.Rows[0]["yerid"].ToString()), baglanti);
-            afsd.Fill(cariler);
+            SqlDataAdapter dacari = new SqlDataAdapter("select kodno,adi,sfg from cariler where id=" + Convert.ToInt32(align.Rows[0]["yerid"].ToString()), baglanti);
+            dacari.Fill(cariler);
 
 
             for (int i = 0; i < urunleraliyor.Rows.Count; i++)
@@ -210,8 +210,8 @@ namespace WeldaFen
             cariler.Dispose();
 
             narsam.Dispose();
-            gdfg.Dispose();
-            afsd.Dispose();
+            dadetay.Dispose();
+            dacari.Dispose();
 
             baglanti.Close();
 
@@ -244,8 +244,8 @@ namespace WeldaFen
 
 
             DataTable cariler_arama = new DataTable();
-            SqlDataAdapter sdasss = new SqlDataAdapter("select kodno,adi,sfg from cariler where id=" + carihesapid.ToString(), baglanti);
-            sdasss.Fill(cariler_arama);
+            SqlDataAdapter dacari = new SqlDataAdapter("select kodno,adi,sfg from cariler where id=" + carihesapid.ToString(), baglanti);
+            dacari.Fill(cariler_arama);
 
 
             button_carihesabisec.Visible = false;
@@ -284,7 +284,7 @@ namespace WeldaFen
 
             cariler_arama.Dispose();
 
-            sdasss.Dispose();
+            dacari.Dispose();
 
             baglanti.Close();
         }

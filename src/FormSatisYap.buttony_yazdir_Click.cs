@@ -127,16 +127,16 @@ namespace WeldaFen
 
                 bilgileriYukleYazBel(yazilacakid);
 
-                C1.C1Preview.C1PrintDocument rptXwu = new C1.C1Preview.C1PrintDocument();
-                rptXwu.AllowNonReflowableDocs = true;
-                rptXwu.PageLayout.PageSettings.Width = new C1.C1Preview.Unit(sayfagen, C1.C1Preview.UnitTypeEnum.Mm);
-                rptXwu.PageLayout.PageSettings.Height = new C1.C1Preview.Unit(sayfaboy, C1.C1Preview.UnitTypeEnum.Mm);
-                rptXwu.PageLayout.PageSettings.LeftMargin = new C1.C1Preview.Unit(0, C1.C1Preview.UnitTypeEnum.Mm);
-                rptXwu.PageLayout.PageSettings.RightMargin = new C1.C1Preview.Unit(0, C1.C1Preview.UnitTypeEnum.Mm);
-                rptXwu.PageLayout.PageSettings.TopMargin = new C1.C1Preview.Unit(0, C1.C1Preview.UnitTypeEnum.Mm);
-                rptXwu.PageLayout.PageSettings.BottomMargin = new C1.C1Preview.Unit(0, C1.C1Preview.UnitTypeEnum.Mm);
-                if (yon == "y") rptXwu.PageLayout.PageSettings.Landscape = true;
-                rptXwu.StartDoc();
+                C1.C1Preview.C1PrintDocument printDocument1 = new C1.C1Preview.C1PrintDocument();
+                printDocument1.AllowNonReflowableDocs = true;
+                printDocument1.PageLayout.PageSettings.Width = new C1.C1Preview.Unit(sayfagen, C1.C1Preview.UnitTypeEnum.Mm);
+                printDocument1.PageLayout.PageSettings.Height = new C1.C1Preview.Unit(sayfaboy, C1.C1Preview.UnitTypeEnum.Mm);
+                printDocument1.PageLayout.PageSettings.LeftMargin = new C1.C1Preview.Unit(0, C1.C1Preview.UnitTypeEnum.Mm);
+                printDocument1.PageLayout.PageSettings.RightMargin = new C1.C1Preview.Unit(0, C1.C1Preview.UnitTypeEnum.Mm);
+                printDocument1.PageLayout.PageSettings.TopMargin = new C1.C1Preview.Unit(0, C1.C1Preview.UnitTypeEnum.Mm);
+                printDocument1.PageLayout.PageSettings.BottomMargin = new C1.C1Preview.Unit(0, C1.C1Preview.UnitTypeEnum.Mm);
+                if (yon == "y") printDocument1.PageLayout.PageSettings.Landscape = true;
+                printDocument1.StartDoc();
 
                 string r_obje = "";
                 int r_pozisyony = 0;
@@ -210,7 +210,7 @@ namespace WeldaFen
                             img1.Y = new C1.C1Preview.Unit(Zalsatia.cevir_pixeltomm_do(r_pozisyony), C1.C1Preview.UnitTypeEnum.Mm);
                             img1.Width = new C1.C1Preview.Unit(Zalsatia.cevir_pixeltomm_do(r_genislik), C1.C1Preview.UnitTypeEnum.Mm);
                             img1.Height = new C1.C1Preview.Unit(Zalsatia.cevir_pixeltomm_do(r_yukseklik), C1.C1Preview.UnitTypeEnum.Mm);
-                            rptXwu.RenderDirect(xa1, ya1, img1);
+                            printDocument1.RenderDirect(xa1, ya1, img1);
                         }
                         catch
                         {
@@ -251,7 +251,7 @@ namespace WeldaFen
                     if (r_obje == "ust_aciklama1") txtd1.Text = comboBoxy_acik1.Text;
                     if (r_obje == "ust_aciklama2") txtd1.Text = comboBoxy_acik2.Text;
 
-                    if (r_obje != "ust_antetr") rptXwu.RenderDirect(xa1, ya1, txtd1);
+                    if (r_obje != "ust_antetr") printDocument1.RenderDirect(xa1, ya1, txtd1);
                 }
                 //---ilk_ust_bitti
 
@@ -290,7 +290,7 @@ namespace WeldaFen
 
                         txtd_baslik.Text = r_baslik_deger;
 
-                        rptXwu.RenderDirect(xa1, ya1, txtd_baslik);
+                        printDocument1.RenderDirect(xa1, ya1, txtd_baslik);
                     }
                 }
                 double satirEnDusuk = 1000000;
@@ -373,7 +373,7 @@ namespace WeldaFen
 
                         txtd_baslik.Text = r_baslik_deger;
 
-                        rptXwu.RenderDirect(xa1, ya1, txtd_baslik);
+                        printDocument1.RenderDirect(xa1, ya1, txtd_baslik);
                     }
                 }
                 //------------urun
@@ -388,7 +388,7 @@ namespace WeldaFen
 
                     for (int k = 0; k < dtYazilacaklar.Rows.Count; k++)
                     {
-                        double artanYukseklik = Zalsatia.yazdirSatirYukseklikHesapla(dt_urun, dtYazilacaklar, k, r_urun_baslangic, fontadi, rptXwu);
+                        double artanYukseklik = Zalsatia.yazdirSatirYukseklikHesapla(dt_urun, dtYazilacaklar, k, r_urun_baslangic, fontadi, printDocument1);
                         if (r_urun_baslangic + artanYukseklik > satirEnDusuk)
                         {
                             if (nyekuntoplam == "e")
@@ -427,7 +427,7 @@ namespace WeldaFen
 
                                         txtd_baslik.Text = r_baslik_deger;
 
-                                        rptXwu.RenderDirect(xa1, ya1, txtd_baslik);
+                                        printDocument1.RenderDirect(xa1, ya1, txtd_baslik);
                                     }
                                 }
                                 for (int i = 0; i < dt_alt.Rows.Count; i++)
@@ -464,12 +464,12 @@ namespace WeldaFen
                                         if (r_obje == "alt_toplam")
                                         {
                                             txtd1.Text = Zalsatia.paraformatliGosterim2(urn_genelToplam);
-                                            rptXwu.RenderDirect(xa1, ya1, txtd1);
+                                            printDocument1.RenderDirect(xa1, ya1, txtd1);
                                         }
                                         if (r_obje == "alt_paraturu")
                                         {
                                             txtd1.Text = Zalsatia.paraBirimiSimgesi(islemptYaz);
-                                            rptXwu.RenderDirect(xa1, ya1, txtd1);
+                                            printDocument1.RenderDirect(xa1, ya1, txtd1);
                                         }
                                     }
                                 }
@@ -478,7 +478,7 @@ namespace WeldaFen
                             r_urun_baslangic = Convert.ToDouble(hangiBolge_urun[1]);
                             r_urun_baslangic = Zalsatia.cevir_pixeltomm_do(r_urun_baslangic);
 
-                            rptXwu.NewPage();
+                            printDocument1.NewPage();
                             sayaclar++;
 
                             for (int i = 0; i < dt_ust.Rows.Count; i++)
@@ -522,7 +522,7 @@ namespace WeldaFen
                                         img1.Y = new C1.C1Preview.Unit(Zalsatia.cevir_pixeltomm_do(r_pozisyony), C1.C1Preview.UnitTypeEnum.Mm);
                                         img1.Width = new C1.C1Preview.Unit(Zalsatia.cevir_pixeltomm_do(r_genislik), C1.C1Preview.UnitTypeEnum.Mm);
                                         img1.Height = new C1.C1Preview.Unit(Zalsatia.cevir_pixeltomm_do(r_yukseklik), C1.C1Preview.UnitTypeEnum.Mm);
-                                        rptXwu.RenderDirect(xa1, ya1, img1);
+                                        printDocument1.RenderDirect(xa1, ya1, img1);
                                     }
                                     catch
                                     {
@@ -563,7 +563,7 @@ namespace WeldaFen
                                 if (r_obje == "ust_aciklama1") txtd1.Text = comboBoxy_acik1.Text;
                                 if (r_obje == "ust_aciklama2") txtd1.Text = comboBoxy_acik2.Text;
 
-                                if (r_obje != "ust_antetr") rptXwu.RenderDirect(xa1, ya1, txtd1);
+                                if (r_obje != "ust_antetr") printDocument1.RenderDirect(xa1, ya1, txtd1);
                             }
                             for (int i = 0; i < dt_baslik.Rows.Count; i++)
                             {
@@ -599,7 +599,7 @@ namespace WeldaFen
 
                                     txtd_baslik.Text = r_baslik_deger;
 
-                                    rptXwu.RenderDirect(xa1, ya1, txtd_baslik);
+                                    printDocument1.RenderDirect(xa1, ya1, txtd_baslik);
                                 }
                             }
                             for (int i = 0; i < dt_baslik.Rows.Count; i++)
@@ -636,7 +636,7 @@ namespace WeldaFen
 
                                     txtd_baslik.Text = r_baslik_deger;
 
-                                    rptXwu.RenderDirect(xa1, ya1, txtd_baslik);
+                                    printDocument1.RenderDirect(xa1, ya1, txtd_baslik);
                                 }
                             }
                             if (nyekun == "e")
@@ -685,13 +685,13 @@ namespace WeldaFen
                                     }
 
 
-                                    rptXwu.Body.Children.Add(txtd1);
+                                    printDocument1.Body.Children.Add(txtd1);
                                     double satirBoyutu = Math.Round(txtd1.CalcSize(txtd1.Width, txtd1.Height).Height / 11.811, 1, MidpointRounding.AwayFromZero);
                                     if (satirBoyutu > nakliyeYukseklik) nakliyeYukseklik = satirBoyutu;
-                                    rptXwu.Body.Children.Remove(txtd1);
+                                    printDocument1.Body.Children.Remove(txtd1);
 
 
-                                    rptXwu.RenderDirect(xa1, ya1, txtd1);
+                                    printDocument1.RenderDirect(xa1, ya1, txtd1);
                                 }
                                 r_urun_baslangic = r_urun_baslangic + nakliyeYukseklik + satirara;
                             }
@@ -845,13 +845,13 @@ namespace WeldaFen
                             }
 
 
-                            rptXwu.Body.Children.Add(txtd1);
+                            printDocument1.Body.Children.Add(txtd1);
                             double satirBoyutu = Math.Round(txtd1.CalcSize(txtd1.Width, txtd1.Height).Height / 11.811, 1, MidpointRounding.AwayFromZero);
                             if (satirBoyutu > nakliyeYukseklik1) nakliyeYukseklik1 = satirBoyutu;
-                            rptXwu.Body.Children.Remove(txtd1);
+                            printDocument1.Body.Children.Remove(txtd1);
                             if (cizgiguncelle == "e") txtd1.Style.Borders.Bottom = C1.C1Preview.LineDef.Default;
 
-                            rptXwu.RenderDirect(xa1, ya1, txtd1);
+                            printDocument1.RenderDirect(xa1, ya1, txtd1);
                         }
 
                         sayfadakiToplamUrunYuksekligi = nakliyeYukseklik1;
@@ -910,7 +910,7 @@ namespace WeldaFen
                         if (r_baslik_fark == "alt_yuvarlama" && yuvarlamaTutarYaz == 0) goster = false;
                         if (goster)
                         {
-                            rptXwu.RenderDirect(xa1, ya1, txtd_baslik);
+                            printDocument1.RenderDirect(xa1, ya1, txtd_baslik);
                         }
                     }
 
@@ -1024,14 +1024,14 @@ namespace WeldaFen
 
                     if (goster1)
                     {
-                        rptXwu.RenderDirect(xa1, ya1, txtd1);
+                        printDocument1.RenderDirect(xa1, ya1, txtd1);
                     }
                 }
 
-                rptXwu.EndDoc();
-                if (yon == "y") rptXwu.PageLayout.PageSettings.Landscape = true; else rptXwu.PageLayout.PageSettings.Landscape = false;
+                printDocument1.EndDoc();
+                if (yon == "y") printDocument1.PageLayout.PageSettings.Landscape = true; else printDocument1.PageLayout.PageSettings.Landscape = false;
 
-                c1PrintPreviewControl1.Document = rptXwu;
+                c1PrintPreviewControl1.Document = printDocument1;
 
                 dtYazici.Dispose();
                 dt_ust.Dispose();

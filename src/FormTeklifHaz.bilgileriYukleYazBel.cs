@@ -112,21 +112,21 @@ namespace WeldaFen
             a.SelectCommand.Parameters.AddWithValue("@id", yazdirilacakId);
             a.Fill(d);
 
-            DataTable d_s_d = new DataTable();
-            SqlDataAdapter a_s_d = new SqlDataAdapter("select urunid,depoid,miktar,iskonto,otv,oiv,kdv,tevkifat,aciklama,birimfiyat1,birimfiyat2,pt,hesapyontem,hambirimfiyat from siptekdetay where anaislemid=@id order by id", bag);
-            a_s_d.SelectCommand.Parameters.AddWithValue("@id", yazdirilacakId);
-            a_s_d.Fill(d_s_d);
+            DataTable dtdetay = new DataTable();
+            SqlDataAdapter dadetay = new SqlDataAdapter("select urunid,depoid,miktar,iskonto,otv,oiv,kdv,tevkifat,aciklama,birimfiyat1,birimfiyat2,pt,hesapyontem,hambirimfiyat from siptekdetay where anaislemid=@id order by id", bag);
+            dadetay.SelectCommand.Parameters.AddWithValue("@id", yazdirilacakId);
+            dadetay.Fill(dtdetay);
 
             DataTable cariBilgileri = new DataTable();
             SqlDataAdapter carBilgileri = new SqlDataAdapter("select kodno,adi,sfg,bakiye,pt from cariler where id=@id", bag);
             carBilgileri.SelectCommand.Parameters.AddWithValue("@id", Convert.ToInt32(d.Rows[0]["yerid"].ToString()));
             carBilgileri.Fill(cariBilgileri);
 
-            for (int i = 0; i < d_s_d.Rows.Count; i++)
+            for (int i = 0; i < dtdetay.Rows.Count; i++)
             {
                 DataTable bilgiler = new DataTable();
                 SqlDataAdapter bilgileri = new SqlDataAdapter("select kodno,barkodno,adi,olcu,kdv,uretim,id from urunler where id = @id", bag);
-                bilgileri.SelectCommand.Parameters.AddWithValue("@id", Convert.ToInt32(d_s_d.Rows[i]["urunid"]));
+                bilgileri.SelectCommand.Parameters.AddWithValue("@id", Convert.ToInt32(dtdetay.Rows[i]["urunid"]));
                 bilgileri.Fill(bilgiler);
                 // If a line points to a product that no longer exists, the whole load stops. The
                 // rows added so far stay in the grid, the connection is closed and the cursor is
@@ -142,7 +142,7 @@ namespace WeldaFen
                     return;
                 }
 
-                String depoAdiYazi = Zalsatia.depoAdiGetir(Convert.ToInt32(d_s_d.Rows[i]["depoid"]));
+                String depoAdiYazi = Zalsatia.depoAdiGetir(Convert.ToInt32(dtdetay.Rows[i]["depoid"]));
 
                 c1FlexGridYaz.Rows.Add();
 
@@ -150,40 +150,40 @@ namespace WeldaFen
                 c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "kodno"] = bilgiler.Rows[0]["kodno"].ToString();
                 c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "barkodno"] = bilgiler.Rows[0]["barkodno"].ToString();
                 c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "adi"] = bilgiler.Rows[0]["adi"].ToString();
-                c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "aciklama"] = d_s_d.Rows[i]["aciklama"].ToString();
-                c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "otv"] = d_s_d.Rows[i]["otv"].ToString();
-                c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "oiv"] = d_s_d.Rows[i]["oiv"].ToString();
-                c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "kdv"] = d_s_d.Rows[i]["kdv"].ToString();
+                c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "aciklama"] = dtdetay.Rows[i]["aciklama"].ToString();
+                c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "otv"] = dtdetay.Rows[i]["otv"].ToString();
+                c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "oiv"] = dtdetay.Rows[i]["oiv"].ToString();
+                c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "kdv"] = dtdetay.Rows[i]["kdv"].ToString();
 
                 // The stored value "n" means no withholding, so a localized text is shown instead.
                 // Any other value is shown as it is stored.
-                if (d_s_d.Rows[i]["tevkifat"].ToString() == "n")
+                if (dtdetay.Rows[i]["tevkifat"].ToString() == "n")
                     c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "tevkifat"] = Zalsatia.dil.Get("Standart", "tevkifatyok");
                 else
-                    c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "tevkifat"] = d_s_d.Rows[i]["tevkifat"].ToString();
+                    c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "tevkifat"] = dtdetay.Rows[i]["tevkifat"].ToString();
 
-                c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "iskonto"] = d_s_d.Rows[i]["iskonto"].ToString();
-                c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "miktar"] = d_s_d.Rows[i]["miktar"].ToString();
+                c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "iskonto"] = dtdetay.Rows[i]["iskonto"].ToString();
+                c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "miktar"] = dtdetay.Rows[i]["miktar"].ToString();
                 c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "olcu"] = bilgiler.Rows[0]["olcu"].ToString();
-                c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "pt"] = d_s_d.Rows[i]["pt"].ToString();
+                c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "pt"] = dtdetay.Rows[i]["pt"].ToString();
                 c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "uretim"] = bilgiler.Rows[0]["uretim"].ToString();
-                c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "urunid"] = d_s_d.Rows[i]["urunid"].ToString();
-                c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "depoid"] = d_s_d.Rows[i]["depoid"].ToString();
+                c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "urunid"] = dtdetay.Rows[i]["urunid"].ToString();
+                c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "depoid"] = dtdetay.Rows[i]["depoid"].ToString();
 
-                decimal bf = Convert.ToDecimal(d_s_d.Rows[i]["birimfiyat1"]);
+                decimal bf = Convert.ToDecimal(dtdetay.Rows[i]["birimfiyat1"]);
                 c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "birimfiyat"] = bf;
                 // The line total is rebuilt from the stored unit price and the quantity, rounded
                 // half away from zero to 2 places. For example, 12.345 × 3 = 37.035 becomes 37.04.
                 // The quantity is read back from the grid cell as a string, so it must parse as a
                 // decimal under the current culture.
                 c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "toplamfiyat"] = Math.Round(bf * Convert.ToDecimal(c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "miktar"].ToString()), 2, MidpointRounding.AwayFromZero);
-                c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "hambirimfiyat"] = Convert.ToDecimal(d_s_d.Rows[i]["hambirimfiyat"]);
-                c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "hesapyontem"] = Convert.ToByte(d_s_d.Rows[i]["hesapyontem"]);
+                c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "hambirimfiyat"] = Convert.ToDecimal(dtdetay.Rows[i]["hambirimfiyat"]);
+                c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "hesapyontem"] = Convert.ToByte(dtdetay.Rows[i]["hesapyontem"]);
                 // kd is set only for hesapyontem 1 ("h") or 2 ("d"). For any other value the cell
                 // is left empty.
-                if(Convert.ToByte(d_s_d.Rows[i]["hesapyontem"])==1)
+                if(Convert.ToByte(dtdetay.Rows[i]["hesapyontem"])==1)
                     c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "kd"] = "h";
-                if (Convert.ToByte(d_s_d.Rows[i]["hesapyontem"]) == 2)
+                if (Convert.ToByte(dtdetay.Rows[i]["hesapyontem"]) == 2)
                     c1FlexGridYaz[c1FlexGridYaz.Rows.Count - 1, "kd"] = "d";
             }
 
@@ -238,11 +238,11 @@ namespace WeldaFen
             listehesaplaYaz();
 
             d.Dispose();
-            d_s_d.Dispose();
+            dtdetay.Dispose();
             cariBilgileri.Dispose();
 
             a.Dispose();
-            a_s_d.Dispose();
+            dadetay.Dispose();
             carBilgileri.Dispose();
             bag.Close();
 
