@@ -129,8 +129,8 @@ namespace WeldaFen
 					topluiskontodizifitutar=Math.Round(topluiskontodizifitutar/lklkdv,2,MidpointRounding.AwayFromZero);
 					// The discount shown is the pre-discount net minus the post-discount net, both
 					// derived by dividing the gross by the VAT factor.
-					decimal lkltoplamfiyat=topluiskontodizifitutar-lklkaratoplam;
-					c1FlexGrid1[i,"iskontotutar"]=lkltoplamfiyat;
+					decimal lklnetiskonto=topluiskontodizifitutar-lklkaratoplam;
+					c1FlexGrid1[i,"iskontotutar"]=lklnetiskonto;
 					c1FlexGrid1[i,"toplamfiyat"]=topluiskontodizifitutar;
 					// A miktar of zero throws here; this division is not guarded.
 					decimal lkbirimfiyat=Math.Round(topluiskontodizifitutar/lklmiktar,Ayar.paraOndalikBasamak,MidpointRounding.AwayFromZero);
@@ -361,8 +361,8 @@ namespace WeldaFen
 				// the VAT factor, and the discount is its difference from the post-discount net.
 				topluiskontodizifitutar=Math.Round(topluiskontodizifitutar/lklkdv,2,MidpointRounding.AwayFromZero);
 				dizifitoplamtutardatatable.Rows[j]["toplamtutar"]=topluiskontodizifitutar;
-				decimal lkltoplamfiyat=topluiskontodizifitutar-lklkaratoplam;
-				dizifitoplamtutardatatable.Rows[j]["iskontotutar"]=lkltoplamfiyat;
+				decimal lklnetiskonto=topluiskontodizifitutar-lklkaratoplam;
+				dizifitoplamtutardatatable.Rows[j]["iskontotutar"]=lklnetiskonto;
 
 				toplamtutar+=Convert.ToDecimal(dizifitoplamtutardatatable.Rows[j]["toplamtutar"].ToString());
 				iskonto+=Convert.ToDecimal(dizifitoplamtutardatatable.Rows[j]["iskontotutar"].ToString());

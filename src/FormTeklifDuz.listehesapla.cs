@@ -130,8 +130,8 @@ namespace WeldaFen
                     c1FlexGrid1[i, "toplamfiyat"] = gtoplam;
                     // Rounded to the configured money precision rather than to cents. A quantity
                     // of zero throws here.
-                    decimal tatplampt = Math.Round(gtoplam / miktar, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
-                    c1FlexGrid1[i, "birimfiyat"] = tatplampt;
+                    decimal birimfiyat = Math.Round(gtoplam / miktar, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    c1FlexGrid1[i, "birimfiyat"] = birimfiyat;
                     c1FlexGrid1[i, "otvtutar"] = 0;
                     c1FlexGrid1[i, "oivtutar"] = 0;
                     c1FlexGrid1[i, "geneltoplam"] = hesaplanan;
