@@ -424,20 +424,20 @@ namespace WeldaFen
                 // first entry's top is where lines start on every page.
                 if (dtayar2det2.Rows.Count > 0)
                 {
-                    toppp = 0;
+                    ustKonum = 0;
 
                     string[] _texts_ilk = dtayar2det2.Rows[0]["obje"].ToString().Split('/');
 
-                    toppp = System.Convert.ToDouble(_texts_ilk[1]);
-                    toppp = Zalsatia.cevir_pixeltomm_do(toppp);
+                    ustKonum = System.Convert.ToDouble(_texts_ilk[1]);
+                    ustKonum = Zalsatia.cevir_pixeltomm_do(ustKonum);
 
-                    double toppp_son = 0;
+                    double sonSatirYuksekligi = 0;
 
                     for (int i = 0; i < dt_s_fis_yazdir.Rows.Count; i++)
                     {
                         // Each line's height is measured before it is drawn, so the page-break
                         // decision can use it.
-                        double satiryuksekligi = Zalsatia.yazdirSatirYukseklikHesapla(dtayar2det2, dt_s_fis_yazdir, i, toppp, font, printDocument1);
+                        double satiryuksekligi = Zalsatia.yazdirSatirYukseklikHesapla(dtayar2det2, dt_s_fis_yazdir, i, ustKonum, font, printDocument1);
 
                         // A page break is taken before drawing line i when its measured height,
                         // added to the current top, would cross the footer start in min_top_alt
@@ -445,7 +445,7 @@ namespace WeldaFen
                         // split. If a single line is taller than the space between the first line
                         // top and the footer start, it still gets drawn after the break and runs
                         // into the footer area.
-                        if (toppp + satiryuksekligi > min_top_alt)
+                        if (ustKonum + satiryuksekligi > min_top_alt)
                         {
                             // Before moving to a new page, the running total of the lines already
                             // printed is drawn at the alt_toplam position when nyekuntoplam is
@@ -554,8 +554,8 @@ namespace WeldaFen
                             // After a break, the line top goes back to the top of the first urun_
                             // entry on the new page. This uses the same pixel-to-mm conversion as
                             // at the start, so every page begins its lines at the same height.
-                            toppp = System.Convert.ToDouble(_texts_ilk[1]);
-                            toppp = Zalsatia.cevir_pixeltomm_do(toppp);
+                            ustKonum = System.Convert.ToDouble(_texts_ilk[1]);
+                            ustKonum = Zalsatia.cevir_pixeltomm_do(ustKonum);
 
                             // The header, the bas_ust captions and the bas_sat captions are drawn
                             // again on every new page, after the page number has been increased.
@@ -727,7 +727,7 @@ namespace WeldaFen
                             // When nyekun is "e", a carry-over line is drawn first on the new
                             // page. It shows the previous page number with the carried-over
                             // caption, plus the running total and currency in the urun_toplamfiyat
-                            // and urun_paraturu columns. Its height then moves toppp down before
+                            // and urun_paraturu columns. Its height then moves ustKonum down before
                             // the real line is drawn.
                             if (nyekun == "e")
                             {
@@ -751,7 +751,7 @@ namespace WeldaFen
                                     RenderText renderText1 = new RenderText();
 
                                     x1 = new C1.C1Preview.Unit(Zalsatia.cevir_pixeltomm_do(renderDirect_left) + solmar, UnitTypeEnum.Mm);
-                                    y1 = new C1.C1Preview.Unit(toppp + ustmar, UnitTypeEnum.Mm);
+                                    y1 = new C1.C1Preview.Unit(ustKonum + ustmar, UnitTypeEnum.Mm);
 
                                     renderText1.Width = new C1.C1Preview.Unit(Zalsatia.cevir_pixeltomm_do(renderDirect_width), UnitTypeEnum.Mm);
                                     renderText1.Style.FontName = font;
@@ -784,7 +784,7 @@ namespace WeldaFen
                                     // of the body. It is removed again right after, so it is not
                                     // also flowed as normal document content, and is then placed
                                     // with RenderDirect. The measured height is divided by 11.811
-                                    // and rounded to one decimal before it is added to toppp.
+                                    // and rounded to one decimal before it is added to ustKonum.
                                     printDocument1.Body.Children.Add(renderText1);
                                     double renderheight1 = Math.Round(renderText1.CalcSize(renderText1.Width, renderText1.Height).Height / 11.811, 1, MidpointRounding.AwayFromZero);
                                     if (renderheight1 > maxHeight) maxHeight = renderheight1;
@@ -793,7 +793,7 @@ namespace WeldaFen
                                     printDocument1.RenderDirect(x1, y1, renderText1);
                                 }
 
-                                toppp = toppp + maxHeight + satirara;
+                                ustKonum = ustKonum + maxHeight + satirara;
                             }
                         }
 
@@ -816,7 +816,7 @@ namespace WeldaFen
                             RenderText renderText1 = new RenderText();
 
                             x1 = new C1.C1Preview.Unit(Zalsatia.cevir_pixeltomm_do(renderDirect_left) + solmar, UnitTypeEnum.Mm);
-                            y1 = new C1.C1Preview.Unit(toppp + ustmar, UnitTypeEnum.Mm);
+                            y1 = new C1.C1Preview.Unit(ustKonum + ustmar, UnitTypeEnum.Mm);
 
                             renderText1.Width = new C1.C1Preview.Unit(Zalsatia.cevir_pixeltomm_do(renderDirect_width), UnitTypeEnum.Mm);
                             renderText1.Style.FontName = font;
@@ -891,8 +891,8 @@ namespace WeldaFen
                         // The next line starts below the tallest field of this line plus the gap
                         // satirara. For example, a top of 40, a maximum height of 4.2 and satirara
                         // 1.5 give a next top of 45.7.
-                        toppp_son = maxHeight1;
-                        toppp = toppp + toppp_son + satirara;
+                        sonSatirYuksekligi = maxHeight1;
+                        ustKonum = ustKonum + sonSatirYuksekligi + satirara;
                         // The running total is increased only after line i has been drawn. Because
                         // of this, the carried total printed at a page break covers the earlier
                         // lines only, not the line that triggered the break. Each line adds
@@ -925,12 +925,12 @@ namespace WeldaFen
                         RenderText renderText1 = new RenderText();
 
                         x1 = new C1.C1Preview.Unit(Zalsatia.cevir_pixeltomm_do(renderDirect_left) + solmar, UnitTypeEnum.Mm);
-                        // In following mode, the footer top is the end of the last line (toppp)
+                        // In following mode, the footer top is the end of the last line (ustKonum)
                         // plus satiraltara, plus this element's own ydeger converted to mm. This
                         // keeps the footer's internal spacing unchanged. Otherwise the element is
                         // drawn at its saved top. ydeger exists only when altardisik is "e", so it
                         // is read only in that branch.
-                        if (altardisik == "e") y1 = new C1.C1Preview.Unit(toppp + satiraltara + Zalsatia.cevir_pixeltomm_do(System.Convert.ToDouble(dtayar2det4.Rows[dtayar2det4.Rows.IndexOf(dr)]["ydeger"])) + ustmar, UnitTypeEnum.Mm);
+                        if (altardisik == "e") y1 = new C1.C1Preview.Unit(ustKonum + satiraltara + Zalsatia.cevir_pixeltomm_do(System.Convert.ToDouble(dtayar2det4.Rows[dtayar2det4.Rows.IndexOf(dr)]["ydeger"])) + ustmar, UnitTypeEnum.Mm);
                         else y1 = new C1.C1Preview.Unit(Zalsatia.cevir_pixeltomm_do(renderDirect_top) + ustmar, UnitTypeEnum.Mm);
 
                         renderText1.Width = new C1.C1Preview.Unit(Zalsatia.cevir_pixeltomm_do(renderDirect_width), UnitTypeEnum.Mm);
@@ -988,7 +988,7 @@ namespace WeldaFen
                     // This works the same way as the bas_alt footer entries, so footer values and
                     // footer captions keep their relative layout when the footer follows the
                     // lines.
-                    if (altardisik == "e") y1 = new C1.C1Preview.Unit(toppp + satiraltara + Zalsatia.cevir_pixeltomm_do(System.Convert.ToDouble(dtayar2det3.Rows[dtayar2det3.Rows.IndexOf(dr)]["ydeger"])) + ustmar, UnitTypeEnum.Mm);
+                    if (altardisik == "e") y1 = new C1.C1Preview.Unit(ustKonum + satiraltara + Zalsatia.cevir_pixeltomm_do(System.Convert.ToDouble(dtayar2det3.Rows[dtayar2det3.Rows.IndexOf(dr)]["ydeger"])) + ustmar, UnitTypeEnum.Mm);
                     else y1 = new C1.C1Preview.Unit(Zalsatia.cevir_pixeltomm_do(renderDirect_top) + ustmar, UnitTypeEnum.Mm);
 
                     renderText1.Width = new C1.C1Preview.Unit(Zalsatia.cevir_pixeltomm_do(renderDirect_width), UnitTypeEnum.Mm);

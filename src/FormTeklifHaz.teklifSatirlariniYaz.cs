@@ -13,7 +13,7 @@ namespace WeldaFen
         /// Top of the next item line on the quote print, in mm. buttony_yazdir_Click sets it while
         /// laying out the lines and reads it again for footer elements that follow the last line.
         /// </summary>
-        private double toppp = 0;
+        private double ustKonum = 0;
 
         /// <summary>
         /// Each time the form is activated, its change counters are compared with the global
