@@ -76,14 +76,14 @@ namespace WeldaFen
 				}
 			}
             if (c1FlexGrid1.Cols[c1FlexGrid1.Col].Name == "kurfiyat") {
-				string ugv = "";
+				string hucredeger = "";
 				try {
-                    ugv = c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"].ToString();
+                    hucredeger = c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"].ToString();
 				} catch {
 				}
 				// An empty currency cell leaves the stored value from the previous edit unchanged.
 				// A non-empty value that doesn't parse is stored as 1.
-				if (ugv != "") {
+				if (hucredeger != "") {
 					try {
                         Zalsatia.gridcelldegerDecimal = Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"].ToString());
 					} catch {
@@ -92,12 +92,12 @@ namespace WeldaFen
 				}
 			}
             if (c1FlexGrid1.Cols[c1FlexGrid1.Col].Name == "kur") {
-				string fth = "";
+				string hucredeger = "";
 				try {
-                    fth = c1FlexGrid1[c1FlexGrid1.Row, "kur"].ToString();
+                    hucredeger = c1FlexGrid1[c1FlexGrid1.Row, "kur"].ToString();
 				} catch {
 				}
-				if (fth != "") {
+				if (hucredeger != "") {
 					try {
                         Zalsatia.gridcelldegerDecimal = Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"].ToString());
 					} catch {
@@ -166,10 +166,10 @@ namespace WeldaFen
             if (!(guncelle_depo == Guncelle.depo)) {
                 // The typed or selected warehouse text is kept across the reload. If it no longer
                 // matches after the reload, the main warehouse name is used.
-                string abc = comboBoxdep.Text;
+                string secilidepo = comboBoxdep.Text;
                 comboBoxdep.Items.Clear();
                 Zalsatia.depocomboboxYukle(comboBoxdep);
-                comboBoxdep.Text = abc;
+                comboBoxdep.Text = secilidepo;
                 if (comboBoxdep.Text == "") comboBoxdep.Text = Zalsatia.dil.Get("Standart", "anadepo");
                 // Row 0 is skipped as the header row. A null depoid converts to 0. Any row whose
                 // warehouse name comes back empty is reset to the main warehouse with id 0.
@@ -354,10 +354,10 @@ namespace WeldaFen
 
         private void c1FlexGridus1_BeforeDragColumn(object sender, C1.Win.C1FlexGrid.DragRowColEventArgs e)
 		{
-            C1.Win.C1FlexGrid.C1FlexGrid abc = (C1.Win.C1FlexGrid.C1FlexGrid)sender;
+            C1.Win.C1FlexGrid.C1FlexGrid grid = (C1.Win.C1FlexGrid.C1FlexGrid)sender;
             // The name is saved here because the index changes during the drag. AfterDragColumn
             // finds the column's new index by this name.
-            Zalsatia.dragColumnName = abc.Cols[e.Col].Name;
+            Zalsatia.dragColumnName = grid.Cols[e.Col].Name;
 		}
 
         private void c1FlexGridus1_AfterDragColumn(object sender, C1.Win.C1FlexGrid.DragRowColEventArgs e)

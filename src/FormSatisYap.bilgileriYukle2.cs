@@ -20,7 +20,7 @@ namespace WeldaFen
     {
         /// <summary>
         /// Reloads the sale with id iadeId as a return into this form: grid rows, header discount
-        /// and rounding, and the linked customer. Expects the header row to exist; align.Rows[0] is
+        /// and rounding, and the linked customer. Expects the header row to exist; dthareket.Rows[0] is
         /// read without a count check.
         /// </summary>
         public void bilgileriYukle2()
@@ -38,9 +38,9 @@ namespace WeldaFen
             SqlConnection baglanti = new SqlConnection("Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + "\\data\\" + Zalsatia.sirketdosyaadi + "'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
             baglanti.Open();
 
-            DataTable align = new DataTable();
-            SqlDataAdapter narsam = new SqlDataAdapter("select tarih,yerid,belge,irsaliyeno,faturano,aciklama,aciklama2,kur,tutar,pt,faiskonto,yuvarlama,ebelge,ebelgeno,yer from hareket where id=" + iadeId, baglanti);
-            narsam.Fill(align);
+            DataTable dthareket = new DataTable();
+            SqlDataAdapter dahareket = new SqlDataAdapter("select tarih,yerid,belge,irsaliyeno,faturano,aciklama,aciklama2,kur,tutar,pt,faiskonto,yuvarlama,ebelge,ebelgeno,yer from hareket where id=" + iadeId, baglanti);
+            dahareket.Fill(dthareket);
 
             DataTable urunleraliyor = new DataTable();
             // Only detail rows with islem 2 or 3 belong to the item grid; ordering by id keeps the
@@ -51,7 +51,7 @@ namespace WeldaFen
             DataTable cariler = new DataTable();
             // The customer is read by yerid before we know the place is a customer; its rows are
             // only used when yer is "m".
-            SqlDataAdapter dacari = new SqlDataAdapter("select kodno,adi,sfg from cariler where id=" + Convert.ToInt32(align.Rows[0]["yerid"].ToString()), baglanti);
+            SqlDataAdapter dacari = new SqlDataAdapter("select kodno,adi,sfg from cariler where id=" + Convert.ToInt32(dthareket.Rows[0]["yerid"].ToString()), baglanti);
             dacari.Fill(cariler);
 
 
@@ -79,7 +79,7 @@ namespace WeldaFen
 
                 // The header currency is written on every pass; it only needs the first, and with
                 // no lines it is never set.
-                comboBoxtpt.Text = align.Rows[0]["pt"].ToString();
+                comboBoxtpt.Text = dthareket.Rows[0]["pt"].ToString();
 
                 c1FlexGrid1.Rows.Add();
                 c1FlexGrid1[c1FlexGrid1.Rows.Count - 1, "depo"] = depoİsmi;
@@ -136,15 +136,15 @@ namespace WeldaFen
             }
             // An empty faiskonto means no invoice-level discount, and the current amount is kept
             // as it is.
-            if (align.Rows[0]["faiskonto"].ToString() != "")
+            if (dthareket.Rows[0]["faiskonto"].ToString() != "")
             {
-                faturaaltiskontoTutar = Convert.ToDecimal(align.Rows[0]["faiskonto"]);
-                textBoxait.Text = align.Rows[0]["faiskonto"].ToString();
+                faturaaltiskontoTutar = Convert.ToDecimal(dthareket.Rows[0]["faiskonto"]);
+                textBoxait.Text = dthareket.Rows[0]["faiskonto"].ToString();
             }
 
             // The saved rounding is handed over before listehesapla so totals are rebuilt with the
             // original rounding, not a newly computed one.
-            iadeYuvarlamaText = align.Rows[0]["yuvarlama"].ToString();
+            iadeYuvarlamaText = dthareket.Rows[0]["yuvarlama"].ToString();
             listehesapla();
             // Column visibility is set after ekleformYapi so the flags gathered from the loaded
             // lines are applied last.
@@ -167,9 +167,9 @@ namespace WeldaFen
             label_secilencari.Visible = true;
             // Only a "m" place is a customer account; for other places the label is shown but not
             // filled.
-            if (align.Rows[0]["yer"].ToString() == "m")
+            if (dthareket.Rows[0]["yer"].ToString() == "m")
             {
-                secilencariid = Convert.ToInt32(align.Rows[0]["yerid"].ToString());
+                secilencariid = Convert.ToInt32(dthareket.Rows[0]["yerid"].ToString());
                 label_secilencari.Text = cariler.Rows[0]["kodno"].ToString() + Environment.NewLine + cariler.Rows[0]["adi"].ToString();
 
                 // sfg picks the price group. Exactly one group button is checked for 1, 2 or 3;
@@ -205,11 +205,11 @@ namespace WeldaFen
 
             // Tables, adapters and the connection are released here only on the normal path; the
             // early return above skips this.
-            align.Dispose();
+            dthareket.Dispose();
             urunleraliyor.Dispose();
             cariler.Dispose();
 
-            narsam.Dispose();
+            dahareket.Dispose();
             dadetay.Dispose();
             dacari.Dispose();
 

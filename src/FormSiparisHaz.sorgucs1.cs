@@ -184,15 +184,15 @@ namespace WeldaFen
                 c1FlexGridus1.Cols["fiyat1pt"].Visible = false;
                 c1FlexGridus1.Cols["fiyat1kd"].Visible = false;
             }
-            string ursm = "";
+            string sutunek = "";
             // The column-name suffix is only built when a store query text is set. It is then
             // appended to "miktar" so the quantity format lands on the matching quantity column,
             // and with no store query it formats "miktar" itself.
             if (deposorgutext != "")
             {
-                ursm = Zalsatia.urunListesiSutunAdlariIsleOlustur(c1FlexGridus1);
+                sutunek = Zalsatia.urunListesiSutunAdlariIsleOlustur(c1FlexGridus1);
             }
-            Zalsatia.gridMiktarFormatla2(c1FlexGridus1, "miktar" + ursm);
+            Zalsatia.gridMiktarFormatla2(c1FlexGridus1, "miktar" + sutunek);
             // Saved column widths and positions are read after the headers and visibility are set,
             // under the "c_c_urun" key. The customer grid uses "c_c_cari".
             Zalsatia.gridsutunolcuoku(c1FlexGridus1, "c_c_urun");

@@ -325,20 +325,20 @@ namespace WeldaFen
                     // discount is applied once per group on the summed gross rather than per line.
                     if (c1FlexGridYaz[k, "hesapyontem"].ToString() == "2")
                     {
-                        decimal s21 = Convert.ToDecimal(c1FlexGridYaz[k, "hambirimfiyat"].ToString());
-                        decimal s22 = Convert.ToDecimal(c1FlexGridYaz[k, "miktar"].ToString());
-                        decimal s23 = Math.Round(s21 * s22, 2, MidpointRounding.AwayFromZero);
+                        decimal hambirimfiyat = Convert.ToDecimal(c1FlexGridYaz[k, "hambirimfiyat"].ToString());
+                        decimal miktar = Convert.ToDecimal(c1FlexGridYaz[k, "miktar"].ToString());
+                        decimal tutar = Math.Round(hambirimfiyat * miktar, 2, MidpointRounding.AwayFromZero);
 
                         tmpOdYaz = false;
                         for (int m = 0; m < iskontodtYaz.Rows.Count; m++)
                             if (iskontodtYaz.Rows[m]["kdvoran"].ToString() == c1FlexGridYaz[k, "kdv"].ToString() && iskontodtYaz.Rows[m]["iskonto"].ToString() == c1FlexGridYaz[k, "iskonto"].ToString())
                             {
-                                iskontodtYaz.Rows[m]["tutar"] = Convert.ToDecimal(iskontodtYaz.Rows[m]["tutar"]) + s23;
+                                iskontodtYaz.Rows[m]["tutar"] = Convert.ToDecimal(iskontodtYaz.Rows[m]["tutar"]) + tutar;
                                 tmpOdYaz = true;
                             }
                         if (!tmpOdYaz)
                         {
-                            DataRow drYaz = iskontodtYaz.NewRow(); drYaz["kdvoran"] = (c1FlexGridYaz[k, "kdv"]).ToString(); drYaz["iskonto"] = (c1FlexGridYaz[k, "iskonto"]).ToString(); drYaz["tutar"] = s23;
+                            DataRow drYaz = iskontodtYaz.NewRow(); drYaz["kdvoran"] = (c1FlexGridYaz[k, "kdv"]).ToString(); drYaz["iskonto"] = (c1FlexGridYaz[k, "iskonto"]).ToString(); drYaz["tutar"] = tutar;
                             iskontodtYaz.Rows.Add(drYaz);
                         }
                     }
@@ -346,30 +346,30 @@ namespace WeldaFen
 
                 for (int k = 0; k < iskontodtYaz.Rows.Count; k++)
                 {
-                    decimal s26 = Convert.ToDecimal(iskontodtYaz.Rows[k]["tutar"].ToString());
-                    decimal s127 = s26;
-                    string s27 = iskontodtYaz.Rows[k]["iskonto"].ToString();
-                    s26 -= Zalsatia.iskontoHesapla(s26, s27);
-                    iskontodtYaz.Rows[k]["geneltoplamtutar"] = s26;
+                    decimal tutar = Convert.ToDecimal(iskontodtYaz.Rows[k]["tutar"].ToString());
+                    decimal iskontosuzTutar = tutar;
+                    string iskontoOran = iskontodtYaz.Rows[k]["iskonto"].ToString();
+                    tutar -= Zalsatia.iskontoHesapla(tutar, iskontoOran);
+                    iskontodtYaz.Rows[k]["geneltoplamtutar"] = tutar;
 
-                    decimal s28 = Convert.ToDecimal(iskontodtYaz.Rows[k]["kdvoran"].ToString());
-                    s28 = (s28 / 100) + 1;
+                    decimal kdvBolen = Convert.ToDecimal(iskontodtYaz.Rows[k]["kdvoran"].ToString());
+                    kdvBolen = (kdvBolen / 100) + 1;
 
                     // This repeats the per-line split at group level: net is gross / (1 + rate)
                     // and KDV is the remainder. Group figures can differ from the sum of the line
                     // values in the grid.
-                    decimal s29 = Math.Round(s26 / s28, 2, MidpointRounding.AwayFromZero);
-                    iskontodtYaz.Rows[k]["aratoplamtutar"] = s29;
+                    decimal aratoplamtutar = Math.Round(tutar / kdvBolen, 2, MidpointRounding.AwayFromZero);
+                    iskontodtYaz.Rows[k]["aratoplamtutar"] = aratoplamtutar;
 
-                    decimal s30 = s26 - s29;
-                    iskontodtYaz.Rows[k]["kdvtoplamtutar"] = s30;
+                    decimal kdvtoplamtutar = tutar - aratoplamtutar;
+                    iskontodtYaz.Rows[k]["kdvtoplamtutar"] = kdvtoplamtutar;
 
-                    s127 = Math.Round(s127 / s28, 2, MidpointRounding.AwayFromZero);                  
+                    iskontosuzTutar = Math.Round(iskontosuzTutar / kdvBolen, 2, MidpointRounding.AwayFromZero);                  
 
-                    iskontodtYaz.Rows[k]["toplamtutar"] = s127;
+                    iskontodtYaz.Rows[k]["toplamtutar"] = iskontosuzTutar;
 
-                    decimal s31 = s127 - s29;
-                    iskontodtYaz.Rows[k]["iskontotutar"] = s31;
+                    decimal iskontotutar = iskontosuzTutar - aratoplamtutar;
+                    iskontodtYaz.Rows[k]["iskontotutar"] = iskontotutar;
 
                     toplamtutar_altYaz += Convert.ToDecimal(iskontodtYaz.Rows[k]["toplamtutar"].ToString());
                     iskontotutar_altYaz += Convert.ToDecimal(iskontodtYaz.Rows[k]["iskontotutar"].ToString());
