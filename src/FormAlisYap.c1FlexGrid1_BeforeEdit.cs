@@ -95,13 +95,13 @@ namespace WeldaFen
             {
                 // Empty text means no exchange rate is set; the stored value is then left as it
                 // was instead of being overwritten.
-                string dt = "";
+                string hucredeger = "";
                 try
                 {
-                    dt = c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"].ToString();
+                    hucredeger = c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"].ToString();
                 }
                 catch { }
-                if (dt != "")
+                if (hucredeger != "")
                 {
                     try
                     {
@@ -115,13 +115,13 @@ namespace WeldaFen
             }
             if (c1FlexGrid1.Cols[c1FlexGrid1.Col].Name == "kur")
             {
-                string ie = "";
+                string hucredeger = "";
                 try
                 {
-                    ie = c1FlexGrid1[c1FlexGrid1.Row, "kur"].ToString();
+                    hucredeger = c1FlexGrid1[c1FlexGrid1.Row, "kur"].ToString();
                 }
                 catch { }
-                if (ie != "")
+                if (hucredeger != "")
                 {
                     try
                     {

@@ -35,15 +35,15 @@ namespace WeldaFen
                 // their stored toplamfiyat when the quantity changes.
                 if (c1FlexGrid1[c1FlexGrid1.Row, "hesapyontem"].ToString()=="1")
                 {
-                    decimal uz;
-                    decimal uz2;
-                    decimal uz3;
-                    uz = Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "birimfiyat"].ToString());
-                    uz2 = Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "miktar"].ToString());
+                    decimal birimfiyat;
+                    decimal miktar;
+                    decimal toplamfiyat;
+                    birimfiyat = Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "birimfiyat"].ToString());
+                    miktar = Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "miktar"].ToString());
                     // Totals always round to 2 places, away from zero. For example, 12.345 × 3 =
                     // 37.035, which becomes 37.04.
-                    uz3 = Math.Round(uz * uz2, 2, MidpointRounding.AwayFromZero);
-                    c1FlexGrid1[c1FlexGrid1.Row, "toplamfiyat"] = uz3;
+                    toplamfiyat = Math.Round(birimfiyat * miktar, 2, MidpointRounding.AwayFromZero);
+                    c1FlexGrid1[c1FlexGrid1.Row, "toplamfiyat"] = toplamfiyat;
                 }
             }
             if (c1FlexGrid1.Cols[c1FlexGrid1.Col].Name == "birimfiyat")
@@ -55,19 +55,19 @@ namespace WeldaFen
                 // Rounds to Ayar.paraOndalikBasamak before the total is taken. The total is
                 // therefore computed from the rounded price.
                 c1FlexGrid1[c1FlexGrid1.Row, "birimfiyat"] = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "birimfiyat"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
-                decimal uz;
-                decimal uz2;
-                decimal uz3;
-                uz = Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "birimfiyat"].ToString());
-                uz2 = Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "miktar"].ToString());
-                uz3 = Math.Round(uz * uz2, 2, MidpointRounding.AwayFromZero);
-                c1FlexGrid1[c1FlexGrid1.Row, "toplamfiyat"] = uz3;
+                decimal birimfiyat;
+                decimal miktar;
+                decimal toplamfiyat;
+                birimfiyat = Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "birimfiyat"].ToString());
+                miktar = Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "miktar"].ToString());
+                toplamfiyat = Math.Round(birimfiyat * miktar, 2, MidpointRounding.AwayFromZero);
+                c1FlexGrid1[c1FlexGrid1.Row, "toplamfiyat"] = toplamfiyat;
                 // A manual price edit marks the row as hesapyontem 1, with kd "h", and stores the
                 // entered price in hambirimfiyat. After this, later quantity edits recompute the
                 // total.
                 c1FlexGrid1[c1FlexGrid1.Row, "hesapyontem"] = 1;
                 c1FlexGrid1[c1FlexGrid1.Row, "kd"] = "h";
-                c1FlexGrid1[c1FlexGrid1.Row, "hambirimfiyat"] = uz;
+                c1FlexGrid1[c1FlexGrid1.Row, "hambirimfiyat"] = birimfiyat;
                 // Kurfiyat is only refreshed when the row already carries a foreign price. Rows
                 // with null or empty kurfiyat stay without one.
                 if (c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"] != null)
@@ -94,16 +94,16 @@ namespace WeldaFen
                 // hesapyontem 1 with the price as it now stands.
                 if (c1FlexGrid1[c1FlexGrid1.Row, "hesapyontem"].ToString() == "2")
                 {
-                    decimal uz;
-                    decimal uz2;
-                    decimal uz3;
-                    uz = Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "birimfiyat"].ToString());
-                    uz2 = Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "miktar"].ToString());
-                    uz3 = Math.Round(uz * uz2, 2, MidpointRounding.AwayFromZero);
-                    c1FlexGrid1[c1FlexGrid1.Row, "toplamfiyat"] = uz3;
+                    decimal birimfiyat;
+                    decimal miktar;
+                    decimal toplamfiyat;
+                    birimfiyat = Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "birimfiyat"].ToString());
+                    miktar = Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "miktar"].ToString());
+                    toplamfiyat = Math.Round(birimfiyat * miktar, 2, MidpointRounding.AwayFromZero);
+                    c1FlexGrid1[c1FlexGrid1.Row, "toplamfiyat"] = toplamfiyat;
                     c1FlexGrid1[c1FlexGrid1.Row, "hesapyontem"] = 1;
                     c1FlexGrid1[c1FlexGrid1.Row, "kd"] = "h";
-                    c1FlexGrid1[c1FlexGrid1.Row, "hambirimfiyat"] = uz;
+                    c1FlexGrid1[c1FlexGrid1.Row, "hambirimfiyat"] = birimfiyat;
                 }
             }
             if (c1FlexGrid1.Cols[c1FlexGrid1.Col].Name == "aciklama")
@@ -151,23 +151,23 @@ namespace WeldaFen
                 if (Zalsatia.numaraSifirVeyaSifirdanBuyuk(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"].ToString()) != 1) c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"] = Zalsatia.gridcelldegerDecimal;
                 // The foreign price is rounded to money precision before it is converted back.
                 c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"] = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
-                decimal uz4;
-                uz4 = 0;
+                decimal birimfiyat;
+                birimfiyat = 0;
                 // The pair is concatenated as kurpt then pt, because kurfiyat is converted back
-                // into birimfiyat. If kurIsareti is neither operator, uz4 stays 0, and birimfiyat
+                // into birimfiyat. If kurIsareti is neither operator, the price stays 0, and birimfiyat
                 // and toplamfiyat become 0.
                 Zalsatia.kurDegeriAl(c1FlexGrid1[c1FlexGrid1.Row, "kurpt"].ToString()+c1FlexGrid1[c1FlexGrid1.Row, "pt"].ToString());
-                if (Zalsatia.kurIsareti == "*") uz4 = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"]) * Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
-                if (Zalsatia.kurIsareti == "/") uz4 = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"]) / Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
-                c1FlexGrid1[c1FlexGrid1.Row, "birimfiyat"] = uz4;
-                decimal uz5;
-                decimal uz6;
-                uz5 = Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "miktar"].ToString());
-                uz6 = Math.Round(uz4 * uz5, 2, MidpointRounding.AwayFromZero);
-                c1FlexGrid1[c1FlexGrid1.Row, "toplamfiyat"] = uz6;
+                if (Zalsatia.kurIsareti == "*") birimfiyat = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"]) * Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                if (Zalsatia.kurIsareti == "/") birimfiyat = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"]) / Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                c1FlexGrid1[c1FlexGrid1.Row, "birimfiyat"] = birimfiyat;
+                decimal miktar;
+                decimal toplamfiyat;
+                miktar = Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "miktar"].ToString());
+                toplamfiyat = Math.Round(birimfiyat * miktar, 2, MidpointRounding.AwayFromZero);
+                c1FlexGrid1[c1FlexGrid1.Row, "toplamfiyat"] = toplamfiyat;
                 c1FlexGrid1[c1FlexGrid1.Row, "hesapyontem"] = 1;
                 c1FlexGrid1[c1FlexGrid1.Row, "kd"] = "h";
-                c1FlexGrid1[c1FlexGrid1.Row, "hambirimfiyat"] = uz4;
+                c1FlexGrid1[c1FlexGrid1.Row, "hambirimfiyat"] = birimfiyat;
             }
 
             if (c1FlexGrid1.Cols[c1FlexGrid1.Col].Name == "kur")
@@ -187,22 +187,22 @@ namespace WeldaFen
                 {
                     kurdtHazirla(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"].ToString()), c1FlexGrid1[c1FlexGrid1.Row, "kurpt"].ToString(), c1FlexGrid1[c1FlexGrid1.Row, "pt"].ToString());
                 }
-                decimal uz4;
-                uz4 = 0;
+                decimal birimfiyat;
+                birimfiyat = 0;
                 // Same direction as the kurfiyat branch, kurpt followed by pt. Birimfiyat is
                 // rebuilt from kurfiyat using the newly entered rate.
                 Zalsatia.kurDegeriAl(c1FlexGrid1[c1FlexGrid1.Row, "kurpt"].ToString()+c1FlexGrid1[c1FlexGrid1.Row, "pt"].ToString());
-                if (Zalsatia.kurIsareti == "*") uz4 = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"]) * Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
-                if (Zalsatia.kurIsareti == "/") uz4 = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"]) / Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero); 
-                c1FlexGrid1[c1FlexGrid1.Row, "birimfiyat"] = uz4;
-                decimal uz5;
-                decimal uz6;
-                uz5 = Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "miktar"].ToString());
-                uz6 = Math.Round(uz4 * uz5, 2, MidpointRounding.AwayFromZero);
-                c1FlexGrid1[c1FlexGrid1.Row, "toplamfiyat"] = uz6;
+                if (Zalsatia.kurIsareti == "*") birimfiyat = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"]) * Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                if (Zalsatia.kurIsareti == "/") birimfiyat = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"]) / Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero); 
+                c1FlexGrid1[c1FlexGrid1.Row, "birimfiyat"] = birimfiyat;
+                decimal miktar;
+                decimal toplamfiyat;
+                miktar = Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "miktar"].ToString());
+                toplamfiyat = Math.Round(birimfiyat * miktar, 2, MidpointRounding.AwayFromZero);
+                c1FlexGrid1[c1FlexGrid1.Row, "toplamfiyat"] = toplamfiyat;
                 c1FlexGrid1[c1FlexGrid1.Row, "hesapyontem"] = 1;
                 c1FlexGrid1[c1FlexGrid1.Row, "kd"] = "h";
-                c1FlexGrid1[c1FlexGrid1.Row, "hambirimfiyat"] = uz4;
+                c1FlexGrid1[c1FlexGrid1.Row, "hambirimfiyat"] = birimfiyat;
                 
                 // The loop can touch every row, so the wait cursor is shown until it finishes.
                 Cursor.Current = Cursors.WaitCursor;
@@ -226,25 +226,25 @@ namespace WeldaFen
                         {
                             if (c1FlexGrid1[i, "kurpt"].ToString() == c1FlexGrid1[c1FlexGrid1.Row, "kurpt"].ToString() && c1FlexGrid1[i, "pt"].ToString() == c1FlexGrid1[c1FlexGrid1.Row, "pt"].ToString())
                             {
-                                uz4 = 0;
-                                uz5 = 0;
-                                uz6 = 0;
+                                birimfiyat = 0;
+                                miktar = 0;
+                                toplamfiyat = 0;
                                 // Every matching row takes the edited rate even if it had its own.
                                 // Its kurfiyat is kept, and birimfiyat is rederived from it.
                                 c1FlexGrid1[i, "kur"] = Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"]);
                                 Zalsatia.kurDegeriAl(c1FlexGrid1[i, "kurpt"].ToString() + c1FlexGrid1[i, "pt"].ToString());
-                                if (Zalsatia.kurIsareti == "*") uz4 = Math.Round(Convert.ToDecimal(c1FlexGrid1[i, "kurfiyat"]) * Convert.ToDecimal(c1FlexGrid1[i, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                                if (Zalsatia.kurIsareti == "*") birimfiyat = Math.Round(Convert.ToDecimal(c1FlexGrid1[i, "kurfiyat"]) * Convert.ToDecimal(c1FlexGrid1[i, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                                 // Division by the rate is only guarded by the greater-than-zero
                                 // check on the edited row. Each other row receives that same value
                                 // at line 191.
-                                if (Zalsatia.kurIsareti == "/") uz4 = Math.Round(Convert.ToDecimal(c1FlexGrid1[i, "kurfiyat"]) / Convert.ToDecimal(c1FlexGrid1[i, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
-                                c1FlexGrid1[i, "birimfiyat"] = uz4;
-                                uz5 = Convert.ToDecimal(c1FlexGrid1[i, "miktar"].ToString());
-                                uz6 = Math.Round(uz4 * uz5, 2, MidpointRounding.AwayFromZero);
-                                c1FlexGrid1[i, "toplamfiyat"] = uz6;
+                                if (Zalsatia.kurIsareti == "/") birimfiyat = Math.Round(Convert.ToDecimal(c1FlexGrid1[i, "kurfiyat"]) / Convert.ToDecimal(c1FlexGrid1[i, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                                c1FlexGrid1[i, "birimfiyat"] = birimfiyat;
+                                miktar = Convert.ToDecimal(c1FlexGrid1[i, "miktar"].ToString());
+                                toplamfiyat = Math.Round(birimfiyat * miktar, 2, MidpointRounding.AwayFromZero);
+                                c1FlexGrid1[i, "toplamfiyat"] = toplamfiyat;
                                 c1FlexGrid1[i, "hesapyontem"] = 1;
                                 c1FlexGrid1[i, "kd"] = "h";
-                                c1FlexGrid1[i, "hambirimfiyat"] = uz4;
+                                c1FlexGrid1[i, "hambirimfiyat"] = birimfiyat;
                             }
                         }
                     }

@@ -113,15 +113,15 @@ namespace WeldaFen
             if (c1FlexGrid1.Cols[c1FlexGrid1.Col].Name == "kurfiyat")
             {
 
-                string sd = "";
+                string hucredeger = "";
                 try
                 {
-                    sd = c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"].ToString();
+                    hucredeger = c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"].ToString();
                 }
                 catch
                 {
                 }
-                if (sd != "")
+                if (hucredeger != "")
                 {
 
                     try
@@ -142,15 +142,15 @@ namespace WeldaFen
             if (c1FlexGrid1.Cols[c1FlexGrid1.Col].Name == "kur")
             {
 
-                string sd = "";
+                string hucredeger = "";
                 try
                 {
-                    sd = c1FlexGrid1[c1FlexGrid1.Row, "kur"].ToString();
+                    hucredeger = c1FlexGrid1[c1FlexGrid1.Row, "kur"].ToString();
                 }
                 catch
                 {
                 }
-                if (sd != "")
+                if (hucredeger != "")
                 {
 
                     try

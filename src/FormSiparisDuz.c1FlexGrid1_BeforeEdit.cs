@@ -83,16 +83,16 @@ namespace WeldaFen
                 // The kurfiyat and kur cells are read twice. The first read only checks whether
                 // the cell holds text. When the cell is empty or null, nothing is stored, so
                 // gridcelldegerDecimal keeps whatever value it had before.
-                var dt = "";
+                var hucredeger = "";
                 try
                 {
-                    dt = c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"].ToString();
+                    hucredeger = c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"].ToString();
                 }
                 catch
                 {
                 }
 
-                if (dt != "")
+                if (hucredeger != "")
                     try
                     {
                         Zalsatia.gridcelldegerDecimal = Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"].ToString());
@@ -105,16 +105,16 @@ namespace WeldaFen
 
             if (c1FlexGrid1.Cols[c1FlexGrid1.Col].Name == "kur")
             {
-                var ie = "";
+                var hucredeger = "";
                 try
                 {
-                    ie = c1FlexGrid1[c1FlexGrid1.Row, "kur"].ToString();
+                    hucredeger = c1FlexGrid1[c1FlexGrid1.Row, "kur"].ToString();
                 }
                 catch
                 {
                 }
 
-                if (ie != "")
+                if (hucredeger != "")
                     try
                     {
                         Zalsatia.gridcelldegerDecimal = Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"].ToString());
