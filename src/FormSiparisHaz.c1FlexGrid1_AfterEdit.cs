@@ -163,26 +163,26 @@ namespace WeldaFen
                 // derived from the value the user sees.
                 c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"] = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
 
-                decimal doventoplam;
-                doventoplam = 0;
+                decimal birimfiyat;
+                birimfiyat = 0;
 
                 // The key is kurpt followed by pt, so the lookup runs from the foreign price to
                 // the local one. As an example, a foreign price of 25 at a rate of 4 with "*"
                 // gives a unit price of 100.
                 Zalsatia.kurDegeriAl(c1FlexGrid1[c1FlexGrid1.Row, "kurpt"].ToString() + c1FlexGrid1[c1FlexGrid1.Row, "pt"].ToString());
-                if (Zalsatia.kurIsareti == "*") doventoplam = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"]) * Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
-                if (Zalsatia.kurIsareti == "/") doventoplam = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"]) / Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                if (Zalsatia.kurIsareti == "*") birimfiyat = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"]) * Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                if (Zalsatia.kurIsareti == "/") birimfiyat = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"]) / Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
 
                 // The local unit price is overwritten from the foreign price, and the total and
                 // hambirimfiyat are then rebuilt from it.
-                c1FlexGrid1[c1FlexGrid1.Row, "birimfiyat"] = doventoplam;
+                c1FlexGrid1[c1FlexGrid1.Row, "birimfiyat"] = birimfiyat;
 
                 var miktar = Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "miktar"].ToString());
-                var toplamfiyat = Math.Round(doventoplam * miktar, 2, MidpointRounding.AwayFromZero);
+                var toplamfiyat = Math.Round(birimfiyat * miktar, 2, MidpointRounding.AwayFromZero);
                 c1FlexGrid1[c1FlexGrid1.Row, "toplamfiyat"] = toplamfiyat;
                 c1FlexGrid1[c1FlexGrid1.Row, "hesapyontem"] = 1;
                 c1FlexGrid1[c1FlexGrid1.Row, "kd"] = "h";
-                c1FlexGrid1[c1FlexGrid1.Row, "hambirimfiyat"] = doventoplam;
+                c1FlexGrid1[c1FlexGrid1.Row, "hambirimfiyat"] = birimfiyat;
 
             }
 
@@ -204,24 +204,23 @@ namespace WeldaFen
                     kurdtHazirla(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"].ToString()), c1FlexGrid1[c1FlexGrid1.Row, "kurpt"].ToString(), c1FlexGrid1[c1FlexGrid1.Row, "pt"].ToString());
                 }
 
-                decimal doventoplam;
-                doventoplam = 0;
+                decimal birimfiyat;
+                birimfiyat = 0;
 
                 // The edited line is recalculated from its foreign price at the new rate, so the
                 // foreign price stays fixed and the local unit price moves.
                 Zalsatia.kurDegeriAl(c1FlexGrid1[c1FlexGrid1.Row, "kurpt"].ToString() + c1FlexGrid1[c1FlexGrid1.Row, "pt"].ToString());
-                if (Zalsatia.kurIsareti == "*") doventoplam = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"]) * Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
-                if (Zalsatia.kurIsareti == "/") doventoplam = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"]) / Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                if (Zalsatia.kurIsareti == "*") birimfiyat = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"]) * Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                if (Zalsatia.kurIsareti == "/") birimfiyat = Math.Round(Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kurfiyat"]) / Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
 
-                c1FlexGrid1[c1FlexGrid1.Row, "birimfiyat"] = doventoplam;
+                c1FlexGrid1[c1FlexGrid1.Row, "birimfiyat"] = birimfiyat;
 
-                var birimfiyat = doventoplam;
                 var miktar = Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "miktar"].ToString());
                 var toplamfiyat = Math.Round(birimfiyat * miktar, 2, MidpointRounding.AwayFromZero);
                 c1FlexGrid1[c1FlexGrid1.Row, "toplamfiyat"] = toplamfiyat;
                 c1FlexGrid1[c1FlexGrid1.Row, "hesapyontem"] = 1;
                 c1FlexGrid1[c1FlexGrid1.Row, "kd"] = "h";
-                c1FlexGrid1[c1FlexGrid1.Row, "hambirimfiyat"] = doventoplam;
+                c1FlexGrid1[c1FlexGrid1.Row, "hambirimfiyat"] = birimfiyat;
 
                 // The cursor is set to waiting because the loop below can rewrite every line in
                 // the grid.
@@ -251,7 +250,7 @@ namespace WeldaFen
                                 // These running values are reset for each matching row, so a row
                                 // whose kurIsareti is neither "*" nor "/" gets a unit price of 0
                                 // rather than the previous row's value.
-                                doventoplam = 0;
+                                birimfiyat = 0;
 
                                 miktar = 0;
                                 toplamfiyat = 0;
@@ -261,19 +260,19 @@ namespace WeldaFen
                                 c1FlexGrid1[i, "kur"] = Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "kur"]);
 
                                 Zalsatia.kurDegeriAl(c1FlexGrid1[i, "kurpt"].ToString() + c1FlexGrid1[i, "pt"].ToString());
-                                if (Zalsatia.kurIsareti == "*") doventoplam = Math.Round(Convert.ToDecimal(c1FlexGrid1[i, "kurfiyat"]) * Convert.ToDecimal(c1FlexGrid1[i, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
-                                if (Zalsatia.kurIsareti == "/") doventoplam = Math.Round(Convert.ToDecimal(c1FlexGrid1[i, "kurfiyat"]) / Convert.ToDecimal(c1FlexGrid1[i, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                                if (Zalsatia.kurIsareti == "*") birimfiyat = Math.Round(Convert.ToDecimal(c1FlexGrid1[i, "kurfiyat"]) * Convert.ToDecimal(c1FlexGrid1[i, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                                if (Zalsatia.kurIsareti == "/") birimfiyat = Math.Round(Convert.ToDecimal(c1FlexGrid1[i, "kurfiyat"]) / Convert.ToDecimal(c1FlexGrid1[i, "kur"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
 
-                                c1FlexGrid1[i, "birimfiyat"] = doventoplam;
+                                c1FlexGrid1[i, "birimfiyat"] = birimfiyat;
 
                                 miktar = Convert.ToDecimal(c1FlexGrid1[i, "miktar"].ToString());
-                                toplamfiyat = Math.Round(doventoplam * miktar, 2, MidpointRounding.AwayFromZero);
+                                toplamfiyat = Math.Round(birimfiyat * miktar, 2, MidpointRounding.AwayFromZero);
                                 c1FlexGrid1[i, "toplamfiyat"] = toplamfiyat;
                                 // Every matched row is forced to method 1 with kd "h", just like
                                 // the edited row.
                                 c1FlexGrid1[i, "hesapyontem"] = 1;
                                 c1FlexGrid1[i, "kd"] = "h";
-                                c1FlexGrid1[i, "hambirimfiyat"] = doventoplam;
+                                c1FlexGrid1[i, "hambirimfiyat"] = birimfiyat;
                             }
                         }
                     }

@@ -115,11 +115,11 @@ namespace WeldaFen
     {
      decimal hambirimfiyat=Convert.ToDecimal(c1FlexGrid1[sat,"hambirimfiyat"].ToString());
      decimal miktar = Convert.ToDecimal(c1FlexGrid1[sat,"miktar"].ToString());
-     decimal birimfiyat= Math.Round(hambirimfiyat * miktar,2,MidpointRounding.AwayFromZero);
-     decimal toplam=birimfiyat;
+     decimal tutar= Math.Round(hambirimfiyat * miktar,2,MidpointRounding.AwayFromZero);
+     decimal toplam=tutar;
      
      string iskontooran=c1FlexGrid1[sat,"iskonto"].ToString();
-     birimfiyat=birimfiyat-Zalsatia.iskontoHesapla(birimfiyat,iskontooran);
+     tutar=tutar-Zalsatia.iskontoHesapla(tutar,iskontooran);
 
      decimal kdvoran = Convert.ToDecimal(c1FlexGrid1[sat,"kdv"].ToString());
      
@@ -127,10 +127,10 @@ namespace WeldaFen
 
      // Net is gross divided by (1 + rate/100). Example: 118.00 at 18% gives 100.00 net, and VAT is
      // the remainder, 18.00. This way net plus VAT always equals the gross figure exactly.
-     decimal aratoplam = Math.Round(birimfiyat/kdvoran,2,MidpointRounding.AwayFromZero);
+     decimal aratoplam = Math.Round(tutar/kdvoran,2,MidpointRounding.AwayFromZero);
      c1FlexGrid1[sat,"aratoplam"]=aratoplam;
 
-     decimal kdvtutar = birimfiyat-aratoplam;
+     decimal kdvtutar = tutar-aratoplam;
      c1FlexGrid1[sat,"kdvtutar"]=kdvtutar;
     
      toplam=Math.Round(toplam/kdvoran,2,MidpointRounding.AwayFromZero);
@@ -152,7 +152,7 @@ namespace WeldaFen
      // special-consumption tax, communication tax or withholding applied.
      c1FlexGrid1[sat,"otvtutar"]=0;
      c1FlexGrid1[sat,"oivtutar"]=0;
-     c1FlexGrid1[sat,"geneltoplam"]=birimfiyat;
+     c1FlexGrid1[sat,"geneltoplam"]=tutar;
     }    
    }
    
