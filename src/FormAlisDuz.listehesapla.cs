@@ -152,24 +152,24 @@ namespace WeldaFen
                     // Tax-inclusive line: hambirimfiyat is the unit price including KDV.
                     decimal birim = Convert.ToDecimal(c1FlexGrid1[i, "hambirimfiyat"].ToString());
                     decimal miktar = Convert.ToDecimal(c1FlexGrid1[i, "miktar"].ToString());
-                    decimal aratoplam = Math.Round(birim * miktar, 2, MidpointRounding.AwayFromZero);
+                    decimal tutar = Math.Round(birim * miktar, 2, MidpointRounding.AwayFromZero);
 
-                    decimal toplamfiyat = aratoplam;
+                    decimal toplamfiyat = tutar;
 
                     string isk = c1FlexGrid1[i, "iskonto"].ToString();
-                    decimal iskontotutar = Zalsatia.iskontoHesapla(aratoplam, isk);
+                    decimal iskontotutar = Zalsatia.iskontoHesapla(tutar, isk);
 
-                    aratoplam = aratoplam - iskontotutar;
+                    tutar = tutar - iskontotutar;
 
                     decimal kdvdegeri = Convert.ToDecimal(c1FlexGrid1[i, "kdv"].ToString());
                     kdvdegeri = (kdvdegeri / 100) + 1;
                     // The net amount is taken out of the discounted gross amount. For example,
                     // 118.00 at 18% gives 118 / 1.18 = 100.00 net and 18.00 KDV. KDV is computed
                     // as the remainder, so net plus KDV always equals the gross amount exactly.
-                    decimal matrah = Math.Round(aratoplam / kdvdegeri, 2, MidpointRounding.AwayFromZero);
+                    decimal matrah = Math.Round(tutar / kdvdegeri, 2, MidpointRounding.AwayFromZero);
                     c1FlexGrid1[i, "aratoplam"] = matrah;
 
-                    decimal kdvtutar = aratoplam - matrah;
+                    decimal kdvtutar = tutar - matrah;
                     c1FlexGrid1[i, "kdvtutar"] = kdvtutar;
 
                     // The undiscounted gross amount is also taken out of KDV. The discount stored
@@ -188,7 +188,7 @@ namespace WeldaFen
                     // itself. No ÖTV, ÖİV or withholding is computed on this path.
                     c1FlexGrid1[i, "otvtutar"] = 0;
                     c1FlexGrid1[i, "oivtutar"] = 0;
-                    c1FlexGrid1[i, "geneltoplam"] = aratoplam;
+                    c1FlexGrid1[i, "geneltoplam"] = tutar;
                 }
 
                 ///--------------------------------------------------------------------------------------------------------------------------
@@ -257,18 +257,18 @@ namespace WeldaFen
             tevkifattable.Columns.Add("tevkifat");
             tevkifattable.Columns.Add("hestevkifat");
 
-            System.Data.DataTable kurbasligi = new System.Data.DataTable();
-            kurbasligi.Columns.Add("kdvoran");
-            kurbasligi.Columns.Add("iskonto");
-            kurbasligi.Columns.Add("tutar");
-            kurbasligi.Columns.Add("toplamtutar");
-            kurbasligi.Columns.Add("iskontotutar");
-            kurbasligi.Columns.Add("aratoplamtutar");
-            kurbasligi.Columns.Add("kdvtoplamtutar");
-            kurbasligi.Columns.Add("geneltoplamtutar");
+            System.Data.DataTable iskontotablo = new System.Data.DataTable();
+            iskontotablo.Columns.Add("kdvoran");
+            iskontotablo.Columns.Add("iskonto");
+            iskontotablo.Columns.Add("tutar");
+            iskontotablo.Columns.Add("toplamtutar");
+            iskontotablo.Columns.Add("iskontotutar");
+            iskontotablo.Columns.Add("aratoplamtutar");
+            iskontotablo.Columns.Add("kdvtoplamtutar");
+            iskontotablo.Columns.Add("geneltoplamtutar");
 
             // Only method 1 lines are collected here. Method 2 lines are added later through
-            // kurbasligi, so they are not counted twice.
+            // iskontotablo, so they are not counted twice.
             for (int i = 1; i < c1FlexGrid1.Rows.Count; i++)
             {
                 if (c1FlexGrid1[i, "hesapyontem"].ToString() == "1")
@@ -432,59 +432,59 @@ namespace WeldaFen
 
                     bbel = false;
 
-                    for (int j = 0; j < kurbasligi.Rows.Count; j++)
+                    for (int j = 0; j < iskontotablo.Rows.Count; j++)
                     {
-                        if (kurbasligi.Rows[j]["kdvoran"].ToString() == c1FlexGrid1[i, "kdv"].ToString() && kurbasligi.Rows[j]["iskonto"].ToString() == c1FlexGrid1[i, "iskonto"].ToString())
+                        if (iskontotablo.Rows[j]["kdvoran"].ToString() == c1FlexGrid1[i, "kdv"].ToString() && iskontotablo.Rows[j]["iskonto"].ToString() == c1FlexGrid1[i, "iskonto"].ToString())
                         {
-                            kurbasligi.Rows[j]["tutar"] = Convert.ToDecimal(kurbasligi.Rows[j]["tutar"]) + aratoplam;
+                            iskontotablo.Rows[j]["tutar"] = Convert.ToDecimal(iskontotablo.Rows[j]["tutar"]) + aratoplam;
 
                             bbel = true;
                         }
                     }
                     if (!bbel)
                     {
-                        System.Data.DataRow rows = kurbasligi.NewRow();
+                        System.Data.DataRow rows = iskontotablo.NewRow();
 
                         rows["kdvoran"] = c1FlexGrid1[i, "kdv"].ToString();
                         rows["iskonto"] = c1FlexGrid1[i, "iskonto"].ToString();
                         rows["tutar"] = aratoplam;
 
-                        kurbasligi.Rows.Add(rows);
+                        iskontotablo.Rows.Add(rows);
                     }
                 }
             }
 
             // Each group is split the same way as a single method 2 line. Its amounts are then
             // added to the summary totals, including the grand total, on the gross basis.
-            for (int i = 0; i < kurbasligi.Rows.Count; i++)
+            for (int i = 0; i < iskontotablo.Rows.Count; i++)
             {
-                decimal tutar = Convert.ToDecimal(kurbasligi.Rows[i]["tutar"].ToString());
+                decimal tutar = Convert.ToDecimal(iskontotablo.Rows[i]["tutar"].ToString());
                 decimal toplamtutar = tutar;
 
-                string iskontoo = kurbasligi.Rows[i]["iskonto"].ToString();
+                string iskontoo = iskontotablo.Rows[i]["iskonto"].ToString();
                 decimal iskontotutar = Zalsatia.iskontoHesapla(tutar, iskontoo);
                 tutar = tutar - iskontotutar;
-                kurbasligi.Rows[i]["geneltoplamtutar"] = tutar;
+                iskontotablo.Rows[i]["geneltoplamtutar"] = tutar;
 
-                decimal kdvdegeri = Convert.ToDecimal(kurbasligi.Rows[i]["kdvoran"].ToString());
+                decimal kdvdegeri = Convert.ToDecimal(iskontotablo.Rows[i]["kdvoran"].ToString());
                 kdvdegeri = (kdvdegeri / 100) + 1;
                 decimal matrah = Math.Round(tutar / kdvdegeri, 2, MidpointRounding.AwayFromZero);
-                kurbasligi.Rows[i]["aratoplamtutar"] = matrah;
+                iskontotablo.Rows[i]["aratoplamtutar"] = matrah;
 
                 decimal kdvtutar = tutar - matrah;
-                kurbasligi.Rows[i]["kdvtoplamtutar"] = kdvtutar;
+                iskontotablo.Rows[i]["kdvtoplamtutar"] = kdvtutar;
 
                 toplamtutar = Math.Round(toplamtutar / kdvdegeri, 2, MidpointRounding.AwayFromZero);
-                kurbasligi.Rows[i]["toplamtutar"] = toplamtutar;
+                iskontotablo.Rows[i]["toplamtutar"] = toplamtutar;
 
                 decimal iskonttutar = toplamtutar - matrah;
-                kurbasligi.Rows[i]["iskontotutar"] = iskonttutar;
+                iskontotablo.Rows[i]["iskontotutar"] = iskonttutar;
 
-                lsttopl = lsttopl + Convert.ToDecimal(kurbasligi.Rows[i]["toplamtutar"].ToString());
-                lstisktop = lstisktop + Convert.ToDecimal(kurbasligi.Rows[i]["iskontotutar"].ToString());
-                lstaratop = lstaratop + Convert.ToDecimal(kurbasligi.Rows[i]["aratoplamtutar"].ToString());
-                kdvtopf = kdvtopf + Convert.ToDecimal(kurbasligi.Rows[i]["kdvtoplamtutar"].ToString());
-                geneltopss = geneltopss + Convert.ToDecimal(kurbasligi.Rows[i]["geneltoplamtutar"].ToString());
+                lsttopl = lsttopl + Convert.ToDecimal(iskontotablo.Rows[i]["toplamtutar"].ToString());
+                lstisktop = lstisktop + Convert.ToDecimal(iskontotablo.Rows[i]["iskontotutar"].ToString());
+                lstaratop = lstaratop + Convert.ToDecimal(iskontotablo.Rows[i]["aratoplamtutar"].ToString());
+                kdvtopf = kdvtopf + Convert.ToDecimal(iskontotablo.Rows[i]["kdvtoplamtutar"].ToString());
+                geneltopss = geneltopss + Convert.ToDecimal(iskontotablo.Rows[i]["geneltoplamtutar"].ToString());
             }
 
             label_toplam_tutar_de.Text = Zalsatia.paraformatliGosterim2(lsttopl);
@@ -501,7 +501,7 @@ namespace WeldaFen
             oivtable.Dispose();
             kdvtable.Dispose();
             tevkifattable.Dispose();
-            kurbasligi.Dispose();
+            iskontotablo.Dispose();
 
             /// <summary>
             ///  DövizKolonGozuksunMu

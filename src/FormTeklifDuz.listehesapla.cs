@@ -238,16 +238,16 @@ namespace WeldaFen
                         }
                     }
                     // The VAT base uses the same mode-2 rule as the per-line calculation above.
-                    decimal toplampt = Convert.ToDecimal(c1FlexGrid1[i, "aratoplam"].ToString());
-                    if (Ayar.otv_mod == 2) toplampt += Convert.ToDecimal(c1FlexGrid1[i, "otvtutar"].ToString());
-                    if (Ayar.oiv_mod == 2) toplampt += Convert.ToDecimal(c1FlexGrid1[i, "oivtutar"].ToString());
+                    decimal kdvMatrah = Convert.ToDecimal(c1FlexGrid1[i, "aratoplam"].ToString());
+                    if (Ayar.otv_mod == 2) kdvMatrah += Convert.ToDecimal(c1FlexGrid1[i, "otvtutar"].ToString());
+                    if (Ayar.oiv_mod == 2) kdvMatrah += Convert.ToDecimal(c1FlexGrid1[i, "oivtutar"].ToString());
 
                     btexist = false;
                     for (int k = 0; k < tabloTOP.Rows.Count; k++)
                     {
                         if (tabloTOP.Rows[k]["kdvoran"].ToString() == c1FlexGrid1[i, "kdv"].ToString())
                         {
-                            tabloTOP.Rows[k]["kdvmatrah"] = Convert.ToDecimal(tabloTOP.Rows[k]["kdvmatrah"]) + toplampt;
+                            tabloTOP.Rows[k]["kdvmatrah"] = Convert.ToDecimal(tabloTOP.Rows[k]["kdvmatrah"]) + kdvMatrah;
                             btexist = true;
                         }
                     }
@@ -256,7 +256,7 @@ namespace WeldaFen
 
                         DataRow yenisatirTOP = tabloTOP.NewRow();
                         yenisatirTOP["kdvoran"] = c1FlexGrid1[i, "kdv"].ToString();
-                        yenisatirTOP["kdvmatrah"] = toplampt;
+                        yenisatirTOP["kdvmatrah"] = kdvMatrah;
                         tabloTOP.Rows.Add(yenisatirTOP);
                     }
                 }
@@ -286,16 +286,16 @@ namespace WeldaFen
             {
                 if (c1FlexGrid1[i, "tevkifat"].ToString() != Zalsatia.dil.Get("Standart", "tevkifatyok"))
                 {
-                    decimal toplampt = Convert.ToDecimal(c1FlexGrid1[i, "aratoplam"].ToString());
-                    if (Ayar.otv_mod == 2) toplampt += Convert.ToDecimal(c1FlexGrid1[i, "otvtutar"].ToString());
-                    if (Ayar.oiv_mod == 2) toplampt += Convert.ToDecimal(c1FlexGrid1[i, "oivtutar"].ToString());
+                    decimal kdvMatrah = Convert.ToDecimal(c1FlexGrid1[i, "aratoplam"].ToString());
+                    if (Ayar.otv_mod == 2) kdvMatrah += Convert.ToDecimal(c1FlexGrid1[i, "otvtutar"].ToString());
+                    if (Ayar.oiv_mod == 2) kdvMatrah += Convert.ToDecimal(c1FlexGrid1[i, "oivtutar"].ToString());
 
                     btexist = false;
                     for (int k = 0; k < tabloTVKF.Rows.Count; k++)
                     {
                         if (tabloTVKF.Rows[k]["kdvoran"].ToString() == c1FlexGrid1[i, "kdv"].ToString() && tabloTVKF.Rows[k]["tevkifat"].ToString() == c1FlexGrid1[i, "tevkifat"].ToString())
                         {
-                            tabloTVKF.Rows[k]["kdvmatrah"] = Convert.ToDecimal(tabloTVKF.Rows[k]["kdvmatrah"]) + toplampt;
+                            tabloTVKF.Rows[k]["kdvmatrah"] = Convert.ToDecimal(tabloTVKF.Rows[k]["kdvmatrah"]) + kdvMatrah;
                             btexist = true;
                         }
                     }
@@ -304,7 +304,7 @@ namespace WeldaFen
 
                         DataRow yenisatirTVKF = tabloTVKF.NewRow();
                         yenisatirTVKF["kdvoran"] = c1FlexGrid1[i, "kdv"].ToString();
-                        yenisatirTVKF["kdvmatrah"] = toplampt;
+                        yenisatirTVKF["kdvmatrah"] = kdvMatrah;
                         yenisatirTVKF["tevkifat"] = c1FlexGrid1[i, "tevkifat"].ToString();
                         tabloTVKF.Rows.Add(yenisatirTVKF);
                     }
