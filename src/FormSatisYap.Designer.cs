@@ -15,16 +15,16 @@ namespace WeldaFen
 		private void kurdtHazirla(decimal kur, string kurpt, string pt)
 		{
 			Zalsatia.kurDegeriAl(kurpt + pt);
-			var m = false;
+			var bulundu = false;
 			for (int i = 0; i < kurdt.Rows.Count; i++)
 			{
 				if ((kurpt == kurdt.Rows[i]["kod1"].ToString() && pt == kurdt.Rows[i]["kod2"].ToString()) || (kurpt == kurdt.Rows[i]["kod2"].ToString() && pt == kurdt.Rows[i]["kod1"].ToString()))
 				{
 					kurdt.Rows[i]["deger"] = kur;
-					m = true;
+					bulundu = true;
 				}
 			}
-			if (m == false)
+			if (bulundu == false)
 			{
 				if(kur != Zalsatia.kurDegeri)
 				{
@@ -49,18 +49,18 @@ namespace WeldaFen
 			for (int i = kurdt.Rows.Count - 1; i >= 0; i--)
 			{
 				DataRow drr = kurdt.Rows[i];
-				var m = false;
+				var kullaniliyor = false;
 				for (int j = 1; j < c1FlexGrid1.Rows.Count; j++)
 				{
 					if (c1FlexGrid1[j, "kurpt"] != null)
 					{
 						if ((c1FlexGrid1[j, "kurpt"].ToString() == drr["kod1"].ToString() && c1FlexGrid1[j, "pt"].ToString() == drr["kod2"].ToString()) || (c1FlexGrid1[j, "kurpt"].ToString() == drr["kod2"].ToString() && c1FlexGrid1[j, "pt"].ToString() == drr["kod1"].ToString()))
 						{
-							m = true; break;
+							kullaniliyor = true; break;
 						}
 					}
 				}
-				if (m == false) drr.Delete();
+				if (kullaniliyor == false) drr.Delete();
 			}
 			kurdt.AcceptChanges();
 		}
