@@ -218,15 +218,15 @@ namespace WeldaFen
       // Each filter is wrapped as %text% for LIKE, so an empty box turns into '%' and leaves that
       // criterion open. With all boxes empty the query returns every active non-production
       // product. A '%' or '_' typed by the user still acts as a wildcard.
-      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@kodno", (object) ("%" + this.textBoxs1.Text + "%"));
-      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@adi", (object) ("%" + this.textBoxs2.Text + "%"));
-      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@barkodno", (object) ("%" + this.textBoxs3.Text + "%"));
-      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@grubu", (object) ("%" + this.comboBoxs1.Text + "%"));
-      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@ozellik1", (object) ("%" + this.comboBoxs2.Text + "%"));
-      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@ozellik2", (object) ("%" + this.comboBoxs3.Text + "%"));
-      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@ozellik3", (object) ("%" + this.comboBoxs4.Text + "%"));
-      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@ozellik4", (object) ("%" + this.comboBoxs5.Text + "%"));
-      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@ozellik5", (object) ("%" + this.comboBoxs6.Text + "%"));
+      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@kodno", "%" + this.textBoxs1.Text + "%");
+      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@adi", "%" + this.textBoxs2.Text + "%");
+      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@barkodno", "%" + this.textBoxs3.Text + "%");
+      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@grubu", "%" + this.comboBoxs1.Text + "%");
+      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@ozellik1", "%" + this.comboBoxs2.Text + "%");
+      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@ozellik2", "%" + this.comboBoxs3.Text + "%");
+      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@ozellik3", "%" + this.comboBoxs4.Text + "%");
+      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@ozellik4", "%" + this.comboBoxs5.Text + "%");
+      sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@ozellik5", "%" + this.comboBoxs6.Text + "%");
       sqlDataAdapter.Fill(dataTable);
       // With the "n" setting, kodno is sorted numerically by a helper that works on the column
       // named "sayisalsirala". grus1haz hides that column under the same setting, so the two
@@ -235,7 +235,7 @@ namespace WeldaFen
         Zalsatia.sayisalsiralaIslem1(dataTable, "kodno", "sayisalsirala");
       // Headers are written only after DataSource is set, because binding rebuilds the columns
       // from the table and would wipe any earlier captions.
-      this.c1FlexGridus1.DataSource = (object) dataTable;
+      this.c1FlexGridus1.DataSource = dataTable;
       this.grus1haz();
       sqlDataAdapter.Dispose();
       selectConnection.Close();
@@ -245,11 +245,11 @@ namespace WeldaFen
       this.c1FlexGridus1.Row = -1;
       this.button_seciliyisec.Enabled = false;
       Cursor.Current = Cursors.Default;
-      this.pictureBoxs1.Image = (System.Drawing.Image) null;
-      this.pictureBoxs2.Image = (System.Drawing.Image) null;
-      this.pictureBoxs3.Image = (System.Drawing.Image) null;
-      this.pictureBoxs4.Image = (System.Drawing.Image) null;
-      this.pictureBoxs5.Image = (System.Drawing.Image) null;
+      this.pictureBoxs1.Image = null;
+      this.pictureBoxs2.Image = null;
+      this.pictureBoxs3.Image = null;
+      this.pictureBoxs4.Image = null;
+      this.pictureBoxs5.Image = null;
     }
 
     /// <summary>
@@ -338,11 +338,11 @@ namespace WeldaFen
       this.c1FlexGridku1.Cols[2].Name = "miktar";
       this.c1FlexGridku1.Cols[3].Name = "olcu";
       this.c1FlexGridku1.Cols[4].Name = "kulurunid";
-      this.c1FlexGridku1[0, "kodno"] = (object) Zalsatia.dil.Get("FormUretimTan_Grid", "gr1_kodno");
-      this.c1FlexGridku1[0, "adi"] = (object) Zalsatia.dil.Get("FormUretimTan_Grid", "gr1_adi");
-      this.c1FlexGridku1[0, "miktar"] = (object) Zalsatia.dil.Get("FormUretimTan_Grid", "gr1_miktar");
-      this.c1FlexGridku1[0, "olcu"] = (object) Zalsatia.dil.Get("FormUretimTan_Grid", "gr1_olcu");
-      this.c1FlexGridku1[0, "kulurunid"] = (object) "kulurunid";
+      this.c1FlexGridku1[0, "kodno"] = Zalsatia.dil.Get("FormUretimTan_Grid", "gr1_kodno");
+      this.c1FlexGridku1[0, "adi"] = Zalsatia.dil.Get("FormUretimTan_Grid", "gr1_adi");
+      this.c1FlexGridku1[0, "miktar"] = Zalsatia.dil.Get("FormUretimTan_Grid", "gr1_miktar");
+      this.c1FlexGridku1[0, "olcu"] = Zalsatia.dil.Get("FormUretimTan_Grid", "gr1_olcu");
+      this.c1FlexGridku1[0, "kulurunid"] = "kulurunid";
       this.c1FlexGridku1.Cols["kulurunid"].Visible = false;
       this.c1FlexGridku1.Styles["Fixed"].Font = new Font("Microsoft Sans Serif", 8f);
       this.c1FlexGridku1.Styles["Fixed"].TextAlign = TextAlignEnum.CenterCenter;
@@ -368,31 +368,31 @@ namespace WeldaFen
     /// </summary>
     private void grus1haz()
     {
-      this.c1FlexGridus1[0, "kodno"] = (object) Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_kodno");
-      this.c1FlexGridus1[0, "adi"] = (object) Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_adi");
-      this.c1FlexGridus1[0, "miktar"] = (object) Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_miktar");
-      this.c1FlexGridus1[0, "olcu"] = (object) Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_olcu");
-      this.c1FlexGridus1[0, "kdv"] = (object) Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_kdv");
-      this.c1FlexGridus1[0, "barkodno"] = (object) Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_barkodno");
-      this.c1FlexGridus1[0, "grubu"] = (object) Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_grubu");
-      this.c1FlexGridus1[0, "fiyat1"] = (object) Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_fiyat1");
-      this.c1FlexGridus1[0, "fiyat1pt"] = (object) Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_fiyat1pt");
-      this.c1FlexGridus1[0, "fiyat1kd"] = (object) Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_fiyat1kd");
-      this.c1FlexGridus1[0, "fiyat2"] = (object) Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_fiyat2");
-      this.c1FlexGridus1[0, "fiyat2pt"] = (object) Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_fiyat2pt");
-      this.c1FlexGridus1[0, "fiyat2kd"] = (object) Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_fiyat2kd");
-      this.c1FlexGridus1[0, "fiyat3"] = (object) Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_fiyat3");
-      this.c1FlexGridus1[0, "fiyat3pt"] = (object) Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_fiyat3pt");
-      this.c1FlexGridus1[0, "fiyat3kd"] = (object) Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_fiyat3kd");
-      this.c1FlexGridus1[0, "fiyat4"] = (object) Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_fiyat4");
-      this.c1FlexGridus1[0, "fiyat4pt"] = (object) Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_fiyat4pt");
-      this.c1FlexGridus1[0, "fiyat4kd"] = (object) Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_fiyat4kd");
-      this.c1FlexGridus1[0, "eumiktar"] = (object) Zalsatia.dil.Get("FormUrunDuz_Grid", "gr1_eumiktar");
-      this.c1FlexGridus1[0, "ozellik1"] = (object) Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_ozellik1");
-      this.c1FlexGridus1[0, "ozellik2"] = (object) Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_ozellik2");
-      this.c1FlexGridus1[0, "ozellik3"] = (object) Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_ozellik3");
-      this.c1FlexGridus1[0, "ozellik4"] = (object) Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_ozellik4");
-      this.c1FlexGridus1[0, "ozellik5"] = (object) Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_ozellik5");
+      this.c1FlexGridus1[0, "kodno"] = Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_kodno");
+      this.c1FlexGridus1[0, "adi"] = Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_adi");
+      this.c1FlexGridus1[0, "miktar"] = Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_miktar");
+      this.c1FlexGridus1[0, "olcu"] = Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_olcu");
+      this.c1FlexGridus1[0, "kdv"] = Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_kdv");
+      this.c1FlexGridus1[0, "barkodno"] = Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_barkodno");
+      this.c1FlexGridus1[0, "grubu"] = Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_grubu");
+      this.c1FlexGridus1[0, "fiyat1"] = Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_fiyat1");
+      this.c1FlexGridus1[0, "fiyat1pt"] = Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_fiyat1pt");
+      this.c1FlexGridus1[0, "fiyat1kd"] = Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_fiyat1kd");
+      this.c1FlexGridus1[0, "fiyat2"] = Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_fiyat2");
+      this.c1FlexGridus1[0, "fiyat2pt"] = Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_fiyat2pt");
+      this.c1FlexGridus1[0, "fiyat2kd"] = Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_fiyat2kd");
+      this.c1FlexGridus1[0, "fiyat3"] = Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_fiyat3");
+      this.c1FlexGridus1[0, "fiyat3pt"] = Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_fiyat3pt");
+      this.c1FlexGridus1[0, "fiyat3kd"] = Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_fiyat3kd");
+      this.c1FlexGridus1[0, "fiyat4"] = Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_fiyat4");
+      this.c1FlexGridus1[0, "fiyat4pt"] = Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_fiyat4pt");
+      this.c1FlexGridus1[0, "fiyat4kd"] = Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_fiyat4kd");
+      this.c1FlexGridus1[0, "eumiktar"] = Zalsatia.dil.Get("FormUrunDuz_Grid", "gr1_eumiktar");
+      this.c1FlexGridus1[0, "ozellik1"] = Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_ozellik1");
+      this.c1FlexGridus1[0, "ozellik2"] = Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_ozellik2");
+      this.c1FlexGridus1[0, "ozellik3"] = Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_ozellik3");
+      this.c1FlexGridus1[0, "ozellik4"] = Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_ozellik4");
+      this.c1FlexGridus1[0, "ozellik5"] = Zalsatia.dil.Get("FormUretimTan_Grid", "gr2_ozellik5");
       this.c1FlexGridus1.Styles["Fixed"].Font = new Font("Microsoft Sans Serif", 8f);
       this.c1FlexGridus1.Styles["Fixed"].TextAlign = TextAlignEnum.CenterCenter;
       this.c1FlexGridus1.Cols["resim1"].Visible = false;
@@ -432,11 +432,11 @@ namespace WeldaFen
     /// </summary>
     private void grus1resimgoster()
     {
-      this.pictureBoxs1.Image = (System.Drawing.Image) null;
-      this.pictureBoxs2.Image = (System.Drawing.Image) null;
-      this.pictureBoxs3.Image = (System.Drawing.Image) null;
-      this.pictureBoxs4.Image = (System.Drawing.Image) null;
-      this.pictureBoxs5.Image = (System.Drawing.Image) null;
+      this.pictureBoxs1.Image = null;
+      this.pictureBoxs2.Image = null;
+      this.pictureBoxs3.Image = null;
+      this.pictureBoxs4.Image = null;
+      this.pictureBoxs5.Image = null;
       try
       {
         if (!this.groupBoxus2.Visible || this.c1FlexGridus1.Row <= 0)
