@@ -84,7 +84,7 @@ namespace WeldaFen
                     if (PushButton3.Checked) { s = Convert.ToDecimal(dt.Rows[0]["fiyat4"].ToString()); adt2str = dt.Rows[0]["fiyat4pt"].ToString(); ad = dt.Rows[0]["fiyat4kd"].ToString(); }
                     // The price is rounded to the configured number of money decimals before any
                     // tax or currency step.
-                    s = Math.Round(s, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    s = Math.Round(s, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                 }
                 dt.Dispose(); da.Dispose(); scnbt.Close();
             }
@@ -132,7 +132,7 @@ namespace WeldaFen
                     if (PushButton1.Checked) { s = Convert.ToDecimal(dt.Rows[0]["fiyat2"].ToString()); adt2str = dt.Rows[0]["fiyat2pt"].ToString(); ad = dt.Rows[0]["fiyat2kd"].ToString(); }
                     if (PushButton2.Checked) { s = Convert.ToDecimal(dt.Rows[0]["fiyat3"].ToString()); adt2str = dt.Rows[0]["fiyat3pt"].ToString(); ad = dt.Rows[0]["fiyat3kd"].ToString(); }
                     if (PushButton3.Checked) { s = Convert.ToDecimal(dt.Rows[0]["fiyat4"].ToString()); adt2str = dt.Rows[0]["fiyat4pt"].ToString(); ad = dt.Rows[0]["fiyat4kd"].ToString(); }
-                    s = Math.Round(s, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    s = Math.Round(s, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                 }
                 // More than one active product shares this barcode, so nothing is added. The
                 // product search panel opens instead, filtered to that barcode, and the user has
@@ -191,13 +191,13 @@ namespace WeldaFen
             // zm is the tax multiplier taken from the kdv column. Example: kdv 18 gives 18 / 100 +
             // 1 = 1.18.
             zm = Convert.ToDecimal(bgb); zm = (zm / 100) + 1;
-            ns = Math.Round(s, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+            ns = Math.Round(s, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
             //eğer satış fiyatı toptan seçeneği ise
             if (ad == "h")
             {
                 // Only prices flagged "h" get tax added here. Example: s = 10.00 with kdv 18 gives
                 // ns = 11.80. Prices flagged "d" stay as they are.
-                ns = Math.Round(ns * zm, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                ns = Math.Round(ns * zm, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
             }
 
             //eğer ürünün durduğu fiyatın para birimi ile ekranda seçilmiş olan para birimi eşit değilse
@@ -205,8 +205,8 @@ namespace WeldaFen
             {
                 //kur değeri alalım, parite değerini toplam değerle çarpalım veya bölelim
                 Zalsatia.kurDegeriAl(adt2str + comboBox_pt.Text);
-                if (Zalsatia.kurIsareti == "*") ns = Math.Round(ns * Zalsatia.kurDegeri, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
-                if (Zalsatia.kurIsareti == "/") ns = Math.Round(ns / Zalsatia.kurDegeri, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                if (Zalsatia.kurIsareti == "*") ns = Math.Round(ns * Zalsatia.kurDegeri, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                if (Zalsatia.kurIsareti == "/") ns = Math.Round(ns / Zalsatia.kurDegeri, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
             }
 
 
@@ -263,15 +263,15 @@ namespace WeldaFen
                 decimal oif = s;
                 if (ad == "d")
                 {
-                    oif = Math.Round(oif / kr, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    oif = Math.Round(oif / kr, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                 }
 
                 //eğer satış fiyatının para birimi ekranda seçilen para biriminden farklıysa kur dönüşümü yapalım.
                 if (adt2str != comboBox_pt.Text)
                 {
                     Zalsatia.kurDegeriAl(adt2str + comboBox_pt.Text);
-                    if (Zalsatia.kurIsareti == "*") oif = Math.Round(oif * Zalsatia.kurDegeri, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
-                    if (Zalsatia.kurIsareti == "/") oif = Math.Round(oif / Zalsatia.kurDegeri, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    if (Zalsatia.kurIsareti == "*") oif = Math.Round(oif * Zalsatia.kurDegeri, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    if (Zalsatia.kurIsareti == "/") oif = Math.Round(oif / Zalsatia.kurDegeri, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                 }
 
                 c1FlexGrid1[c1FlexGrid1.Rows.Count - 1, "birimfiyat"] = oif;
@@ -281,22 +281,22 @@ namespace WeldaFen
                 decimal hamif = s;
                 if (ad == "h")
                 {
-                    hamif = Math.Round(hamif * kr, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    hamif = Math.Round(hamif * kr, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                 }
 
                 //eğer satış fiyatının para birimi ekranda seçilen para biriminden farklıysa kur dönüşümü yapalım.
                 if (adt2str != comboBox_pt.Text)
                 {
                     Zalsatia.kurDegeriAl(adt2str + comboBox_pt.Text);
-                    if (Zalsatia.kurIsareti == "*") hamif = Math.Round(hamif * Zalsatia.kurDegeri, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
-                    if (Zalsatia.kurIsareti == "/") hamif = Math.Round(hamif / Zalsatia.kurDegeri, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    if (Zalsatia.kurIsareti == "*") hamif = Math.Round(hamif * Zalsatia.kurDegeri, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    if (Zalsatia.kurIsareti == "/") hamif = Math.Round(hamif / Zalsatia.kurDegeri, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                 }
 
                 c1FlexGrid1[c1FlexGrid1.Rows.Count - 1, "hambirimfiyat"] = hamif;
                 // The new line is always stored with hesapyontem 2 and kd "d", whatever the
                 // product's own price flag is.
                 c1FlexGrid1[c1FlexGrid1.Rows.Count - 1, "hesapyontem"] = 2;
-                c1FlexGrid1[c1FlexGrid1.Rows.Count - 1, "birimfiyat_kd"] = Math.Round(hamif, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                c1FlexGrid1[c1FlexGrid1.Rows.Count - 1, "birimfiyat_kd"] = Math.Round(hamif, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                 c1FlexGrid1[c1FlexGrid1.Rows.Count - 1, "toplamfiyat_kd"] = Math.Round(hamif * Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Rows.Count - 1, "miktar"].ToString()), 2, MidpointRounding.AwayFromZero);
             }
 

@@ -209,9 +209,9 @@ namespace WeldaFen
                     // count. For example, a total of 10.00 over 3 units with 2 decimals gives
                     // 3.33. A quantity of 0 makes this divide throw, and the whole sale is not
                     // committed.
-                    command22.Parameters["@birimfiyat2"].Value = Math.Round(Convert.ToDecimal(c1FlexGrid1[i, "geneltoplam"].ToString()) / Convert.ToDecimal(c1FlexGrid1[i, "miktar"].ToString()), (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    command22.Parameters["@birimfiyat2"].Value = Math.Round(Convert.ToDecimal(c1FlexGrid1[i, "geneltoplam"].ToString()) / Convert.ToDecimal(c1FlexGrid1[i, "miktar"].ToString()), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                     // Same as above, using the subtotal before tax.
-                    command22.Parameters["@birimfiyat3"].Value = Math.Round(Convert.ToDecimal(c1FlexGrid1[i, "aratoplam"].ToString()) / Convert.ToDecimal(c1FlexGrid1[i, "miktar"].ToString()), (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    command22.Parameters["@birimfiyat3"].Value = Math.Round(Convert.ToDecimal(c1FlexGrid1[i, "aratoplam"].ToString()) / Convert.ToDecimal(c1FlexGrid1[i, "miktar"].ToString()), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                     if (c1FlexGrid1[i, "birimfiyatkz"].ToString() != "")
                     {
                         command22.Parameters["@birimfiyatkz"].Value = Convert.ToDecimal(c1FlexGrid1[i, "birimfiyatkz"].ToString());

@@ -102,7 +102,7 @@ namespace WeldaFen
                     c1FlexGrid1[x, "toplamfiyat"] = hamTutar;
                     // The unit price is rounded to the configured money precision, not to 2
                     // places. A miktar of 0 takes it from the raw unit price instead.
-                    decimal toplamfiyat = Math.Round(miktar != 0m ? hamTutar / miktar : birfiyat / kdv, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    decimal toplamfiyat = Math.Round(miktar != 0m ? hamTutar / miktar : birfiyat / kdv, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                     c1FlexGrid1[x, "birimfiyat"] = toplamfiyat;
                     c1FlexGrid1[x, "otvtutar"] = 0;
                     c1FlexGrid1[x, "oivtutar"] = 0;
@@ -114,10 +114,10 @@ namespace WeldaFen
                 if (comboBox_pt.Text != c1FlexGrid1[x, "fiyat2pt"].ToString()) //2 fiyat hesabı
                 {
                     decimal miktar = 0;
-                    decimal birimfiyat = Math.Round(Convert.ToDecimal(c1FlexGrid1[x, "aratoplam"].ToString()) / Convert.ToDecimal(c1FlexGrid1[x, "miktar"].ToString()), (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    decimal birimfiyat = Math.Round(Convert.ToDecimal(c1FlexGrid1[x, "aratoplam"].ToString()) / Convert.ToDecimal(c1FlexGrid1[x, "miktar"].ToString()), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                     // Conversion keeps at least 4 decimals so that small exchange rates do not
                     // collapse the result to 0.
-                    byte paraondalik = Ayar.paraOndalikBasamak; if (paraondalik < (byte)4) paraondalik = 4;
+                    byte paraondalik = Ayar.paraOndalikBasamak; if (paraondalik < 4) paraondalik = 4;
 
                     // The rate key is the two currency codes concatenated. kurIsareti decides
                     // whether the rate multiplies or divides. If it is neither "*" nor "/", the

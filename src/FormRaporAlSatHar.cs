@@ -482,7 +482,7 @@ namespace WeldaFen
             c1FlexGrid1[0, "aciklama"] = Zalsatia.dil.Get("FormRaporAlSatHar_Grid", "gr1_acik");
             c1FlexGrid1[0, "kadi"] = Zalsatia.dil.Get("FormRaporAlSatHar_Grid", "gr1_kulla");
 
-            c1FlexGrid1.Styles["Fixed"].Font = new Font("Microsoft Sans Serif", (float)8);
+            c1FlexGrid1.Styles["Fixed"].Font = new Font("Microsoft Sans Serif", 8);
             c1FlexGrid1.Styles["Fixed"].TextAlign = TextAlignEnum.CenterCenter;
 
             // Hidden here, which also keeps it out of the Excel export.
@@ -544,7 +544,7 @@ namespace WeldaFen
             c1FlexGridt1[0, "tutar"] = Zalsatia.dil.Get("FormRaporAlSatHar_Grid", "gr1t_tutar");
             c1FlexGridt1[0, "pt"] = "";
 
-            c1FlexGridt1.Styles["Fixed"].Font = new Font("Microsoft Sans Serif", (float)5);
+            c1FlexGridt1.Styles["Fixed"].Font = new Font("Microsoft Sans Serif", 5);
             c1FlexGridt1.Styles["Fixed"].TextAlign = TextAlignEnum.CenterCenter;
 
             c1FlexGridt1.Rows.MaxSize = 15;
@@ -743,9 +743,9 @@ namespace WeldaFen
             s.BackColor = Color.FromArgb(190, 255, 190);
 
             CellStyle st = c1FlexGridt1.Styles.Add("punto5");
-            st.Font = new Font("Microsoft Sans Serif", (float)5);
+            st.Font = new Font("Microsoft Sans Serif", 5);
             st = c1FlexGridt1.Styles.Add("punto9");
-            st.Font = new Font("Microsoft Sans Serif", (float)9);
+            st.Font = new Font("Microsoft Sans Serif", 9);
         }
 
         private void button_priview_Click(object sender, EventArgs e)
@@ -820,7 +820,7 @@ namespace WeldaFen
             c1FlexGridt1[0, "tutar"] = Zalsatia.dil.Get("FormRaporAlSatHar_Grid", "gr1t_tutar");
             c1FlexGridt1[0, "pt"] = "";
 
-            c1FlexGridt1.Styles["Fixed"].Font = new Font("Microsoft Sans Serif", (float)5);
+            c1FlexGridt1.Styles["Fixed"].Font = new Font("Microsoft Sans Serif", 5);
             c1FlexGridt1.Styles["Fixed"].TextAlign = TextAlignEnum.CenterCenter;
 
             c1FlexGridt1.Rows.MaxSize = 15;
@@ -1303,7 +1303,7 @@ namespace WeldaFen
             c1FlexGridt1.Cols["tutar"].Width = 100;
             c1FlexGridt1.Cols["pt"].Width = 15;
 
-            c1FlexGridt1.Styles["Fixed"].Font = new Font("Microsoft Sans Serif", (float)8);
+            c1FlexGridt1.Styles["Fixed"].Font = new Font("Microsoft Sans Serif", 8);
             c1FlexGridt1.Styles["Fixed"].TextAlign = TextAlignEnum.CenterCenter;
 
             if (c1FlexGridt1.Rows.Count > 1)
@@ -1332,7 +1332,7 @@ namespace WeldaFen
             c1FlexGridt1.Cols["tutar"].Width = 50;
             c1FlexGridt1.Cols["pt"].Width = 15;
 
-            c1FlexGridt1.Styles["Fixed"].Font = new Font("Microsoft Sans Serif", (float)5);
+            c1FlexGridt1.Styles["Fixed"].Font = new Font("Microsoft Sans Serif", 5);
             c1FlexGridt1.Styles["Fixed"].TextAlign = TextAlignEnum.CenterCenter;
 
             if (c1FlexGridt1.Rows.Count > 1)

@@ -829,7 +829,7 @@ namespace WeldaFen
 
             //başlıkları ve veritablosunu yaz
             RenderTable tablo = new RenderTable();
-            tablo.Style.Font = new System.Drawing.Font(fontadi, (int)fontboy);
+            tablo.Style.Font = new System.Drawing.Font(fontadi, fontboy);
             tablo.CellStyle.Padding.Right = new Unit("70tw");
             RenderText rendertext = new RenderText();
             int j;
@@ -894,13 +894,13 @@ namespace WeldaFen
             {
 
                 RenderText renderyazi2 = new RenderText(Zalsatia.dil.Get("Yazdır", "listetoplam"));
-                renderyazi2.Style.Font = new System.Drawing.Font(fontadi, (int)fontboy, System.Drawing.FontStyle.Bold);
+                renderyazi2.Style.Font = new System.Drawing.Font(fontadi, fontboy, System.Drawing.FontStyle.Bold);
                 renderyazi2.Style.TextAlignHorz = AlignHorzEnum.Right;
                 renderyazi2.Style.Borders.Bottom = LineDef.Default;
                 renderyazi2.Style.Padding.Top = new Unit("10mm");
                 decbelge.Body.Children.Add(renderyazi2);
                 RenderTable tabloar = new RenderTable();
-                tabloar.Style.Font = new System.Drawing.Font(fontadi, (int)fontboy);
+                tabloar.Style.Font = new System.Drawing.Font(fontadi, fontboy);
                 tabloar.CellStyle.Padding.Right = new Unit("70tw");
                 RenderText rendertext2 = new RenderText();
                 //yaz
@@ -910,19 +910,19 @@ namespace WeldaFen
                     // The first column is left blank on purpose as an indent.
                     rendertext2 = new RenderText("");
                     tabloar.Cells[j - 1, 0].RenderObject = rendertext2;
-                    tabloar.Cells[j - 1, 0].Style.Font = new System.Drawing.Font(fontadi, (int)fontboy);
+                    tabloar.Cells[j - 1, 0].Style.Font = new System.Drawing.Font(fontadi, fontboy);
                     tabloar.Cells[j - 1, 0].Style.TextAlignHorz = AlignHorzEnum.Left;
 
                     rendertext2 = new RenderText(c1FlexGridt1[j, "toplam"].ToString());
                     tabloar.Cells[j - 1, 1].RenderObject = rendertext2;
-                    tabloar.Cells[j - 1, 1].Style.Font = new System.Drawing.Font(fontadi, (int)fontboy);
+                    tabloar.Cells[j - 1, 1].Style.Font = new System.Drawing.Font(fontadi, fontboy);
                     tabloar.Cells[j - 1, 1].Style.TextAlignHorz = AlignHorzEnum.Right;
 
                     if (c1FlexGridt1[j, "toplam"].ToString() == Zalsatia.dil.Get("FormRaporBabs", "alfatmatrah") || c1FlexGridt1[j, "toplam"].ToString() == Zalsatia.dil.Get("FormRaporBabs", "satfatmatrah"))
                         rendertext2 = new RenderText(Zalsatia.paraformatliGosterim2(System.Convert.ToDecimal(c1FlexGridt1[j, "tutar"].ToString())));
                     else rendertext2 = new RenderText(Zalsatia.stringMiktarFormatla(c1FlexGridt1[j, "tutar"].ToString()));
                     tabloar.Cells[j - 1, 2].RenderObject = rendertext2;
-                    tabloar.Cells[j - 1, 2].Style.Font = new System.Drawing.Font(fontadi, (int)fontboy);
+                    tabloar.Cells[j - 1, 2].Style.Font = new System.Drawing.Font(fontadi, fontboy);
                     tabloar.Cells[j - 1, 2].Style.TextAlignHorz = AlignHorzEnum.Right;
 
                     // Count rows have no pt, so they get no currency cell.
@@ -930,7 +930,7 @@ namespace WeldaFen
                     {
                         rendertext2 = new RenderText(Zalsatia.paraBirimiSimgesi(c1FlexGridt1[j, "pt"].ToString()));
                         tabloar.Cells[j - 1, 3].RenderObject = rendertext2;
-                        tabloar.Cells[j - 1, 3].Style.Font = new System.Drawing.Font(fontadi, (int)fontboy);
+                        tabloar.Cells[j - 1, 3].Style.Font = new System.Drawing.Font(fontadi, fontboy);
                         tabloar.Cells[j - 1, 3].Style.TextAlignHorz = AlignHorzEnum.Left;
                     }
                 } //j

@@ -614,7 +614,7 @@ namespace WeldaFen
             printdc.Body.Children.Add(printtext);
 
             RenderTable tablo = new RenderTable();
-            tablo.Style.Font = new System.Drawing.Font(fontadiAyar, (float)fontboyAyar);
+            tablo.Style.Font = new System.Drawing.Font(fontadiAyar, fontboyAyar);
             tablo.CellStyle.Padding.Right = new C1.C1Preview.Unit(70, C1.C1Preview.UnitTypeEnum.Twip);
             RenderText yazicell = new RenderText();
 
@@ -858,7 +858,7 @@ namespace WeldaFen
             printdc.Body.Children.Add(printtext);
 
             RenderTable tablo = new RenderTable();
-            tablo.Style.Font = new System.Drawing.Font(fontadiAyar, (float)fontboyAyar);
+            tablo.Style.Font = new System.Drawing.Font(fontadiAyar, fontboyAyar);
             tablo.CellStyle.Padding.Right = new C1.C1Preview.Unit(70, C1.C1Preview.UnitTypeEnum.Twip);
             RenderText yazicell = new RenderText();
 

@@ -306,7 +306,7 @@ namespace WeldaFen
                         // tops 700, 720 and 760 give 0, 20 and 60. Rows that are not bas_alt keep
                         // DBNull in ydeger and are never read through it.
                         if (ysoldeger == altgeregisalan) ds5.Rows[a]["ydeger"] = 0;
-                        if (ysoldeger > altgeregisalan) ds5.Rows[a]["ydeger"] = (double)(ysoldeger - altgeregisalan);
+                        if (ysoldeger > altgeregisalan) ds5.Rows[a]["ydeger"] = ysoldeger - altgeregisalan;
                     }
                 }
                 for (int a = 0; a < ds4.Rows.Count; a++)
@@ -315,7 +315,7 @@ namespace WeldaFen
                     topdeger = Convert.ToInt32(obje_ozellikler[1]);
                     // Every ds4 row gets an offset, since the minimum also covers all ds4 tops.
                     if (topdeger == altgeregisalan) ds4.Rows[a]["ydeger"] = 0;
-                    if (topdeger > altgeregisalan) ds4.Rows[a]["ydeger"] = (double)(topdeger - altgeregisalan);
+                    if (topdeger > altgeregisalan) ds4.Rows[a]["ydeger"] = topdeger - altgeregisalan;
                 }
             }
 

@@ -128,7 +128,7 @@ namespace WeldaFen
                     c1FlexGridYaz[i, "toplamfiyat"] = eskitoplamfiyat;
 
                     // miktar must be nonzero, or the decimal division throws.
-                    decimal birimfiyat__ = Math.Round(eskitoplamfiyat / miktar1, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    decimal birimfiyat__ = Math.Round(eskitoplamfiyat / miktar1, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                     c1FlexGridYaz[i, "birimfiyat"] = birimfiyat__;
                     // For tax-inclusive rows, the line total is the discounted gross price as
                     // entered.

@@ -451,7 +451,7 @@ namespace WeldaFen
             c1FlexGridt1[0, "toplam"] = Zalsatia.dil.Get("FormCariKart_Grid", "gr1t_toplam");
             c1FlexGridt1[0, "tutar"] = Zalsatia.dil.Get("FormCariKart_Grid", "gr1t_tutar");
             c1FlexGridt1[0, "pt"] = "";
-            c1FlexGridt1.Styles["Fixed"].Font = new Font("Microsoft Sans Serif", (float)5);
+            c1FlexGridt1.Styles["Fixed"].Font = new Font("Microsoft Sans Serif", 5);
             c1FlexGridt1.Styles["Fixed"].TextAlign = TextAlignEnum.CenterCenter;
             c1FlexGridt1.Rows.MaxSize = 15;
             c1FlexGridt1.Cols["tutar"].Format = "N2";

@@ -613,7 +613,7 @@ namespace WeldaFen
             doc.Body.Children.Add(tblBaslik);
 
             C1.C1Preview.RenderTable tbl = new C1.C1Preview.RenderTable();
-            tbl.Style.Font = new Font(fad, (float)fbo);
+            tbl.Style.Font = new Font(fad, fbo);
             // Every cell gets 70 twips of right padding. Column widths below subtract the same
             // 70tw, so the configured width includes the padding.
             tbl.CellStyle.Padding.Right = "70tw";

@@ -412,7 +412,7 @@ namespace WeldaFen
             textustsag = new C1.C1Preview.RenderText();
             textustsag.Text = "";
             tabloustbaslik.Cells[0, 2].RenderObject = textustsag;
-            tabloustbaslik.Cells[0, 2].Style.Font = new System.Drawing.Font("Arial", (float)9);
+            tabloustbaslik.Cells[0, 2].Style.Font = new System.Drawing.Font("Arial", 9);
             tabloustbaslik.Cells[0, 2].Style.TextAlignVert = C1.C1Preview.AlignVertEnum.Bottom;
             tabloustbaslik.Cols[2].Width = (C1.C1Preview.Unit)"30mm"; ;
             document.Body.Children.Add(tabloustbaslik);

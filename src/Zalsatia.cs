@@ -140,7 +140,7 @@ namespace WeldaFen
             decimal sonuc = 0;
             // The number of decimal places comes from the money setting. With a setting of 3,
             // 1.2345 becomes 1.235.
-            try { sonuc = Convert.ToDecimal(deger); sonuc = Math.Round(sonuc, (int)Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero); }
+            try { sonuc = Convert.ToDecimal(deger); sonuc = Math.Round(sonuc, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero); }
             catch (Exception hatamsj) { }
             return sonuc;
         }
@@ -149,7 +149,7 @@ namespace WeldaFen
             decimal sonuc = 0;
             // The quantity setting is used here instead of the money one, so the same input can
             // round differently in the two helpers.
-            try { sonuc = Convert.ToDecimal(deger); sonuc = Math.Round(sonuc, (int)Ayar.miktarOndalikBasamak, MidpointRounding.AwayFromZero); }
+            try { sonuc = Convert.ToDecimal(deger); sonuc = Math.Round(sonuc, Ayar.miktarOndalikBasamak, MidpointRounding.AwayFromZero); }
             catch (Exception hatamsj) { }
             return sonuc;
         }

@@ -138,7 +138,7 @@ namespace WeldaFen
             {
                 // AwayFromZero rounds 2.5 up to 3 at zero places, where the default banker's
                 // rounding would give 2. Input that cannot be converted is returned unchanged.
-                cikanDeger = Math.Round(Convert.ToDecimal(girenDeger), (int)Ayar.miktarOndalikBasamak, MidpointRounding.AwayFromZero).ToString();
+                cikanDeger = Math.Round(Convert.ToDecimal(girenDeger), Ayar.miktarOndalikBasamak, MidpointRounding.AwayFromZero).ToString();
             }
             catch
             {

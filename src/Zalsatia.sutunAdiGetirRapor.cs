@@ -842,7 +842,7 @@ namespace WeldaFen
                     // Rounding is away from zero: 2.5 with 0 places gives 3, and 1.2345 with 3
                     // places gives 1.235. Text that does not parse as a decimal is returned
                     // unchanged.
-                    gidendeg = Math.Round(Convert.ToDecimal(gidendeg), (int)Ayar.miktarOndalikBasamak, MidpointRounding.AwayFromZero).ToString();
+                    gidendeg = Math.Round(Convert.ToDecimal(gidendeg), Ayar.miktarOndalikBasamak, MidpointRounding.AwayFromZero).ToString();
                 }
                 catch { }
             }
