@@ -194,8 +194,7 @@ namespace WeldaFen.Edm
                     request.USER = new GIBUSER();
                     request.REQUEST_HEADER = requestHeader;
                     request.USER.IDENTIFIER = vknOrTckn;
-                    var _response = service.CheckUser(request);
-                    response = _response;
+                    response = service.CheckUser(request);
                     return response;
                 }
                 catch (FaultException<REQUEST_ERRORType> fex1)

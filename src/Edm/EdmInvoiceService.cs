@@ -149,8 +149,7 @@ namespace WeldaFen.Edm
                     req.USER = new GIBUSER();
                     req.REQUEST_HEADER = requestHeader;
                     req.USER.IDENTIFIER = vknOrTckn;
-                    GIBUSER[] results = service.CheckUser(req);
-                    users = results;
+                    users = service.CheckUser(req);
                     return users;
                 }
                 catch (FaultException<REQUEST_ERRORType> ex1) { error_fault = ex1; }
