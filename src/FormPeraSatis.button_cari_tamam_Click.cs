@@ -177,57 +177,57 @@ namespace WeldaFen
                     string depotablosu = "";
 
                     // Row 0 of the grid is the header row, so sale lines start at 1.
-                    for (int hgf = 1; hgf < c1FlexGrid1.Rows.Count; hgf++)
+                    for (int satir = 1; satir < c1FlexGrid1.Rows.Count; satir++)
                     {
                         cbic3.CommandText = "insert into hareketdetay (islem,tarih,urunid,depoid,miktar,iskonto,otv,oiv,kdv,tevkifat,aciklama,birimfiyat1,birimfiyat2,birimfiyat3,birimfiyatkz,toplamtutar,pt,hambirimfiyat,hesapyontem,anaislemid) values (@islem,@tarih,@urunid,@depoid,@miktar,@iskonto,@otv,@oiv,@kdv,@tevkifat,@aciklama,@birimfiyat1,@birimfiyat2,@birimfiyat3,@birimfiyatkz,@toplamtutar,@pt,@hambirimfiyat,@hesapyontem,@anaislemid)";
                         cbic3.Parameters["@islem"].Value = 3;
                         cbic3.Parameters["@tarih"].Value = Convert.ToDateTime(dateTimePicker1.Value.ToShortDateString());
-                        cbic3.Parameters["@urunid"].Value = Convert.ToInt32(c1FlexGrid1[hgf, "urunid"].ToString());
+                        cbic3.Parameters["@urunid"].Value = Convert.ToInt32(c1FlexGrid1[satir, "urunid"].ToString());
                         cbic3.Parameters["@depoid"].Value = depoid;
-                        cbic3.Parameters["@miktar"].Value = Convert.ToDecimal(c1FlexGrid1[hgf, "miktar"].ToString());
+                        cbic3.Parameters["@miktar"].Value = Convert.ToDecimal(c1FlexGrid1[satir, "miktar"].ToString());
 
                         // An empty discount or unit price cell is stored as null rather than as an
                         // empty string or zero.
-                        if (c1FlexGrid1[hgf, "iskonto"].ToString() != "")
-                            cbic3.Parameters["@iskonto"].Value = c1FlexGrid1[hgf, "iskonto"].ToString();
+                        if (c1FlexGrid1[satir, "iskonto"].ToString() != "")
+                            cbic3.Parameters["@iskonto"].Value = c1FlexGrid1[satir, "iskonto"].ToString();
                         else
                             cbic3.Parameters["@iskonto"].Value = DBNull.Value;
 
                         cbic3.Parameters["@otv"].Value = DBNull.Value;
                         cbic3.Parameters["@oiv"].Value = DBNull.Value;
-                        cbic3.Parameters["@kdv"].Value = Convert.ToDecimal(c1FlexGrid1[hgf, "kdv"].ToString());
+                        cbic3.Parameters["@kdv"].Value = Convert.ToDecimal(c1FlexGrid1[satir, "kdv"].ToString());
 
                         // The localized "no withholding" text shown in the grid is stored as "n",
                         // and any other value is stored as shown.
-                        if (c1FlexGrid1[hgf, "tevkifat"].ToString() == Zalsatia.dil.Get("Standart", "tevkifatyok"))
+                        if (c1FlexGrid1[satir, "tevkifat"].ToString() == Zalsatia.dil.Get("Standart", "tevkifatyok"))
                             cbic3.Parameters["@tevkifat"].Value = "n";
                         else
-                            cbic3.Parameters["@tevkifat"].Value = c1FlexGrid1[hgf, "tevkifat"].ToString();
+                            cbic3.Parameters["@tevkifat"].Value = c1FlexGrid1[satir, "tevkifat"].ToString();
 
                         cbic3.Parameters["@aciklama"].Value = "";
-                        cbic3.Parameters["@birimfiyat1"].Value = Convert.ToDecimal(c1FlexGrid1[hgf, "birimfiyat"].ToString());
+                        cbic3.Parameters["@birimfiyat1"].Value = Convert.ToDecimal(c1FlexGrid1[satir, "birimfiyat"].ToString());
                         // The net unit price is the line's grand total divided by its quantity,
                         // rounded to Ayar.paraOndalikBasamak places with halves rounded away from
                         // zero. For example, 100 over 3 with 2 places gives 33.33. A zero quantity
                         // throws here, which sends control to the catch, so nothing is committed.
-                        cbic3.Parameters["@birimfiyat2"].Value = Math.Round(Convert.ToDecimal(c1FlexGrid1[hgf, "geneltoplam"].ToString()) / Convert.ToDecimal(c1FlexGrid1[hgf, "miktar"].ToString()), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                        cbic3.Parameters["@birimfiyat2"].Value = Math.Round(Convert.ToDecimal(c1FlexGrid1[satir, "geneltoplam"].ToString()) / Convert.ToDecimal(c1FlexGrid1[satir, "miktar"].ToString()), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                         // This is the same division as above, applied to the subtotal (aratoplam)
                         // instead of the grand total.
-                        cbic3.Parameters["@birimfiyat3"].Value = Math.Round(Convert.ToDecimal(c1FlexGrid1[hgf, "aratoplam"].ToString()) / Convert.ToDecimal(c1FlexGrid1[hgf, "miktar"].ToString()), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                        cbic3.Parameters["@birimfiyat3"].Value = Math.Round(Convert.ToDecimal(c1FlexGrid1[satir, "aratoplam"].ToString()) / Convert.ToDecimal(c1FlexGrid1[satir, "miktar"].ToString()), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                         
-                        if (c1FlexGrid1[hgf, "birimfiyatkz"].ToString() != "")
+                        if (c1FlexGrid1[satir, "birimfiyatkz"].ToString() != "")
                         {
-                            cbic3.Parameters["@birimfiyatkz"].Value = Convert.ToDecimal(c1FlexGrid1[hgf, "birimfiyatkz"].ToString());
+                            cbic3.Parameters["@birimfiyatkz"].Value = Convert.ToDecimal(c1FlexGrid1[satir, "birimfiyatkz"].ToString());
                         }
                         else
                         {
                             cbic3.Parameters["@birimfiyatkz"].Value = DBNull.Value;
                         }
 
-                        cbic3.Parameters["@toplamtutar"].Value = Convert.ToDecimal(c1FlexGrid1[hgf, "geneltoplam"].ToString());
-                        cbic3.Parameters["@pt"].Value = c1FlexGrid1[hgf, "pt"].ToString();
-                        cbic3.Parameters["@hambirimfiyat"].Value = Convert.ToDecimal(c1FlexGrid1[hgf, "hambirimfiyat"].ToString());
-                        cbic3.Parameters["@hesapyontem"].Value = Convert.ToInt32(c1FlexGrid1[hgf, "hesapyontem"].ToString());
+                        cbic3.Parameters["@toplamtutar"].Value = Convert.ToDecimal(c1FlexGrid1[satir, "geneltoplam"].ToString());
+                        cbic3.Parameters["@pt"].Value = c1FlexGrid1[satir, "pt"].ToString();
+                        cbic3.Parameters["@hambirimfiyat"].Value = Convert.ToDecimal(c1FlexGrid1[satir, "hambirimfiyat"].ToString());
+                        cbic3.Parameters["@hesapyontem"].Value = Convert.ToInt32(c1FlexGrid1[satir, "hesapyontem"].ToString());
                         cbic3.Parameters["@anaislemid"].Value = yenikayitid;
 
                         cbic3.Transaction = tr;
@@ -244,8 +244,8 @@ namespace WeldaFen
                         // Both the overall product quantity and the chosen warehouse column are
                         // lowered by the same amount, so the two totals stay in step.
                         cbic4.CommandText = "update urunler set miktar = miktar - @miktar where id = @urunid";
-                        cbic4.Parameters["@miktar"].Value = Convert.ToDecimal(c1FlexGrid1[hgf, "miktar"].ToString());
-                        cbic4.Parameters["@urunid"].Value = Convert.ToInt32(c1FlexGrid1[hgf, "urunid"].ToString());
+                        cbic4.Parameters["@miktar"].Value = Convert.ToDecimal(c1FlexGrid1[satir, "miktar"].ToString());
+                        cbic4.Parameters["@urunid"].Value = Convert.ToInt32(c1FlexGrid1[satir, "urunid"].ToString());
                         cbic4.Transaction = tr;
                         cbic4.ExecuteNonQuery();
 
@@ -260,19 +260,19 @@ namespace WeldaFen
                             depotablosu = "depo" + depoid;
 
                         cbic5.CommandText = "update urunler set " + depotablosu + "=" + depotablosu + " - @miktar where id = @urunid";
-                        cbic5.Parameters["@miktar"].Value = Convert.ToDecimal(c1FlexGrid1[hgf, "miktar"].ToString());
-                        cbic5.Parameters["@urunid"].Value = Convert.ToInt32(c1FlexGrid1[hgf, "urunid"].ToString());
+                        cbic5.Parameters["@miktar"].Value = Convert.ToDecimal(c1FlexGrid1[satir, "miktar"].ToString());
+                        cbic5.Parameters["@urunid"].Value = Convert.ToInt32(c1FlexGrid1[satir, "urunid"].ToString());
                         cbic5.Transaction = tr;
                         cbic5.ExecuteNonQuery();
 
                         // For a produced item (uretim "1"), its component rows in uretimler are
                         // read inside the same transaction and each becomes its own stock line.
                         // This makes the sale lower component stock as well as the finished item.
-                        if (c1FlexGrid1[hgf, "uretim"].ToString() == "1")
+                        if (c1FlexGrid1[satir, "uretim"].ToString() == "1")
                         {
                             dt1 = new DataTable();
                             da1 = new SqlDataAdapter("select kulurunid,miktar from uretimler where uretimid=@uretimid", batbaglanti);
-                            da1.SelectCommand.Parameters.AddWithValue("@uretimid", Convert.ToInt32(c1FlexGrid1[hgf, "urunid"].ToString()));
+                            da1.SelectCommand.Parameters.AddWithValue("@uretimid", Convert.ToInt32(c1FlexGrid1[satir, "urunid"].ToString()));
                             da1.SelectCommand.Transaction = tr;
                             da1.Fill(dt1);
 
@@ -288,7 +288,7 @@ namespace WeldaFen
                                 // Component quantity is the sold quantity times the per-unit
                                 // amount in uretimler. For example, 3 items sold with 2 units of a
                                 // component per item gives 6.
-                                cbic7.Parameters["@miktar"].Value = (Convert.ToDecimal(c1FlexGrid1[hgf, "miktar"].ToString()) * Convert.ToDecimal(dt1.Rows[svd]["miktar"]));
+                                cbic7.Parameters["@miktar"].Value = (Convert.ToDecimal(c1FlexGrid1[satir, "miktar"].ToString()) * Convert.ToDecimal(dt1.Rows[svd]["miktar"]));
                                 cbic7.Parameters["@anaislemid"].Value = yenikayitid;
                                 cbic7.Parameters["@uretimsatisid"].Value = urunsatistableid;
                                 cbic7.Transaction = tr;

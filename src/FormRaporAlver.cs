@@ -419,58 +419,58 @@ namespace WeldaFen
             sheet[3, 0].Style = headerStyle;
             sheet[5, 0].Value = Zalsatia.dil.Get("Yazdır", "listetoplam");
             sheet[5, 0].Style = headerStyle;
-            int xxx2 = 6;
+            int satirsayac = 6;
             for (int i = 1; i < c1FlexGridt1.Rows.Count; i++)
             {
-                sheet[xxx2, 0].Value = c1FlexGridt1[i, "toplam"].ToString();
-                sheet[xxx2, 1].Value = Convert.ToDecimal(c1FlexGridt1[i, "tutar"].ToString());
-                sheet[xxx2, 1].Style = Style;
-                sheet[xxx2, 2].Value = Zalsatia.paraBirimiSimgesi(c1FlexGridt1[i, "pt"].ToString());
-                xxx2++;
+                sheet[satirsayac, 0].Value = c1FlexGridt1[i, "toplam"].ToString();
+                sheet[satirsayac, 1].Value = Convert.ToDecimal(c1FlexGridt1[i, "tutar"].ToString());
+                sheet[satirsayac, 1].Style = Style;
+                sheet[satirsayac, 2].Value = Zalsatia.paraBirimiSimgesi(c1FlexGridt1[i, "pt"].ToString());
+                satirsayac++;
             }
-            xxx2++;
-            for (int xxx = 0; xxx < c1FlexGrid1.Rows.Count; xxx++)
+            satirsayac++;
+            for (int satir = 0; satir < c1FlexGrid1.Rows.Count; satir++)
             {
-                int yyy = 0;
-                // Only visible columns are written. yyy counts written columns, so hidden ones
-                // leave no gaps in the sheet.
-                for (int yyy2 = 0; yyy2 < c1FlexGrid1.Cols.Count; yyy2++)
+                int sutunsayac = 0;
+                // Only visible columns are written. sutunsayac counts written columns, so hidden
+                // ones leave no gaps in the sheet.
+                for (int sutun = 0; sutun < c1FlexGrid1.Cols.Count; sutun++)
                 {
-                    if (c1FlexGrid1.Cols[yyy2].Visible)
+                    if (c1FlexGrid1.Cols[sutun].Visible)
                     {
                         // Every cell is first written as text. Amount, currency and date cells in
                         // data rows are then overwritten with typed or formatted values.
-                        if (c1FlexGrid1[xxx, yyy2] != null) sheet[xxx2, yyy].Value = c1FlexGrid1[xxx, yyy2].ToString();
-                        if (c1FlexGrid1.Cols[yyy2].Name == "tutar" && xxx != 0)
+                        if (c1FlexGrid1[satir, sutun] != null) sheet[satirsayac, sutunsayac].Value = c1FlexGrid1[satir, sutun].ToString();
+                        if (c1FlexGrid1.Cols[sutun].Name == "tutar" && satir != 0)
                         {
-                            if (c1FlexGrid1[xxx, yyy2].ToString() != "")
+                            if (c1FlexGrid1[satir, sutun].ToString() != "")
                             {
-                                sheet[xxx2, yyy].Value = Convert.ToDecimal(c1FlexGrid1[xxx, yyy2].ToString());
-                                sheet[xxx2, yyy].Style = Style;
+                                sheet[satirsayac, sutunsayac].Value = Convert.ToDecimal(c1FlexGrid1[satir, sutun].ToString());
+                                sheet[satirsayac, sutunsayac].Style = Style;
                             }
                         }
-                        if (c1FlexGrid1.Cols[yyy2].Name == "pt" && xxx != 0)
+                        if (c1FlexGrid1.Cols[sutun].Name == "pt" && satir != 0)
                         {
-                            if (c1FlexGrid1[xxx, yyy2].ToString() != "")
+                            if (c1FlexGrid1[satir, sutun].ToString() != "")
                             {
-                                sheet[xxx2, yyy].Value = Zalsatia.paraBirimiSimgesi(c1FlexGrid1[xxx, yyy2].ToString());
+                                sheet[satirsayac, sutunsayac].Value = Zalsatia.paraBirimiSimgesi(c1FlexGrid1[satir, sutun].ToString());
                             }
                         }
-                        if (c1FlexGrid1.Cols[yyy2].Name == "cs_tarih" && xxx != 0)
+                        if (c1FlexGrid1.Cols[sutun].Name == "cs_tarih" && satir != 0)
                         {
-                            if (c1FlexGrid1[xxx, yyy2].ToString() != "")
+                            if (c1FlexGrid1[satir, sutun].ToString() != "")
                             {
-                                sheet[xxx2, yyy].Value = Convert.ToDateTime(c1FlexGrid1[xxx, yyy2].ToString()).ToShortDateString();
+                                sheet[satirsayac, sutunsayac].Value = Convert.ToDateTime(c1FlexGrid1[satir, sutun].ToString()).ToShortDateString();
                             }
                         }
-                        if (xxx == 0)
+                        if (satir == 0)
                         {
-                            sheet[xxx2, yyy].Style = Style2;
+                            sheet[satirsayac, sutunsayac].Style = Style2;
                         }
-                        yyy++;
+                        sutunsayac++;
                     }
                 }
-                xxx2++;
+                satirsayac++;
                 // DoEvents keeps the window painting during a long export. Windows can reset the
                 // cursor while it processes messages, so the wait cursor is set again.
                 Application.DoEvents();

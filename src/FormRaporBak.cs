@@ -391,13 +391,13 @@ namespace WeldaFen
             for (int i2 = 1; i2 < c1FlexGrid1.Rows.Count; i2++)
             {
                 bool ctroll = false;
-                decimal aaa = Convert.ToDecimal(c1FlexGrid1[i2, "bakiyeborc"].ToString());
+                decimal bakiyeborc = Convert.ToDecimal(c1FlexGrid1[i2, "bakiyeborc"].ToString());
 
                 for (int i3 = 1; i3 < c1FlexGridt1.Rows.Count; i3++)
                 {
                     if (Zalsatia.dil.Get("FormRaporBak", "bakiyeborc") == c1FlexGridt1[i3, "toplam"].ToString() && c1FlexGrid1[i2, "pt"].ToString() == c1FlexGridt1[i3, "pt"].ToString())
                     {
-                        c1FlexGridt1[i3, "tutar"] = Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(c1FlexGridt1[i3, "tutar"].ToString())) + aaa;
+                        c1FlexGridt1[i3, "tutar"] = Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(c1FlexGridt1[i3, "tutar"].ToString())) + bakiyeborc;
                         ctroll = true;
                         break;
                     }
@@ -407,20 +407,20 @@ namespace WeldaFen
                 {
                     c1FlexGridt1.Rows.Add();
                     c1FlexGridt1[c1FlexGridt1.Rows.Count - 1, "toplam"] = Zalsatia.dil.Get("FormRaporBak", "bakiyeborc");
-                    c1FlexGridt1[c1FlexGridt1.Rows.Count - 1, "tutar"] = aaa;
+                    c1FlexGridt1[c1FlexGridt1.Rows.Count - 1, "tutar"] = bakiyeborc;
                     c1FlexGridt1[c1FlexGridt1.Rows.Count - 1, "pt"] = c1FlexGrid1[i2, "pt"].ToString();
                 }
             }
             for (int i2 = 1; i2 < c1FlexGrid1.Rows.Count; i2++)
             {
                 bool ctroll = false;
-                decimal abc = Convert.ToDecimal(c1FlexGrid1[i2, "bakiyealacak"].ToString());
+                decimal bakiyealacak = Convert.ToDecimal(c1FlexGrid1[i2, "bakiyealacak"].ToString());
 
                 for (int i3 = 1; i3 < c1FlexGridt1.Rows.Count; i3++)
                 {
                     if (Zalsatia.dil.Get("FormRaporBak", "bakiyealacak") == c1FlexGridt1[i3, "toplam"].ToString() && c1FlexGrid1[i2, "pt"].ToString() == c1FlexGridt1[i3, "pt"].ToString())
                     {
-                        c1FlexGridt1[i3, "tutar"] = Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(c1FlexGridt1[i3, "tutar"].ToString())) + abc;
+                        c1FlexGridt1[i3, "tutar"] = Convert.ToDecimal(Zalsatia.gruplandirmayiKaldir(c1FlexGridt1[i3, "tutar"].ToString())) + bakiyealacak;
                         ctroll = true;
                         break;
                     }
@@ -430,7 +430,7 @@ namespace WeldaFen
                 {
                     c1FlexGridt1.Rows.Add();
                     c1FlexGridt1[c1FlexGridt1.Rows.Count - 1, "toplam"] = Zalsatia.dil.Get("FormRaporBak", "bakiyealacak");
-                    c1FlexGridt1[c1FlexGridt1.Rows.Count - 1, "tutar"] = abc;
+                    c1FlexGridt1[c1FlexGridt1.Rows.Count - 1, "tutar"] = bakiyealacak;
                     c1FlexGridt1[c1FlexGridt1.Rows.Count - 1, "pt"] = c1FlexGrid1[i2, "pt"].ToString();
                 }
             }

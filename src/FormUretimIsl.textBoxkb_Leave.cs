@@ -374,14 +374,14 @@ namespace WeldaFen
                     SqlConnection sqlConnection1 = new SqlConnection("Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + "\\data\\" + Zalsatia.sirketdosyaadi + "'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
                     sqlConnection1.Open();
                     DataTable dt = new DataTable();
-                    string fdsfd = "";
+                    string where_ek = "";
                     // If the selector text matches neither caption, no code or barcode condition
                     // is added, and every active production product is returned.
-                    if (comboBoxKodBarkod.Text == Zalsatia.dil.Get("Standart", "kodno")) { fdsfd = "and kodno = @kodno_barkodno"; }
-                    if (comboBoxKodBarkod.Text == Zalsatia.dil.Get("Standart", "barkodno")) { fdsfd = "and barkodno = @kodno_barkodno"; }
+                    if (comboBoxKodBarkod.Text == Zalsatia.dil.Get("Standart", "kodno")) { where_ek = "and kodno = @kodno_barkodno"; }
+                    if (comboBoxKodBarkod.Text == Zalsatia.dil.Get("Standart", "barkodno")) { where_ek = "and barkodno = @kodno_barkodno"; }
                     // Typing only finds products with uretim=1 and aktif=1. The list-picked path
                     // loads by id without these conditions.
-                    SqlDataAdapter adapter = new SqlDataAdapter("select kodno,barkodno,adi,olcu,uretim,id from urunler where uretim=1 and aktif=1 " + fdsfd + " order by adi", sqlConnection1);
+                    SqlDataAdapter adapter = new SqlDataAdapter("select kodno,barkodno,adi,olcu,uretim,id from urunler where uretim=1 and aktif=1 " + where_ek + " order by adi", sqlConnection1);
                     adapter.SelectCommand.Parameters.AddWithValue("@kodno_barkodno", textBoxkb.Text);
                     adapter.Fill(dt);
                     if (dt.Rows.Count == 1)

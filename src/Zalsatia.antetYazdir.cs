@@ -47,12 +47,12 @@ namespace WeldaFen
         public static double yazdirSatirYukseklikHesapla(DataTable objeDt, DataTable urunDt, int uruni, double urunSatirYDeger, string fontadi_deg, C1PrintDocument doc)
         {
             double enYuksekDeger = 0;
-            for (int awq = 0; awq < objeDt.Rows.Count; awq++) //yazdırılan objelerin satır numaraları alınıyor
+            for (int satir = 0; satir < objeDt.Rows.Count; satir++) //yazdırılan objelerin satır numaraları alınıyor
             {
                 // Each "obje" value must hold at least eight slash-separated fields:
                 // name/X/W/G/size/weight/align/bold. With fewer fields the indexing throws, and a
                 // non-numeric value in fields 1 to 5 makes Convert throw.
-                string[] urun_bilgiler = objeDt.Rows[awq]["obje"].ToString().Split('/');
+                string[] urun_bilgiler = objeDt.Rows[satir]["obje"].ToString().Split('/');
                 string urun_bilgi1 = urun_bilgiler[0];
                 int urun1_X = Convert.ToInt32(urun_bilgiler[1]);
                 int urun1_W = Convert.ToInt32(urun_bilgiler[2]);
