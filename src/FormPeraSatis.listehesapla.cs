@@ -102,8 +102,8 @@ namespace WeldaFen
                     c1FlexGrid1[x, "toplamfiyat"] = hamTutar;
                     // The unit price is rounded to the configured money precision, not to 2
                     // places. A miktar of 0 takes it from the raw unit price instead.
-                    decimal toplamfiyat = Math.Round(miktar != 0m ? hamTutar / miktar : birfiyat / kdv, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
-                    c1FlexGrid1[x, "birimfiyat"] = toplamfiyat;
+                    decimal birimfiyat = Math.Round(miktar != 0m ? hamTutar / miktar : birfiyat / kdv, Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
+                    c1FlexGrid1[x, "birimfiyat"] = birimfiyat;
                     c1FlexGrid1[x, "otvtutar"] = 0;
                     c1FlexGrid1[x, "oivtutar"] = 0;
                     c1FlexGrid1[x, "geneltoplam"] = araToplamTutar;
@@ -113,7 +113,7 @@ namespace WeldaFen
                 // differs from the selected sale currency. Otherwise the cell is cleared.
                 if (comboBox_pt.Text != c1FlexGrid1[x, "fiyat2pt"].ToString()) //2 fiyat hesabı
                 {
-                    decimal miktar = 0;
+                    decimal birimfiyatkz = 0;
                     decimal birimfiyat = Math.Round(Convert.ToDecimal(c1FlexGrid1[x, "aratoplam"].ToString()) / Convert.ToDecimal(c1FlexGrid1[x, "miktar"].ToString()), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
                     // Conversion keeps at least 4 decimals so that small exchange rates do not
                     // collapse the result to 0.
@@ -123,9 +123,9 @@ namespace WeldaFen
                     // whether the rate multiplies or divides. If it is neither "*" nor "/", the
                     // shown value stays 0.
                     Zalsatia.kurDegeriAl(comboBox_pt.Text + c1FlexGrid1[x, "fiyat2pt"].ToString());
-                    if (Zalsatia.kurIsareti == "*") miktar = Math.Round((birimfiyat * Zalsatia.kurDegeri), paraondalik, MidpointRounding.AwayFromZero); //2 fiyat hesaplama *
-                    if (Zalsatia.kurIsareti == "/") miktar = Math.Round((birimfiyat / Zalsatia.kurDegeri), paraondalik, MidpointRounding.AwayFromZero); //2 fiyat hesaplama /
-                    c1FlexGrid1[x, "birimfiyatkz"] = miktar;
+                    if (Zalsatia.kurIsareti == "*") birimfiyatkz = Math.Round((birimfiyat * Zalsatia.kurDegeri), paraondalik, MidpointRounding.AwayFromZero); //2 fiyat hesaplama *
+                    if (Zalsatia.kurIsareti == "/") birimfiyatkz = Math.Round((birimfiyat / Zalsatia.kurDegeri), paraondalik, MidpointRounding.AwayFromZero); //2 fiyat hesaplama /
+                    c1FlexGrid1[x, "birimfiyatkz"] = birimfiyatkz;
 
                 }
                 else

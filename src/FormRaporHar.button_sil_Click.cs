@@ -236,13 +236,13 @@ namespace WeldaFen
                         com_urun.Transaction = transaction;
                         com_urun.ExecuteNonQuery();
 
-                        string firstempty = "";
+                        string deposutun = "";
                         // Depot 0 maps to the anadepo column; any other id maps to depo plus that
                         // id, e.g. depoid 3 gives depo3. A depoid with no such column makes the
                         // update fail, and the whole deletion rolls back.
-                        if (Convert.ToInt32(dt_urun.Rows[i]["depoid"].ToString()) == 0) firstempty = "anadepo"; else firstempty = "depo" + dt_urun.Rows[i]["depoid"].ToString();
+                        if (Convert.ToInt32(dt_urun.Rows[i]["depoid"].ToString()) == 0) deposutun = "anadepo"; else deposutun = "depo" + dt_urun.Rows[i]["depoid"].ToString();
 
-                        com_depo.CommandText = "update urunler set " + firstempty + "=" + firstempty + cariislem_al1 + " @miktar where id = @urunid";
+                        com_depo.CommandText = "update urunler set " + deposutun + "=" + deposutun + cariislem_al1 + " @miktar where id = @urunid";
                         com_depo.Parameters["@miktar"].Value = Convert.ToDecimal(dt_urun.Rows[i]["miktar"].ToString());
                         com_depo.Parameters["@urunid"].Value = Convert.ToInt32(dt_urun.Rows[i]["urunid"].ToString());
                         com_depo.Transaction = transaction;

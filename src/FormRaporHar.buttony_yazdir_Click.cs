@@ -827,8 +827,8 @@ namespace WeldaFen
                             // the midpoint away from zero. Example: 2.345 × 3 = 7.035 gives 7.04.
                             // Both columns must hold a value, because an empty string makes
                             // Convert.ToDecimal throw FormatException.
-                            decimal wwits_birimfiyat = Math.Round(Convert.ToDecimal(ds33.Rows[a]["birimfiyat1"].ToString()) * Convert.ToDecimal(ds33.Rows[a]["miktar"].ToString()), 2, MidpointRounding.AwayFromZero);
-                            t.Text = Zalsatia.paraformatliGosterim2(wwits_birimfiyat);
+                            decimal toplamfiyat = Math.Round(Convert.ToDecimal(ds33.Rows[a]["birimfiyat1"].ToString()) * Convert.ToDecimal(ds33.Rows[a]["miktar"].ToString()), 2, MidpointRounding.AwayFromZero);
+                            t.Text = Zalsatia.paraformatliGosterim2(toplamfiyat);
                         }
                         if (obje == "urun_toplamfiyatd")
                         {
