@@ -152,10 +152,10 @@ namespace WeldaFen
                         {
                             if (childnodes_level1[i].Name.Equals("lang"))
                             {
-                                string str1 = childnodes_level1[i].Attributes[0].Value;
+                                string anahtar = childnodes_level1[i].Attributes[0].Value;
                                 // A literal backslash-n in the XML text becomes a real line break.
-                                string str2 = childnodes_level1[i].InnerText.Replace("\\n", System.Environment.NewLine);
-                                dil.Add(sayfa, str1, str2);
+                                string metin = childnodes_level1[i].InnerText.Replace("\\n", System.Environment.NewLine);
+                                dil.Add(sayfa, anahtar, metin);
                             }
                         }
                     }

@@ -414,11 +414,11 @@ namespace WeldaFen
 				this.c1FlexGrid1[this.c1FlexGrid1.Row, "miktar"] = Zalsatia.miktarondalikbasamakAyarla(this.c1FlexGrid1[this.c1FlexGrid1.Row, "miktar"].ToString());
 				// The line total is rounded to 2 places, away from zero. For example, 3 × 1.255 =
 				// 3.765 becomes 3.77.
-				decimal num = Convert.ToDecimal(this.c1FlexGrid1[this.c1FlexGrid1.Row, "birimfiyat_kd"].ToString());
-				decimal d = Convert.ToDecimal(this.c1FlexGrid1[this.c1FlexGrid1.Row, "miktar"].ToString());
-				decimal value = num * d;
-				value = Math.Round(value, 2, MidpointRounding.AwayFromZero);
-				this.c1FlexGrid1[this.c1FlexGrid1.Row, "toplamfiyat_kd"] = value;
+				decimal birimfiyat = Convert.ToDecimal(this.c1FlexGrid1[this.c1FlexGrid1.Row, "birimfiyat_kd"].ToString());
+				decimal miktar = Convert.ToDecimal(this.c1FlexGrid1[this.c1FlexGrid1.Row, "miktar"].ToString());
+				decimal toplamfiyat = birimfiyat * miktar;
+				toplamfiyat = Math.Round(toplamfiyat, 2, MidpointRounding.AwayFromZero);
+				this.c1FlexGrid1[this.c1FlexGrid1.Row, "toplamfiyat_kd"] = toplamfiyat;
 			}
 			if (this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "birimfiyat_kd")
 			{
@@ -438,13 +438,13 @@ namespace WeldaFen
 				// The price is rounded to the configured money precision, but the line total below
 				// is still rounded to 2 places.
 				this.c1FlexGrid1[this.c1FlexGrid1.Row, "birimfiyat_kd"] = Math.Round(Convert.ToDecimal(this.c1FlexGrid1[this.c1FlexGrid1.Row, "birimfiyat_kd"]), Ayar.paraOndalikBasamak, MidpointRounding.AwayFromZero);
-				decimal num = Convert.ToDecimal(this.c1FlexGrid1[this.c1FlexGrid1.Row, "birimfiyat_kd"].ToString());
-				decimal d = Convert.ToDecimal(this.c1FlexGrid1[this.c1FlexGrid1.Row, "miktar"].ToString());
-				decimal num2 = num * d;
-				num2 = Math.Round(num2, 2, MidpointRounding.AwayFromZero);
-				this.c1FlexGrid1[this.c1FlexGrid1.Row, "toplamfiyat_kd"] = num2;
+				decimal birimfiyat = Convert.ToDecimal(this.c1FlexGrid1[this.c1FlexGrid1.Row, "birimfiyat_kd"].ToString());
+				decimal miktar = Convert.ToDecimal(this.c1FlexGrid1[this.c1FlexGrid1.Row, "miktar"].ToString());
+				decimal toplamfiyat = birimfiyat * miktar;
+				toplamfiyat = Math.Round(toplamfiyat, 2, MidpointRounding.AwayFromZero);
+				this.c1FlexGrid1[this.c1FlexGrid1.Row, "toplamfiyat_kd"] = toplamfiyat;
 				// The raw unit price is kept in step with the rounded price just entered.
-				this.c1FlexGrid1[this.c1FlexGrid1.Row, "hambirimfiyat"] = num;
+				this.c1FlexGrid1[this.c1FlexGrid1.Row, "hambirimfiyat"] = birimfiyat;
 			}
 			if (this.c1FlexGrid1.Cols[this.c1FlexGrid1.Col].Name == "iskonto")
 			{

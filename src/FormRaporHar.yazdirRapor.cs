@@ -239,16 +239,16 @@ namespace WeldaFen
             tblf.Style.Padding.Top = "80tw";
             tblf.Style.Padding.Bottom = "80tw";
 
-            string str01 = "";
+            string tarihbilgi = "";
             // The date range is printed only when filtering is on. Otherwise the translated "all
             // dates" text is shown.
             if (checkBox1.Checked)
             {
-                str01 += dateTimePicker1.Value.ToShortDateString() + " - " + dateTimePicker2.Value.ToShortDateString();
+                tarihbilgi += dateTimePicker1.Value.ToShortDateString() + " - " + dateTimePicker2.Value.ToShortDateString();
             }
             else
             {
-                str01 += Zalsatia.dil.Get("Yazdır", "tarihhepsi");
+                tarihbilgi += Zalsatia.dil.Get("Yazdır", "tarihhepsi");
             }
 
             sb = new C1.C1Preview.RenderText();
@@ -258,7 +258,7 @@ namespace WeldaFen
             tblf.Cols[0].Width = "30mm";
 
             sb = new C1.C1Preview.RenderText();
-            sb.Text = str01;
+            sb.Text = tarihbilgi;
             tblf.Cells[0, 1].RenderObject = sb;
             tblf.Cells[0, 1].Style.Font = new Font("Arial", 9);
             tblf.Rows[0].CellStyle.Padding.Top = "130tw";

@@ -86,22 +86,22 @@ namespace WeldaFen
 				}
 				private void button_aktifpasif_Click(object sender, EventArgs e)
 				{
-						string text = "";
-						string text2 = "";
+						string mesaj = "";
+						string aktifdeger = "";
 						// The button caption decides which state to write, so it must stay in step
 						// with the captions set in c1FlexGrid1_SelChange. A caption showing "make
 						// active" writes 1, one showing "make passive" writes 0.
 						if (this.button_aktifpasif.Text == Zalsatia.dil.Get("FormUretimDuz_Obje", "button_aktifpasif_aktif"))
 						{
-								text = Zalsatia.dil.Get("FormUretimDuz", "mesaj2");
-								text2 = "1";
+								mesaj = Zalsatia.dil.Get("FormUretimDuz", "mesaj2");
+								aktifdeger = "1";
 						}
 						if (this.button_aktifpasif.Text == Zalsatia.dil.Get("FormUretimDuz_Obje", "button_aktifpasif_pasif"))
 						{
-								text = Zalsatia.dil.Get("FormUretimDuz", "mesaj3");
-								text2 = "0";
+								mesaj = Zalsatia.dil.Get("FormUretimDuz", "mesaj3");
+								aktifdeger = "0";
 						}
-						DialogResult dialogResult = MessageBox.Show(text, Zalsatia.programadi, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+						DialogResult dialogResult = MessageBox.Show(mesaj, Zalsatia.programadi, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
 						if (dialogResult == DialogResult.Yes)
 						{
 								// The update is built, run and closed inside this handler; no
@@ -114,10 +114,10 @@ namespace WeldaFen
 										sqlCommand.Connection = sqlConnection;
 										// Only "1" or "0" is ever concatenated here, and only when
 										// the button caption matched one of the two localized
-										// labels. If it matched neither, text2 stays empty and the
+										// labels. If it matched neither, aktifdeger stays empty and the
 										// statement becomes "set aktif =  where", which fails and
 										// lands in the catch below.
-										sqlCommand.CommandText = "update urunler set aktif = " + text2 + " where id = @id";
+										sqlCommand.CommandText = "update urunler set aktif = " + aktifdeger + " where id = @id";
 										sqlCommand.Parameters.AddWithValue("@id", this.c1FlexGrid1[this.c1FlexGrid1.Row, "id"].ToString());
 										sqlCommand.ExecuteNonQuery();
 										sqlCommand.Dispose();

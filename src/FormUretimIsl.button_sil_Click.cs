@@ -27,8 +27,8 @@ namespace WeldaFen
             Cursor.Current = Cursors.WaitCursor;
             SqlConnection selectConnection = new SqlConnection("Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + "\\data\\" + Zalsatia.sirketdosyaadi + "'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
             selectConnection.Open();
-            int num  = 0;
-            int num2 = 0;
+            int urunid = 0;
+            int girisdepoid = 0;
             DataTable dataTable = new DataTable();
             SqlDataAdapter sqlDataAdapter = new SqlDataAdapter();
             // Read before the transaction, because the deletes below remove the row holding the
@@ -38,14 +38,14 @@ namespace WeldaFen
             // below.
             sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@id", c1FlexGrid1[c1FlexGrid1.Row, "id"]);
             sqlDataAdapter.Fill(dataTable);
-            num = Convert.ToInt32(dataTable.Rows[0]["uretimid"]);
-            num2 = Convert.ToInt32(dataTable.Rows[0]["girisdepoid"]);
+            urunid = Convert.ToInt32(dataTable.Rows[0]["uretimid"]);
+            girisdepoid = Convert.ToInt32(dataTable.Rows[0]["girisdepoid"]);
             dataTable.Dispose();
             sqlDataAdapter.Dispose();
-            string arg = "";
+            string girissutun = "";
             // Warehouse id 0 maps to column anadepo, any other id N to depoN, e.g. 3 gives depo3.
-            arg = ((num2 == 0) ? "anadepo" : ("depo" + num2));
-            int    num3 = 0;
+            girissutun = ((girisdepoid == 0) ? "anadepo" : ("depo" + girisdepoid));
+            int    anaislemid = 0;
             DataTable dataTable2 = new DataTable();
             SqlDataAdapter sqlDataAdapter2 = new SqlDataAdapter();
             // The islem 5 movement carries the anaislemid of the header row deleted last; it must
@@ -54,7 +54,7 @@ namespace WeldaFen
             sqlDataAdapter2 = new SqlDataAdapter("select anaislemid from hareketdetay where islem=5 and uretimislemid = @id", selectConnection);
             sqlDataAdapter2.SelectCommand.Parameters.AddWithValue("@id", c1FlexGrid1[c1FlexGrid1.Row, "id"]);
             sqlDataAdapter2.Fill(dataTable2);
-            if (dataTable2.Rows.Count > 0) num3 = Convert.ToInt32(dataTable2.Rows[0]["anaislemid"]);
+            if (dataTable2.Rows.Count > 0) anaislemid = Convert.ToInt32(dataTable2.Rows[0]["anaislemid"]);
             dataTable2.Dispose();
             sqlDataAdapter2.Dispose();
             DataTable dataTable3 = new DataTable();
@@ -104,12 +104,12 @@ namespace WeldaFen
                 // and warehouse figures in step.
                 sqlCommand4.CommandText = "update urunler set miktar = miktar - @miktar where id = @urunid";
                 sqlCommand4.Parameters.AddWithValue("@miktar", Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "miktar"].ToString()));
-                sqlCommand4.Parameters.AddWithValue("@urunid", num);
+                sqlCommand4.Parameters.AddWithValue("@urunid", urunid);
                 sqlCommand4.Transaction = sqlTransaction;
                 sqlCommand4.ExecuteNonQuery();
-                sqlCommand5.CommandText = "update urunler set " + arg + "=" + arg + " - @miktar where id = @urunid";
+                sqlCommand5.CommandText = "update urunler set " + girissutun + "=" + girissutun + " - @miktar where id = @urunid";
                 sqlCommand5.Parameters.AddWithValue("@miktar", Convert.ToDecimal(c1FlexGrid1[c1FlexGrid1.Row, "miktar"].ToString()));
-                sqlCommand5.Parameters.AddWithValue("@urunid", num);
+                sqlCommand5.Parameters.AddWithValue("@urunid", urunid);
                 sqlCommand5.Transaction = sqlTransaction;
                 sqlCommand5.ExecuteNonQuery();
                 // Parameters are created once and only their values change per row; adding them
@@ -129,11 +129,11 @@ namespace WeldaFen
                     sqlCommand6.Parameters["@urunid"].Value = Convert.ToInt32(dataTable3.Rows[i]["kulurunid"].ToString());
                     sqlCommand6.Transaction = sqlTransaction;
                     sqlCommand6.ExecuteNonQuery();
-                    string arg2 = "";
+                    string cikissutun = "";
                     // Same mapping as for the entry warehouse: 0 is anadepo, otherwise depo plus
                     // the id.
-                    arg2 = ((Convert.ToInt32(dataTable3.Rows[i]["cikisdepoid"].ToString()) == 0) ? "anadepo" : ("depo" + dataTable3.Rows[i]["cikisdepoid"].ToString()));
-                    sqlCommand7.CommandText = "update urunler set " + arg2 + "=" + arg2 + " + @miktar where id = @urunid";
+                    cikissutun = ((Convert.ToInt32(dataTable3.Rows[i]["cikisdepoid"].ToString()) == 0) ? "anadepo" : ("depo" + dataTable3.Rows[i]["cikisdepoid"].ToString()));
+                    sqlCommand7.CommandText = "update urunler set " + cikissutun + "=" + cikissutun + " + @miktar where id = @urunid";
                     sqlCommand7.Parameters["@miktar"].Value = Convert.ToDecimal(dataTable3.Rows[i]["kullanilanmiktar"].ToString());
                     sqlCommand7.Parameters["@urunid"].Value = Convert.ToInt32(dataTable3.Rows[i]["kulurunid"].ToString());
                     sqlCommand7.Transaction = sqlTransaction;
@@ -141,7 +141,7 @@ namespace WeldaFen
                 }
                 // Removes the islem 9 header whose id was read from the movement rows before they
                 // were deleted.
-                sqlCommand9.CommandText = "delete from hareket where islem=9 and id = " + num3;
+                sqlCommand9.CommandText = "delete from hareket where islem=9 and id = " + anaislemid;
                 sqlCommand9.Transaction = sqlTransaction;
                 sqlCommand9.ExecuteNonQuery();
                 sqlTransaction.Commit();

@@ -410,12 +410,12 @@ namespace WeldaFen
         /// </summary>
         public static decimal kurBulGetir(string kur1, string kur2, string kur3, string pt1, string pt2)
         {
-            decimal num = 0m;
+            decimal kur = 0m;
             try
             {
                 // Each string is tried in its own try block, so a null, a string shorter than six
                 // characters or rate text that does not parse skips only that string. Because the
-                // checks run in order and each match overwrites num, a match in kur3 wins over
+                // checks run in order and each match overwrites kur, a match in kur3 wins over
                 // kur2, and kur2 wins over kur1.
                 if (kur1.Substring(0, 3) == pt1 && kur1.Substring(kur1.Length - 3, 3) == pt2)
                 {
@@ -424,7 +424,7 @@ namespace WeldaFen
                     // separator stored in the string must match that culture. Under a culture with
                     // a comma separator, "32.50" can read as a different number or fail to parse,
                     // which here leaves the result at 0.
-                    num = Convert.ToDecimal(kur1.Substring(3, kur1.Length - 6));
+                    kur = Convert.ToDecimal(kur1.Substring(3, kur1.Length - 6));
                 }
             }
             catch
@@ -436,7 +436,7 @@ namespace WeldaFen
             {
                 if (kur2.Substring(0, 3) == pt1 && kur2.Substring(kur2.Length - 3, 3) == pt2)
                 {
-                    num = Convert.ToDecimal(kur2.Substring(3, kur2.Length - 6));
+                    kur = Convert.ToDecimal(kur2.Substring(3, kur2.Length - 6));
                 }
             }
             catch
@@ -447,13 +447,13 @@ namespace WeldaFen
             {
                 if (kur3.Substring(0, 3) == pt1 && kur3.Substring(kur3.Length - 3, 3) == pt2)
                 {
-                    num = Convert.ToDecimal(kur3.Substring(3, kur3.Length - 6));
+                    kur = Convert.ToDecimal(kur3.Substring(3, kur3.Length - 6));
                 }
             }
             catch
             {
             }
-            return num;
+            return kur;
         }
 
         /// <summary>
@@ -463,16 +463,16 @@ namespace WeldaFen
         /// </summary>
         public static void birlestirIslemIdEkle(int id_deg)
         {
-            bool flag = false;
+            bool listede = false;
             for (int i = 0; i < Zalsatia.birlestirIslemId.Count; i++)
             {
                 if (Zalsatia.birlestirIslemId[i] == id_deg)
                 {
-                    flag = true;
+                    listede = true;
                     break;
                 }
             }
-            if (!flag)
+            if (!listede)
             {
                 Zalsatia.birlestirIslemId.Add(id_deg);
             }
