@@ -228,7 +228,7 @@ namespace WeldaFen
                 var value = myPerson.Find(x => x.Key == operation).Value;
                 // Only the exact text "JSON" selects JSON output; any other value, including
                 // "json", goes to the XML path.
-                if(requestType == "JSON") sonuc = JsonFormatter.FormatJson(((XmlNode[])value)[0].OuterXml);
+                if(requestType == Constants.RequestTypeJson) sonuc = JsonFormatter.FormatJson(((XmlNode[])value)[0].OuterXml);
                 else sonuc = XmlDataControl(value);
 
                 return sonuc;
