@@ -113,29 +113,7 @@ namespace WeldaFen
                 {
                     cmd.Dispose();
                     baglanti.Close();
-                    if (adim > 0)
-                    {
-                        try
-                        {
-                            SqlConnection.ClearPool(baglanti);
-                            using (SqlConnection baglantigeri = new SqlConnection(baglanti.ConnectionString))
-                            {
-                                baglantigeri.Open();
-                                SqlCommand cmdgeri = new SqlCommand("delete from klasorler where dosyaadi=@dosyaadi", baglantigeri);
-                                cmdgeri.Parameters.AddWithValue("@dosyaadi", "ttd_" + textBox_kodu.Text + ".mdf");
-                                cmdgeri.ExecuteNonQuery();
-                                if (adim > 1)
-                                {
-                                    cmdgeri.CommandText = "DROP DATABASE [ttd_" + textBox_kodu.Text.Replace("]", "]]") + "];";
-                                    cmdgeri.ExecuteNonQuery();
-                                }
-                                cmdgeri.Dispose();
-                            }
-                        }
-                        catch
-                        {
-                        }
-                    }
+                    yeniSirketiGeriAl(baglanti, adim);
                     Cursor.Current = Cursors.Default;
                     MessageBox.Show(Zalsatia.dil.Get("Standart", "mesaj3") + Environment.NewLine + Environment.NewLine + Zalsatia.dil.Get("Standart", "mesaj48") + Environment.NewLine + ex.Message, Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;

@@ -26,6 +26,26 @@ namespace WeldaFen
         {
             return string.Equals(deger1, deger2, StringComparison.OrdinalIgnoreCase) || deger1.ToUpper(new CultureInfo("tr-TR")) == deger2.ToUpper(new CultureInfo("tr-TR"));
         }
+        // Takes back a new company whose creation failed at step adim (1: its klasorler row is
+        // written, 2: its database exists too), on the closed tt_base0 connection. The pool is
+        // cleared first, because the failed script may have left the pooled connection in the new
+        // database, which DROP DATABASE needs free.
+        private void yeniSirketiGeriAl(SqlConnection baglanti, int adim)
+        {
+            if (adim == 0) return;
+            try
+            {
+                SqlConnection.ClearPool(baglanti); baglanti.Open();
+                SqlCommand komut = new SqlCommand("delete from klasorler where dosyaadi=@dosyaadi", baglanti);
+                komut.Parameters.AddWithValue("@dosyaadi", "ttd_" + textBox_kodu.Text + ".mdf");
+                komut.ExecuteNonQuery();
+                komut.CommandText = "DROP DATABASE [ttd_" + koseliKacis(textBox_kodu.Text) + "]";
+                if (adim > 1) komut.ExecuteNonQuery();
+                komut.Dispose();
+            }
+            catch (Exception) { }
+            baglanti.Close();
+        }
         private void button_secduzenle_Click(object sender, EventArgs e)
         {
             button_kaydet.Visible = false;
@@ -149,23 +169,7 @@ namespace WeldaFen
                 catch (Exception hata)
                 {
                     komut.Dispose(); baglanti.Close();
-                    if (adim > 0)
-                    {
-                        // The pool is cleared before tt_base0 is opened again, because the failed
-                        // script may have left the pooled connection in the new database, which
-                        // DROP DATABASE needs free.
-                        try
-                        {
-                            SqlConnection.ClearPool(baglanti); baglanti.Open();
-                            komut = new SqlCommand("delete from klasorler where dosyaadi=@dosyaadi", baglanti);
-                            komut.Parameters.AddWithValue("@dosyaadi", "ttd_" + textBox_kodu.Text + ".mdf");
-                            komut.ExecuteNonQuery();
-                            komut.CommandText = "DROP DATABASE [ttd_" + koseliKacis(textBox_kodu.Text) + "]";
-                            if (adim > 1) komut.ExecuteNonQuery();
-                            komut.Dispose(); baglanti.Close();
-                        }
-                        catch (Exception) { baglanti.Close(); }
-                    }
+                    yeniSirketiGeriAl(baglanti, adim);
                     Cursor.Current = Cursors.Default;
                     MessageBox.Show(Zalsatia.dil.Get("Standart", "mesaj3") + Environment.NewLine + Environment.NewLine + Zalsatia.dil.Get("Standart", "mesaj48") + Environment.NewLine + hata.Message, Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;

@@ -28,7 +28,6 @@ namespace System.Data.SqlClient
 
         public string ConnectionString
         {
-            get { return connectionString; }
             set
             {
                 if (state != ConnectionState.Closed) throw new InvalidOperationException("Not allowed to change the 'ConnectionString' property. The connection's current state is open.");
