@@ -24,8 +24,9 @@ namespace WeldaFen
                 groupBox_progbar.Visible = true;
                 groupBox_progbar.Refresh();
 
-                // This picks which movement code counts as production use in the quantity totals.
-                // Any other setting leaves it empty, so no numbered code is added.
+                // This picks which movement code counts as production use, in the quantity totals
+                // and in the cost passes alike. Any other setting leaves it empty, so no numbered
+                // code is added.
                 string imalatislemno = "";
                 if (Ayar.karzaruretyontem == "u")
                     imalatislemno = "5";
@@ -152,9 +153,9 @@ namespace WeldaFen
 
                         if (Convert.ToDateTime(dtmiktarlar.Rows[i]["tarih"].ToString()) < baslangic)
                         {
-                            // The cost passes always treat codes 3, 7 and 8 as outgoing, whatever
-                            // the karzaruretyontem setting used by the quantity totals above.
-                            if (dtmiktarlar.Rows[i]["islem"].ToString() == "3" || dtmiktarlar.Rows[i]["islem"].ToString() == "7" || dtmiktarlar.Rows[i]["islem"].ToString() == "8") //satış
+                            // The cost passes treat codes 3, 7 and the production-use code picked
+                            // above as outgoing, as the quantity totals do.
+                            if (dtmiktarlar.Rows[i]["islem"].ToString() == "3" || dtmiktarlar.Rows[i]["islem"].ToString() == "7" || dtmiktarlar.Rows[i]["islem"].ToString() == imalatislemno) //satış
                             {
                                     miktarl1 += Convert.ToDecimal(dtmiktarlar.Rows[i]["miktar"].ToString());
                                     miktarl2 += Convert.ToDecimal(dtmiktarlar.Rows[i]["miktar"].ToString());
@@ -163,7 +164,7 @@ namespace WeldaFen
 
                         if (Convert.ToDateTime(dtmiktarlar.Rows[i]["tarih"].ToString()) >= baslangic && Convert.ToDateTime(dtmiktarlar.Rows[i]["tarih"].ToString()) <= bitis)
                         {
-                            if (dtmiktarlar.Rows[i]["islem"].ToString() == "3" || dtmiktarlar.Rows[i]["islem"].ToString() == "7" || dtmiktarlar.Rows[i]["islem"].ToString() == "8") //satış
+                            if (dtmiktarlar.Rows[i]["islem"].ToString() == "3" || dtmiktarlar.Rows[i]["islem"].ToString() == "7" || dtmiktarlar.Rows[i]["islem"].ToString() == imalatislemno) //satış
                             {
                                         miktarl3 += Convert.ToDecimal(dtmiktarlar.Rows[i]["miktar"].ToString());
                             }
@@ -280,8 +281,8 @@ namespace WeldaFen
 
                         if (Convert.ToDateTime(dtmiktarlar.Rows[i]["tarih"].ToString()) >= baslangic && Convert.ToDateTime(dtmiktarlar.Rows[i]["tarih"].ToString()) <= bitis)
                         {
-                            // Only code 3 adds sale value at its own price here. Code 8 is flagged
-                            // and valued later through the recipe.
+                            // Only code 3 adds sale value at its own price here. Code 8, when the
+                            // setting picks it, is flagged and valued later through the recipe.
                             if (dtmiktarlar.Rows[i]["islem"].ToString() == "3") //satış
                             {
                                 fifobirfiyatkz = 0;
@@ -290,7 +291,7 @@ namespace WeldaFen
                                 dt.Rows[x]["toplamsatisdegeri"] = Convert.ToDecimal(dt.Rows[x]["toplamsatisdegeri"].ToString()) + fifobirfiyatkz * Convert.ToDecimal(dtmiktarlar.Rows[i]["miktar"].ToString());
                             }
 
-                            if (dtmiktarlar.Rows[i]["islem"].ToString() == "8") //satış
+                            if (dtmiktarlar.Rows[i]["islem"].ToString() == "8" && imalatislemno == "8") //satış
                             {
                                         ara = true;
                                        dtmiktarlar.Rows[i]["uretimvar"] = "1";

@@ -104,7 +104,7 @@ namespace WeldaFen
                             if (musteri && (islem == "3" || islem == "7")) satilan += miktar;
                         }
                     }
-                    if (islem == "3" || islem == "7" || islem == "8")
+                    if (islem == "3" || islem == "7" || islem == imalatislemno)
                     {
                         if (once) oncekicikan += miktar;
                     }
@@ -147,7 +147,7 @@ namespace WeldaFen
                 {
                     DataRow r = dtmiktarlar.Rows[i];
                     string islem = r["islem"].ToString();
-                    if (islem != "3" && islem != "7" && islem != "8") continue;
+                    if (islem != "3" && islem != "7" && islem != imalatislemno) continue;
                     DateTime tarih = Convert.ToDateTime(r["tarih"].ToString());
                     if (tarih < baslangic || tarih > bitis) continue;
                     decimal miktar = Convert.ToDecimal(r["miktar"].ToString());

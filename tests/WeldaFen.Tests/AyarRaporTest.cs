@@ -953,6 +953,35 @@ namespace WeldaFen.Tests
             }
         }
 
+        // Profit and loss with the default setting (production use is code 5): a product bought 10
+        // at 5, 3 used in production and 4 sold at 8 shows 7 out and 3 left, and the cost counts
+        // the same 7 (35), leaving a stock value of 15 and a gross profit of -3.
+        [Fact]
+        public void KarZararRaporuUretimKullaniminiMaliyeteKatar()
+        {
+            UrunGir("AYR-KZ5", "AYR Üretim Ürünü", 0);
+            object urunid = Sorgu(Zalsatia.sirketdosyaadi, "select id from urunler where kodno='AYR-KZ5'").Rows[0][0];
+            if (Sorgu(Zalsatia.sirketdosyaadi, "select id from hareketdetay where urunid=@urunid", "@urunid", urunid).Rows.Count == 0)
+                foreach (var satir in new[] { new object[] { 2, 10m, 5m, DateTime.Today.AddDays(-1) }, new object[] { 5, 3m, 0m, DateTime.Today }, new object[] { 3, 4m, 8m, DateTime.Today } })
+                    Sorgu(Zalsatia.sirketdosyaadi, "insert into hareketdetay (islem,tarih,miktar,birimfiyat3,urunid) values (@islem,@tarih,@miktar,@fiyat,@urunid)",
+                        "@islem", satir[0], "@tarih", satir[3], "@miktar", satir[1], "@fiyat", satir[2], "@urunid", urunid);
+            Form rapor = Ac(ID.ID_RAPOR_KARZAR);
+            try
+            {
+                Ekran.Alan<CheckBox>(rapor, "checkBox1").Checked = false;
+                Ekran.Alan<TextBox>(rapor, "textBoxfrap_urunkod").Text = "AYR-KZ5";
+                Ekran.Tikla(rapor, "button_rap_goster");
+                C1FlexGrid liste = Ekran.Alan<C1FlexGrid>(rapor, "c1FlexGrid1");
+                int r = Satir(liste, "kodno", "AYR-KZ5");
+                Assert.Equal(new[] { 7m, 3m, 35m, 15m, -3m },
+                    new[] { "satilan", "kalan", "satmaltopalisdegeri", "devrkalanstokdegeri", "brutkar" }.Select(s => Convert.ToDecimal(liste[r, s])));
+            }
+            finally
+            {
+                rapor.Close();
+            }
+        }
+
         // Ba/Bs report: an account with one purchase invoice (3 at 20) and two sale invoices (2 at
         // 50, 1 at 25) shows a purchase base of 60 in 1 invoice and a sale base of 125 in 2.
         [Fact]
