@@ -1,7 +1,7 @@
 namespace WeldaFen.Model.RequestModel.Invoice.SubModel
 {
     /// <summary>
-    /// One tax subtotal. Percent is an int, so a fractional rate cannot be held here.
+    /// One tax subtotal.
     /// </summary>
     public class TaxSubtotalRequestModel
     {
@@ -12,7 +12,7 @@ namespace WeldaFen.Model.RequestModel.Invoice.SubModel
         /// </summary>
         public decimal CalculationSequenceNumeric { get; set; }
         public decimal TransactionCurrencyTaxAmount { get; set; }
-        public int Percent { get; set; }
+        public decimal Percent { get; set; }
         public MeasureRequestModel BaseUnitMeasure { get; set; }
         public decimal PerUnitAmount { get; set; }
         public TaxCategoryRequestModel TaxCategory { get; set; }
