@@ -384,7 +384,7 @@ namespace WeldaFen
                         // The balance type only matters when the balance is positive. This reads
                         // c_bakiyesi as it stands at this point in the loop. If the balance
                         // mapping row comes after this one, the value is still "" and the check is
-                        // skipped for this row.
+                        // left to the repeat after the loop.
                         if (!cariHesapBakiyeTuruDogrumu(c_bakiyetur) && Zalsatia.decimalZorla(c_bakiyesi) > Decimal.Zero)
                         {
                             ekleExcelVeriAlRapor(excelVeriAlRapor, i, Zalsatia.dil.Get("FormExcelVeriAl", "rapor_caribakiyeturhata"));
@@ -463,6 +463,17 @@ namespace WeldaFen
                     }
                     tbl1.Dispose();
                     adtr1.Dispose();
+                }
+                // The balance type check is repeated now that the balance is known, so a positive
+                // balance with no valid type (its row mapped before the balance, or not mapped) is
+                // reported. eklimiExcelVeriAlRapor keeps the row from being listed twice.
+                if (!cariHesapBakiyeTuruDogrumu(c_bakiyetur) && Zalsatia.decimalZorla(c_bakiyesi) > Decimal.Zero)
+                {
+                    if (!eklimiExcelVeriAlRapor(excelVeriAlRapor, i, Zalsatia.dil.Get("FormExcelVeriAl", "rapor_caribakiyeturhata")))
+                    {
+                        ekleExcelVeriAlRapor(excelVeriAlRapor, i, Zalsatia.dil.Get("FormExcelVeriAl", "rapor_caribakiyeturhata"));
+                        hatakontrol = true;
+                    }
                 }
                 // The stored balance is signed: debit (borc) is positive and credit (alacak) is
                 // negative. For example, 250 as alacak is stored as -250. A non-positive amount or

@@ -1602,6 +1602,47 @@ namespace WeldaFen.Tests
             Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from cariler where kodno=@p0", "HU-C22")));
         }
 
+        // A new-account profile maps a balance column but no balance type: a row with a positive
+        // balance is refused with the balance-type report, and no account is saved.
+        [Fact]
+        public void ExceldenCariBakiyeTurusuzAktarilmaz()
+        {
+            string dosya = Path.Combine(Path.GetTempPath(), "HU-cari-bakiye.xls");
+            var kitap = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            NPOI.SS.UserModel.IRow satir = kitap.CreateSheet("Cariler").CreateRow(0);
+            satir.CreateCell(0).SetCellValue("HU-C30");
+            satir.CreateCell(1).SetCellValue("HU Excel Cari");
+            satir.CreateCell(2).SetCellValue(100);
+            using (var akis = File.Create(dosya)) kitap.Write(akis);
+
+            var form = Ac<FormExcelVeriAl>(ID.ID_ARAC_VERIAL);
+            using (var ekran = new Ekran())
+            {
+                Timer yukle = Ekran.Alan<Timer>(form, "timer2");
+                Ekran.Bekle(() => !yukle.Enabled);
+                Ekran.Tikla(form, "button_yeni");
+                Yaz(form, "comboBox_tur", Zalsatia.dil.Get("FormExcelVeriAl", "tur_cari"));
+                Yaz(form, "textBox_ayaradi", "HU cari bakiye aktarimi");
+                Yaz(form, "comboBoxc_kodnum", "A");
+                Yaz(form, "comboBoxc_caradi", "B");
+                Yaz(form, "comboBoxc_hestur", Zalsatia.dil.Get("Standart", "alıcı"));
+                Yaz(form, "comboBoxc_partur", "TRY");
+                Yaz(form, "comboBoxc_safigr", "1");
+                Yaz(form, "comboBoxc_bakiyesi", "C");
+                Ekran.Tikla(form, "button_kaydetcik");
+
+                Sec(form, "c1FlexGrid1", "adi", "HU cari bakiye aktarimi");
+                Ekran.Tikla(form, "button_verial");
+                ekran.Dosya = dosya;
+                Ekran.Tikla(form, "buttonva_exceldosyabul");
+                Yaz(form, "textBoxva_satirarason", "1");
+                Ekran.Tikla(form, "buttonva_baslat");
+                Assert.Equal(Zalsatia.dil.Get("FormExcelVeriAl", "rapor_caribakiyeturhata"), Ekran.Alan<C1FlexGrid>(form, "c1FlexGrid2")[1, "hata"]);
+            }
+            form.Close();
+            Assert.Equal(0, Convert.ToInt32(Oku("select count(*) from cariler where kodno=@p0", "HU-C30")));
+        }
+
         // With "show products" on, an account's statement (FormCariKart) lists under its
         // purchase a heading row and the purchased product's line (code, name); off again, only
         // the movements are listed.
