@@ -442,9 +442,19 @@ namespace WeldaFen
                 // names from the previous workbook.
                 comboBoxva_sayfa.Items.Clear();
                 C1XLBook c1XLBook1 = new C1XLBook();
-                // A file that C1XLBook cannot read throws here. The cursor then stays as the wait
-                // cursor.
-                c1XLBook1.Load(textBoxva_exceldosya.Text);
+                // A file that C1XLBook cannot read throws here. The workbook is released, the
+                // cursor restored and the error shown, and no sheet is offered.
+                try
+                {
+                    c1XLBook1.Load(textBoxva_exceldosya.Text);
+                }
+                catch (Exception hata)
+                {
+                    c1XLBook1.Dispose();
+                    Cursor.Current = Cursors.Default;
+                    MessageBox.Show(Zalsatia.dil.Get("Standart", "mesaj48") + Environment.NewLine + hata.Message, Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
 
                 foreach (XLSheet sheet in c1XLBook1.Sheets)
                 {

@@ -1118,6 +1118,24 @@ namespace WeldaFen.Tests
             Assert.Equal(10m, Convert.ToDecimal(Oku("select kdv from urunler where kodno=@p0", "HU-U19")));
         }
 
+        // Choosing a file that is no workbook for an import shows the error and offers no sheet.
+        [Fact]
+        public void ExcelOlmayanDosyaUyariVerir()
+        {
+            string dosya = Path.Combine(Path.GetTempPath(), "HU-bozuk.xls");
+            File.WriteAllText(dosya, "HU bozuk");
+            var form = Ac<FormExcelVeriAl>(ID.ID_ARAC_VERIAL);
+            using (var ekran = new Ekran { Dosya = dosya })
+            {
+                Timer yukle = Ekran.Alan<Timer>(form, "timer2");
+                Ekran.Bekle(() => !yukle.Enabled);
+                Ekran.Tikla(form, "buttonva_exceldosyabul");
+                Assert.StartsWith(Zalsatia.dil.Get("Standart", "mesaj48") + Environment.NewLine, Assert.Single(ekran.Mesajlar));
+                Assert.Empty(Ekran.Alan<ComboBox>(form, "comboBoxva_sayfa").Items);
+            }
+            form.Close();
+        }
+
         // In FormUrunDuz's edit panel a photo chosen in the open dialog is added to a product and
         // saved; the list's photo view then shows it and enlarges it on a double click.
         [Fact]
