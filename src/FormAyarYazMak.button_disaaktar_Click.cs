@@ -23,27 +23,30 @@ namespace WeldaFen
             Cursor.Current = Cursors.WaitCursor;
 
             System.Data.SqlClient.SqlConnection con = new System.Data.SqlClient.SqlConnection("Data Source=(LocalDB)\\" + Zalsatia.instanceName + "; AttachDbFilename='" + System.Windows.Forms.Application.StartupPath + "\\data\\tt_base0.mdf'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
-            con.Open();
 
             DataTable dt = new DataTable();
             System.Data.SqlClient.SqlDataAdapter da = new System.Data.SqlClient.SqlDataAdapter("select tur,adi,sayfagen,sayfaboy,solgir,ustgir,fontadi,yon,resim from yazdirayar2 where id = @id", con);
-            // All three queries use the id of the grid's current row.
-            da.SelectCommand.Parameters.AddWithValue("@id", c1FlexGrid1[c1FlexGrid1.Row, "id"].ToString());
-            da.Fill(dt);
 
             DataTable dt2 = new DataTable();
             // Ordering by id keeps the objects in their stored order in the file.
             System.Data.SqlClient.SqlDataAdapter da2 = new System.Data.SqlClient.SqlDataAdapter("select obje from yazdirayar2det where anaid = @anaid order by id", con);
-            da2.SelectCommand.Parameters.AddWithValue("@anaid", c1FlexGrid1[c1FlexGrid1.Row, "id"].ToString());
-            da2.Fill(dt2);
 
             DataTable dt3 = new DataTable();
             System.Data.SqlClient.SqlDataAdapter da3 = new System.Data.SqlClient.SqlDataAdapter("select baslik,deger from yazdirayar2det2 where anaid = @anaid order by id", con);
-            da3.SelectCommand.Parameters.AddWithValue("@anaid", c1FlexGrid1[c1FlexGrid1.Row, "id"].ToString());
-            da3.Fill(dt3);
 
             try
             {
+                // Opening, reading the grid row and the queries run inside the try, so no current
+                // row or a database error also ends in the warning below.
+                con.Open();
+                // All three queries use the id of the grid's current row.
+                da.SelectCommand.Parameters.AddWithValue("@id", c1FlexGrid1[c1FlexGrid1.Row, "id"].ToString());
+                da.Fill(dt);
+                da2.SelectCommand.Parameters.AddWithValue("@anaid", c1FlexGrid1[c1FlexGrid1.Row, "id"].ToString());
+                da2.Fill(dt2);
+                da3.SelectCommand.Parameters.AddWithValue("@anaid", c1FlexGrid1[c1FlexGrid1.Row, "id"].ToString());
+                da3.Fill(dt3);
+
                 string s = "";
                 string s2 = "";
                 string s3 = "";
