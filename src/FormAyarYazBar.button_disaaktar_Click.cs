@@ -319,29 +319,31 @@ namespace WeldaFen
             //Connect To DB
             using (SqlConnection conn = new SqlConnection($@"Data Source=(LocalDB)\{Zalsatia.instanceName}; AttachDbFilename='{Application.StartupPath}\data\tt_base0.mdf'; Integrated Security=True; Connect Timeout=30; Encrypt=False"))
             {
-                conn.Open();
                 DataTable dt = new DataTable();
                 SqlDataAdapter da = new SqlDataAdapter("select tur,adi,sayfagen,sayfaboy,solgir,ustgir,fontadi,yon,resim,semboloji from yazdirayar2 where id = @id", conn);
-                // All four queries use the id of the current grid row, so the file describes one
-                // layout.
-                da.SelectCommand.Parameters.AddWithValue("@id", c1FlexGrid1[c1FlexGrid1.Row, "id"].ToString());
-                da.Fill(dt);
                 DataTable dt2 = new DataTable();
                 // "order by id" keeps items in insertion order, and the file stores them in that
                 // order.
                 SqlDataAdapter da2 = new SqlDataAdapter("select obje from yazdirayar2det where anaid = @anaid order by id", conn);
-                da2.SelectCommand.Parameters.AddWithValue("@anaid", c1FlexGrid1[c1FlexGrid1.Row, "id"].ToString());
-                da2.Fill(dt2);
                 DataTable dt3 = new DataTable();
                 SqlDataAdapter da3 = new SqlDataAdapter("select baslik,deger from yazdirayar2det2 where anaid = @anaid order by id", conn);
-                da3.SelectCommand.Parameters.AddWithValue("@anaid", c1FlexGrid1[c1FlexGrid1.Row, "id"].ToString());
-                da3.Fill(dt3);
                 DataTable dt4 = new DataTable();
                 SqlDataAdapter da4 = new SqlDataAdapter("select resim,yol from yazdirayar2det3 where anaid = @anaid order by id", conn);
-                da4.SelectCommand.Parameters.AddWithValue("@anaid", c1FlexGrid1[c1FlexGrid1.Row, "id"].ToString());
-                da4.Fill(dt4);
                 try
                 {
+                    // Opening, reading the grid row and the queries run inside the try, so no
+                    // current row or a database error also ends in the message below.
+                    conn.Open();
+                    // All four queries use the id of the current grid row, so the file describes
+                    // one layout.
+                    da.SelectCommand.Parameters.AddWithValue("@id", c1FlexGrid1[c1FlexGrid1.Row, "id"].ToString());
+                    da.Fill(dt);
+                    da2.SelectCommand.Parameters.AddWithValue("@anaid", c1FlexGrid1[c1FlexGrid1.Row, "id"].ToString());
+                    da2.Fill(dt2);
+                    da3.SelectCommand.Parameters.AddWithValue("@anaid", c1FlexGrid1[c1FlexGrid1.Row, "id"].ToString());
+                    da3.Fill(dt3);
+                    da4.SelectCommand.Parameters.AddWithValue("@anaid", c1FlexGrid1[c1FlexGrid1.Row, "id"].ToString());
+                    da4.Fill(dt4);
                     string dosyaIcerik = "";
                     string dosyaIcerik2 = "";
                     string dosyaIcerik3 = "";

@@ -344,25 +344,27 @@ namespace WeldaFen
             // Opens the LocalDB instance with data\tt_base0.mdf attached from the program's
             // startup folder.
             System.Data.SqlClient.SqlConnection con = new System.Data.SqlClient.SqlConnection(@"Data Source=(LocalDB)\" + Zalsatia.instanceName + "; AttachDbFilename='" + Application.StartupPath + @"\data\tt_base0.mdf'; Integrated Security=True; Connect Timeout=30; Encrypt=False");
-            con.Open();
             DataTable tabloframe1 = new DataTable();
             System.Data.SqlClient.SqlDataAdapter adapJ = new System.Data.SqlClient.SqlDataAdapter("select tur,adi,sayfagen,sayfaboy,solgir,ustgir,fontadi,yon,satirara,satiraltara,nyekun,nyekuntoplam,altardisik,cizgi,resim from yazdirayar2 where id = @id", con);
-            // All three queries use the id of the grid's current row; the detail tables link to it
-            // through anaid.
-            adapJ.SelectCommand.Parameters.AddWithValue("@id", c1FlexGrid1[c1FlexGrid1.Row, "id"].ToString());
-            adapJ.Fill(tabloframe1);
             DataTable tabloframe2 = new DataTable();
             // The ORDER BY id keeps entries in insertion order, so a re-imported file keeps the
             // same sequence.
             System.Data.SqlClient.SqlDataAdapter adapN = new System.Data.SqlClient.SqlDataAdapter("select obje from yazdirayar2det where anaid = @anaid order by id", con);
-            adapN.SelectCommand.Parameters.AddWithValue("@anaid", c1FlexGrid1[c1FlexGrid1.Row, "id"].ToString());
-            adapN.Fill(tabloframe2);
             DataTable tabloframe3 = new DataTable();
             System.Data.SqlClient.SqlDataAdapter adapM = new System.Data.SqlClient.SqlDataAdapter("select baslik,deger from yazdirayar2det2 where anaid = @anaid order by id", con);
-            adapM.SelectCommand.Parameters.AddWithValue("@anaid", c1FlexGrid1[c1FlexGrid1.Row, "id"].ToString());
-            adapM.Fill(tabloframe3);
             try
             {
+                // Opening, reading the grid row and the queries run inside the try, so no current
+                // row or a database error also ends in the message below.
+                con.Open();
+                // All three queries use the id of the grid's current row; the detail tables link
+                // to it through anaid.
+                adapJ.SelectCommand.Parameters.AddWithValue("@id", c1FlexGrid1[c1FlexGrid1.Row, "id"].ToString());
+                adapJ.Fill(tabloframe1);
+                adapN.SelectCommand.Parameters.AddWithValue("@anaid", c1FlexGrid1[c1FlexGrid1.Row, "id"].ToString());
+                adapN.Fill(tabloframe2);
+                adapM.SelectCommand.Parameters.AddWithValue("@anaid", c1FlexGrid1[c1FlexGrid1.Row, "id"].ToString());
+                adapM.Fill(tabloframe3);
                 string deg1 = "";
                 string deg2 = "";
                 string deg3 = "";
