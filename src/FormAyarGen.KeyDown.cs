@@ -54,12 +54,14 @@ namespace WeldaFen
                 komut0.Dispose();
                 conn0.Close();
             }
-            catch
+            catch (Exception ex)
             {
-                // Both branches release the command and close the connection. The grid reload and
-                // the return to the menu below run whether or not the update succeeded.
+                // Both branches release the command and close the connection. A failed update is
+                // reported and the panel stays open, so the user can retry.
                 komut0.Dispose();
                 conn0.Close();
+                MessageBox.Show(Zalsatia.dil.Get("Standart", "mesaj3") + Environment.NewLine + Environment.NewLine + Zalsatia.dil.Get("Standart", "mesaj48") + Environment.NewLine + ex.Message, Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
             }
             // The grid is reloaded before the panel closes, so the list shows the values just
             // saved.
