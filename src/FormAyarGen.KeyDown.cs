@@ -697,13 +697,14 @@ namespace WeldaFen
                     try { Directory.Delete(Application.StartupPath + "\\temp", true); }
                     catch { }
                     Directory.CreateDirectory(Application.StartupPath + "\\temp");
-                    // The folder is opened to everyone with full control so the database engine's
-                    // process can create the .bak files in it, whatever account it runs under. A
+                    // Full control on the folder is added for the current user only, the account
+                    // SQL Server LocalDB runs under, so the database engine can create the .bak
+                    // files in it; other users get no access beyond what the folder inherits. A
                     // system without such access lists (Mono on Linux) leaves the folder as it is.
                     try
                     {
                         System.Security.AccessControl.DirectorySecurity securityRules = System.IO.Directory.GetAccessControl(Application.StartupPath + "\\temp");
-                        securityRules.AddAccessRule(new System.Security.AccessControl.FileSystemAccessRule(new System.Security.Principal.SecurityIdentifier(System.Security.Principal.WellKnownSidType.WorldSid, null), System.Security.AccessControl.FileSystemRights.FullControl, System.Security.AccessControl.AccessControlType.Allow));
+                        securityRules.AddAccessRule(new System.Security.AccessControl.FileSystemAccessRule(System.Security.Principal.WindowsIdentity.GetCurrent().User, System.Security.AccessControl.FileSystemRights.FullControl, System.Security.AccessControl.AccessControlType.Allow));
                         System.IO.Directory.SetAccessControl(Application.StartupPath + "\\temp", securityRules);
                     }
                     catch (PlatformNotSupportedException) { }
