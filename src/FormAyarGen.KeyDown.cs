@@ -54,12 +54,14 @@ namespace WeldaFen
                 komut0.Dispose();
                 conn0.Close();
             }
-            catch
+            catch (Exception ex)
             {
-                // Both branches release the command and close the connection. The grid reload and
-                // the return to the menu below run whether or not the update succeeded.
+                // Both branches release the command and close the connection. A failed update is
+                // reported and the panel stays open, so the user can retry.
                 komut0.Dispose();
                 conn0.Close();
+                MessageBox.Show(Zalsatia.dil.Get("Standart", "mesaj3") + Environment.NewLine + Environment.NewLine + Zalsatia.dil.Get("Standart", "mesaj48") + Environment.NewLine + ex.Message, Zalsatia.programadi, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
             }
             // The grid is reloaded before the panel closes, so the list shows the values just
             // saved.
@@ -695,13 +697,14 @@ namespace WeldaFen
                     try { Directory.Delete(Application.StartupPath + "\\temp", true); }
                     catch { }
                     Directory.CreateDirectory(Application.StartupPath + "\\temp");
-                    // The folder is opened to everyone with full control so the database engine's
-                    // process can create the .bak files in it, whatever account it runs under. A
+                    // Full control on the folder is added for the current user only, the account
+                    // SQL Server LocalDB runs under, so the database engine can create the .bak
+                    // files in it; other users get no access beyond what the folder inherits. A
                     // system without such access lists (Mono on Linux) leaves the folder as it is.
                     try
                     {
                         System.Security.AccessControl.DirectorySecurity securityRules = System.IO.Directory.GetAccessControl(Application.StartupPath + "\\temp");
-                        securityRules.AddAccessRule(new System.Security.AccessControl.FileSystemAccessRule(new System.Security.Principal.SecurityIdentifier(System.Security.Principal.WellKnownSidType.WorldSid, null), System.Security.AccessControl.FileSystemRights.FullControl, System.Security.AccessControl.AccessControlType.Allow));
+                        securityRules.AddAccessRule(new System.Security.AccessControl.FileSystemAccessRule(System.Security.Principal.WindowsIdentity.GetCurrent().User, System.Security.AccessControl.FileSystemRights.FullControl, System.Security.AccessControl.AccessControlType.Allow));
                         System.IO.Directory.SetAccessControl(Application.StartupPath + "\\temp", securityRules);
                     }
                     catch (PlatformNotSupportedException) { }
